@@ -1,0 +1,8134 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class MXe2p: MonoBehaviour
+{
+	/// <summary>
+	/// Index of the question set to load next. Update draws it again every frame, so when an answer
+	/// comes in it holds the value drawn on the most recent frame. Any value set in the Inspector
+	/// is overwritten in Start before it is read.
+	/// </summary>
+	public int ws;
+	/// <summary>
+	/// Played at the end of jawab and jawabP2 on a correct answer. It starts at once, while the new
+	/// question is still held back by its 0.6 second wait.
+	/// </summary>
+	public Animation animasi;
+	/// <summary>
+	/// ts is the question, tj1 to tj3 are the three choices, and jbenar holds the correct answer
+	/// that every sN coroutine writes. The P2 fields are player two's copies. Update fills tsP2 and
+	/// tj1P2 to tj3P2 from player one's texts. jawab compares tmyj against jbenar, and jawabP2
+	/// compares tmyjP2 against the same jbenar.
+	/// </summary>
+	public Text ts, tj1, tj2, tj3, tmyj, jbenar, tsP2,tj1P2, tj2P2, tj3P2, tmyjP2;
+	/// <summary>
+	/// Receives every score change. Player one goes through tambah and minus, player two through
+	/// tambahP2 and minusP2, always with an amount of 1.
+	/// </summary>
+	public ScoreBro theScoreBro;
+	// Use this for initialization
+	void Start()
+	{
+		// Random.Range with int arguments leaves out the upper bound, so ws is one of 324 values,
+		// 0 to 323. Start runs before the first Update, so this draw picks the opening question.
+		ws = Random.Range(0, 324);
+		// Each set index is tested separately and at most one test matches, so exactly one
+		// coroutine starts. The first question appears 0.6 seconds after the scene starts. Until
+		// then the texts show whatever the scene was built with.
+		if (ws == 0)
+		{
+			StartCoroutine(s0());
+		}
+
+		if (ws == 1)
+		{
+			StartCoroutine(s1());
+		}
+
+		if (ws == 2)
+		{
+			StartCoroutine(s2());
+		}
+
+		if (ws == 3)
+		{
+			StartCoroutine(s3());
+		}
+
+		if (ws == 4)
+		{
+			StartCoroutine(s4());
+		}
+
+		if (ws == 5)
+		{
+			StartCoroutine(s5());
+		}
+
+		if (ws == 6)
+		{
+			StartCoroutine(s6());
+		}
+
+		if (ws == 7)
+		{
+			StartCoroutine(s7());
+		}
+
+		if (ws == 8)
+		{
+			StartCoroutine(s8());
+		}
+
+		if (ws == 9)
+		{
+			StartCoroutine(s9());
+		}
+
+		if (ws == 10)
+		{
+			StartCoroutine(s10());
+		}
+
+		if (ws == 11)
+		{
+			StartCoroutine(s11());
+		}
+
+		if (ws == 12)
+		{
+			StartCoroutine(s12());
+		}
+
+		if (ws == 13)
+		{
+			StartCoroutine(s13());
+		}
+
+		if (ws == 14)
+		{
+			StartCoroutine(s14());
+		}
+
+		if (ws == 15)
+		{
+			StartCoroutine(s15());
+		}
+
+		if (ws == 16)
+		{
+			StartCoroutine(s16());
+		}
+
+		if (ws == 17)
+		{
+			StartCoroutine(s17());
+		}
+
+		if (ws == 18)
+		{
+			StartCoroutine(s18());
+		}
+
+		if (ws == 19)
+		{
+			StartCoroutine(s19());
+		}
+
+		if (ws == 20)
+		{
+			StartCoroutine(s20());
+		}
+
+		if (ws == 21)
+		{
+			StartCoroutine(s21());
+		}
+
+		if (ws == 22)
+		{
+			StartCoroutine(s22());
+		}
+
+		if (ws == 23)
+		{
+			StartCoroutine(s23());
+		}
+
+		if (ws == 24)
+		{
+			StartCoroutine(s24());
+		}
+
+		if (ws == 25)
+		{
+			StartCoroutine(s25());
+		}
+
+		if (ws == 26)
+		{
+			StartCoroutine(s26());
+		}
+
+		if (ws == 27)
+		{
+			StartCoroutine(s27());
+		}
+
+		if (ws == 28)
+		{
+			StartCoroutine(s28());
+		}
+
+		if (ws == 29)
+		{
+			StartCoroutine(s29());
+		}
+
+		if (ws == 30)
+		{
+			StartCoroutine(s30());
+		}
+
+		if (ws == 31)
+		{
+			StartCoroutine(s31());
+		}
+
+		if (ws == 32)
+		{
+			StartCoroutine(s32());
+		}
+
+		if (ws == 33)
+		{
+			StartCoroutine(s33());
+		}
+
+		if (ws == 34)
+		{
+			StartCoroutine(s34());
+		}
+
+		if (ws == 35)
+		{
+			StartCoroutine(s35());
+		}
+
+		if (ws == 36)
+		{
+			StartCoroutine(s36());
+		}
+
+		if (ws == 37)
+		{
+			StartCoroutine(s37());
+		}
+
+		if (ws == 38)
+		{
+			StartCoroutine(s38());
+		}
+
+		if (ws == 39)
+		{
+			StartCoroutine(s39());
+		}
+
+		if (ws == 40)
+		{
+			StartCoroutine(s40());
+		}
+
+		if (ws == 41)
+		{
+			StartCoroutine(s41());
+		}
+
+		if (ws == 42)
+		{
+			StartCoroutine(s42());
+		}
+
+		if (ws == 43)
+		{
+			StartCoroutine(s43());
+		}
+
+		if (ws == 44)
+		{
+			StartCoroutine(s44());
+		}
+
+		if (ws == 45)
+		{
+			StartCoroutine(s45());
+		}
+
+		if (ws == 46)
+		{
+			StartCoroutine(s46());
+		}
+
+		if (ws == 47)
+		{
+			StartCoroutine(s47());
+		}
+
+		if (ws == 48)
+		{
+			StartCoroutine(s48());
+		}
+
+		if (ws == 49)
+		{
+			StartCoroutine(s49());
+		}
+
+		if (ws == 50)
+		{
+			StartCoroutine(s50());
+		}
+
+		if (ws == 51)
+		{
+			StartCoroutine(s51());
+		}
+
+		if (ws == 52)
+		{
+			StartCoroutine(s52());
+		}
+
+		if (ws == 53)
+		{
+			StartCoroutine(s53());
+		}
+
+		if (ws == 54)
+		{
+			StartCoroutine(s54());
+		}
+
+		if (ws == 55)
+		{
+			StartCoroutine(s55());
+		}
+
+		if (ws == 56)
+		{
+			StartCoroutine(s56());
+		}
+
+		if (ws == 57)
+		{
+			StartCoroutine(s57());
+		}
+
+		if (ws == 58)
+		{
+			StartCoroutine(s58());
+		}
+
+		if (ws == 59)
+		{
+			StartCoroutine(s59());
+		}
+
+		if (ws == 60)
+		{
+			StartCoroutine(s60());
+		}
+
+		if (ws == 61)
+		{
+			StartCoroutine(s61());
+		}
+
+		if (ws == 62)
+		{
+			StartCoroutine(s62());
+		}
+
+		if (ws == 63)
+		{
+			StartCoroutine(s63());
+		}
+
+		if (ws == 64)
+		{
+			StartCoroutine(s64());
+		}
+
+		if (ws == 65)
+		{
+			StartCoroutine(s65());
+		}
+
+		if (ws == 66)
+		{
+			StartCoroutine(s66());
+		}
+
+		if (ws == 67)
+		{
+			StartCoroutine(s67());
+		}
+
+		if (ws == 68)
+		{
+			StartCoroutine(s68());
+		}
+
+		if (ws == 69)
+		{
+			StartCoroutine(s69());
+		}
+
+		if (ws == 70)
+		{
+			StartCoroutine(s70());
+		}
+
+		if (ws == 71)
+		{
+			StartCoroutine(s71());
+		}
+
+		if (ws == 72)
+		{
+			StartCoroutine(s72());
+		}
+
+		if (ws == 73)
+		{
+			StartCoroutine(s73());
+		}
+
+		if (ws == 74)
+		{
+			StartCoroutine(s74());
+		}
+
+		if (ws == 75)
+		{
+			StartCoroutine(s75());
+		}
+
+		if (ws == 76)
+		{
+			StartCoroutine(s76());
+		}
+
+		if (ws == 77)
+		{
+			StartCoroutine(s77());
+		}
+
+		if (ws == 78)
+		{
+			StartCoroutine(s78());
+		}
+
+		if (ws == 79)
+		{
+			StartCoroutine(s79());
+		}
+
+		if (ws == 80)
+		{
+			StartCoroutine(s80());
+		}
+
+		if (ws == 81)
+		{
+			StartCoroutine(s81());
+		}
+
+		if (ws == 82)
+		{
+			StartCoroutine(s82());
+		}
+
+		if (ws == 83)
+		{
+			StartCoroutine(s83());
+		}
+
+		if (ws == 84)
+		{
+			StartCoroutine(s84());
+		}
+
+		if (ws == 85)
+		{
+			StartCoroutine(s85());
+		}
+
+		if (ws == 86)
+		{
+			StartCoroutine(s86());
+		}
+
+		if (ws == 87)
+		{
+			StartCoroutine(s87());
+		}
+
+		if (ws == 88)
+		{
+			StartCoroutine(s88());
+		}
+
+		if (ws == 89)
+		{
+			StartCoroutine(s89());
+		}
+
+		if (ws == 90)
+		{
+			StartCoroutine(s90());
+		}
+
+		if (ws == 91)
+		{
+			StartCoroutine(s91());
+		}
+
+		if (ws == 92)
+		{
+			StartCoroutine(s92());
+		}
+
+		if (ws == 93)
+		{
+			StartCoroutine(s93());
+		}
+
+		if (ws == 94)
+		{
+			StartCoroutine(s94());
+		}
+
+		if (ws == 95)
+		{
+			StartCoroutine(s95());
+		}
+
+		if (ws == 96)
+		{
+			StartCoroutine(s96());
+		}
+
+		if (ws == 97)
+		{
+			StartCoroutine(s97());
+		}
+
+		if (ws == 98)
+		{
+			StartCoroutine(s98());
+		}
+
+		if (ws == 99)
+		{
+			StartCoroutine(s99());
+		}
+
+		if (ws == 100)
+		{
+			StartCoroutine(s100());
+		}
+
+		if (ws == 101)
+		{
+			StartCoroutine(s101());
+		}
+
+		if (ws == 102)
+		{
+			StartCoroutine(s102());
+		}
+
+		if (ws == 103)
+		{
+			StartCoroutine(s103());
+		}
+
+		if (ws == 104)
+		{
+			StartCoroutine(s104());
+		}
+
+		if (ws == 105)
+		{
+			StartCoroutine(s105());
+		}
+
+		if (ws == 106)
+		{
+			StartCoroutine(s106());
+		}
+
+		if (ws == 107)
+		{
+			StartCoroutine(s107());
+		}
+
+		if (ws == 108)
+		{
+			StartCoroutine(s108());
+		}
+
+		if (ws == 109)
+		{
+			StartCoroutine(s109());
+		}
+
+		if (ws == 110)
+		{
+			StartCoroutine(s110());
+		}
+
+		if (ws == 111)
+		{
+			StartCoroutine(s111());
+		}
+
+		if (ws == 112)
+		{
+			StartCoroutine(s112());
+		}
+
+		if (ws == 113)
+		{
+			StartCoroutine(s113());
+		}
+
+		if (ws == 114)
+		{
+			StartCoroutine(s114());
+		}
+
+		if (ws == 115)
+		{
+			StartCoroutine(s115());
+		}
+
+		if (ws == 116)
+		{
+			StartCoroutine(s116());
+		}
+
+		if (ws == 117)
+		{
+			StartCoroutine(s117());
+		}
+
+		if (ws == 118)
+		{
+			StartCoroutine(s118());
+		}
+
+		if (ws == 119)
+		{
+			StartCoroutine(s119());
+		}
+
+		if (ws == 120)
+		{
+			StartCoroutine(s120());
+		}
+
+		if (ws == 121)
+		{
+			StartCoroutine(s121());
+		}
+
+		if (ws == 122)
+		{
+			StartCoroutine(s122());
+		}
+
+		if (ws == 123)
+		{
+			StartCoroutine(s123());
+		}
+
+		if (ws == 124)
+		{
+			StartCoroutine(s124());
+		}
+
+		if (ws == 125)
+		{
+			StartCoroutine(s125());
+		}
+
+		if (ws == 126)
+		{
+			StartCoroutine(s126());
+		}
+
+		if (ws == 127)
+		{
+			StartCoroutine(s127());
+		}
+
+		if (ws == 128)
+		{
+			StartCoroutine(s128());
+		}
+
+		if (ws == 129)
+		{
+			StartCoroutine(s129());
+		}
+
+		if (ws == 130)
+		{
+			StartCoroutine(s130());
+		}
+
+		if (ws == 131)
+		{
+			StartCoroutine(s131());
+		}
+
+		if (ws == 132)
+		{
+			StartCoroutine(s132());
+		}
+
+		if (ws == 133)
+		{
+			StartCoroutine(s133());
+		}
+
+		if (ws == 134)
+		{
+			StartCoroutine(s134());
+		}
+
+		if (ws == 135)
+		{
+			StartCoroutine(s135());
+		}
+
+		if (ws == 136)
+		{
+			StartCoroutine(s136());
+		}
+
+		if (ws == 137)
+		{
+			StartCoroutine(s137());
+		}
+
+		if (ws == 138)
+		{
+			StartCoroutine(s138());
+		}
+
+		if (ws == 139)
+		{
+			StartCoroutine(s139());
+		}
+
+		if (ws == 140)
+		{
+			StartCoroutine(s140());
+		}
+
+		if (ws == 141)
+		{
+			StartCoroutine(s141());
+		}
+
+		if (ws == 142)
+		{
+			StartCoroutine(s142());
+		}
+
+		if (ws == 143)
+		{
+			StartCoroutine(s143());
+		}
+
+		if (ws == 144)
+		{
+			StartCoroutine(s144());
+		}
+
+		if (ws == 145)
+		{
+			StartCoroutine(s145());
+		}
+
+		if (ws == 146)
+		{
+			StartCoroutine(s146());
+		}
+
+		if (ws == 147)
+		{
+			StartCoroutine(s147());
+		}
+
+		if (ws == 148)
+		{
+			StartCoroutine(s148());
+		}
+
+		if (ws == 149)
+		{
+			StartCoroutine(s149());
+		}
+
+		if (ws == 150)
+		{
+			StartCoroutine(s150());
+		}
+
+		if (ws == 151)
+		{
+			StartCoroutine(s151());
+		}
+
+		if (ws == 152)
+		{
+			StartCoroutine(s152());
+		}
+
+		if (ws == 153)
+		{
+			StartCoroutine(s153());
+		}
+
+		if (ws == 154)
+		{
+			StartCoroutine(s154());
+		}
+
+		if (ws == 155)
+		{
+			StartCoroutine(s155());
+		}
+
+		if (ws == 156)
+		{
+			StartCoroutine(s156());
+		}
+
+		if (ws == 157)
+		{
+			StartCoroutine(s157());
+		}
+
+		if (ws == 158)
+		{
+			StartCoroutine(s158());
+		}
+
+		if (ws == 159)
+		{
+			StartCoroutine(s159());
+		}
+
+		if (ws == 160)
+		{
+			StartCoroutine(s160());
+		}
+
+		if (ws == 161)
+		{
+			StartCoroutine(s161());
+		}
+
+		if (ws == 162)
+		{
+			StartCoroutine(s162());
+		}
+
+		if (ws == 163)
+		{
+			StartCoroutine(s163());
+		}
+
+		if (ws == 164)
+		{
+			StartCoroutine(s164());
+		}
+
+		if (ws == 165)
+		{
+			StartCoroutine(s165());
+		}
+
+		if (ws == 166)
+		{
+			StartCoroutine(s166());
+		}
+
+		if (ws == 167)
+		{
+			StartCoroutine(s167());
+		}
+
+		if (ws == 168)
+		{
+			StartCoroutine(s168());
+		}
+
+		if (ws == 169)
+		{
+			StartCoroutine(s169());
+		}
+
+		if (ws == 170)
+		{
+			StartCoroutine(s170());
+		}
+
+		if (ws == 171)
+		{
+			StartCoroutine(s171());
+		}
+
+		if (ws == 172)
+		{
+			StartCoroutine(s172());
+		}
+
+		if (ws == 173)
+		{
+			StartCoroutine(s173());
+		}
+
+		if (ws == 174)
+		{
+			StartCoroutine(s174());
+		}
+
+		if (ws == 175)
+		{
+			StartCoroutine(s175());
+		}
+
+		if (ws == 176)
+		{
+			StartCoroutine(s176());
+		}
+
+		if (ws == 177)
+		{
+			StartCoroutine(s177());
+		}
+
+		if (ws == 178)
+		{
+			StartCoroutine(s178());
+		}
+
+		if (ws == 179)
+		{
+			StartCoroutine(s179());
+		}
+
+		if (ws == 180)
+		{
+			StartCoroutine(s180());
+		}
+
+		if (ws == 181)
+		{
+			StartCoroutine(s181());
+		}
+
+		if (ws == 182)
+		{
+			StartCoroutine(s182());
+		}
+
+		if (ws == 183)
+		{
+			StartCoroutine(s183());
+		}
+
+		if (ws == 184)
+		{
+			StartCoroutine(s184());
+		}
+
+		if (ws == 185)
+		{
+			StartCoroutine(s185());
+		}
+
+		if (ws == 186)
+		{
+			StartCoroutine(s186());
+		}
+
+		if (ws == 187)
+		{
+			StartCoroutine(s187());
+		}
+
+		if (ws == 188)
+		{
+			StartCoroutine(s188());
+		}
+
+		if (ws == 189)
+		{
+			StartCoroutine(s189());
+		}
+
+		if (ws == 190)
+		{
+			StartCoroutine(s190());
+		}
+
+		if (ws == 191)
+		{
+			StartCoroutine(s191());
+		}
+
+		if (ws == 192)
+		{
+			StartCoroutine(s192());
+		}
+
+		if (ws == 193)
+		{
+			StartCoroutine(s193());
+		}
+
+		if (ws == 194)
+		{
+			StartCoroutine(s194());
+		}
+
+		if (ws == 195)
+		{
+			StartCoroutine(s195());
+		}
+
+		if (ws == 196)
+		{
+			StartCoroutine(s196());
+		}
+
+		if (ws == 197)
+		{
+			StartCoroutine(s197());
+		}
+
+		if (ws == 198)
+		{
+			StartCoroutine(s198());
+		}
+
+		if (ws == 199)
+		{
+			StartCoroutine(s199());
+		}
+
+		if (ws == 200)
+		{
+			StartCoroutine(s200());
+		}
+
+		if (ws == 201)
+		{
+			StartCoroutine(s201());
+		}
+
+		if (ws == 202)
+		{
+			StartCoroutine(s202());
+		}
+
+		if (ws == 203)
+		{
+			StartCoroutine(s203());
+		}
+
+		if (ws == 204)
+		{
+			StartCoroutine(s204());
+		}
+
+		if (ws == 205)
+		{
+			StartCoroutine(s205());
+		}
+
+		if (ws == 206)
+		{
+			StartCoroutine(s206());
+		}
+
+		if (ws == 207)
+		{
+			StartCoroutine(s207());
+		}
+
+		if (ws == 208)
+		{
+			StartCoroutine(s208());
+		}
+
+		if (ws == 209)
+		{
+			StartCoroutine(s209());
+		}
+
+		if (ws == 210)
+		{
+			StartCoroutine(s210());
+		}
+
+		if (ws == 211)
+		{
+			StartCoroutine(s211());
+		}
+
+		if (ws == 212)
+		{
+			StartCoroutine(s212());
+		}
+
+		if (ws == 213)
+		{
+			StartCoroutine(s213());
+		}
+
+		if (ws == 214)
+		{
+			StartCoroutine(s214());
+		}
+
+		if (ws == 215)
+		{
+			StartCoroutine(s215());
+		}
+
+		if (ws == 216)
+		{
+			StartCoroutine(s216());
+		}
+
+		if (ws == 217)
+		{
+			StartCoroutine(s217());
+		}
+
+		if (ws == 218)
+		{
+			StartCoroutine(s218());
+		}
+
+		if (ws == 219)
+		{
+			StartCoroutine(s219());
+		}
+
+		if (ws == 220)
+		{
+			StartCoroutine(s220());
+		}
+
+		if (ws == 221)
+		{
+			StartCoroutine(s221());
+		}
+
+		if (ws == 222)
+		{
+			StartCoroutine(s222());
+		}
+
+		if (ws == 223)
+		{
+			StartCoroutine(s223());
+		}
+
+		if (ws == 224)
+		{
+			StartCoroutine(s224());
+		}
+
+		if (ws == 225)
+		{
+			StartCoroutine(s225());
+		}
+
+		if (ws == 226)
+		{
+			StartCoroutine(s226());
+		}
+
+		if (ws == 227)
+		{
+			StartCoroutine(s227());
+		}
+
+		if (ws == 228)
+		{
+			StartCoroutine(s228());
+		}
+
+		if (ws == 229)
+		{
+			StartCoroutine(s229());
+		}
+
+		if (ws == 230)
+		{
+			StartCoroutine(s230());
+		}
+
+		if (ws == 231)
+		{
+			StartCoroutine(s231());
+		}
+
+		if (ws == 232)
+		{
+			StartCoroutine(s232());
+		}
+
+		if (ws == 233)
+		{
+			StartCoroutine(s233());
+		}
+
+		if (ws == 234)
+		{
+			StartCoroutine(s234());
+		}
+
+		if (ws == 235)
+		{
+			StartCoroutine(s235());
+		}
+
+		if (ws == 236)
+		{
+			StartCoroutine(s236());
+		}
+
+		if (ws == 237)
+		{
+			StartCoroutine(s237());
+		}
+
+		if (ws == 238)
+		{
+			StartCoroutine(s238());
+		}
+
+		if (ws == 239)
+		{
+			StartCoroutine(s239());
+		}
+
+		if (ws == 240)
+		{
+			StartCoroutine(s240());
+		}
+
+		if (ws == 241)
+		{
+			StartCoroutine(s241());
+		}
+
+		if (ws == 242)
+		{
+			StartCoroutine(s242());
+		}
+
+		if (ws == 243)
+		{
+			StartCoroutine(s243());
+		}
+
+		if (ws == 244)
+		{
+			StartCoroutine(s244());
+		}
+
+		if (ws == 245)
+		{
+			StartCoroutine(s245());
+		}
+
+		if (ws == 246)
+		{
+			StartCoroutine(s246());
+		}
+
+		if (ws == 247)
+		{
+			StartCoroutine(s247());
+		}
+
+		if (ws == 248)
+		{
+			StartCoroutine(s248());
+		}
+
+		if (ws == 249)
+		{
+			StartCoroutine(s249());
+		}
+
+		if (ws == 250)
+		{
+			StartCoroutine(s250());
+		}
+
+		if (ws == 251)
+		{
+			StartCoroutine(s251());
+		}
+
+		if (ws == 252)
+		{
+			StartCoroutine(s252());
+		}
+
+		if (ws == 253)
+		{
+			StartCoroutine(s253());
+		}
+
+		if (ws == 254)
+		{
+			StartCoroutine(s254());
+		}
+
+		if (ws == 255)
+		{
+			StartCoroutine(s255());
+		}
+
+		if (ws == 256)
+		{
+			StartCoroutine(s256());
+		}
+
+		if (ws == 257)
+		{
+			StartCoroutine(s257());
+		}
+
+		if (ws == 258)
+		{
+			StartCoroutine(s258());
+		}
+
+		if (ws == 259)
+		{
+			StartCoroutine(s259());
+		}
+
+		if (ws == 260)
+		{
+			StartCoroutine(s260());
+		}
+
+		if (ws == 261)
+		{
+			StartCoroutine(s261());
+		}
+
+		if (ws == 262)
+		{
+			StartCoroutine(s262());
+		}
+
+		if (ws == 263)
+		{
+			StartCoroutine(s263());
+		}
+
+		if (ws == 264)
+		{
+			StartCoroutine(s264());
+		}
+
+		if (ws == 265)
+		{
+			StartCoroutine(s265());
+		}
+
+		if (ws == 266)
+		{
+			StartCoroutine(s266());
+		}
+
+		if (ws == 267)
+		{
+			StartCoroutine(s267());
+		}
+
+		if (ws == 268)
+		{
+			StartCoroutine(s268());
+		}
+
+		if (ws == 269)
+		{
+			StartCoroutine(s269());
+		}
+
+		if (ws == 270)
+		{
+			StartCoroutine(s270());
+		}
+
+		if (ws == 271)
+		{
+			StartCoroutine(s271());
+		}
+
+		if (ws == 272)
+		{
+			StartCoroutine(s272());
+		}
+
+		if (ws == 273)
+		{
+			StartCoroutine(s273());
+		}
+
+		if (ws == 274)
+		{
+			StartCoroutine(s274());
+		}
+
+		if (ws == 275)
+		{
+			StartCoroutine(s275());
+		}
+
+		if (ws == 276)
+		{
+			StartCoroutine(s276());
+		}
+
+		if (ws == 277)
+		{
+			StartCoroutine(s277());
+		}
+
+		if (ws == 278)
+		{
+			StartCoroutine(s278());
+		}
+
+		if (ws == 279)
+		{
+			StartCoroutine(s279());
+		}
+
+		if (ws == 280)
+		{
+			StartCoroutine(s280());
+		}
+
+		if (ws == 281)
+		{
+			StartCoroutine(s281());
+		}
+
+		if (ws == 282)
+		{
+			StartCoroutine(s282());
+		}
+
+		if (ws == 283)
+		{
+			StartCoroutine(s283());
+		}
+
+		if (ws == 284)
+		{
+			StartCoroutine(s284());
+		}
+
+		if (ws == 285)
+		{
+			StartCoroutine(s285());
+		}
+
+		if (ws == 286)
+		{
+			StartCoroutine(s286());
+		}
+
+		if (ws == 287)
+		{
+			StartCoroutine(s287());
+		}
+
+		if (ws == 288)
+		{
+			StartCoroutine(s288());
+		}
+
+		if (ws == 289)
+		{
+			StartCoroutine(s289());
+		}
+
+		if (ws == 290)
+		{
+			StartCoroutine(s290());
+		}
+
+		if (ws == 291)
+		{
+			StartCoroutine(s291());
+		}
+
+		if (ws == 292)
+		{
+			StartCoroutine(s292());
+		}
+
+		if (ws == 293)
+		{
+			StartCoroutine(s293());
+		}
+
+		if (ws == 294)
+		{
+			StartCoroutine(s294());
+		}
+
+		if (ws == 295)
+		{
+			StartCoroutine(s295());
+		}
+
+		if (ws == 296)
+		{
+			StartCoroutine(s296());
+		}
+
+		if (ws == 297)
+		{
+			StartCoroutine(s297());
+		}
+
+		if (ws == 298)
+		{
+			StartCoroutine(s298());
+		}
+
+		if (ws == 299)
+		{
+			StartCoroutine(s299());
+		}
+
+		if (ws == 300)
+		{
+			StartCoroutine(s300());
+		}
+
+		if (ws == 301)
+		{
+			StartCoroutine(s301());
+		}
+
+		if (ws == 302)
+		{
+			StartCoroutine(s302());
+		}
+
+		if (ws == 303)
+		{
+			StartCoroutine(s303());
+		}
+
+		if (ws == 304)
+		{
+			StartCoroutine(s304());
+		}
+
+		if (ws == 305)
+		{
+			StartCoroutine(s305());
+		}
+
+		if (ws == 306)
+		{
+			StartCoroutine(s306());
+		}
+
+		if (ws == 307)
+		{
+			StartCoroutine(s307());
+		}
+
+		if (ws == 308)
+		{
+			StartCoroutine(s308());
+		}
+
+		if (ws == 309)
+		{
+			StartCoroutine(s309());
+		}
+
+		if (ws == 310)
+		{
+			StartCoroutine(s310());
+		}
+
+		if (ws == 311)
+		{
+			StartCoroutine(s311());
+		}
+
+		if (ws == 312)
+		{
+			StartCoroutine(s312());
+		}
+
+		if (ws == 313)
+		{
+			StartCoroutine(s313());
+		}
+
+		if (ws == 314)
+		{
+			StartCoroutine(s314());
+		}
+
+		if (ws == 315)
+		{
+			StartCoroutine(s315());
+		}
+
+		if (ws == 316)
+		{
+			StartCoroutine(s316());
+		}
+
+		if (ws == 317)
+		{
+			StartCoroutine(s317());
+		}
+
+		if (ws == 318)
+		{
+			StartCoroutine(s318());
+		}
+
+		if (ws == 319)
+		{
+			StartCoroutine(s319());
+		}
+
+		if (ws == 320)
+		{
+			StartCoroutine(s320());
+		}
+
+		if (ws == 321)
+		{
+			StartCoroutine(s321());
+		}
+
+		if (ws == 322)
+		{
+			StartCoroutine(s322());
+		}
+
+		if (ws == 323)
+		{
+			StartCoroutine(s323());
+		}
+
+		if (ws == 324)
+		{
+			StartCoroutine(s324());
+		}
+	}
+	// Update is called once per frame
+	void Update()
+	{
+		// A new set is drawn every frame, whether or not anyone answers. The set a correct answer
+		// loads is therefore the last frame's draw. About 1 draw in 324 picks the set already on
+		// screen, and then nothing visibly changes after a correct answer.
+		ws = Random.Range(0, 324);
+		// The question and choices are copied to player two's texts every frame, so both screens
+		// always show the same question. Coroutines resume after Update, so when an sN coroutine
+		// writes a new question, player two's copy follows one frame later. jbenar is not copied
+		// because both players are judged against the one jbenar.
+		tsP2.text= ts.text;
+		tj1P2.text = tj1.text;
+		tj2P2.text = tj2.text;
+		tj3P2.text = tj3.text;
+	}
+
+	public void jawab()
+	{
+		// This is exact string equality. The sets write every answer as a bare numeral, so "10"
+		// matches only "10". Any other text, even with extra spacing, counts as wrong. While a new
+		// question waits out its 0.6 seconds, jbenar still holds the previous answer, so another
+		// matching answer in that window also counts as correct.
+		if (jbenar.text == tmyj.text)
+		{
+			// The point is added before the next question is loaded, so the score changes at once
+			// and the question changes 0.6 seconds later.
+			theScoreBro.tambah(1);
+			// Same dispatch as in Start, but keyed on the ws drawn in the last Update rather than
+			// a fresh draw. Only one branch matches, so one coroutine starts per correct answer.
+			if (ws == 0)
+			{
+				StartCoroutine(s0());
+			}
+
+			if (ws == 1)
+			{
+				StartCoroutine(s1());
+			}
+
+			if (ws == 2)
+			{
+				StartCoroutine(s2());
+			}
+
+			if (ws == 3)
+			{
+				StartCoroutine(s3());
+			}
+
+			if (ws == 4)
+			{
+				StartCoroutine(s4());
+			}
+
+			if (ws == 5)
+			{
+				StartCoroutine(s5());
+			}
+
+			if (ws == 6)
+			{
+				StartCoroutine(s6());
+			}
+
+			if (ws == 7)
+			{
+				StartCoroutine(s7());
+			}
+
+			if (ws == 8)
+			{
+				StartCoroutine(s8());
+			}
+
+			if (ws == 9)
+			{
+				StartCoroutine(s9());
+			}
+
+			if (ws == 10)
+			{
+				StartCoroutine(s10());
+			}
+
+			if (ws == 11)
+			{
+				StartCoroutine(s11());
+			}
+
+			if (ws == 12)
+			{
+				StartCoroutine(s12());
+			}
+
+			if (ws == 13)
+			{
+				StartCoroutine(s13());
+			}
+
+			if (ws == 14)
+			{
+				StartCoroutine(s14());
+			}
+
+			if (ws == 15)
+			{
+				StartCoroutine(s15());
+			}
+
+			if (ws == 16)
+			{
+				StartCoroutine(s16());
+			}
+
+			if (ws == 17)
+			{
+				StartCoroutine(s17());
+			}
+
+			if (ws == 18)
+			{
+				StartCoroutine(s18());
+			}
+
+			if (ws == 19)
+			{
+				StartCoroutine(s19());
+			}
+
+			if (ws == 20)
+			{
+				StartCoroutine(s20());
+			}
+
+			if (ws == 21)
+			{
+				StartCoroutine(s21());
+			}
+
+			if (ws == 22)
+			{
+				StartCoroutine(s22());
+			}
+
+			if (ws == 23)
+			{
+				StartCoroutine(s23());
+			}
+
+			if (ws == 24)
+			{
+				StartCoroutine(s24());
+			}
+
+			if (ws == 25)
+			{
+				StartCoroutine(s25());
+			}
+
+			if (ws == 26)
+			{
+				StartCoroutine(s26());
+			}
+
+			if (ws == 27)
+			{
+				StartCoroutine(s27());
+			}
+
+			if (ws == 28)
+			{
+				StartCoroutine(s28());
+			}
+
+			if (ws == 29)
+			{
+				StartCoroutine(s29());
+			}
+
+			if (ws == 30)
+			{
+				StartCoroutine(s30());
+			}
+
+			if (ws == 31)
+			{
+				StartCoroutine(s31());
+			}
+
+			if (ws == 32)
+			{
+				StartCoroutine(s32());
+			}
+
+			if (ws == 33)
+			{
+				StartCoroutine(s33());
+			}
+
+			if (ws == 34)
+			{
+				StartCoroutine(s34());
+			}
+
+			if (ws == 35)
+			{
+				StartCoroutine(s35());
+			}
+
+			if (ws == 36)
+			{
+				StartCoroutine(s36());
+			}
+
+			if (ws == 37)
+			{
+				StartCoroutine(s37());
+			}
+
+			if (ws == 38)
+			{
+				StartCoroutine(s38());
+			}
+
+			if (ws == 39)
+			{
+				StartCoroutine(s39());
+			}
+
+			if (ws == 40)
+			{
+				StartCoroutine(s40());
+			}
+
+			if (ws == 41)
+			{
+				StartCoroutine(s41());
+			}
+
+			if (ws == 42)
+			{
+				StartCoroutine(s42());
+			}
+
+			if (ws == 43)
+			{
+				StartCoroutine(s43());
+			}
+
+			if (ws == 44)
+			{
+				StartCoroutine(s44());
+			}
+
+			if (ws == 45)
+			{
+				StartCoroutine(s45());
+			}
+
+			if (ws == 46)
+			{
+				StartCoroutine(s46());
+			}
+
+			if (ws == 47)
+			{
+				StartCoroutine(s47());
+			}
+
+			if (ws == 48)
+			{
+				StartCoroutine(s48());
+			}
+
+			if (ws == 49)
+			{
+				StartCoroutine(s49());
+			}
+
+			if (ws == 50)
+			{
+				StartCoroutine(s50());
+			}
+
+			if (ws == 51)
+			{
+				StartCoroutine(s51());
+			}
+
+			if (ws == 52)
+			{
+				StartCoroutine(s52());
+			}
+
+			if (ws == 53)
+			{
+				StartCoroutine(s53());
+			}
+
+			if (ws == 54)
+			{
+				StartCoroutine(s54());
+			}
+
+			if (ws == 55)
+			{
+				StartCoroutine(s55());
+			}
+
+			if (ws == 56)
+			{
+				StartCoroutine(s56());
+			}
+
+			if (ws == 57)
+			{
+				StartCoroutine(s57());
+			}
+
+			if (ws == 58)
+			{
+				StartCoroutine(s58());
+			}
+
+			if (ws == 59)
+			{
+				StartCoroutine(s59());
+			}
+
+			if (ws == 60)
+			{
+				StartCoroutine(s60());
+			}
+
+			if (ws == 61)
+			{
+				StartCoroutine(s61());
+			}
+
+			if (ws == 62)
+			{
+				StartCoroutine(s62());
+			}
+
+			if (ws == 63)
+			{
+				StartCoroutine(s63());
+			}
+
+			if (ws == 64)
+			{
+				StartCoroutine(s64());
+			}
+
+			if (ws == 65)
+			{
+				StartCoroutine(s65());
+			}
+
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
+			}
+
+			if (ws == 67)
+			{
+				StartCoroutine(s67());
+			}
+
+			if (ws == 68)
+			{
+				StartCoroutine(s68());
+			}
+
+			if (ws == 69)
+			{
+				StartCoroutine(s69());
+			}
+
+			if (ws == 70)
+			{
+				StartCoroutine(s70());
+			}
+
+			if (ws == 71)
+			{
+				StartCoroutine(s71());
+			}
+
+			if (ws == 72)
+			{
+				StartCoroutine(s72());
+			}
+
+			if (ws == 73)
+			{
+				StartCoroutine(s73());
+			}
+
+			if (ws == 74)
+			{
+				StartCoroutine(s74());
+			}
+
+			if (ws == 75)
+			{
+				StartCoroutine(s75());
+			}
+
+			if (ws == 76)
+			{
+				StartCoroutine(s76());
+			}
+
+			if (ws == 77)
+			{
+				StartCoroutine(s77());
+			}
+
+			if (ws == 78)
+			{
+				StartCoroutine(s78());
+			}
+
+			if (ws == 79)
+			{
+				StartCoroutine(s79());
+			}
+
+			if (ws == 80)
+			{
+				StartCoroutine(s80());
+			}
+
+			if (ws == 81)
+			{
+				StartCoroutine(s81());
+			}
+
+			if (ws == 82)
+			{
+				StartCoroutine(s82());
+			}
+
+			if (ws == 83)
+			{
+				StartCoroutine(s83());
+			}
+
+			if (ws == 84)
+			{
+				StartCoroutine(s84());
+			}
+
+			if (ws == 85)
+			{
+				StartCoroutine(s85());
+			}
+
+			if (ws == 86)
+			{
+				StartCoroutine(s86());
+			}
+
+			if (ws == 87)
+			{
+				StartCoroutine(s87());
+			}
+
+			if (ws == 88)
+			{
+				StartCoroutine(s88());
+			}
+
+			if (ws == 89)
+			{
+				StartCoroutine(s89());
+			}
+
+			if (ws == 90)
+			{
+				StartCoroutine(s90());
+			}
+
+			if (ws == 91)
+			{
+				StartCoroutine(s91());
+			}
+
+			if (ws == 92)
+			{
+				StartCoroutine(s92());
+			}
+
+			if (ws == 93)
+			{
+				StartCoroutine(s93());
+			}
+
+			if (ws == 94)
+			{
+				StartCoroutine(s94());
+			}
+
+			if (ws == 95)
+			{
+				StartCoroutine(s95());
+			}
+
+			if (ws == 96)
+			{
+				StartCoroutine(s96());
+			}
+
+			if (ws == 97)
+			{
+				StartCoroutine(s97());
+			}
+
+			if (ws == 98)
+			{
+				StartCoroutine(s98());
+			}
+
+			if (ws == 99)
+			{
+				StartCoroutine(s99());
+			}
+
+			if (ws == 100)
+			{
+				StartCoroutine(s100());
+			}
+
+			if (ws == 101)
+			{
+				StartCoroutine(s101());
+			}
+
+			if (ws == 102)
+			{
+				StartCoroutine(s102());
+			}
+
+			if (ws == 103)
+			{
+				StartCoroutine(s103());
+			}
+
+			if (ws == 104)
+			{
+				StartCoroutine(s104());
+			}
+
+			if (ws == 105)
+			{
+				StartCoroutine(s105());
+			}
+
+			if (ws == 106)
+			{
+				StartCoroutine(s106());
+			}
+
+			if (ws == 107)
+			{
+				StartCoroutine(s107());
+			}
+
+			if (ws == 108)
+			{
+				StartCoroutine(s108());
+			}
+
+			if (ws == 109)
+			{
+				StartCoroutine(s109());
+			}
+
+			if (ws == 110)
+			{
+				StartCoroutine(s110());
+			}
+
+			if (ws == 111)
+			{
+				StartCoroutine(s111());
+			}
+
+			if (ws == 112)
+			{
+				StartCoroutine(s112());
+			}
+
+			if (ws == 113)
+			{
+				StartCoroutine(s113());
+			}
+
+			if (ws == 114)
+			{
+				StartCoroutine(s114());
+			}
+
+			if (ws == 115)
+			{
+				StartCoroutine(s115());
+			}
+
+			if (ws == 116)
+			{
+				StartCoroutine(s116());
+			}
+
+			if (ws == 117)
+			{
+				StartCoroutine(s117());
+			}
+
+			if (ws == 118)
+			{
+				StartCoroutine(s118());
+			}
+
+			if (ws == 119)
+			{
+				StartCoroutine(s119());
+			}
+
+			if (ws == 120)
+			{
+				StartCoroutine(s120());
+			}
+
+			if (ws == 121)
+			{
+				StartCoroutine(s121());
+			}
+
+			if (ws == 122)
+			{
+				StartCoroutine(s122());
+			}
+
+			if (ws == 123)
+			{
+				StartCoroutine(s123());
+			}
+
+			if (ws == 124)
+			{
+				StartCoroutine(s124());
+			}
+
+			if (ws == 125)
+			{
+				StartCoroutine(s125());
+			}
+
+			if (ws == 126)
+			{
+				StartCoroutine(s126());
+			}
+
+			if (ws == 127)
+			{
+				StartCoroutine(s127());
+			}
+
+			if (ws == 128)
+			{
+				StartCoroutine(s128());
+			}
+
+			if (ws == 129)
+			{
+				StartCoroutine(s129());
+			}
+
+			if (ws == 130)
+			{
+				StartCoroutine(s130());
+			}
+
+			if (ws == 131)
+			{
+				StartCoroutine(s131());
+			}
+
+			if (ws == 132)
+			{
+				StartCoroutine(s132());
+			}
+
+			if (ws == 133)
+			{
+				StartCoroutine(s133());
+			}
+
+			if (ws == 134)
+			{
+				StartCoroutine(s134());
+			}
+
+			if (ws == 135)
+			{
+				StartCoroutine(s135());
+			}
+
+			if (ws == 136)
+			{
+				StartCoroutine(s136());
+			}
+
+			if (ws == 137)
+			{
+				StartCoroutine(s137());
+			}
+
+			if (ws == 138)
+			{
+				StartCoroutine(s138());
+			}
+
+			if (ws == 139)
+			{
+				StartCoroutine(s139());
+			}
+
+			if (ws == 140)
+			{
+				StartCoroutine(s140());
+			}
+
+			if (ws == 141)
+			{
+				StartCoroutine(s141());
+			}
+
+			if (ws == 142)
+			{
+				StartCoroutine(s142());
+			}
+
+			if (ws == 143)
+			{
+				StartCoroutine(s143());
+			}
+
+			if (ws == 144)
+			{
+				StartCoroutine(s144());
+			}
+
+			if (ws == 145)
+			{
+				StartCoroutine(s145());
+			}
+
+			if (ws == 146)
+			{
+				StartCoroutine(s146());
+			}
+
+			if (ws == 147)
+			{
+				StartCoroutine(s147());
+			}
+
+			if (ws == 148)
+			{
+				StartCoroutine(s148());
+			}
+
+			if (ws == 149)
+			{
+				StartCoroutine(s149());
+			}
+
+			if (ws == 150)
+			{
+				StartCoroutine(s150());
+			}
+
+			if (ws == 151)
+			{
+				StartCoroutine(s151());
+			}
+
+			if (ws == 152)
+			{
+				StartCoroutine(s152());
+			}
+
+			if (ws == 153)
+			{
+				StartCoroutine(s153());
+			}
+
+			if (ws == 154)
+			{
+				StartCoroutine(s154());
+			}
+
+			if (ws == 155)
+			{
+				StartCoroutine(s155());
+			}
+
+			if (ws == 156)
+			{
+				StartCoroutine(s156());
+			}
+
+			if (ws == 157)
+			{
+				StartCoroutine(s157());
+			}
+
+			if (ws == 158)
+			{
+				StartCoroutine(s158());
+			}
+
+			if (ws == 159)
+			{
+				StartCoroutine(s159());
+			}
+
+			if (ws == 160)
+			{
+				StartCoroutine(s160());
+			}
+
+			if (ws == 161)
+			{
+				StartCoroutine(s161());
+			}
+
+			if (ws == 162)
+			{
+				StartCoroutine(s162());
+			}
+
+			if (ws == 163)
+			{
+				StartCoroutine(s163());
+			}
+
+			if (ws == 164)
+			{
+				StartCoroutine(s164());
+			}
+
+			if (ws == 165)
+			{
+				StartCoroutine(s165());
+			}
+
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
+
+			if (ws == 167)
+			{
+				StartCoroutine(s167());
+			}
+
+			if (ws == 168)
+			{
+				StartCoroutine(s168());
+			}
+
+			if (ws == 169)
+			{
+				StartCoroutine(s169());
+			}
+
+			if (ws == 170)
+			{
+				StartCoroutine(s170());
+			}
+
+			if (ws == 171)
+			{
+				StartCoroutine(s171());
+			}
+
+			if (ws == 172)
+			{
+				StartCoroutine(s172());
+			}
+
+			if (ws == 173)
+			{
+				StartCoroutine(s173());
+			}
+
+			if (ws == 174)
+			{
+				StartCoroutine(s174());
+			}
+
+			if (ws == 175)
+			{
+				StartCoroutine(s175());
+			}
+
+			if (ws == 176)
+			{
+				StartCoroutine(s176());
+			}
+
+			if (ws == 177)
+			{
+				StartCoroutine(s177());
+			}
+
+			if (ws == 178)
+			{
+				StartCoroutine(s178());
+			}
+
+			if (ws == 179)
+			{
+				StartCoroutine(s179());
+			}
+
+			if (ws == 180)
+			{
+				StartCoroutine(s180());
+			}
+
+			if (ws == 181)
+			{
+				StartCoroutine(s181());
+			}
+
+			if (ws == 182)
+			{
+				StartCoroutine(s182());
+			}
+
+			if (ws == 183)
+			{
+				StartCoroutine(s183());
+			}
+
+			if (ws == 184)
+			{
+				StartCoroutine(s184());
+			}
+
+			if (ws == 185)
+			{
+				StartCoroutine(s185());
+			}
+
+			if (ws == 186)
+			{
+				StartCoroutine(s186());
+			}
+
+			if (ws == 187)
+			{
+				StartCoroutine(s187());
+			}
+
+			if (ws == 188)
+			{
+				StartCoroutine(s188());
+			}
+
+			if (ws == 189)
+			{
+				StartCoroutine(s189());
+			}
+
+			if (ws == 190)
+			{
+				StartCoroutine(s190());
+			}
+
+			if (ws == 191)
+			{
+				StartCoroutine(s191());
+			}
+
+			if (ws == 192)
+			{
+				StartCoroutine(s192());
+			}
+
+			if (ws == 193)
+			{
+				StartCoroutine(s193());
+			}
+
+			if (ws == 194)
+			{
+				StartCoroutine(s194());
+			}
+
+			if (ws == 195)
+			{
+				StartCoroutine(s195());
+			}
+
+			if (ws == 196)
+			{
+				StartCoroutine(s196());
+			}
+
+			if (ws == 197)
+			{
+				StartCoroutine(s197());
+			}
+
+			if (ws == 198)
+			{
+				StartCoroutine(s198());
+			}
+
+			if (ws == 199)
+			{
+				StartCoroutine(s199());
+			}
+
+			if (ws == 200)
+			{
+				StartCoroutine(s200());
+			}
+
+			if (ws == 201)
+			{
+				StartCoroutine(s201());
+			}
+
+			if (ws == 202)
+			{
+				StartCoroutine(s202());
+			}
+
+			if (ws == 203)
+			{
+				StartCoroutine(s203());
+			}
+
+			if (ws == 204)
+			{
+				StartCoroutine(s204());
+			}
+
+			if (ws == 205)
+			{
+				StartCoroutine(s205());
+			}
+
+			if (ws == 206)
+			{
+				StartCoroutine(s206());
+			}
+
+			if (ws == 207)
+			{
+				StartCoroutine(s207());
+			}
+
+			if (ws == 208)
+			{
+				StartCoroutine(s208());
+			}
+
+			if (ws == 209)
+			{
+				StartCoroutine(s209());
+			}
+
+			if (ws == 210)
+			{
+				StartCoroutine(s210());
+			}
+
+			if (ws == 211)
+			{
+				StartCoroutine(s211());
+			}
+
+			if (ws == 212)
+			{
+				StartCoroutine(s212());
+			}
+
+			if (ws == 213)
+			{
+				StartCoroutine(s213());
+			}
+
+			if (ws == 214)
+			{
+				StartCoroutine(s214());
+			}
+
+			if (ws == 215)
+			{
+				StartCoroutine(s215());
+			}
+
+			if (ws == 216)
+			{
+				StartCoroutine(s216());
+			}
+
+			if (ws == 217)
+			{
+				StartCoroutine(s217());
+			}
+
+			if (ws == 218)
+			{
+				StartCoroutine(s218());
+			}
+
+			if (ws == 219)
+			{
+				StartCoroutine(s219());
+			}
+
+			if (ws == 220)
+			{
+				StartCoroutine(s220());
+			}
+
+			if (ws == 221)
+			{
+				StartCoroutine(s221());
+			}
+
+			if (ws == 222)
+			{
+				StartCoroutine(s222());
+			}
+
+			if (ws == 223)
+			{
+				StartCoroutine(s223());
+			}
+
+			if (ws == 224)
+			{
+				StartCoroutine(s224());
+			}
+
+			if (ws == 225)
+			{
+				StartCoroutine(s225());
+			}
+
+			if (ws == 226)
+			{
+				StartCoroutine(s226());
+			}
+
+			if (ws == 227)
+			{
+				StartCoroutine(s227());
+			}
+
+			if (ws == 228)
+			{
+				StartCoroutine(s228());
+			}
+
+			if (ws == 229)
+			{
+				StartCoroutine(s229());
+			}
+
+			if (ws == 230)
+			{
+				StartCoroutine(s230());
+			}
+
+			if (ws == 231)
+			{
+				StartCoroutine(s231());
+			}
+
+			if (ws == 232)
+			{
+				StartCoroutine(s232());
+			}
+
+			if (ws == 233)
+			{
+				StartCoroutine(s233());
+			}
+
+			if (ws == 234)
+			{
+				StartCoroutine(s234());
+			}
+
+			if (ws == 235)
+			{
+				StartCoroutine(s235());
+			}
+
+			if (ws == 236)
+			{
+				StartCoroutine(s236());
+			}
+
+			if (ws == 237)
+			{
+				StartCoroutine(s237());
+			}
+
+			if (ws == 238)
+			{
+				StartCoroutine(s238());
+			}
+
+			if (ws == 239)
+			{
+				StartCoroutine(s239());
+			}
+
+			if (ws == 240)
+			{
+				StartCoroutine(s240());
+			}
+
+			if (ws == 241)
+			{
+				StartCoroutine(s241());
+			}
+
+			if (ws == 242)
+			{
+				StartCoroutine(s242());
+			}
+
+			if (ws == 243)
+			{
+				StartCoroutine(s243());
+			}
+
+			if (ws == 244)
+			{
+				StartCoroutine(s244());
+			}
+
+			if (ws == 245)
+			{
+				StartCoroutine(s245());
+			}
+
+			if (ws == 246)
+			{
+				StartCoroutine(s246());
+			}
+
+			if (ws == 247)
+			{
+				StartCoroutine(s247());
+			}
+
+			if (ws == 248)
+			{
+				StartCoroutine(s248());
+			}
+
+			if (ws == 249)
+			{
+				StartCoroutine(s249());
+			}
+
+			if (ws == 250)
+			{
+				StartCoroutine(s250());
+			}
+
+			if (ws == 251)
+			{
+				StartCoroutine(s251());
+			}
+
+			if (ws == 252)
+			{
+				StartCoroutine(s252());
+			}
+
+			if (ws == 253)
+			{
+				StartCoroutine(s253());
+			}
+
+			if (ws == 254)
+			{
+				StartCoroutine(s254());
+			}
+
+			if (ws == 255)
+			{
+				StartCoroutine(s255());
+			}
+
+			if (ws == 256)
+			{
+				StartCoroutine(s256());
+			}
+
+			if (ws == 257)
+			{
+				StartCoroutine(s257());
+			}
+
+			if (ws == 258)
+			{
+				StartCoroutine(s258());
+			}
+
+			if (ws == 259)
+			{
+				StartCoroutine(s259());
+			}
+
+			if (ws == 260)
+			{
+				StartCoroutine(s260());
+			}
+
+			if (ws == 261)
+			{
+				StartCoroutine(s261());
+			}
+
+			if (ws == 262)
+			{
+				StartCoroutine(s262());
+			}
+
+			if (ws == 263)
+			{
+				StartCoroutine(s263());
+			}
+
+			if (ws == 264)
+			{
+				StartCoroutine(s264());
+			}
+
+			if (ws == 265)
+			{
+				StartCoroutine(s265());
+			}
+
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
+			}
+
+			if (ws == 267)
+			{
+				StartCoroutine(s267());
+			}
+
+			if (ws == 268)
+			{
+				StartCoroutine(s268());
+			}
+
+			if (ws == 269)
+			{
+				StartCoroutine(s269());
+			}
+
+			if (ws == 270)
+			{
+				StartCoroutine(s270());
+			}
+
+			if (ws == 271)
+			{
+				StartCoroutine(s271());
+			}
+
+			if (ws == 272)
+			{
+				StartCoroutine(s272());
+			}
+
+			if (ws == 273)
+			{
+				StartCoroutine(s273());
+			}
+
+			if (ws == 274)
+			{
+				StartCoroutine(s274());
+			}
+
+			if (ws == 275)
+			{
+				StartCoroutine(s275());
+			}
+
+			if (ws == 276)
+			{
+				StartCoroutine(s276());
+			}
+
+			if (ws == 277)
+			{
+				StartCoroutine(s277());
+			}
+
+			if (ws == 278)
+			{
+				StartCoroutine(s278());
+			}
+
+			if (ws == 279)
+			{
+				StartCoroutine(s279());
+			}
+
+			if (ws == 280)
+			{
+				StartCoroutine(s280());
+			}
+
+			if (ws == 281)
+			{
+				StartCoroutine(s281());
+			}
+
+			if (ws == 282)
+			{
+				StartCoroutine(s282());
+			}
+
+			if (ws == 283)
+			{
+				StartCoroutine(s283());
+			}
+
+			if (ws == 284)
+			{
+				StartCoroutine(s284());
+			}
+
+			if (ws == 285)
+			{
+				StartCoroutine(s285());
+			}
+
+			if (ws == 286)
+			{
+				StartCoroutine(s286());
+			}
+
+			if (ws == 287)
+			{
+				StartCoroutine(s287());
+			}
+
+			if (ws == 288)
+			{
+				StartCoroutine(s288());
+			}
+
+			if (ws == 289)
+			{
+				StartCoroutine(s289());
+			}
+
+			if (ws == 290)
+			{
+				StartCoroutine(s290());
+			}
+
+			if (ws == 291)
+			{
+				StartCoroutine(s291());
+			}
+
+			if (ws == 292)
+			{
+				StartCoroutine(s292());
+			}
+
+			if (ws == 293)
+			{
+				StartCoroutine(s293());
+			}
+
+			if (ws == 294)
+			{
+				StartCoroutine(s294());
+			}
+
+			if (ws == 295)
+			{
+				StartCoroutine(s295());
+			}
+
+			if (ws == 296)
+			{
+				StartCoroutine(s296());
+			}
+
+			if (ws == 297)
+			{
+				StartCoroutine(s297());
+			}
+
+			if (ws == 298)
+			{
+				StartCoroutine(s298());
+			}
+
+			if (ws == 299)
+			{
+				StartCoroutine(s299());
+			}
+
+			if (ws == 300)
+			{
+				StartCoroutine(s300());
+			}
+
+			if (ws == 301)
+			{
+				StartCoroutine(s301());
+			}
+
+			if (ws == 302)
+			{
+				StartCoroutine(s302());
+			}
+
+			if (ws == 303)
+			{
+				StartCoroutine(s303());
+			}
+
+			if (ws == 304)
+			{
+				StartCoroutine(s304());
+			}
+
+			if (ws == 305)
+			{
+				StartCoroutine(s305());
+			}
+
+			if (ws == 306)
+			{
+				StartCoroutine(s306());
+			}
+
+			if (ws == 307)
+			{
+				StartCoroutine(s307());
+			}
+
+			if (ws == 308)
+			{
+				StartCoroutine(s308());
+			}
+
+			if (ws == 309)
+			{
+				StartCoroutine(s309());
+			}
+
+			if (ws == 310)
+			{
+				StartCoroutine(s310());
+			}
+
+			if (ws == 311)
+			{
+				StartCoroutine(s311());
+			}
+
+			if (ws == 312)
+			{
+				StartCoroutine(s312());
+			}
+
+			if (ws == 313)
+			{
+				StartCoroutine(s313());
+			}
+
+			if (ws == 314)
+			{
+				StartCoroutine(s314());
+			}
+
+			if (ws == 315)
+			{
+				StartCoroutine(s315());
+			}
+
+			if (ws == 316)
+			{
+				StartCoroutine(s316());
+			}
+
+			if (ws == 317)
+			{
+				StartCoroutine(s317());
+			}
+
+			if (ws == 318)
+			{
+				StartCoroutine(s318());
+			}
+
+			if (ws == 319)
+			{
+				StartCoroutine(s319());
+			}
+
+			if (ws == 320)
+			{
+				StartCoroutine(s320());
+			}
+
+			if (ws == 321)
+			{
+				StartCoroutine(s321());
+			}
+
+			if (ws == 322)
+			{
+				StartCoroutine(s322());
+			}
+
+			if (ws == 323)
+			{
+				StartCoroutine(s323());
+			}
+
+			if (ws == 324)
+			{
+				StartCoroutine(s324());
+			}
+
+			// Started after the coroutine, so the animation runs during the 0.6 second wait. It
+			// hides the switch to the new question.
+			animasi.Play();
+		}
+		else
+		{
+			// A wrong answer leaves the question, choices and jbenar unchanged, so the player can
+			// keep trying on the same question.
+			theScoreBro.minus(1);
+		}
+	}
+	
+	public void jawabP2()
+	{
+		// Player two is judged against the same jbenar as player one. A correct answer from either
+		// player replaces the question for both screens.
+		if (jbenar.text == tmyjP2.text)
+		{
+			// Player two's point goes through tambahP2 so the two scores stay separate. The new
+			// question it loads is shared by both players.
+			theScoreBro.tambahP2(1);
+			// ws is the value drawn in the last Update, exactly as in jawab. Both players
+			// therefore draw from the same sequence of sets.
+			if (ws == 0)
+			{
+				StartCoroutine(s0());
+			}
+
+			if (ws == 0)
+			{
+				StartCoroutine(s0());
+			}
+
+			if (ws == 1)
+			{
+				StartCoroutine(s1());
+			}
+
+			if (ws == 2)
+			{
+				StartCoroutine(s2());
+			}
+
+			if (ws == 3)
+			{
+				StartCoroutine(s3());
+			}
+
+			if (ws == 4)
+			{
+				StartCoroutine(s4());
+			}
+
+			if (ws == 5)
+			{
+				StartCoroutine(s5());
+			}
+
+			if (ws == 6)
+			{
+				StartCoroutine(s6());
+			}
+
+			if (ws == 7)
+			{
+				StartCoroutine(s7());
+			}
+
+			if (ws == 8)
+			{
+				StartCoroutine(s8());
+			}
+
+			if (ws == 9)
+			{
+				StartCoroutine(s9());
+			}
+
+			if (ws == 10)
+			{
+				StartCoroutine(s10());
+			}
+
+			if (ws == 11)
+			{
+				StartCoroutine(s11());
+			}
+
+			if (ws == 12)
+			{
+				StartCoroutine(s12());
+			}
+
+			if (ws == 13)
+			{
+				StartCoroutine(s13());
+			}
+
+			if (ws == 14)
+			{
+				StartCoroutine(s14());
+			}
+
+			if (ws == 15)
+			{
+				StartCoroutine(s15());
+			}
+
+			if (ws == 16)
+			{
+				StartCoroutine(s16());
+			}
+
+			if (ws == 17)
+			{
+				StartCoroutine(s17());
+			}
+
+			if (ws == 18)
+			{
+				StartCoroutine(s18());
+			}
+
+			if (ws == 19)
+			{
+				StartCoroutine(s19());
+			}
+
+			if (ws == 20)
+			{
+				StartCoroutine(s20());
+			}
+
+			if (ws == 21)
+			{
+				StartCoroutine(s21());
+			}
+
+			if (ws == 22)
+			{
+				StartCoroutine(s22());
+			}
+
+			if (ws == 23)
+			{
+				StartCoroutine(s23());
+			}
+
+			if (ws == 24)
+			{
+				StartCoroutine(s24());
+			}
+
+			if (ws == 25)
+			{
+				StartCoroutine(s25());
+			}
+
+			if (ws == 26)
+			{
+				StartCoroutine(s26());
+			}
+
+			if (ws == 27)
+			{
+				StartCoroutine(s27());
+			}
+
+			if (ws == 28)
+			{
+				StartCoroutine(s28());
+			}
+
+			if (ws == 29)
+			{
+				StartCoroutine(s29());
+			}
+
+			if (ws == 30)
+			{
+				StartCoroutine(s30());
+			}
+
+			if (ws == 31)
+			{
+				StartCoroutine(s31());
+			}
+
+			if (ws == 32)
+			{
+				StartCoroutine(s32());
+			}
+
+			if (ws == 33)
+			{
+				StartCoroutine(s33());
+			}
+
+			if (ws == 34)
+			{
+				StartCoroutine(s34());
+			}
+
+			if (ws == 35)
+			{
+				StartCoroutine(s35());
+			}
+
+			if (ws == 36)
+			{
+				StartCoroutine(s36());
+			}
+
+			if (ws == 37)
+			{
+				StartCoroutine(s37());
+			}
+
+			if (ws == 38)
+			{
+				StartCoroutine(s38());
+			}
+
+			if (ws == 39)
+			{
+				StartCoroutine(s39());
+			}
+
+			if (ws == 40)
+			{
+				StartCoroutine(s40());
+			}
+
+			if (ws == 41)
+			{
+				StartCoroutine(s41());
+			}
+
+			if (ws == 42)
+			{
+				StartCoroutine(s42());
+			}
+
+			if (ws == 43)
+			{
+				StartCoroutine(s43());
+			}
+
+			if (ws == 44)
+			{
+				StartCoroutine(s44());
+			}
+
+			if (ws == 45)
+			{
+				StartCoroutine(s45());
+			}
+
+			if (ws == 46)
+			{
+				StartCoroutine(s46());
+			}
+
+			if (ws == 47)
+			{
+				StartCoroutine(s47());
+			}
+
+			if (ws == 48)
+			{
+				StartCoroutine(s48());
+			}
+
+			if (ws == 49)
+			{
+				StartCoroutine(s49());
+			}
+
+			if (ws == 50)
+			{
+				StartCoroutine(s50());
+			}
+
+			if (ws == 51)
+			{
+				StartCoroutine(s51());
+			}
+
+			if (ws == 52)
+			{
+				StartCoroutine(s52());
+			}
+
+			if (ws == 53)
+			{
+				StartCoroutine(s53());
+			}
+
+			if (ws == 54)
+			{
+				StartCoroutine(s54());
+			}
+
+			if (ws == 55)
+			{
+				StartCoroutine(s55());
+			}
+
+			if (ws == 56)
+			{
+				StartCoroutine(s56());
+			}
+
+			if (ws == 57)
+			{
+				StartCoroutine(s57());
+			}
+
+			if (ws == 58)
+			{
+				StartCoroutine(s58());
+			}
+
+			if (ws == 59)
+			{
+				StartCoroutine(s59());
+			}
+
+			if (ws == 60)
+			{
+				StartCoroutine(s60());
+			}
+
+			if (ws == 61)
+			{
+				StartCoroutine(s61());
+			}
+
+			if (ws == 62)
+			{
+				StartCoroutine(s62());
+			}
+
+			if (ws == 63)
+			{
+				StartCoroutine(s63());
+			}
+
+			if (ws == 64)
+			{
+				StartCoroutine(s64());
+			}
+
+			if (ws == 65)
+			{
+				StartCoroutine(s65());
+			}
+
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
+			}
+
+			if (ws == 67)
+			{
+				StartCoroutine(s67());
+			}
+
+			if (ws == 68)
+			{
+				StartCoroutine(s68());
+			}
+
+			if (ws == 69)
+			{
+				StartCoroutine(s69());
+			}
+
+			if (ws == 70)
+			{
+				StartCoroutine(s70());
+			}
+
+			if (ws == 71)
+			{
+				StartCoroutine(s71());
+			}
+
+			if (ws == 72)
+			{
+				StartCoroutine(s72());
+			}
+
+			if (ws == 73)
+			{
+				StartCoroutine(s73());
+			}
+
+			if (ws == 74)
+			{
+				StartCoroutine(s74());
+			}
+
+			if (ws == 75)
+			{
+				StartCoroutine(s75());
+			}
+
+			if (ws == 76)
+			{
+				StartCoroutine(s76());
+			}
+
+			if (ws == 77)
+			{
+				StartCoroutine(s77());
+			}
+
+			if (ws == 78)
+			{
+				StartCoroutine(s78());
+			}
+
+			if (ws == 79)
+			{
+				StartCoroutine(s79());
+			}
+
+			if (ws == 80)
+			{
+				StartCoroutine(s80());
+			}
+
+			if (ws == 81)
+			{
+				StartCoroutine(s81());
+			}
+
+			if (ws == 82)
+			{
+				StartCoroutine(s82());
+			}
+
+			if (ws == 83)
+			{
+				StartCoroutine(s83());
+			}
+
+			if (ws == 84)
+			{
+				StartCoroutine(s84());
+			}
+
+			if (ws == 85)
+			{
+				StartCoroutine(s85());
+			}
+
+			if (ws == 86)
+			{
+				StartCoroutine(s86());
+			}
+
+			if (ws == 87)
+			{
+				StartCoroutine(s87());
+			}
+
+			if (ws == 88)
+			{
+				StartCoroutine(s88());
+			}
+
+			if (ws == 89)
+			{
+				StartCoroutine(s89());
+			}
+
+			if (ws == 90)
+			{
+				StartCoroutine(s90());
+			}
+
+			if (ws == 91)
+			{
+				StartCoroutine(s91());
+			}
+
+			if (ws == 92)
+			{
+				StartCoroutine(s92());
+			}
+
+			if (ws == 93)
+			{
+				StartCoroutine(s93());
+			}
+
+			if (ws == 94)
+			{
+				StartCoroutine(s94());
+			}
+
+			if (ws == 95)
+			{
+				StartCoroutine(s95());
+			}
+
+			if (ws == 96)
+			{
+				StartCoroutine(s96());
+			}
+
+			if (ws == 97)
+			{
+				StartCoroutine(s97());
+			}
+
+			if (ws == 98)
+			{
+				StartCoroutine(s98());
+			}
+
+			if (ws == 99)
+			{
+				StartCoroutine(s99());
+			}
+
+			if (ws == 100)
+			{
+				StartCoroutine(s100());
+			}
+
+			if (ws == 101)
+			{
+				StartCoroutine(s101());
+			}
+
+			if (ws == 102)
+			{
+				StartCoroutine(s102());
+			}
+
+			if (ws == 103)
+			{
+				StartCoroutine(s103());
+			}
+
+			if (ws == 104)
+			{
+				StartCoroutine(s104());
+			}
+
+			if (ws == 105)
+			{
+				StartCoroutine(s105());
+			}
+
+			if (ws == 106)
+			{
+				StartCoroutine(s106());
+			}
+
+			if (ws == 107)
+			{
+				StartCoroutine(s107());
+			}
+
+			if (ws == 108)
+			{
+				StartCoroutine(s108());
+			}
+
+			if (ws == 109)
+			{
+				StartCoroutine(s109());
+			}
+
+			if (ws == 110)
+			{
+				StartCoroutine(s110());
+			}
+
+			if (ws == 111)
+			{
+				StartCoroutine(s111());
+			}
+
+			if (ws == 112)
+			{
+				StartCoroutine(s112());
+			}
+
+			if (ws == 113)
+			{
+				StartCoroutine(s113());
+			}
+
+			if (ws == 114)
+			{
+				StartCoroutine(s114());
+			}
+
+			if (ws == 115)
+			{
+				StartCoroutine(s115());
+			}
+
+			if (ws == 116)
+			{
+				StartCoroutine(s116());
+			}
+
+			if (ws == 117)
+			{
+				StartCoroutine(s117());
+			}
+
+			if (ws == 118)
+			{
+				StartCoroutine(s118());
+			}
+
+			if (ws == 119)
+			{
+				StartCoroutine(s119());
+			}
+
+			if (ws == 120)
+			{
+				StartCoroutine(s120());
+			}
+
+			if (ws == 121)
+			{
+				StartCoroutine(s121());
+			}
+
+			if (ws == 122)
+			{
+				StartCoroutine(s122());
+			}
+
+			if (ws == 123)
+			{
+				StartCoroutine(s123());
+			}
+
+			if (ws == 124)
+			{
+				StartCoroutine(s124());
+			}
+
+			if (ws == 125)
+			{
+				StartCoroutine(s125());
+			}
+
+			if (ws == 126)
+			{
+				StartCoroutine(s126());
+			}
+
+			if (ws == 127)
+			{
+				StartCoroutine(s127());
+			}
+
+			if (ws == 128)
+			{
+				StartCoroutine(s128());
+			}
+
+			if (ws == 129)
+			{
+				StartCoroutine(s129());
+			}
+
+			if (ws == 130)
+			{
+				StartCoroutine(s130());
+			}
+
+			if (ws == 131)
+			{
+				StartCoroutine(s131());
+			}
+
+			if (ws == 132)
+			{
+				StartCoroutine(s132());
+			}
+
+			if (ws == 133)
+			{
+				StartCoroutine(s133());
+			}
+
+			if (ws == 134)
+			{
+				StartCoroutine(s134());
+			}
+
+			if (ws == 135)
+			{
+				StartCoroutine(s135());
+			}
+
+			if (ws == 136)
+			{
+				StartCoroutine(s136());
+			}
+
+			if (ws == 137)
+			{
+				StartCoroutine(s137());
+			}
+
+			if (ws == 138)
+			{
+				StartCoroutine(s138());
+			}
+
+			if (ws == 139)
+			{
+				StartCoroutine(s139());
+			}
+
+			if (ws == 140)
+			{
+				StartCoroutine(s140());
+			}
+
+			if (ws == 141)
+			{
+				StartCoroutine(s141());
+			}
+
+			if (ws == 142)
+			{
+				StartCoroutine(s142());
+			}
+
+			if (ws == 143)
+			{
+				StartCoroutine(s143());
+			}
+
+			if (ws == 144)
+			{
+				StartCoroutine(s144());
+			}
+
+			if (ws == 145)
+			{
+				StartCoroutine(s145());
+			}
+
+			if (ws == 146)
+			{
+				StartCoroutine(s146());
+			}
+
+			if (ws == 147)
+			{
+				StartCoroutine(s147());
+			}
+
+			if (ws == 148)
+			{
+				StartCoroutine(s148());
+			}
+
+			if (ws == 149)
+			{
+				StartCoroutine(s149());
+			}
+
+			if (ws == 150)
+			{
+				StartCoroutine(s150());
+			}
+
+			if (ws == 151)
+			{
+				StartCoroutine(s151());
+			}
+
+			if (ws == 152)
+			{
+				StartCoroutine(s152());
+			}
+
+			if (ws == 153)
+			{
+				StartCoroutine(s153());
+			}
+
+			if (ws == 154)
+			{
+				StartCoroutine(s154());
+			}
+
+			if (ws == 155)
+			{
+				StartCoroutine(s155());
+			}
+
+			if (ws == 156)
+			{
+				StartCoroutine(s156());
+			}
+
+			if (ws == 157)
+			{
+				StartCoroutine(s157());
+			}
+
+			if (ws == 158)
+			{
+				StartCoroutine(s158());
+			}
+
+			if (ws == 159)
+			{
+				StartCoroutine(s159());
+			}
+
+			if (ws == 160)
+			{
+				StartCoroutine(s160());
+			}
+
+			if (ws == 161)
+			{
+				StartCoroutine(s161());
+			}
+
+			if (ws == 162)
+			{
+				StartCoroutine(s162());
+			}
+
+			if (ws == 163)
+			{
+				StartCoroutine(s163());
+			}
+
+			if (ws == 164)
+			{
+				StartCoroutine(s164());
+			}
+
+			if (ws == 165)
+			{
+				StartCoroutine(s165());
+			}
+
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
+
+			if (ws == 167)
+			{
+				StartCoroutine(s167());
+			}
+
+			if (ws == 168)
+			{
+				StartCoroutine(s168());
+			}
+
+			if (ws == 169)
+			{
+				StartCoroutine(s169());
+			}
+
+			if (ws == 170)
+			{
+				StartCoroutine(s170());
+			}
+
+			if (ws == 171)
+			{
+				StartCoroutine(s171());
+			}
+
+			if (ws == 172)
+			{
+				StartCoroutine(s172());
+			}
+
+			if (ws == 173)
+			{
+				StartCoroutine(s173());
+			}
+
+			if (ws == 174)
+			{
+				StartCoroutine(s174());
+			}
+
+			if (ws == 175)
+			{
+				StartCoroutine(s175());
+			}
+
+			if (ws == 176)
+			{
+				StartCoroutine(s176());
+			}
+
+			if (ws == 177)
+			{
+				StartCoroutine(s177());
+			}
+
+			if (ws == 178)
+			{
+				StartCoroutine(s178());
+			}
+
+			if (ws == 179)
+			{
+				StartCoroutine(s179());
+			}
+
+			if (ws == 180)
+			{
+				StartCoroutine(s180());
+			}
+
+			if (ws == 181)
+			{
+				StartCoroutine(s181());
+			}
+
+			if (ws == 182)
+			{
+				StartCoroutine(s182());
+			}
+
+			if (ws == 183)
+			{
+				StartCoroutine(s183());
+			}
+
+			if (ws == 184)
+			{
+				StartCoroutine(s184());
+			}
+
+			if (ws == 185)
+			{
+				StartCoroutine(s185());
+			}
+
+			if (ws == 186)
+			{
+				StartCoroutine(s186());
+			}
+
+			if (ws == 187)
+			{
+				StartCoroutine(s187());
+			}
+
+			if (ws == 188)
+			{
+				StartCoroutine(s188());
+			}
+
+			if (ws == 189)
+			{
+				StartCoroutine(s189());
+			}
+
+			if (ws == 190)
+			{
+				StartCoroutine(s190());
+			}
+
+			if (ws == 191)
+			{
+				StartCoroutine(s191());
+			}
+
+			if (ws == 192)
+			{
+				StartCoroutine(s192());
+			}
+
+			if (ws == 193)
+			{
+				StartCoroutine(s193());
+			}
+
+			if (ws == 194)
+			{
+				StartCoroutine(s194());
+			}
+
+			if (ws == 195)
+			{
+				StartCoroutine(s195());
+			}
+
+			if (ws == 196)
+			{
+				StartCoroutine(s196());
+			}
+
+			if (ws == 197)
+			{
+				StartCoroutine(s197());
+			}
+
+			if (ws == 198)
+			{
+				StartCoroutine(s198());
+			}
+
+			if (ws == 199)
+			{
+				StartCoroutine(s199());
+			}
+
+			if (ws == 200)
+			{
+				StartCoroutine(s200());
+			}
+
+			if (ws == 201)
+			{
+				StartCoroutine(s201());
+			}
+
+			if (ws == 202)
+			{
+				StartCoroutine(s202());
+			}
+
+			if (ws == 203)
+			{
+				StartCoroutine(s203());
+			}
+
+			if (ws == 204)
+			{
+				StartCoroutine(s204());
+			}
+
+			if (ws == 205)
+			{
+				StartCoroutine(s205());
+			}
+
+			if (ws == 206)
+			{
+				StartCoroutine(s206());
+			}
+
+			if (ws == 207)
+			{
+				StartCoroutine(s207());
+			}
+
+			if (ws == 208)
+			{
+				StartCoroutine(s208());
+			}
+
+			if (ws == 209)
+			{
+				StartCoroutine(s209());
+			}
+
+			if (ws == 210)
+			{
+				StartCoroutine(s210());
+			}
+
+			if (ws == 211)
+			{
+				StartCoroutine(s211());
+			}
+
+			if (ws == 212)
+			{
+				StartCoroutine(s212());
+			}
+
+			if (ws == 213)
+			{
+				StartCoroutine(s213());
+			}
+
+			if (ws == 214)
+			{
+				StartCoroutine(s214());
+			}
+
+			if (ws == 215)
+			{
+				StartCoroutine(s215());
+			}
+
+			if (ws == 216)
+			{
+				StartCoroutine(s216());
+			}
+
+			if (ws == 217)
+			{
+				StartCoroutine(s217());
+			}
+
+			if (ws == 218)
+			{
+				StartCoroutine(s218());
+			}
+
+			if (ws == 219)
+			{
+				StartCoroutine(s219());
+			}
+
+			if (ws == 220)
+			{
+				StartCoroutine(s220());
+			}
+
+			if (ws == 221)
+			{
+				StartCoroutine(s221());
+			}
+
+			if (ws == 222)
+			{
+				StartCoroutine(s222());
+			}
+
+			if (ws == 223)
+			{
+				StartCoroutine(s223());
+			}
+
+			if (ws == 224)
+			{
+				StartCoroutine(s224());
+			}
+
+			if (ws == 225)
+			{
+				StartCoroutine(s225());
+			}
+
+			if (ws == 226)
+			{
+				StartCoroutine(s226());
+			}
+
+			if (ws == 227)
+			{
+				StartCoroutine(s227());
+			}
+
+			if (ws == 228)
+			{
+				StartCoroutine(s228());
+			}
+
+			if (ws == 229)
+			{
+				StartCoroutine(s229());
+			}
+
+			if (ws == 230)
+			{
+				StartCoroutine(s230());
+			}
+
+			if (ws == 231)
+			{
+				StartCoroutine(s231());
+			}
+
+			if (ws == 232)
+			{
+				StartCoroutine(s232());
+			}
+
+			if (ws == 233)
+			{
+				StartCoroutine(s233());
+			}
+
+			if (ws == 234)
+			{
+				StartCoroutine(s234());
+			}
+
+			if (ws == 235)
+			{
+				StartCoroutine(s235());
+			}
+
+			if (ws == 236)
+			{
+				StartCoroutine(s236());
+			}
+
+			if (ws == 237)
+			{
+				StartCoroutine(s237());
+			}
+
+			if (ws == 238)
+			{
+				StartCoroutine(s238());
+			}
+
+			if (ws == 239)
+			{
+				StartCoroutine(s239());
+			}
+
+			if (ws == 240)
+			{
+				StartCoroutine(s240());
+			}
+
+			if (ws == 241)
+			{
+				StartCoroutine(s241());
+			}
+
+			if (ws == 242)
+			{
+				StartCoroutine(s242());
+			}
+
+			if (ws == 243)
+			{
+				StartCoroutine(s243());
+			}
+
+			if (ws == 244)
+			{
+				StartCoroutine(s244());
+			}
+
+			if (ws == 245)
+			{
+				StartCoroutine(s245());
+			}
+
+			if (ws == 246)
+			{
+				StartCoroutine(s246());
+			}
+
+			if (ws == 247)
+			{
+				StartCoroutine(s247());
+			}
+
+			if (ws == 248)
+			{
+				StartCoroutine(s248());
+			}
+
+			if (ws == 249)
+			{
+				StartCoroutine(s249());
+			}
+
+			if (ws == 250)
+			{
+				StartCoroutine(s250());
+			}
+
+			if (ws == 251)
+			{
+				StartCoroutine(s251());
+			}
+
+			if (ws == 252)
+			{
+				StartCoroutine(s252());
+			}
+
+			if (ws == 253)
+			{
+				StartCoroutine(s253());
+			}
+
+			if (ws == 254)
+			{
+				StartCoroutine(s254());
+			}
+
+			if (ws == 255)
+			{
+				StartCoroutine(s255());
+			}
+
+			if (ws == 256)
+			{
+				StartCoroutine(s256());
+			}
+
+			if (ws == 257)
+			{
+				StartCoroutine(s257());
+			}
+
+			if (ws == 258)
+			{
+				StartCoroutine(s258());
+			}
+
+			if (ws == 259)
+			{
+				StartCoroutine(s259());
+			}
+
+			if (ws == 260)
+			{
+				StartCoroutine(s260());
+			}
+
+			if (ws == 261)
+			{
+				StartCoroutine(s261());
+			}
+
+			if (ws == 262)
+			{
+				StartCoroutine(s262());
+			}
+
+			if (ws == 263)
+			{
+				StartCoroutine(s263());
+			}
+
+			if (ws == 264)
+			{
+				StartCoroutine(s264());
+			}
+
+			if (ws == 265)
+			{
+				StartCoroutine(s265());
+			}
+
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
+			}
+
+			if (ws == 267)
+			{
+				StartCoroutine(s267());
+			}
+
+			if (ws == 268)
+			{
+				StartCoroutine(s268());
+			}
+
+			if (ws == 269)
+			{
+				StartCoroutine(s269());
+			}
+
+			if (ws == 270)
+			{
+				StartCoroutine(s270());
+			}
+
+			if (ws == 271)
+			{
+				StartCoroutine(s271());
+			}
+
+			if (ws == 272)
+			{
+				StartCoroutine(s272());
+			}
+
+			if (ws == 273)
+			{
+				StartCoroutine(s273());
+			}
+
+			if (ws == 274)
+			{
+				StartCoroutine(s274());
+			}
+
+			if (ws == 275)
+			{
+				StartCoroutine(s275());
+			}
+
+			if (ws == 276)
+			{
+				StartCoroutine(s276());
+			}
+
+			if (ws == 277)
+			{
+				StartCoroutine(s277());
+			}
+
+			if (ws == 278)
+			{
+				StartCoroutine(s278());
+			}
+
+			if (ws == 279)
+			{
+				StartCoroutine(s279());
+			}
+
+			if (ws == 280)
+			{
+				StartCoroutine(s280());
+			}
+
+			if (ws == 281)
+			{
+				StartCoroutine(s281());
+			}
+
+			if (ws == 282)
+			{
+				StartCoroutine(s282());
+			}
+
+			if (ws == 283)
+			{
+				StartCoroutine(s283());
+			}
+
+			if (ws == 284)
+			{
+				StartCoroutine(s284());
+			}
+
+			if (ws == 285)
+			{
+				StartCoroutine(s285());
+			}
+
+			if (ws == 286)
+			{
+				StartCoroutine(s286());
+			}
+
+			if (ws == 287)
+			{
+				StartCoroutine(s287());
+			}
+
+			if (ws == 288)
+			{
+				StartCoroutine(s288());
+			}
+
+			if (ws == 289)
+			{
+				StartCoroutine(s289());
+			}
+
+			if (ws == 290)
+			{
+				StartCoroutine(s290());
+			}
+
+			if (ws == 291)
+			{
+				StartCoroutine(s291());
+			}
+
+			if (ws == 292)
+			{
+				StartCoroutine(s292());
+			}
+
+			if (ws == 293)
+			{
+				StartCoroutine(s293());
+			}
+
+			if (ws == 294)
+			{
+				StartCoroutine(s294());
+			}
+
+			if (ws == 295)
+			{
+				StartCoroutine(s295());
+			}
+
+			if (ws == 296)
+			{
+				StartCoroutine(s296());
+			}
+
+			if (ws == 297)
+			{
+				StartCoroutine(s297());
+			}
+
+			if (ws == 298)
+			{
+				StartCoroutine(s298());
+			}
+
+			if (ws == 299)
+			{
+				StartCoroutine(s299());
+			}
+
+			if (ws == 300)
+			{
+				StartCoroutine(s300());
+			}
+
+			if (ws == 301)
+			{
+				StartCoroutine(s301());
+			}
+
+			if (ws == 302)
+			{
+				StartCoroutine(s302());
+			}
+
+			if (ws == 303)
+			{
+				StartCoroutine(s303());
+			}
+
+			if (ws == 304)
+			{
+				StartCoroutine(s304());
+			}
+
+			if (ws == 305)
+			{
+				StartCoroutine(s305());
+			}
+
+			if (ws == 306)
+			{
+				StartCoroutine(s306());
+			}
+
+			if (ws == 307)
+			{
+				StartCoroutine(s307());
+			}
+
+			if (ws == 308)
+			{
+				StartCoroutine(s308());
+			}
+
+			if (ws == 309)
+			{
+				StartCoroutine(s309());
+			}
+
+			if (ws == 310)
+			{
+				StartCoroutine(s310());
+			}
+
+			if (ws == 311)
+			{
+				StartCoroutine(s311());
+			}
+
+			if (ws == 312)
+			{
+				StartCoroutine(s312());
+			}
+
+			if (ws == 313)
+			{
+				StartCoroutine(s313());
+			}
+
+			if (ws == 314)
+			{
+				StartCoroutine(s314());
+			}
+
+			if (ws == 315)
+			{
+				StartCoroutine(s315());
+			}
+
+			if (ws == 316)
+			{
+				StartCoroutine(s316());
+			}
+
+			if (ws == 317)
+			{
+				StartCoroutine(s317());
+			}
+
+			if (ws == 318)
+			{
+				StartCoroutine(s318());
+			}
+
+			if (ws == 319)
+			{
+				StartCoroutine(s319());
+			}
+
+			if (ws == 320)
+			{
+				StartCoroutine(s320());
+			}
+
+			if (ws == 321)
+			{
+				StartCoroutine(s321());
+			}
+
+			if (ws == 322)
+			{
+				StartCoroutine(s322());
+			}
+
+			if (ws == 323)
+			{
+				StartCoroutine(s323());
+			}
+
+			if (ws == 324)
+			{
+				StartCoroutine(s324());
+			}
+
+			// Same order as in jawab: the next question is scheduled first, then the animation
+			// plays over the 0.6 second wait.
+			animasi.Play();
+		}
+		else
+		{
+			// A wrong answer from player two changes only player two's score. The question stays
+			// up for both players.
+			theScoreBro.minusP2(1);
+		}
+	}
+
+	/// <summary>
+	/// Every sN coroutine follows one pattern: wait 0.6 seconds, then write the question to ts, the
+	/// correct answer to jbenar and three choices to tj1 to tj3. Across the table every answer lies
+	/// between 1 and 10 and every choice between 0 and 10. A question text is repeated across
+	/// several sets, and the sets differ only in the distractors and in which slot holds the
+	/// correct choice. Sets s0 to s4 all ask 2-1 with answer 1. The correct choice sits in tj1 in
+	/// s0, in tj3 in s1 and in tj2 in s2.
+	/// </summary>
+	IEnumerator s0()
+	{
+		// The wait lets the animation started by jawab or jawabP2 begin before the question
+		// changes. If two correct answers land within 0.6 seconds, both coroutines run, and the
+		// one that finishes last decides the question on screen.
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2-1";
+		jbenar.text = "1";
+		tj1.text = "1";
+		tj2.text = "0";
+		tj3.text = "3";
+	}
+	IEnumerator s1()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2-1";
+		jbenar.text = "1";
+		tj1.text = "2";
+		tj2.text = "5";
+		tj3.text = "1";
+	}
+	IEnumerator s2()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2-1";
+		jbenar.text = "1";
+		tj1.text = "3";
+		tj2.text = "1";
+		tj3.text = "2";
+	}
+	IEnumerator s3()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2-1";
+		jbenar.text = "1";
+		tj1.text = "1";
+		tj2.text = "8";
+		tj3.text = "2";
+	}
+	IEnumerator s4()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2-1";
+		jbenar.text = "1";
+		tj1.text = "9";
+		tj2.text = "1";
+		tj3.text = "0";
+	}
+	/// <summary>
+	/// Sets s5 to s9 ask 3-1 with answer 2. Each answer is written to jbenar and to one of the
+	/// three choice texts, so the two must be changed together.
+	/// </summary>
+	IEnumerator s5()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3-1";
+		jbenar.text = "2";
+		tj1.text = "2";
+		tj2.text = "1";
+		tj3.text = "0";
+	}
+	IEnumerator s6()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3-1";
+		jbenar.text = "2";
+		tj1.text = "8";
+		tj2.text = "2";
+		tj3.text = "6";
+	}
+	IEnumerator s7()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3-1";
+		jbenar.text = "2";
+		tj1.text = "5";
+		tj2.text = "1";
+		tj3.text = "2";
+	}
+	IEnumerator s8()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3-1";
+		jbenar.text = "2";
+		tj1.text = "2";
+		tj2.text = "9";
+		tj3.text = "1";
+	}
+	IEnumerator s9()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3-1";
+		jbenar.text = "2";
+		tj1.text = "1";
+		tj2.text = "3";
+		tj3.text = "2";
+	}
+	/// <summary>
+	/// Sets s10 to s14 ask 4-1 with answer 3. The distractors range from 0 to 9, so a child cannot
+	/// spot the answer by size alone.
+	/// </summary>
+	IEnumerator s10()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4-1";
+		jbenar.text = "3";
+		tj1.text = "3";
+		tj2.text = "9";
+		tj3.text = "2";
+	}
+	IEnumerator s11()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4-1";
+		jbenar.text = "3";
+		tj1.text = "0";
+		tj2.text = "3";
+		tj3.text = "1";
+	}
+	IEnumerator s12()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4-1";
+		jbenar.text = "3";
+		tj1.text = "8";
+		tj2.text = "3";
+		tj3.text = "1";
+	}
+	IEnumerator s13()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4-1";
+		jbenar.text = "3";
+		tj1.text = "3";
+		tj2.text = "2";
+		tj3.text = "1";
+	}
+	IEnumerator s14()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4-1";
+		jbenar.text = "3";
+		tj1.text = "7";
+		tj2.text = "3";
+		tj3.text = "1";
+	}
+	/// <summary>
+	/// Sets s15 to s19 ask 5-1 with answer 4. The correct choice sits in tj1, tj2, tj3, tj1 and tj2
+	/// across the five sets.
+	/// </summary>
+	IEnumerator s15()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-1";
+		jbenar.text = "4";
+		tj1.text = "4";
+		tj2.text = "1";
+		tj3.text = "0";
+	}
+	IEnumerator s16()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-1";
+		jbenar.text = "4";
+		tj1.text = "3";
+		tj2.text = "4";
+		tj3.text = "2";
+	}
+	IEnumerator s17()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-1";
+		jbenar.text = "4";
+		tj1.text = "3";
+		tj2.text = "2";
+		tj3.text = "4";
+	}
+	IEnumerator s18()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-1";
+		jbenar.text = "4";
+		tj1.text = "4";
+		tj2.text = "9";
+		tj3.text = "5";
+	}
+	IEnumerator s19()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-1";
+		jbenar.text = "4";
+		tj1.text = "7";
+		tj2.text = "4";
+		tj3.text = "2";
+	}
+	/// <summary>
+	/// Sets s20 to s24 ask 6-1 with answer 5.
+	/// </summary>
+	IEnumerator s20()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6-1";
+		jbenar.text = "5";
+		tj1.text = "5";
+		tj2.text = "3";
+		tj3.text = "2";
+	}
+	IEnumerator s21()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6-1";
+		jbenar.text = "5";
+		tj1.text = "9";
+		tj2.text = "5";
+		tj3.text = "7";
+	}
+	IEnumerator s22()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6-1";
+		jbenar.text = "5";
+		tj1.text = "0";
+		tj2.text = "1";
+		tj3.text = "5";
+	}
+	IEnumerator s23()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6-1";
+		jbenar.text = "5";
+		tj1.text = "9";
+		tj2.text = "4";
+		tj3.text = "5";
+	}
+	IEnumerator s24()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6-1";
+		jbenar.text = "5";
+		tj1.text = "3";
+		tj2.text = "5";
+		tj3.text = "1";
+	}
+	/// <summary>
+	/// Sets s25 to s29 ask 7-1 with answer 6. The distractors include 7, the number being
+	/// subtracted from.
+	/// </summary>
+	IEnumerator s25()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-1";
+		jbenar.text = "6";
+		tj1.text = "6";
+		tj2.text = "1";
+		tj3.text = "3";
+	}
+	IEnumerator s26()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-1";
+		jbenar.text = "6";
+		tj1.text = "1";
+		tj2.text = "6";
+		tj3.text = "7";
+	}
+	IEnumerator s27()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-1";
+		jbenar.text = "6";
+		tj1.text = "0";
+		tj2.text = "6";
+		tj3.text = "1";
+	}
+	IEnumerator s28()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-1";
+		jbenar.text = "6";
+		tj1.text = "2";
+		tj2.text = "3";
+		tj3.text = "6";
+	}
+	IEnumerator s29()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-1";
+		jbenar.text = "6";
+		tj1.text = "3";
+		tj2.text = "4";
+		tj3.text = "6";
+	}
+	/// <summary>
+	/// Sets s30 to s34 ask 8-1 with answer 7. The distractors include 8, the number being
+	/// subtracted from.
+	/// </summary>
+	IEnumerator s30()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-1";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "3";
+		tj3.text = "1";
+	}
+	IEnumerator s31()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-1";
+		jbenar.text = "7";
+		tj1.text = "0";
+		tj2.text = "7";
+		tj3.text = "8";
+	}
+	IEnumerator s32()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-1";
+		jbenar.text = "7";
+		tj1.text = "1";
+		tj2.text = "2";
+		tj3.text = "7";
+	}
+	IEnumerator s33()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-1";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "8";
+		tj3.text = "9";
+	}
+	IEnumerator s34()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-1";
+		jbenar.text = "7";
+		tj1.text = "8";
+		tj2.text = "1";
+		tj3.text = "7";
+	}
+	/// <summary>
+	/// Sets s35 to s39 ask 9-1 with answer 8.
+	/// </summary>
+	IEnumerator s35()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-1";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "3";
+		tj3.text = "2";
+	}
+	IEnumerator s36()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-1";
+		jbenar.text = "8";
+		tj1.text = "1";
+		tj2.text = "9";
+		tj3.text = "8";
+	}
+	IEnumerator s37()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-1";
+		jbenar.text = "8";
+		tj1.text = "3";
+		tj2.text = "7";
+		tj3.text = "8";
+	}
+	IEnumerator s38()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-1";
+		jbenar.text = "8";
+		tj1.text = "0";
+		tj2.text = "6";
+		tj3.text = "8";
+	}
+	IEnumerator s39()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-1";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "9";
+		tj3.text = "7";
+	}
+	/// <summary>
+	/// Sets s40 to s44 ask 10-1 with answer 9. The same question also comes from s55 to s59, s135
+	/// to s139 and s150 to s154. That makes 20 sets in all, so a single draw shows 10-1 with a
+	/// chance of 20 in 324, about 6%.
+	/// </summary>
+	IEnumerator s40()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "1";
+		tj3.text = "8";
+	}
+	IEnumerator s41()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "3";
+		tj3.text = "2";
+	}
+	IEnumerator s42()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "1";
+		tj2.text = "9";
+		tj3.text = "4";
+	}
+	IEnumerator s43()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "2";
+		tj2.text = "3";
+		tj3.text = "9";
+	}
+	IEnumerator s44()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "7";
+		tj2.text = "6";
+		tj3.text = "9";
+	}
+	/// <summary>
+	/// Sets s45 to s54 are ten sets asking 10-0 with answer 10. Together with the ten sets s140 to
+	/// s149 this gives 20 of the 324 draws, about 6%, twice the share of a question with five sets.
+	/// Sets s46 and s53 offer 0 as a distractor.
+	/// </summary>
+	IEnumerator s45()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "1";
+		tj2.text = "10";
+		tj3.text = "2";
+	}
+	IEnumerator s46()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "0";
+		tj2.text = "10";
+		tj3.text = "4";
+	}
+	IEnumerator s47()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "9";
+		tj3.text = "7";
+	}
+	IEnumerator s48()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "2";
+		tj2.text = "6";
+		tj3.text = "10";
+	}
+	IEnumerator s49()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "7";
+		tj2.text = "5";
+		tj3.text = "10";
+	}
+	IEnumerator s50()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "4";
+		tj2.text = "10";
+		tj3.text = "6";
+	}
+	IEnumerator s51()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "6";
+		tj2.text = "10";
+		tj3.text = "3";
+	}
+	IEnumerator s52()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "2";
+		tj3.text = "8";
+	}
+	IEnumerator s53()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "6";
+		tj2.text = "0";
+		tj3.text = "10";
+	}
+	IEnumerator s54()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "8";
+		tj2.text = "3";
+		tj3.text = "10";
+	}
+	/// <summary>
+	/// Sets s55 to s59 repeat 10-1 with answer 9. Set s59 offers 10, the number being subtracted
+	/// from, as a distractor.
+	/// </summary>
+	IEnumerator s55()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "1";
+		tj2.text = "9";
+		tj3.text = "2";
+	}
+	IEnumerator s56()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "3";
+		tj2.text = "9";
+		tj3.text = "4";
+	}
+	IEnumerator s57()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "2";
+		tj3.text = "1";
+	}
+	IEnumerator s58()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "1";
+		tj2.text = "0";
+		tj3.text = "9";
+	}
+	IEnumerator s59()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "8";
+		tj2.text = "9";
+		tj3.text = "10";
+	}
+	/// <summary>
+	/// Sets s60 to s64 ask 10-2 with answer 8. The same question also comes from s130 to s134 and
+	/// s155 to s159.
+	/// </summary>
+	IEnumerator s60()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "1";
+		tj2.text = "8";
+		tj3.text = "0";
+	}
+	IEnumerator s61()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "3";
+		tj2.text = "9";
+		tj3.text = "8";
+	}
+	IEnumerator s62()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "9";
+		tj2.text = "8";
+		tj3.text = "0";
+	}
+	IEnumerator s63()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "1";
+		tj2.text = "2";
+		tj3.text = "8";
+	}
+	IEnumerator s64()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "1";
+		tj3.text = "0";
+	}
+	/// <summary>
+	/// Sets s65 to s69 ask 9-2 with answer 7.
+	/// </summary>
+	IEnumerator s65()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-2";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "8";
+		tj3.text = "0";
+	}
+	IEnumerator s66()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-2";
+		jbenar.text = "7";
+		tj1.text = "1";
+		tj2.text = "9";
+		tj3.text = "7";
+	}
+	IEnumerator s67()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-2";
+		jbenar.text = "7";
+		tj1.text = "9";
+		tj2.text = "7";
+		tj3.text = "2";
+	}
+	IEnumerator s68()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-2";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "2";
+		tj3.text = "8";
+	}
+	IEnumerator s69()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-2";
+		jbenar.text = "7";
+		tj1.text = "8";
+		tj2.text = "5";
+		tj3.text = "7";
+	}
+	/// <summary>
+	/// Sets s70 to s74 ask 8-2 with answer 6. Both operands, 8 and 2, appear among the distractors.
+	/// </summary>
+	IEnumerator s70()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-2";
+		jbenar.text = "6";
+		tj1.text = "7";
+		tj2.text = "6";
+		tj3.text = "0";
+	}
+	IEnumerator s71()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-2";
+		jbenar.text = "6";
+		tj1.text = "1";
+		tj2.text = "6";
+		tj3.text = "2";
+	}
+	IEnumerator s72()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-2";
+		jbenar.text = "6";
+		tj1.text = "1";
+		tj2.text = "7";
+		tj3.text = "6";
+	}
+	IEnumerator s73()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-2";
+		jbenar.text = "6";
+		tj1.text = "7";
+		tj2.text = "6";
+		tj3.text = "9";
+	}
+	IEnumerator s74()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-2";
+		jbenar.text = "6";
+		tj1.text = "1";
+		tj2.text = "6";
+		tj3.text = "7";
+	}
+	/// <summary>
+	/// Sets s75 to s79 ask 7-2 with answer 5.
+	/// </summary>
+	IEnumerator s75()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-2";
+		jbenar.text = "5";
+		tj1.text = "7";
+		tj2.text = "3";
+		tj3.text = "5";
+	}
+	IEnumerator s76()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-2";
+		jbenar.text = "5";
+		tj1.text = "1";
+		tj2.text = "5";
+		tj3.text = "0";
+	}
+	IEnumerator s77()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-2";
+		jbenar.text = "5";
+		tj1.text = "1";
+		tj2.text = "2";
+		tj3.text = "5";
+	}
+	IEnumerator s78()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-2";
+		jbenar.text = "5";
+		tj1.text = "7";
+		tj2.text = "5";
+		tj3.text = "8";
+	}
+	IEnumerator s79()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-2";
+		jbenar.text = "5";
+		tj1.text = "5";
+		tj2.text = "6";
+		tj3.text = "9";
+	}
+	/// <summary>
+	/// Sets s80 to s84 ask 6-2 with answer 4.
+	/// </summary>
+	IEnumerator s80()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6-2";
+		jbenar.text = "4";
+		tj1.text = "4";
+		tj2.text = "3";
+		tj3.text = "5";
+	}
+	IEnumerator s81()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6-2";
+		jbenar.text = "4";
+		tj1.text = "1";
+		tj2.text = "5";
+		tj3.text = "4";
+	}
+	IEnumerator s82()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6-2";
+		jbenar.text = "4";
+		tj1.text = "1";
+		tj2.text = "4";
+		tj3.text = "9";
+	}
+	IEnumerator s83()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6-2";
+		jbenar.text = "4";
+		tj1.text = "4";
+		tj2.text = "5";
+		tj3.text = "0";
+	}
+	IEnumerator s84()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6-2";
+		jbenar.text = "4";
+		tj1.text = "4";
+		tj2.text = "6";
+		tj3.text = "0";
+	}
+	/// <summary>
+	/// Sets s85 to s89 ask 5-2 with answer 3. The same question comes back in s105 to s109, so 5-2
+	/// has ten sets in all.
+	/// </summary>
+	IEnumerator s85()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-2";
+		jbenar.text = "3";
+		tj1.text = "4";
+		tj2.text = "3";
+		tj3.text = "1";
+	}
+	IEnumerator s86()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-2";
+		jbenar.text = "3";
+		tj1.text = "1";
+		tj2.text = "3";
+		tj3.text = "2";
+	}
+	IEnumerator s87()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-2";
+		jbenar.text = "3";
+		tj1.text = "0";
+		tj2.text = "4";
+		tj3.text = "3";
+	}
+	IEnumerator s88()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-2";
+		jbenar.text = "3";
+		tj1.text = "3";
+		tj2.text = "1";
+		tj3.text = "0";
+	}
+	IEnumerator s89()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-2";
+		jbenar.text = "3";
+		tj1.text = "9";
+		tj2.text = "3";
+		tj3.text = "0";
+	}
+	/// <summary>
+	/// Sets s90 to s94 ask 4-2 with answer 2.
+	/// </summary>
+	IEnumerator s90()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4-2";
+		jbenar.text = "2";
+		tj1.text = "2";
+		tj2.text = "9";
+		tj3.text = "3";
+	}
+	IEnumerator s91()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4-2";
+		jbenar.text = "2";
+		tj1.text = "8";
+		tj2.text = "3";
+		tj3.text = "2";
+	}
+	IEnumerator s92()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4-2";
+		jbenar.text = "2";
+		tj1.text = "7";
+		tj2.text = "2";
+		tj3.text = "3";
+	}
+	IEnumerator s93()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4-2";
+		jbenar.text = "2";
+		tj1.text = "3";
+		tj2.text = "1";
+		tj3.text = "2";
+	}
+	IEnumerator s94()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4-2";
+		jbenar.text = "2";
+		tj1.text = "2";
+		tj2.text = "3";
+		tj3.text = "4";
+	}
+	/// <summary>
+	/// Sets s95 to s99 ask 1-0 with answer 1. Sets s96 and s99 are identical, so that exact screen
+	/// has two chances in 324 per draw.
+	/// </summary>
+	IEnumerator s95()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1-0";
+		jbenar.text = "1";
+		tj1.text = "0";
+		tj2.text = "1";
+		tj3.text = "3";
+	}
+	IEnumerator s96()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1-0";
+		jbenar.text = "1";
+		tj1.text = "2";
+		tj2.text = "3";
+		tj3.text = "1";
+	}
+	IEnumerator s97()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1-0";
+		jbenar.text = "1";
+		tj1.text = "9";
+		tj2.text = "1";
+		tj3.text = "3";
+	}
+	IEnumerator s98()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1-0";
+		jbenar.text = "1";
+		tj1.text = "3";
+		tj2.text = "1";
+		tj3.text = "2";
+	}
+	IEnumerator s99()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1-0";
+		jbenar.text = "1";
+		tj1.text = "2";
+		tj2.text = "3";
+		tj3.text = "1";
+	}
+	/// <summary>
+	/// Sets s100 to s104 ask 7-5 with answer 2, the only subtraction here with a second operand
+	/// above 4.
+	/// </summary>
+	IEnumerator s100()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-5";
+		jbenar.text = "2";
+		tj1.text = "1";
+		tj2.text = "2";
+		tj3.text = "5";
+	}
+	IEnumerator s101()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-5";
+		jbenar.text = "2";
+		tj1.text = "2";
+		tj2.text = "9";
+		tj3.text = "1";
+	}
+	IEnumerator s102()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-5";
+		jbenar.text = "2";
+		tj1.text = "8";
+		tj2.text = "1";
+		tj3.text = "2";
+	}
+	IEnumerator s103()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-5";
+		jbenar.text = "2";
+		tj1.text = "1";
+		tj2.text = "4";
+		tj3.text = "2";
+	}
+	IEnumerator s104()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7-5";
+		jbenar.text = "2";
+		tj1.text = "2";
+		tj2.text = "1";
+		tj3.text = "0";
+	}
+	/// <summary>
+	/// Sets s105 to s109 repeat 5-2 with answer 3, with a new arrangement of choices.
+	/// </summary>
+	IEnumerator s105()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-2";
+		jbenar.text = "3";
+		tj1.text = "2";
+		tj2.text = "1";
+		tj3.text = "3";
+	}
+	IEnumerator s106()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-2";
+		jbenar.text = "3";
+		tj1.text = "3";
+		tj2.text = "9";
+		tj3.text = "6";
+	}
+	IEnumerator s107()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-2";
+		jbenar.text = "3";
+		tj1.text = "5";
+		tj2.text = "3";
+		tj3.text = "2";
+	}
+	IEnumerator s108()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-2";
+		jbenar.text = "3";
+		tj1.text = "2";
+		tj2.text = "3";
+		tj3.text = "1";
+	}
+	IEnumerator s109()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5-2";
+		jbenar.text = "3";
+		tj1.text = "1";
+		tj2.text = "3";
+		tj3.text = "2";
+	}
+	/// <summary>
+	/// Sets s110 to s114 ask 8-4 with answer 4. The choices include 8 and 4, the numbers in the
+	/// question.
+	/// </summary>
+	IEnumerator s110()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-4";
+		jbenar.text = "4";
+		tj1.text = "3";
+		tj2.text = "4";
+		tj3.text = "2";
+	}
+	IEnumerator s111()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-4";
+		jbenar.text = "4";
+		tj1.text = "4";
+		tj2.text = "3";
+		tj3.text = "1";
+	}
+	IEnumerator s112()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-4";
+		jbenar.text = "4";
+		tj1.text = "8";
+		tj2.text = "4";
+		tj3.text = "1";
+	}
+	IEnumerator s113()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-4";
+		jbenar.text = "4";
+		tj1.text = "3";
+		tj2.text = "2";
+		tj3.text = "4";
+	}
+	IEnumerator s114()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-4";
+		jbenar.text = "4";
+		tj1.text = "7";
+		tj2.text = "3";
+		tj3.text = "4";
+	}
+	/// <summary>
+	/// Sets s115 to s119 ask 8-3 with answer 5.
+	/// </summary>
+	IEnumerator s115()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-3";
+		jbenar.text = "5";
+		tj1.text = "5";
+		tj2.text = "1";
+		tj3.text = "8";
+	}
+	IEnumerator s116()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-3";
+		jbenar.text = "5";
+		tj1.text = "3";
+		tj2.text = "5";
+		tj3.text = "0";
+	}
+	IEnumerator s117()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-3";
+		jbenar.text = "5";
+		tj1.text = "3";
+		tj2.text = "2";
+		tj3.text = "5";
+	}
+	IEnumerator s118()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-3";
+		jbenar.text = "5";
+		tj1.text = "4";
+		tj2.text = "0";
+		tj3.text = "5";
+	}
+	IEnumerator s119()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "8-3";
+		jbenar.text = "5";
+		tj1.text = "5";
+		tj2.text = "1";
+		tj3.text = "2";
+	}
+	/// <summary>
+	/// Sets s120 to s124 ask 9-3 with answer 6.
+	/// </summary>
+	IEnumerator s120()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-3";
+		jbenar.text = "6";
+		tj1.text = "3";
+		tj2.text = "6";
+		tj3.text = "2";
+	}
+	IEnumerator s121()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-3";
+		jbenar.text = "6";
+		tj1.text = "9";
+		tj2.text = "6";
+		tj3.text = "7";
+	}
+	IEnumerator s122()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-3";
+		jbenar.text = "6";
+		tj1.text = "9";
+		tj2.text = "1";
+		tj3.text = "6";
+	}
+	IEnumerator s123()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-3";
+		jbenar.text = "6";
+		tj1.text = "6";
+		tj2.text = "0";
+		tj3.text = "5";
+	}
+	IEnumerator s124()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9-3";
+		jbenar.text = "6";
+		tj1.text = "3";
+		tj2.text = "5";
+		tj3.text = "6";
+	}
+	/// <summary>
+	/// Sets s125 to s129 ask 10-3 with answer 7. Three more sets with this question follow in s160
+	/// to s162.
+	/// </summary>
+	IEnumerator s125()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-3";
+		jbenar.text = "7";
+		tj1.text = "3";
+		tj2.text = "7";
+		tj3.text = "9";
+	}
+	IEnumerator s126()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-3";
+		jbenar.text = "7";
+		tj1.text = "1";
+		tj2.text = "0";
+		tj3.text = "7";
+	}
+	IEnumerator s127()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-3";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "6";
+		tj3.text = "9";
+	}
+	IEnumerator s128()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-3";
+		jbenar.text = "7";
+		tj1.text = "2";
+		tj2.text = "7";
+		tj3.text = "6";
+	}
+	IEnumerator s129()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-3";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "4";
+		tj3.text = "6";
+	}
+	/// <summary>
+	/// Sets s130 to s134 repeat 10-2 with answer 8. Set s133 is identical to s130, so that exact
+	/// screen has two chances in 324 per draw.
+	/// </summary>
+	IEnumerator s130()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "7";
+		tj2.text = "8";
+		tj3.text = "1";
+	}
+	IEnumerator s131()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "0";
+		tj2.text = "7";
+		tj3.text = "8";
+	}
+	IEnumerator s132()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "1";
+		tj2.text = "8";
+		tj3.text = "7";
+	}
+	IEnumerator s133()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "7";
+		tj2.text = "8";
+		tj3.text = "1";
+	}
+	IEnumerator s134()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "1";
+		tj3.text = "9";
+	}
+	/// <summary>
+	/// Sets s135 to s139 repeat 10-1 with answer 9.
+	/// </summary>
+	IEnumerator s135()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "3";
+		tj3.text = "6";
+	}
+	IEnumerator s136()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "1";
+		tj2.text = "9";
+		tj3.text = "3";
+	}
+	IEnumerator s137()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "1";
+		tj2.text = "7";
+		tj3.text = "9";
+	}
+	IEnumerator s138()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "6";
+		tj3.text = "8";
+	}
+	IEnumerator s139()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "0";
+		tj2.text = "9";
+		tj3.text = "7";
+	}
+	/// <summary>
+	/// Sets s140 to s149 are a second run of ten 10-0 sets with answer 10.
+	/// </summary>
+	IEnumerator s140()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "9";
+		tj2.text = "10";
+		tj3.text = "8";
+	}
+	IEnumerator s141()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "8";
+		tj2.text = "10";
+		tj3.text = "2";
+	}
+	IEnumerator s142()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "1";
+		tj2.text = "10";
+		tj3.text = "9";
+	}
+	IEnumerator s143()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "8";
+		tj3.text = "9";
+	}
+	IEnumerator s144()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "7";
+		tj2.text = "10";
+		tj3.text = "9";
+	}
+	IEnumerator s145()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "9";
+		tj2.text = "1";
+		tj3.text = "10";
+	}
+	IEnumerator s146()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "1";
+		tj3.text = "9";
+	}
+	IEnumerator s147()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "3";
+		tj3.text = "7";
+	}
+	IEnumerator s148()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "8";
+		tj2.text = "3";
+		tj3.text = "10";
+	}
+	IEnumerator s149()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-0";
+		jbenar.text = "10";
+		tj1.text = "1";
+		tj2.text = "5";
+		tj3.text = "10";
+	}
+	/// <summary>
+	/// Sets s150 to s154 repeat 10-1 with answer 9.
+	/// </summary>
+	IEnumerator s150()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "4";
+		tj2.text = "8";
+		tj3.text = "9";
+	}
+	IEnumerator s151()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "6";
+		tj2.text = "1";
+		tj3.text = "9";
+	}
+	IEnumerator s152()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "1";
+		tj2.text = "9";
+		tj3.text = "8";
+	}
+	IEnumerator s153()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "6";
+		tj2.text = "9";
+		tj3.text = "5";
+	}
+	IEnumerator s154()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "3";
+		tj3.text = "4";
+	}
+	/// <summary>
+	/// Sets s155 to s159 repeat 10-2 with answer 8.
+	/// </summary>
+	IEnumerator s155()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "1";
+		tj2.text = "9";
+		tj3.text = "8";
+	}
+	IEnumerator s156()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "3";
+		tj2.text = "8";
+		tj3.text = "4";
+	}
+	IEnumerator s157()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "9";
+		tj2.text = "2";
+		tj3.text = "8";
+	}
+	IEnumerator s158()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "1";
+		tj2.text = "8";
+		tj3.text = "9";
+	}
+	IEnumerator s159()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-2";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "9";
+		tj3.text = "1";
+	}
+	/// <summary>
+	/// Sets s160 to s162 ask 10-3 with answer 7. This group has three sets, and s162 is the last
+	/// subtraction. Indexes 0 to 162 give subtraction and 163 upward give multiplication, so
+	/// roughly half of all draws are subtraction.
+	/// </summary>
+	IEnumerator s160()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-3";
+		jbenar.text = "7";
+		tj1.text = "1";
+		tj2.text = "7";
+		tj3.text = "0";
+	}
+	IEnumerator s161()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-3";
+		jbenar.text = "7";
+		tj1.text = "3";
+		tj2.text = "7";
+		tj3.text = "6";
+	}
+	IEnumerator s162()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "10-3";
+		jbenar.text = "7";
+		tj1.text = "6";
+		tj2.text = "7";
+		tj3.text = "0";
+	}
+	/// <summary>
+	/// Multiplication starts here, written with a lowercase x in the question text. Sets s163 and
+	/// s164 ask 7x1 with answer 7. 7x1 comes back in s200 to s204, s235 to s239 and s255 to s259.
+	/// </summary>
+	IEnumerator s163()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "6";
+		tj3.text = "8";
+	}
+	IEnumerator s164()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "1";
+		tj3.text = "0";
+	}
+	/// <summary>
+	/// Sets s165 to s169 ask 3x2 with answer 6. The same question returns in s250 to s254.
+	/// </summary>
+	IEnumerator s165()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x2";
+		jbenar.text = "6";
+		tj1.text = "7";
+		tj2.text = "8";
+		tj3.text = "6";
+	}
+	IEnumerator s166()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x2";
+		jbenar.text = "6";
+		tj1.text = "1";
+		tj2.text = "9";
+		tj3.text = "6";
+	}
+	IEnumerator s167()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x2";
+		jbenar.text = "6";
+		tj1.text = "9";
+		tj2.text = "6";
+		tj3.text = "2";
+	}
+	IEnumerator s168()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x2";
+		jbenar.text = "6";
+		tj1.text = "6";
+		tj2.text = "2";
+		tj3.text = "8";
+	}
+	IEnumerator s169()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x2";
+		jbenar.text = "6";
+		tj1.text = "8";
+		tj2.text = "6";
+		tj3.text = "7";
+	}
+	/// <summary>
+	/// Sets s170 to s174 ask 5x1 with answer 5. Set s174 repeats s171 exactly.
+	/// </summary>
+	IEnumerator s170()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x1";
+		jbenar.text = "5";
+		tj1.text = "7";
+		tj2.text = "5";
+		tj3.text = "0";
+	}
+	IEnumerator s171()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x1";
+		jbenar.text = "5";
+		tj1.text = "1";
+		tj2.text = "6";
+		tj3.text = "5";
+	}
+	IEnumerator s172()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x1";
+		jbenar.text = "5";
+		tj1.text = "5";
+		tj2.text = "7";
+		tj3.text = "6";
+	}
+	IEnumerator s173()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x1";
+		jbenar.text = "5";
+		tj1.text = "5";
+		tj2.text = "6";
+		tj3.text = "9";
+	}
+	IEnumerator s174()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x1";
+		jbenar.text = "5";
+		tj1.text = "1";
+		tj2.text = "6";
+		tj3.text = "5";
+	}
+	/// <summary>
+	/// Sets s175 to s179 ask 2x2 with answer 4. Sets s185 to s189 ask it again, so 2x2 has ten
+	/// sets.
+	/// </summary>
+	IEnumerator s175()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x2";
+		jbenar.text = "4";
+		tj1.text = "7";
+		tj2.text = "3";
+		tj3.text = "4";
+	}
+	IEnumerator s176()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x2";
+		jbenar.text = "4";
+		tj1.text = "1";
+		tj2.text = "4";
+		tj3.text = "0";
+	}
+	IEnumerator s177()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x2";
+		jbenar.text = "4";
+		tj1.text = "1";
+		tj2.text = "2";
+		tj3.text = "4";
+	}
+	IEnumerator s178()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x2";
+		jbenar.text = "4";
+		tj1.text = "4";
+		tj2.text = "5";
+		tj3.text = "8";
+	}
+	IEnumerator s179()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x2";
+		jbenar.text = "4";
+		tj1.text = "5";
+		tj2.text = "4";
+		tj3.text = "9";
+	}
+	/// <summary>
+	/// Sets s180 to s184 ask 3x1 with answer 3.
+	/// </summary>
+	IEnumerator s180()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x1";
+		jbenar.text = "3";
+		tj1.text = "4";
+		tj2.text = "3";
+		tj3.text = "5";
+	}
+	IEnumerator s181()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x1";
+		jbenar.text = "3";
+		tj1.text = "3";
+		tj2.text = "5";
+		tj3.text = "4";
+	}
+	IEnumerator s182()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x1";
+		jbenar.text = "3";
+		tj1.text = "1";
+		tj2.text = "4";
+		tj3.text = "3";
+	}
+	IEnumerator s183()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x1";
+		jbenar.text = "3";
+		tj1.text = "3";
+		tj2.text = "5";
+		tj3.text = "0";
+	}
+	IEnumerator s184()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x1";
+		jbenar.text = "3";
+		tj1.text = "4";
+		tj2.text = "3";
+		tj3.text = "0";
+	}
+	/// <summary>
+	/// Sets s185 to s189 repeat 2x2 with answer 4. Here the distractors stay close to 4, between 1
+	/// and 6.
+	/// </summary>
+	IEnumerator s185()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x2";
+		jbenar.text = "4";
+		tj1.text = "2";
+		tj2.text = "1";
+		tj3.text = "4";
+	}
+	IEnumerator s186()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x2";
+		jbenar.text = "4";
+		tj1.text = "3";
+		tj2.text = "4";
+		tj3.text = "6";
+	}
+	IEnumerator s187()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x2";
+		jbenar.text = "4";
+		tj1.text = "4";
+		tj2.text = "3";
+		tj3.text = "2";
+	}
+	IEnumerator s188()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x2";
+		jbenar.text = "4";
+		tj1.text = "2";
+		tj2.text = "4";
+		tj3.text = "1";
+	}
+	IEnumerator s189()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x2";
+		jbenar.text = "4";
+		tj1.text = "1";
+		tj2.text = "3";
+		tj3.text = "4";
+	}
+	/// <summary>
+	/// Sets s190 to s194 ask 1x5 with answer 5. The factors are in the other order from 5x1, but
+	/// the answer is the same.
+	/// </summary>
+	IEnumerator s190()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x5";
+		jbenar.text = "5";
+		tj1.text = "3";
+		tj2.text = "4";
+		tj3.text = "5";
+	}
+	IEnumerator s191()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x5";
+		jbenar.text = "5";
+		tj1.text = "4";
+		tj2.text = "3";
+		tj3.text = "5";
+	}
+	IEnumerator s192()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x5";
+		jbenar.text = "5";
+		tj1.text = "8";
+		tj2.text = "4";
+		tj3.text = "5";
+	}
+	IEnumerator s193()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x5";
+		jbenar.text = "5";
+		tj1.text = "5";
+		tj2.text = "2";
+		tj3.text = "4";
+	}
+	IEnumerator s194()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x5";
+		jbenar.text = "5";
+		tj1.text = "7";
+		tj2.text = "5";
+		tj3.text = "4";
+	}
+	/// <summary>
+	/// Sets s195 to s199 ask 2x3 with answer 6. This is the reverse order of 3x2.
+	/// </summary>
+	IEnumerator s195()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x3";
+		jbenar.text = "6";
+		tj1.text = "5";
+		tj2.text = "1";
+		tj3.text = "6";
+	}
+	IEnumerator s196()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x3";
+		jbenar.text = "6";
+		tj1.text = "3";
+		tj2.text = "5";
+		tj3.text = "6";
+	}
+	IEnumerator s197()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x3";
+		jbenar.text = "6";
+		tj1.text = "3";
+		tj2.text = "6";
+		tj3.text = "5";
+	}
+	IEnumerator s198()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x3";
+		jbenar.text = "6";
+		tj1.text = "4";
+		tj2.text = "0";
+		tj3.text = "6";
+	}
+	IEnumerator s199()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x3";
+		jbenar.text = "6";
+		tj1.text = "6";
+		tj2.text = "1";
+		tj3.text = "2";
+	}
+	/// <summary>
+	/// Sets s200 to s204 repeat 7x1 with answer 7.
+	/// </summary>
+	IEnumerator s200()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "3";
+		tj2.text = "6";
+		tj3.text = "7";
+	}
+	IEnumerator s201()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "8";
+		tj2.text = "6";
+		tj3.text = "7";
+	}
+	IEnumerator s202()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "9";
+		tj2.text = "7";
+		tj3.text = "6";
+	}
+	IEnumerator s203()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "0";
+		tj3.text = "5";
+	}
+	IEnumerator s204()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "3";
+		tj2.text = "7";
+		tj3.text = "6";
+	}
+	/// <summary>
+	/// Sets s205 to s209 ask 4x2 with answer 8. 4x2 also comes from s260 to s264 and s285 to s289.
+	/// </summary>
+	IEnumerator s205()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "7";
+		tj3.text = "9";
+	}
+	IEnumerator s206()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "1";
+		tj2.text = "8";
+		tj3.text = "7";
+	}
+	IEnumerator s207()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "7";
+		tj2.text = "6";
+		tj3.text = "8";
+	}
+	IEnumerator s208()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "2";
+		tj2.text = "8";
+		tj3.text = "6";
+	}
+	IEnumerator s209()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "4";
+		tj3.text = "6";
+	}
+	/// <summary>
+	/// Sets s210 to s214 ask 1x9 with answer 9. Set s213 repeats s210 exactly.
+	/// </summary>
+	IEnumerator s210()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x9";
+		jbenar.text = "9";
+		tj1.text = "7";
+		tj2.text = "8";
+		tj3.text = "9";
+	}
+	IEnumerator s211()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x9";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "7";
+		tj3.text = "8";
+	}
+	IEnumerator s212()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x9";
+		jbenar.text = "9";
+		tj1.text = "1";
+		tj2.text = "9";
+		tj3.text = "7";
+	}
+	IEnumerator s213()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x9";
+		jbenar.text = "9";
+		tj1.text = "7";
+		tj2.text = "8";
+		tj3.text = "9";
+	}
+	IEnumerator s214()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x9";
+		jbenar.text = "9";
+		tj1.text = "8";
+		tj2.text = "1";
+		tj3.text = "9";
+	}
+	/// <summary>
+	/// Sets s215 to s219 ask 5x2 with answer 10. The answer has two digits, so the comparison
+	/// against jbenar has to match both characters.
+	/// </summary>
+	IEnumerator s215()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x2";
+		jbenar.text = "10";
+		tj1.text = "9";
+		tj2.text = "3";
+		tj3.text = "10";
+	}
+	IEnumerator s216()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x2";
+		jbenar.text = "10";
+		tj1.text = "1";
+		tj2.text = "10";
+		tj3.text = "3";
+	}
+	IEnumerator s217()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x2";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "7";
+		tj3.text = "9";
+	}
+	IEnumerator s218()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x2";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "6";
+		tj3.text = "8";
+	}
+	IEnumerator s219()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x2";
+		jbenar.text = "10";
+		tj1.text = "0";
+		tj2.text = "9";
+		tj3.text = "10";
+	}
+	/// <summary>
+	/// Sets s220 to s224 ask 2x5 with answer 10. Set s224 shows the same choices in the same slots
+	/// as s275 and s278, and s220 matches s276.
+	/// </summary>
+	IEnumerator s220()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "9";
+		tj2.text = "10";
+		tj3.text = "8";
+	}
+	IEnumerator s221()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "8";
+		tj2.text = "10";
+		tj3.text = "2";
+	}
+	IEnumerator s222()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "1";
+		tj2.text = "10";
+		tj3.text = "9";
+	}
+	IEnumerator s223()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "8";
+		tj3.text = "9";
+	}
+	IEnumerator s224()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "7";
+		tj2.text = "10";
+		tj3.text = "9";
+	}
+	/// <summary>
+	/// Sets s225 to s229 ask 9x1 with answer 9. 9x1 returns in s265 to s269, s300 to s304 and s315
+	/// to s319.
+	/// </summary>
+	IEnumerator s225()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "1";
+		tj3.text = "10";
+	}
+	IEnumerator s226()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "10";
+		tj2.text = "1";
+		tj3.text = "9";
+	}
+	IEnumerator s227()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "10";
+		tj2.text = "3";
+		tj3.text = "9";
+	}
+	IEnumerator s228()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "3";
+		tj3.text = "10";
+	}
+	IEnumerator s229()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "5";
+		tj3.text = "10";
+	}
+	/// <summary>
+	/// Sets s230 to s234 ask 2x4 with answer 8. The same question returns in s295 to s299.
+	/// </summary>
+	IEnumerator s230()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x4";
+		jbenar.text = "8";
+		tj1.text = "1";
+		tj2.text = "7";
+		tj3.text = "8";
+	}
+	IEnumerator s231()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x4";
+		jbenar.text = "8";
+		tj1.text = "3";
+		tj2.text = "8";
+		tj3.text = "6";
+	}
+	IEnumerator s232()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x4";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "7";
+		tj3.text = "0";
+	}
+	IEnumerator s233()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x4";
+		jbenar.text = "8";
+		tj1.text = "7";
+		tj2.text = "6";
+		tj3.text = "8";
+	}
+	IEnumerator s234()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x4";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "1";
+		tj3.text = "0";
+	}
+	/// <summary>
+	/// Sets s235 to s239 repeat 7x1 with answer 7.
+	/// </summary>
+	IEnumerator s235()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "8";
+		tj3.text = "6";
+	}
+	IEnumerator s236()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "1";
+		tj2.text = "7";
+		tj3.text = "6";
+	}
+	IEnumerator s237()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "9";
+		tj2.text = "6";
+		tj3.text = "7";
+	}
+	IEnumerator s238()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "2";
+		tj3.text = "8";
+	}
+	IEnumerator s239()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "8";
+		tj2.text = "6";
+		tj3.text = "7";
+	}
+	/// <summary>
+	/// Sets s240 to s244 ask 6x1 with answer 6. Set s244 repeats s241 exactly.
+	/// </summary>
+	IEnumerator s240()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6x1";
+		jbenar.text = "6";
+		tj1.text = "7";
+		tj2.text = "5";
+		tj3.text = "6";
+	}
+	IEnumerator s241()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6x1";
+		jbenar.text = "6";
+		tj1.text = "1";
+		tj2.text = "6";
+		tj3.text = "5";
+	}
+	IEnumerator s242()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6x1";
+		jbenar.text = "6";
+		tj1.text = "5";
+		tj2.text = "7";
+		tj3.text = "6";
+	}
+	IEnumerator s243()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6x1";
+		jbenar.text = "6";
+		tj1.text = "5";
+		tj2.text = "6";
+		tj3.text = "9";
+	}
+	IEnumerator s244()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "6x1";
+		jbenar.text = "6";
+		tj1.text = "1";
+		tj2.text = "6";
+		tj3.text = "5";
+	}
+	/// <summary>
+	/// Sets s245 to s249 repeat 5x1 with answer 5, this time with 4 among the distractors.
+	/// </summary>
+	IEnumerator s245()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x1";
+		jbenar.text = "5";
+		tj1.text = "7";
+		tj2.text = "5";
+		tj3.text = "4";
+	}
+	IEnumerator s246()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x1";
+		jbenar.text = "5";
+		tj1.text = "1";
+		tj2.text = "4";
+		tj3.text = "5";
+	}
+	IEnumerator s247()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x1";
+		jbenar.text = "5";
+		tj1.text = "1";
+		tj2.text = "5";
+		tj3.text = "4";
+	}
+	IEnumerator s248()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x1";
+		jbenar.text = "5";
+		tj1.text = "4";
+		tj2.text = "5";
+		tj3.text = "8";
+	}
+	IEnumerator s249()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "5x1";
+		jbenar.text = "5";
+		tj1.text = "5";
+		tj2.text = "4";
+		tj3.text = "0";
+	}
+	/// <summary>
+	/// Sets s250 to s254 repeat 3x2 with answer 6. The distractors include the factors 2 and 3.
+	/// </summary>
+	IEnumerator s250()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x2";
+		jbenar.text = "6";
+		tj1.text = "2";
+		tj2.text = "6";
+		tj3.text = "4";
+	}
+	IEnumerator s251()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x2";
+		jbenar.text = "6";
+		tj1.text = "3";
+		tj2.text = "4";
+		tj3.text = "6";
+	}
+	IEnumerator s252()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x2";
+		jbenar.text = "6";
+		tj1.text = "6";
+		tj2.text = "3";
+		tj3.text = "2";
+	}
+	IEnumerator s253()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x2";
+		jbenar.text = "6";
+		tj1.text = "6";
+		tj2.text = "4";
+		tj3.text = "1";
+	}
+	IEnumerator s254()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x2";
+		jbenar.text = "6";
+		tj1.text = "1";
+		tj2.text = "3";
+		tj3.text = "6";
+	}
+	/// <summary>
+	/// Sets s255 to s259 repeat 7x1 with answer 7.
+	/// </summary>
+	IEnumerator s255()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "3";
+		tj2.text = "7";
+		tj3.text = "5";
+	}
+	IEnumerator s256()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "4";
+		tj2.text = "7";
+		tj3.text = "5";
+	}
+	IEnumerator s257()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "8";
+		tj2.text = "4";
+		tj3.text = "7";
+	}
+	IEnumerator s258()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "5";
+		tj2.text = "7";
+		tj3.text = "4";
+	}
+	IEnumerator s259()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "7x1";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "5";
+		tj3.text = "9";
+	}
+	/// <summary>
+	/// Sets s260 to s264 repeat 4x2 with answer 8. The distractors include 0 and 1.
+	/// </summary>
+	IEnumerator s260()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "0";
+		tj2.text = "1";
+		tj3.text = "8";
+	}
+	IEnumerator s261()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "5";
+		tj3.text = "1";
+	}
+	IEnumerator s262()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "3";
+		tj2.text = "8";
+		tj3.text = "2";
+	}
+	IEnumerator s263()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "0";
+		tj3.text = "9";
+	}
+	IEnumerator s264()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "1";
+		tj3.text = "2";
+	}
+	/// <summary>
+	/// Sets s265 to s269 repeat 9x1 with answer 9.
+	/// </summary>
+	IEnumerator s265()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "3";
+		tj2.text = "9";
+		tj3.text = "0";
+	}
+	IEnumerator s266()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "6";
+		tj3.text = "7";
+	}
+	IEnumerator s267()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "7";
+		tj3.text = "6";
+	}
+	IEnumerator s268()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "7";
+		tj2.text = "9";
+		tj3.text = "5";
+	}
+	IEnumerator s269()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "3";
+		tj2.text = "9";
+		tj3.text = "6";
+	}
+	/// <summary>
+	/// Sets s270 to s279 are ten sets asking 2x5 with answer 10. Counting s220 to s224, s305 to
+	/// s314 and s320 onward as well, 2x5 is the question most often drawn.
+	/// </summary>
+	IEnumerator s270()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "7";
+		tj3.text = "9";
+	}
+	IEnumerator s271()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "8";
+		tj3.text = "7";
+	}
+	IEnumerator s272()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "7";
+		tj2.text = "6";
+		tj3.text = "10";
+	}
+	IEnumerator s273()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "2";
+		tj2.text = "10";
+		tj3.text = "6";
+	}
+	IEnumerator s274()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "4";
+		tj3.text = "6";
+	}
+	IEnumerator s275()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "7";
+		tj2.text = "10";
+		tj3.text = "9";
+	}
+	IEnumerator s276()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "9";
+		tj2.text = "10";
+		tj3.text = "8";
+	}
+	IEnumerator s277()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "9";
+		tj3.text = "7";
+	}
+	IEnumerator s278()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "7";
+		tj2.text = "10";
+		tj3.text = "9";
+	}
+	IEnumerator s279()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "1";
+		tj3.text = "9";
+	}
+	/// <summary>
+	/// Sets s280 to s284 ask 3x3 with answer 9, the only square above 2x2 in the table.
+	/// </summary>
+	IEnumerator s280()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x3";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "3";
+		tj3.text = "10";
+	}
+	IEnumerator s281()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x3";
+		jbenar.text = "9";
+		tj1.text = "1";
+		tj2.text = "10";
+		tj3.text = "9";
+	}
+	IEnumerator s282()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x3";
+		jbenar.text = "9";
+		tj1.text = "10";
+		tj2.text = "7";
+		tj3.text = "9";
+	}
+	IEnumerator s283()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x3";
+		jbenar.text = "9";
+		tj1.text = "10";
+		tj2.text = "9";
+		tj3.text = "8";
+	}
+	IEnumerator s284()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "3x3";
+		jbenar.text = "9";
+		tj1.text = "0";
+		tj2.text = "9";
+		tj3.text = "10";
+	}
+	/// <summary>
+	/// Sets s285 to s289 repeat 4x2 with answer 8. The distractors here are 1, 2, 7, 9 and 10.
+	/// </summary>
+	IEnumerator s285()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "9";
+		tj2.text = "10";
+		tj3.text = "8";
+	}
+	IEnumerator s286()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "10";
+		tj3.text = "2";
+	}
+	IEnumerator s287()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "1";
+		tj2.text = "8";
+		tj3.text = "9";
+	}
+	IEnumerator s288()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "10";
+		tj2.text = "8";
+		tj3.text = "9";
+	}
+	IEnumerator s289()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "4x2";
+		jbenar.text = "8";
+		tj1.text = "7";
+		tj2.text = "8";
+		tj3.text = "9";
+	}
+	/// <summary>
+	/// Sets s290 to s294 ask 1x7 with answer 7.
+	/// </summary>
+	IEnumerator s290()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x7";
+		jbenar.text = "7";
+		tj1.text = "9";
+		tj2.text = "1";
+		tj3.text = "7";
+	}
+	IEnumerator s291()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x7";
+		jbenar.text = "7";
+		tj1.text = "10";
+		tj2.text = "7";
+		tj3.text = "9";
+	}
+	IEnumerator s292()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x7";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "3";
+		tj3.text = "9";
+	}
+	IEnumerator s293()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x7";
+		jbenar.text = "7";
+		tj1.text = "9";
+		tj2.text = "3";
+		tj3.text = "7";
+	}
+	IEnumerator s294()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "1x7";
+		jbenar.text = "7";
+		tj1.text = "7";
+		tj2.text = "5";
+		tj3.text = "10";
+	}
+	/// <summary>
+	/// Sets s295 to s299 repeat 2x4 with answer 8.
+	/// </summary>
+	IEnumerator s295()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x4";
+		jbenar.text = "8";
+		tj1.text = "2";
+		tj2.text = "7";
+		tj3.text = "8";
+	}
+	IEnumerator s296()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x4";
+		jbenar.text = "8";
+		tj1.text = "3";
+		tj2.text = "8";
+		tj3.text = "9";
+	}
+	IEnumerator s297()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x4";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "7";
+		tj3.text = "1";
+	}
+	IEnumerator s298()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x4";
+		jbenar.text = "8";
+		tj1.text = "3";
+		tj2.text = "6";
+		tj3.text = "8";
+	}
+	IEnumerator s299()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x4";
+		jbenar.text = "8";
+		tj1.text = "8";
+		tj2.text = "1";
+		tj3.text = "0";
+	}
+	/// <summary>
+	/// Sets s300 to s304 repeat 9x1 with answer 9. Set s304 repeats s302 exactly.
+	/// </summary>
+	IEnumerator s300()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "7";
+		tj2.text = "9";
+		tj3.text = "6";
+	}
+	IEnumerator s301()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "1";
+		tj2.text = "9";
+		tj3.text = "6";
+	}
+	IEnumerator s302()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "6";
+		tj3.text = "7";
+	}
+	IEnumerator s303()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "7";
+		tj2.text = "9";
+		tj3.text = "8";
+	}
+	IEnumerator s304()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "6";
+		tj3.text = "7";
+	}
+	/// <summary>
+	/// Sets s305 to s314 are another ten sets asking 2x5 with answer 10. Many of them offer 5, one
+	/// of the factors, as a distractor.
+	/// </summary>
+	IEnumerator s305()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "7";
+		tj2.text = "10";
+		tj3.text = "6";
+	}
+	IEnumerator s306()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "1";
+		tj2.text = "10";
+		tj3.text = "5";
+	}
+	IEnumerator s307()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "5";
+		tj2.text = "7";
+		tj3.text = "10";
+	}
+	IEnumerator s308()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "5";
+		tj2.text = "10";
+		tj3.text = "9";
+	}
+	IEnumerator s309()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "6";
+		tj3.text = "5";
+	}
+	IEnumerator s310()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "7";
+		tj2.text = "10";
+		tj3.text = "4";
+	}
+	IEnumerator s311()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "1";
+		tj2.text = "4";
+		tj3.text = "10";
+	}
+	IEnumerator s312()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "1";
+		tj2.text = "5";
+		tj3.text = "10";
+	}
+	IEnumerator s313()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "4";
+		tj2.text = "5";
+		tj3.text = "10";
+	}
+	IEnumerator s314()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "5";
+		tj2.text = "4";
+		tj3.text = "10";
+	}
+	/// <summary>
+	/// Sets s315 to s319 repeat 9x1 with answer 9.
+	/// </summary>
+	IEnumerator s315()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "1";
+		tj2.text = "9";
+		tj3.text = "10";
+	}
+	IEnumerator s316()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "4";
+		tj3.text = "2";
+	}
+	IEnumerator s317()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "9";
+		tj2.text = "0";
+		tj3.text = "10";
+	}
+	IEnumerator s318()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "3";
+		tj2.text = "4";
+		tj3.text = "9";
+	}
+	IEnumerator s319()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "9x1";
+		jbenar.text = "9";
+		tj1.text = "10";
+		tj2.text = "9";
+		tj3.text = "1";
+	}
+	/// <summary>
+	/// Sets s320 to s324 repeat 2x5 with answer 10. Any set added to this table needs a matching
+	/// branch in Start, jawab and jawabP2, and the upper bound of the Random.Range draws has to
+	/// grow to match.
+	/// </summary>
+	IEnumerator s320()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "9";
+		tj3.text = "8";
+	}
+	IEnumerator s321()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "8";
+		tj2.text = "9";
+		tj3.text = "10";
+	}
+	IEnumerator s322()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "9";
+		tj2.text = "6";
+		tj3.text = "10";
+	}
+	IEnumerator s323()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "8";
+		tj2.text = "10";
+		tj3.text = "9";
+	}
+	IEnumerator s324()
+	{
+		yield return new WaitForSeconds(0.6f);
+		ts.text = "2x5";
+		jbenar.text = "10";
+		tj1.text = "10";
+		tj2.text = "9";
+		tj3.text = "0";
+	}
+}

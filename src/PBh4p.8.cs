@@ -1,0 +1,321 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class PBh4p : MonoBehaviour
+{
+   
+    /// <summary>
+    /// Each sN coroutine waits 0.6 seconds, then writes one question: ts holds the dividend and
+    /// divisor, jbenar the correct quotient, tj1 to tj3 the three choices shown.
+    /// </summary>
+    IEnumerator s286()
+    {
+           
+        // Unscaled time is not used, so this delay stretches or stalls with Time.timeScale; at
+        // timeScale 0 the text never appears.
+        yield return new WaitForSeconds(0.6f);
+        // 696 divided by 12 is 58, so jbenar is "58" and one choice must equal it for the question
+        // to be answerable.
+        ts.text = "696:12"; jbenar.text = "58"; tj1.text = "58"; tj2.text = "50"; tj3.text = "55";
+      
+         
+    }
+
+    IEnumerator s287()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "696:12"; jbenar.text = "58"; tj1.text = "15"; tj2.text = "58"; tj3.text = "59";
+         
+    }
+
+    IEnumerator s288()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "696:12"; jbenar.text = "58"; tj1.text = "10"; tj2.text = "58"; tj3.text = "59";
+         
+    }
+    IEnumerator s289()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "696:12"; jbenar.text = "58"; tj1.text = "57"; tj2.text = "58"; tj3.text = "59";
+         
+    }
+    IEnumerator s290()
+    {
+        
+        yield return new WaitForSeconds(0.6f);
+        // 660 divided by 12 is 55; the correct value moves between tj1, tj2 and tj3 across s290 to
+        // s294 so its slot varies.
+        ts.text = "660:12"; jbenar.text = "55"; tj1.text = "55"; tj2.text = "56"; tj3.text = "54";
+         
+    }
+    IEnumerator s291()
+    {
+        
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "660:12"; jbenar.text = "55"; tj1.text = "43"; tj2.text = "55"; tj3.text = "59";
+         
+    }
+    IEnumerator s292()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        // Distractors need not be close to the answer; "1" here sits beside 57 and 55.
+        ts.text = "660:12"; jbenar.text = "55"; tj1.text = "57"; tj2.text = "55"; tj3.text = "1";
+         
+    }
+    IEnumerator s293()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "660:12"; jbenar.text = "55"; tj1.text = "55"; tj2.text = "53"; tj3.text = "71";
+         
+    }
+    IEnumerator s294()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "660:12"; jbenar.text = "55"; tj1.text = "17"; tj2.text = "55"; tj3.text = "60";
+         
+    }
+    IEnumerator s295()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        // 792 divided by 9 is 88.
+        ts.text = "792:9"; jbenar.text = "88"; tj1.text = "82"; tj2.text = "87"; tj3.text = "88";
+        
+         
+    }
+    IEnumerator s296()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "792:9"; jbenar.text = "88"; tj1.text = "83"; tj2.text = "88"; tj3.text = "89";
+         
+    }
+
+    IEnumerator s297()
+    {
+      
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "792:9"; jbenar.text = "88"; tj1.text = "88"; tj2.text = "87"; tj3.text = "81";
+         
+    }
+
+    IEnumerator s298()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "792:9"; jbenar.text = "88"; tj1.text = "83"; tj2.text = "86"; tj3.text = "88";
+         
+    }
+    IEnumerator s299()
+    {
+      
+        yield return new WaitForSeconds(0.6f);
+        // Two distractors per question must differ from jbenar, or a wrong button would match the
+        // correct text too.
+        ts.text = "792:9"; jbenar.text = "88"; tj1.text = "88"; tj2.text = "81"; tj3.text = "80";
+         
+
+    }
+    IEnumerator s300()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        // 539 divided by 11 is 49.
+        ts.text = "539:11"; jbenar.text = "49"; tj1.text = "47"; tj2.text = "49"; tj3.text = "46";
+         
+    }
+    IEnumerator s301()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "539:11"; jbenar.text = "49"; tj1.text = "41"; tj2.text = "49"; tj3.text = "46";
+         
+    }
+    IEnumerator s302()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        // s302 and s304 set identical texts, so these two questions look the same to the player.
+        ts.text = "539:11"; jbenar.text = "49"; tj1.text = "49"; tj2.text = "46"; tj3.text = "47";
+         
+    }
+    IEnumerator s303()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "539:11"; jbenar.text = "49"; tj1.text = "47"; tj2.text = "49"; tj3.text = "48";
+         
+    }
+
+    IEnumerator s304()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "539:11"; jbenar.text = "49"; tj1.text = "49"; tj2.text = "46"; tj3.text = "47";
+         
+    }
+    IEnumerator s305()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        // 782 divided by 23 is 34; "0" appears as a distractor in three of these five questions.
+        ts.text = "782:23"; jbenar.text = "34"; tj1.text = "34"; tj2.text = "0"; tj3.text = "43";
+         
+    }
+    IEnumerator s306()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "782:23"; jbenar.text = "34"; tj1.text = "34"; tj2.text = "43"; tj3.text = "0";
+         
+    }
+    IEnumerator s307()
+    {
+        
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "782:23"; jbenar.text = "34"; tj1.text = "35"; tj2.text = "0"; tj3.text = "34";
+         
+    }
+    IEnumerator s308()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        // Here the correct value is in tj1 again, as in s305 and s306.
+        ts.text = "782:23"; jbenar.text = "34"; tj1.text = "34"; tj2.text = "50"; tj3.text = "39";
+        
+         
+    }
+    IEnumerator s309()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "782:23"; jbenar.text = "34"; tj1.text = "10"; tj2.text = "34"; tj3.text = "59";
+         
+    }
+    IEnumerator s310()
+    {
+      
+        yield return new WaitForSeconds(0.6f);
+        // 600 divided by 12 is 50.
+        ts.text = "600:12"; jbenar.text = "50"; tj1.text = "57"; tj2.text = "50"; tj3.text = "54";
+         
+    }
+
+    IEnumerator s311()
+    {
+        
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "600:12"; jbenar.text = "50"; tj1.text = "55"; tj2.text = "54"; tj3.text = "50";
+         
+    }
+    IEnumerator s312()
+    {
+        
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "600:12"; jbenar.text = "50"; tj1.text = "51"; tj2.text = "50"; tj3.text = "60";
+         
+    }
+    IEnumerator s313()
+    {
+      
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "600:12"; jbenar.text = "50"; tj1.text = "40"; tj2.text = "50"; tj3.text = "10";
+        
+         
+    }
+    IEnumerator s314()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "600:12"; jbenar.text = "50"; tj1.text = "50"; tj2.text = "49"; tj3.text = "15";
+         
+    }
+    IEnumerator s315()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        // 836 divided by 19 is 44.
+        ts.text = "836:19"; jbenar.text = "44"; tj1.text = "44"; tj2.text = "49"; tj3.text = "40";
+         
+    }
+    IEnumerator s316()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "836:19"; jbenar.text = "44"; tj1.text = "49"; tj2.text = "44"; tj3.text = "42";
+         
+    }
+
+    IEnumerator s317()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        // The distractors 55 and 66 are multiples of 11, like 44, rather than near neighbours.
+        ts.text = "836:19"; jbenar.text = "44"; tj1.text = "44"; tj2.text = "55"; tj3.text = "66";
+         
+    }
+    IEnumerator s318()
+    {
+      
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "836:19"; jbenar.text = "44"; tj1.text = "33"; tj2.text = "44"; tj3.text = "94";
+        
+         
+    }
+    IEnumerator s319()
+    {
+      
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "836:19"; jbenar.text = "44"; tj1.text = "34"; tj2.text = "44"; tj3.text = "21";
+        
+         
+    }
+
+    IEnumerator s320()
+    {
+      
+        yield return new WaitForSeconds(0.6f);
+        // 672 divided by 12 is 56.
+        ts.text = "672:12"; jbenar.text = "56"; tj1.text = "56"; tj2.text = "59"; tj3.text = "58";
+         
+    }
+
+    IEnumerator s321()
+    {
+     
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "672:12"; jbenar.text = "56"; tj1.text = "65"; tj2.text = "59"; tj3.text = "56";
+         
+    }
+    IEnumerator s322()
+    {
+      
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "672:12"; jbenar.text = "56"; tj1.text = "59"; tj2.text = "56"; tj3.text = "70";
+         
+    }
+    IEnumerator s323()
+    {
+        yield return new WaitForSeconds(0.6f);
+        // Every coroutine in this group shows the same problem five times with reordered choices,
+        // so the dividend string and jbenar must be kept in step when edited.
+        ts.text = "672:12"; jbenar.text = "56"; tj1.text = "56"; tj2.text = "10"; tj3.text = "9";
+         
+       
+    }
+    IEnumerator s324()
+    {
+       
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "672:12"; jbenar.text = "56"; tj1.text = "56"; tj2.text = "65"; tj3.text = "57";
+         
+    }
+}

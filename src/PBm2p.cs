@@ -1,0 +1,7470 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Drives one shared quiz question for two players. Each correct answer starts a coroutine that
+/// writes a new question, its expected answer and three choices into the player one Text fields.
+/// Update copies the question and choices to the player two fields every frame.
+/// </summary>
+public class PBm2p : MonoBehaviour
+{
+    /// <summary>
+    /// Receives every point change. tambah and minus are called for player one, tambahP2 and
+    /// minusP2 for player two, always with 1.
+    /// </summary>
+    public ScoreBro theScoreBro;
+    /// <summary>
+    /// ts shows the question and tj1 to tj3 show the three choices. tmyj is compared against jbenar
+    /// when player one answers. Only ts and tj1 to tj3 are written by the question coroutines.
+    /// </summary>
+    public Text ts, tj1, tj2, tj3, tmyj;
+
+    /// <summary>
+    /// Holds the expected answer as text. Both players are checked against this one field, so both
+    /// always answer the same question.
+    /// </summary>
+    public Text jbenar;
+
+    /// <summary>
+    /// Index of the question that the next correct answer will load. It is rewritten every frame in
+    /// Update, so its value at answer time is whatever the latest frame rolled.
+    /// </summary>
+    public int ws;
+
+    /// <summary>
+    /// Played on every correct answer by either player, and never on a wrong one.
+    /// </summary>
+    public Animation animasi;
+
+    /// <summary>
+    /// Player two mirrors. tsP2 and tj1P2 to tj3P2 are overwritten from the player one fields every
+    /// frame. tmyjP2 is only read here, in jawabP2, and this class never writes it.
+    /// </summary>
+    public Text tsP2, tj1P2, tj2P2, tj3P2, tmyjP2;
+
+    /// <summary>
+    /// Loads the first question. Start runs once before the first Update, so this is the only time
+    /// ws is used straight after being rolled rather than after a frame has passed.
+    /// </summary>
+    void Start()
+    {
+        // Random.Range with int arguments excludes the upper bound, so ws falls between 0 and 323
+        // inclusive.
+        ws = UnityEngine.Random.Range(0, 324);
+
+        // These are separate ifs, not else-ifs, but ws holds one value, so at most one branch
+        // starts a coroutine. The question only appears 0.6 seconds later. Until then every Text
+        // keeps the value it had in the scene.
+        if (ws == 0)
+        {
+            StartCoroutine(s0());
+        }
+        if (ws == 1)
+        {
+            StartCoroutine(s1());
+        }
+        if (ws == 2)
+        {
+            StartCoroutine(s2());
+        }
+        if (ws == 3)
+        {
+            StartCoroutine(s3());
+        }
+        if (ws == 4)
+        {
+            StartCoroutine(s4());
+        }
+        if (ws == 5)
+        {
+            StartCoroutine(s5());
+        }
+        if (ws == 6)
+        {
+            StartCoroutine(s6());
+        }
+        if (ws == 7)
+        {
+            StartCoroutine(s7());
+        }
+        if (ws == 8)
+        {
+            StartCoroutine(s8());
+        }
+        if (ws == 9)
+        {
+            StartCoroutine(s9());
+        }
+        if (ws == 10)
+        {
+            StartCoroutine(s10());
+        }
+        if (ws == 11)
+        {
+            StartCoroutine(s11());
+        }
+        if (ws == 12)
+        {
+            StartCoroutine(s12());
+        }
+        if (ws == 13)
+        {
+            StartCoroutine(s13());
+        }
+        if (ws == 14)
+        {
+            StartCoroutine(s14());
+        }
+        if (ws == 15)
+        {
+            StartCoroutine(s15());
+        }
+        if (ws == 16)
+        {
+            StartCoroutine(s16());
+        }
+        if (ws == 17)
+        {
+            StartCoroutine(s17());
+        }
+        if (ws == 18)
+        {
+            StartCoroutine(s18());
+        }
+        if (ws == 19)
+        {
+            StartCoroutine(s19());
+        }
+        if (ws == 20)
+        {
+            StartCoroutine(s20());
+        }
+        if (ws == 21)
+        {
+            StartCoroutine(s21());
+        }
+        if (ws == 22)
+        {
+            StartCoroutine(s22());
+        }
+        if (ws == 23)
+        {
+            StartCoroutine(s23());
+        }
+        if (ws == 24)
+        {
+            StartCoroutine(s24());
+        }
+        if (ws == 25)
+        {
+            StartCoroutine(s25());
+        }
+        if (ws == 26)
+        {
+            StartCoroutine(s26());
+        }
+        if (ws == 27)
+        {
+            StartCoroutine(s27());
+        }
+        if (ws == 28)
+        {
+            StartCoroutine(s28());
+        }
+        if (ws == 29)
+        {
+            StartCoroutine(s29());
+        }
+        if (ws == 30)
+        {
+            StartCoroutine(s30());
+        }
+        if (ws == 31)
+        {
+            StartCoroutine(s31());
+        }
+        if (ws == 32)
+        {
+            StartCoroutine(s32());
+        }
+        if (ws == 33)
+        {
+            StartCoroutine(s33());
+        }
+        if (ws == 34)
+        {
+            StartCoroutine(s34());
+        }
+        if (ws == 35)
+        {
+            StartCoroutine(s35());
+        }
+        if (ws == 36)
+        {
+            StartCoroutine(s36());
+        }
+        if (ws == 37)
+        {
+            StartCoroutine(s37());
+        }
+        if (ws == 38)
+        {
+            StartCoroutine(s38());
+        }
+        if (ws == 39)
+        {
+            StartCoroutine(s39());
+        }
+        if (ws == 40)
+        {
+            StartCoroutine(s40());
+        }
+        if (ws == 41)
+        {
+            StartCoroutine(s41());
+        }
+        if (ws == 42)
+        {
+            StartCoroutine(s42());
+        }
+        if (ws == 43)
+        {
+            StartCoroutine(s43());
+        }
+        if (ws == 44)
+        {
+            StartCoroutine(s44());
+        }
+        if (ws == 45)
+        {
+            StartCoroutine(s45());
+        }
+        if (ws == 46)
+        {
+            StartCoroutine(s46());
+        }
+        if (ws == 47)
+        {
+            StartCoroutine(s47());
+        }
+        if (ws == 48)
+        {
+            StartCoroutine(s48());
+        }
+        if (ws == 49)
+        {
+            StartCoroutine(s49());
+        }
+        if (ws == 50)
+        {
+            StartCoroutine(s50());
+        }
+        if (ws == 51)
+        {
+            StartCoroutine(s51());
+        }
+        if (ws == 52)
+        {
+            StartCoroutine(s52());
+        }
+        if (ws == 53)
+        {
+            StartCoroutine(s53());
+        }
+        if (ws == 54)
+        {
+            StartCoroutine(s54());
+        }
+        if (ws == 55)
+        {
+            StartCoroutine(s55());
+        }
+        if (ws == 56)
+        {
+            StartCoroutine(s56());
+        }
+        if (ws == 57)
+        {
+            StartCoroutine(s57());
+        }
+        if (ws == 58)
+        {
+            StartCoroutine(s58());
+        }
+        if (ws == 59)
+        {
+            StartCoroutine(s59());
+        }
+        if (ws == 60)
+        {
+            StartCoroutine(s60());
+        }
+        if (ws == 61)
+        {
+            StartCoroutine(s61());
+        }
+        if (ws == 62)
+        {
+            StartCoroutine(s62());
+        }
+        if (ws == 63)
+        {
+            StartCoroutine(s63());
+        }
+        if (ws == 64)
+        {
+            StartCoroutine(s64());
+        }
+        if (ws == 65)
+        {
+            StartCoroutine(s65());
+        }
+        if (ws == 67)
+        {
+            StartCoroutine(s67());
+        }
+        if (ws == 68)
+        {
+            StartCoroutine(s68());
+        }
+        if (ws == 69)
+        {
+            StartCoroutine(s69());
+        }
+        if (ws == 70)
+        {
+            StartCoroutine(s70());
+        }
+        if (ws == 71)
+        {
+            StartCoroutine(s71());
+        }
+        if (ws == 72)
+        {
+            StartCoroutine(s72());
+        }
+        if (ws == 73)
+        {
+            StartCoroutine(s73());
+        }
+        if (ws == 74)
+        {
+            StartCoroutine(s74());
+        }
+        if (ws == 75)
+        {
+            StartCoroutine(s75());
+        }
+        if (ws == 76)
+        {
+            StartCoroutine(s76());
+        }
+        if (ws == 77)
+        {
+            StartCoroutine(s77());
+        }
+        if (ws == 78)
+        {
+            StartCoroutine(s78());
+        }
+        if (ws == 79)
+        {
+            StartCoroutine(s79());
+        }
+        if (ws == 80)
+        {
+            StartCoroutine(s80());
+        }
+        if (ws == 81)
+        {
+            StartCoroutine(s81());
+        }
+        if (ws == 82)
+        {
+            StartCoroutine(s82());
+        }
+        if (ws == 83)
+        {
+            StartCoroutine(s83());
+        }
+        if (ws == 84)
+        {
+            StartCoroutine(s84());
+        }
+        if (ws == 85)
+        {
+            StartCoroutine(s85());
+        }
+        if (ws == 86)
+        {
+            StartCoroutine(s86());
+        }
+        if (ws == 87)
+        {
+            StartCoroutine(s87());
+        }
+        if (ws == 88)
+        {
+            StartCoroutine(s88());
+        }
+        if (ws == 89)
+        {
+            StartCoroutine(s89());
+        }
+        if (ws == 90)
+        {
+            StartCoroutine(s90());
+        }
+        if (ws == 91)
+        {
+            StartCoroutine(s91());
+        }
+        if (ws == 92)
+        {
+            StartCoroutine(s92());
+        }
+        if (ws == 93)
+        {
+            StartCoroutine(s93());
+        }
+        if (ws == 94)
+        {
+            StartCoroutine(s94());
+        }
+        if (ws == 95)
+        {
+            StartCoroutine(s95());
+        }
+        if (ws == 96)
+        {
+            StartCoroutine(s96());
+        }
+        if (ws == 97)
+        {
+            StartCoroutine(s97());
+        }
+        if (ws == 98)
+        {
+            StartCoroutine(s98());
+        }
+        if (ws == 99)
+        {
+            StartCoroutine(s99());
+        }
+        if (ws == 100)
+        {
+            StartCoroutine(s100());
+        }
+        if (ws == 101)
+        {
+            StartCoroutine(s101());
+        }
+        if (ws == 102)
+        {
+            StartCoroutine(s102());
+        }
+        if (ws == 103)
+        {
+            StartCoroutine(s103());
+        }
+        if (ws == 104)
+        {
+            StartCoroutine(s104());
+        }
+        if (ws == 105)
+        {
+            StartCoroutine(s105());
+        }
+        if (ws == 106)
+        {
+            StartCoroutine(s106());
+        }
+        if (ws == 107)
+        {
+            StartCoroutine(s107());
+        }
+        if (ws == 108)
+        {
+            StartCoroutine(s108());
+        }
+        if (ws == 109)
+        {
+            StartCoroutine(s109());
+        }
+        if (ws == 110)
+        {
+            StartCoroutine(s110());
+        }
+        if (ws == 111)
+        {
+            StartCoroutine(s111());
+        }
+        if (ws == 112)
+        {
+            StartCoroutine(s112());
+        }
+        if (ws == 113)
+        {
+            StartCoroutine(s113());
+        }
+        if (ws == 114)
+        {
+            StartCoroutine(s114());
+        }
+        if (ws == 115)
+        {
+            StartCoroutine(s115());
+        }
+        if (ws == 116)
+        {
+            StartCoroutine(s116());
+        }
+        if (ws == 117)
+        {
+            StartCoroutine(s117());
+        }
+        if (ws == 118)
+        {
+            StartCoroutine(s118());
+        }
+        if (ws == 119)
+        {
+            StartCoroutine(s119());
+        }
+        if (ws == 120)
+        {
+            StartCoroutine(s120());
+        }
+        if (ws == 121)
+        {
+            StartCoroutine(s121());
+        }
+        if (ws == 122)
+        {
+            StartCoroutine(s122());
+        }
+        if (ws == 123)
+        {
+            StartCoroutine(s123());
+        }
+        if (ws == 124)
+        {
+            StartCoroutine(s124());
+        }
+        if (ws == 125)
+        {
+            StartCoroutine(s125());
+        }
+        if (ws == 126)
+        {
+            StartCoroutine(s126());
+        }
+        if (ws == 127)
+        {
+            StartCoroutine(s127());
+        }
+        if (ws == 128)
+        {
+            StartCoroutine(s128());
+        }
+        if (ws == 129)
+        {
+            StartCoroutine(s129());
+        }
+        if (ws == 130)
+        {
+            StartCoroutine(s130());
+        }
+        if (ws == 131)
+        {
+            StartCoroutine(s131());
+        }
+        if (ws == 132)
+        {
+            StartCoroutine(s132());
+        }
+        if (ws == 133)
+        {
+            StartCoroutine(s133());
+        }
+        if (ws == 134)
+        {
+            StartCoroutine(s134());
+        }
+        if (ws == 135)
+        {
+            StartCoroutine(s135());
+        }
+        if (ws == 136)
+        {
+            StartCoroutine(s136());
+        }
+        if (ws == 137)
+        {
+            StartCoroutine(s137());
+        }
+        if (ws == 138)
+        {
+            StartCoroutine(s138());
+        }
+        if (ws == 139)
+        {
+            StartCoroutine(s139());
+        }
+        if (ws == 140)
+        {
+            StartCoroutine(s140());
+        }
+        if (ws == 141)
+        {
+            StartCoroutine(s141());
+        }
+        if (ws == 142)
+        {
+            StartCoroutine(s142());
+        }
+        if (ws == 143)
+        {
+            StartCoroutine(s143());
+        }
+        if (ws == 144)
+        {
+            StartCoroutine(s144());
+        }
+        if (ws == 145)
+        {
+            StartCoroutine(s145());
+        }
+        if (ws == 146)
+        {
+            StartCoroutine(s146());
+        }
+        if (ws == 147)
+        {
+            StartCoroutine(s147());
+        }
+        if (ws == 148)
+        {
+            StartCoroutine(s148());
+        }
+        if (ws == 149)
+        {
+            StartCoroutine(s149());
+        }
+        if (ws == 150)
+        {
+            StartCoroutine(s150());
+        }
+        if (ws == 151)
+        {
+            StartCoroutine(s151());
+        }
+        if (ws == 152)
+        {
+            StartCoroutine(s152());
+        }
+        if (ws == 153)
+        {
+            StartCoroutine(s153());
+        }
+        if (ws == 154)
+        {
+            StartCoroutine(s154());
+        }
+        if (ws == 155)
+        {
+            StartCoroutine(s155());
+        }
+        if (ws == 156)
+        {
+            StartCoroutine(s156());
+        }
+        if (ws == 157)
+        {
+            StartCoroutine(s157());
+        }
+        if (ws == 158)
+        {
+            StartCoroutine(s158());
+        }
+        if (ws == 159)
+        {
+            StartCoroutine(s159());
+        }
+        if (ws == 160)
+        {
+            StartCoroutine(s160());
+        }
+        if (ws == 161)
+        {
+            StartCoroutine(s161());
+        }
+        if (ws == 162)
+        {
+            StartCoroutine(s162());
+        }
+        if (ws == 163)
+        {
+            StartCoroutine(s163());
+        }
+        if (ws == 164)
+        {
+            StartCoroutine(s164());
+        }
+        if (ws == 165)
+        {
+            StartCoroutine(s165());
+        }
+        if (ws == 167)
+        {
+            StartCoroutine(s167());
+        }
+        if (ws == 168)
+        {
+            StartCoroutine(s168());
+        }
+        if (ws == 169)
+        {
+            StartCoroutine(s169());
+        }
+        if (ws == 170)
+        {
+            StartCoroutine(s170());
+        }
+        if (ws == 171)
+        {
+            StartCoroutine(s171());
+        }
+        if (ws == 172)
+        {
+            StartCoroutine(s172());
+        }
+        if (ws == 173)
+        {
+            StartCoroutine(s173());
+        }
+        if (ws == 174)
+        {
+            StartCoroutine(s174());
+        }
+        if (ws == 175)
+        {
+            StartCoroutine(s175());
+        }
+        if (ws == 176)
+        {
+            StartCoroutine(s176());
+        }
+        if (ws == 177)
+        {
+            StartCoroutine(s177());
+        }
+        if (ws == 178)
+        {
+            StartCoroutine(s178());
+        }
+        if (ws == 179)
+        {
+            StartCoroutine(s179());
+        }
+        if (ws == 180)
+        {
+            StartCoroutine(s180());
+        }
+        if (ws == 181)
+        {
+            StartCoroutine(s181());
+        }
+        if (ws == 182)
+        {
+            StartCoroutine(s182());
+        }
+        if (ws == 183)
+        {
+            StartCoroutine(s183());
+        }
+        if (ws == 184)
+        {
+            StartCoroutine(s184());
+        }
+        if (ws == 185)
+        {
+            StartCoroutine(s185());
+        }
+        if (ws == 186)
+        {
+            StartCoroutine(s186());
+        }
+        if (ws == 187)
+        {
+            StartCoroutine(s187());
+        }
+        if (ws == 188)
+        {
+            StartCoroutine(s188());
+        }
+        if (ws == 189)
+        {
+            StartCoroutine(s189());
+        }
+        if (ws == 190)
+        {
+            StartCoroutine(s190());
+        }
+        if (ws == 191)
+        {
+            StartCoroutine(s191());
+        }
+        if (ws == 192)
+        {
+            StartCoroutine(s192());
+        }
+        if (ws == 193)
+        {
+            StartCoroutine(s193());
+        }
+        if (ws == 194)
+        {
+            StartCoroutine(s194());
+        }
+        if (ws == 195)
+        {
+            StartCoroutine(s195());
+        }
+        if (ws == 196)
+        {
+            StartCoroutine(s196());
+        }
+        if (ws == 197)
+        {
+            StartCoroutine(s197());
+        }
+        if (ws == 198)
+        {
+            StartCoroutine(s198());
+        }
+        if (ws == 199)
+        {
+            StartCoroutine(s199());
+        }
+        if (ws == 200)
+        {
+            StartCoroutine(s200());
+        }
+        if (ws == 201)
+        {
+            StartCoroutine(s201());
+        }
+        if (ws == 202)
+        {
+            StartCoroutine(s202());
+        }
+        if (ws == 203)
+        {
+            StartCoroutine(s203());
+        }
+        if (ws == 204)
+        {
+            StartCoroutine(s204());
+        }
+        if (ws == 205)
+        {
+            StartCoroutine(s205());
+        }
+        if (ws == 206)
+        {
+            StartCoroutine(s206());
+        }
+        if (ws == 207)
+        {
+            StartCoroutine(s207());
+        }
+        if (ws == 208)
+        {
+            StartCoroutine(s208());
+        }
+        if (ws == 209)
+        {
+            StartCoroutine(s209());
+        }
+        if (ws == 210)
+        {
+            StartCoroutine(s210());
+        }
+        if (ws == 211)
+        {
+            StartCoroutine(s211());
+        }
+        if (ws == 212)
+        {
+            StartCoroutine(s212());
+        }
+        if (ws == 213)
+        {
+            StartCoroutine(s213());
+        }
+        if (ws == 214)
+        {
+            StartCoroutine(s214());
+        }
+        if (ws == 215)
+        {
+            StartCoroutine(s215());
+        }
+        if (ws == 216)
+        {
+            StartCoroutine(s216());
+        }
+        if (ws == 217)
+        {
+            StartCoroutine(s217());
+        }
+        if (ws == 218)
+        {
+            StartCoroutine(s218());
+        }
+        if (ws == 219)
+        {
+            StartCoroutine(s219());
+        }
+        if (ws == 220)
+        {
+            StartCoroutine(s220());
+        }
+        if (ws == 221)
+        {
+            StartCoroutine(s221());
+        }
+        if (ws == 222)
+        {
+            StartCoroutine(s222());
+        }
+        if (ws == 223)
+        {
+            StartCoroutine(s223());
+        }
+        if (ws == 224)
+        {
+            StartCoroutine(s224());
+        }
+        if (ws == 225)
+        {
+            StartCoroutine(s225());
+        }
+        if (ws == 226)
+        {
+            StartCoroutine(s226());
+        }
+        if (ws == 227)
+        {
+            StartCoroutine(s227());
+        }
+        if (ws == 228)
+        {
+            StartCoroutine(s228());
+        }
+        if (ws == 229)
+        {
+            StartCoroutine(s229());
+        }
+        if (ws == 230)
+        {
+            StartCoroutine(s230());
+        }
+        if (ws == 231)
+        {
+            StartCoroutine(s231());
+        }
+        if (ws == 232)
+        {
+            StartCoroutine(s232());
+        }
+        if (ws == 233)
+        {
+            StartCoroutine(s233());
+        }
+        if (ws == 234)
+        {
+            StartCoroutine(s234());
+        }
+        if (ws == 235)
+        {
+            StartCoroutine(s235());
+        }
+        if (ws == 236)
+        {
+            StartCoroutine(s236());
+        }
+        if (ws == 237)
+        {
+            StartCoroutine(s237());
+        }
+        if (ws == 238)
+        {
+            StartCoroutine(s238());
+        }
+        if (ws == 239)
+        {
+            StartCoroutine(s239());
+        }
+        if (ws == 240)
+        {
+            StartCoroutine(s240());
+        }
+        if (ws == 241)
+        {
+            StartCoroutine(s241());
+        }
+        if (ws == 242)
+        {
+            StartCoroutine(s242());
+        }
+        if (ws == 243)
+        {
+            StartCoroutine(s243());
+        }
+        if (ws == 244)
+        {
+            StartCoroutine(s244());
+        }
+        if (ws == 245)
+        {
+            StartCoroutine(s245());
+        }
+        if (ws == 246)
+        {
+            StartCoroutine(s246());
+        }
+        if (ws == 247)
+        {
+            StartCoroutine(s247());
+        }
+        if (ws == 248)
+        {
+            StartCoroutine(s248());
+        }
+        if (ws == 249)
+        {
+            StartCoroutine(s249());
+        }
+        if (ws == 250)
+        {
+            StartCoroutine(s250());
+        }
+        if (ws == 251)
+        {
+            StartCoroutine(s251());
+        }
+        if (ws == 252)
+        {
+            StartCoroutine(s252());
+        }
+        if (ws == 253)
+        {
+            StartCoroutine(s253());
+        }
+        if (ws == 254)
+        {
+            StartCoroutine(s254());
+        }
+        if (ws == 255)
+        {
+            StartCoroutine(s255());
+        }
+        if (ws == 256)
+        {
+            StartCoroutine(s256());
+        }
+        if (ws == 257)
+        {
+            StartCoroutine(s257());
+        }
+        if (ws == 258)
+        {
+            StartCoroutine(s258());
+        }
+        if (ws == 259)
+        {
+            StartCoroutine(s259());
+        }
+        if (ws == 260)
+        {
+            StartCoroutine(s260());
+        }
+        if (ws == 261)
+        {
+            StartCoroutine(s261());
+        }
+        if (ws == 262)
+        {
+            StartCoroutine(s262());
+        }
+        if (ws == 263)
+        {
+            StartCoroutine(s263());
+        }
+        if (ws == 264)
+        {
+            StartCoroutine(s264());
+        }
+        if (ws == 265)
+        {
+            StartCoroutine(s265());
+        }
+        if (ws == 267)
+        {
+            StartCoroutine(s267());
+        }
+        if (ws == 268)
+        {
+            StartCoroutine(s268());
+        }
+        if (ws == 269)
+        {
+            StartCoroutine(s269());
+        }
+        if (ws == 270)
+        {
+            StartCoroutine(s270());
+        }
+        if (ws == 271)
+        {
+            StartCoroutine(s271());
+        }
+        if (ws == 272)
+        {
+            StartCoroutine(s272());
+        }
+        if (ws == 273)
+        {
+            StartCoroutine(s273());
+        }
+        if (ws == 274)
+        {
+            StartCoroutine(s274());
+        }
+        if (ws == 275)
+        {
+            StartCoroutine(s275());
+        }
+        if (ws == 276)
+        {
+            StartCoroutine(s276());
+        }
+        if (ws == 277)
+        {
+            StartCoroutine(s277());
+        }
+        if (ws == 278)
+        {
+            StartCoroutine(s278());
+        }
+        if (ws == 279)
+        {
+            StartCoroutine(s279());
+        }
+        if (ws == 280)
+        {
+            StartCoroutine(s280());
+        }
+        if (ws == 281)
+        {
+            StartCoroutine(s281());
+        }
+        if (ws == 282)
+        {
+            StartCoroutine(s282());
+        }
+        if (ws == 283)
+        {
+            StartCoroutine(s283());
+        }
+        if (ws == 284)
+        {
+            StartCoroutine(s284());
+        }
+        if (ws == 285)
+        {
+            StartCoroutine(s285());
+        }
+        if (ws == 286)
+        {
+            StartCoroutine(s286());
+        }
+        if (ws == 287)
+        {
+            StartCoroutine(s287());
+        }
+        if (ws == 288)
+        {
+            StartCoroutine(s288());
+        }
+        if (ws == 289)
+        {
+            StartCoroutine(s289());
+        }
+        if (ws == 290)
+        {
+            StartCoroutine(s290());
+        }
+        if (ws == 291)
+        {
+            StartCoroutine(s291());
+        }
+        if (ws == 292)
+        {
+            StartCoroutine(s292());
+        }
+        if (ws == 293)
+        {
+            StartCoroutine(s293());
+        }
+        if (ws == 294)
+        {
+            StartCoroutine(s294());
+        }
+        if (ws == 295)
+        {
+            StartCoroutine(s295());
+        }
+        if (ws == 296)
+        {
+            StartCoroutine(s296());
+        }
+        if (ws == 297)
+        {
+            StartCoroutine(s297());
+        }
+        if (ws == 298)
+        {
+            StartCoroutine(s298());
+        }
+        if (ws == 299)
+        {
+            StartCoroutine(s299());
+        }
+        if (ws == 300)
+        {
+            StartCoroutine(s300());
+        }
+        if (ws == 301)
+        {
+            StartCoroutine(s301());
+        }
+        if (ws == 302)
+        {
+            StartCoroutine(s302());
+        }
+        if (ws == 303)
+        {
+            StartCoroutine(s303());
+        }
+        if (ws == 304)
+        {
+            StartCoroutine(s304());
+        }
+        if (ws == 305)
+        {
+            StartCoroutine(s305());
+        }
+        if (ws == 306)
+        {
+            StartCoroutine(s306());
+        }
+        if (ws == 307)
+        {
+            StartCoroutine(s307());
+        }
+        if (ws == 308)
+        {
+            StartCoroutine(s308());
+        }
+        if (ws == 309)
+        {
+            StartCoroutine(s309());
+        }
+        if (ws == 310)
+        {
+            StartCoroutine(s310());
+        }
+        if (ws == 311)
+        {
+            StartCoroutine(s311());
+        }
+        if (ws == 312)
+        {
+            StartCoroutine(s312());
+        }
+        if (ws == 313)
+        {
+            StartCoroutine(s313());
+        }
+        if (ws == 314)
+        {
+            StartCoroutine(s314());
+        }
+        if (ws == 315)
+        {
+            StartCoroutine(s315());
+        }
+        if (ws == 316)
+        {
+            StartCoroutine(s316());
+        }
+        if (ws == 317)
+        {
+            StartCoroutine(s317());
+        }
+        if (ws == 318)
+        {
+            StartCoroutine(s318());
+        }
+        if (ws == 319)
+        {
+            StartCoroutine(s319());
+        }
+        if (ws == 320)
+        {
+            StartCoroutine(s320());
+        }
+        if (ws == 321)
+        {
+            StartCoroutine(s321());
+        }
+        if (ws == 322)
+        {
+            StartCoroutine(s322());
+        }
+        if (ws == 323)
+        {
+            StartCoroutine(s323());
+        }
+        if (ws == 324)
+        {
+            StartCoroutine(s324());
+        }
+    }
+
+    /// <summary>
+    /// Runs every frame. It supplies the random pick for the next correct answer and keeps the
+    /// player two display in step with player one.
+    /// </summary>
+    void Update()
+    {
+        // The pick is rolled again each frame, not once per answer. Consecutive questions are
+        // therefore independent draws, and the same index or question text can come up twice in a
+        // row.
+        ws = UnityEngine.Random.Range(0, 324);
+
+        // Coroutines waiting on WaitForSeconds resume after Update in the same frame. A newly
+        // written question therefore reaches the player two fields one frame after it appears for
+        // player one.
+        tsP2.text = ts.text;
+        tj1P2.text = tj1.text;
+        tj2P2.text = tj2.text;
+        tj3P2.text = tj3.text;
+    }
+
+    /// <summary>
+    /// Handles an answer from player one. A match scores, queues a new question and plays the
+    /// animation. A mismatch only takes a point.
+    /// </summary>
+    public void jawab()
+    {
+        // This is a plain string comparison, with no number parsing. "11" matches only "11", not "
+        // 11" or "011". jbenar keeps the old answer for 0.6 seconds after a correct answer, so
+        // during that gap answers are still checked against the previous question.
+        if (jbenar.text == tmyj.text)
+        {
+            // The score changes immediately, while the next question appears 0.6 seconds later.
+            // Any code that reads the score here sees it already updated, with the old question
+            // still on screen.
+            theScoreBro.tambah(1);
+
+            // This picks the next question from ws as the last Update left it. Each correct answer
+            // starts its own coroutine. If two are waiting, the one that resumes last decides
+            // which question stays visible.
+            if (ws == 0)
+            {
+                StartCoroutine(s0());
+            }
+            if (ws == 1)
+            {
+                StartCoroutine(s1());
+            }
+            if (ws == 2)
+            {
+                StartCoroutine(s2());
+            }
+            if (ws == 3)
+            {
+                StartCoroutine(s3());
+            }
+            if (ws == 4)
+            {
+                StartCoroutine(s4());
+            }
+            if (ws == 5)
+            {
+                StartCoroutine(s5());
+            }
+            if (ws == 6)
+            {
+                StartCoroutine(s6());
+            }
+            if (ws == 7)
+            {
+                StartCoroutine(s7());
+            }
+            if (ws == 8)
+            {
+                StartCoroutine(s8());
+            }
+            if (ws == 9)
+            {
+                StartCoroutine(s9());
+            }
+            if (ws == 10)
+            {
+                StartCoroutine(s10());
+            }
+            if (ws == 11)
+            {
+                StartCoroutine(s11());
+            }
+            if (ws == 12)
+            {
+                StartCoroutine(s12());
+            }
+            if (ws == 13)
+            {
+                StartCoroutine(s13());
+            }
+            if (ws == 14)
+            {
+                StartCoroutine(s14());
+            }
+            if (ws == 15)
+            {
+                StartCoroutine(s15());
+            }
+            if (ws == 16)
+            {
+                StartCoroutine(s16());
+            }
+            if (ws == 17)
+            {
+                StartCoroutine(s17());
+            }
+            if (ws == 18)
+            {
+                StartCoroutine(s18());
+            }
+            if (ws == 19)
+            {
+                StartCoroutine(s19());
+            }
+            if (ws == 20)
+            {
+                StartCoroutine(s20());
+            }
+            if (ws == 21)
+            {
+                StartCoroutine(s21());
+            }
+            if (ws == 22)
+            {
+                StartCoroutine(s22());
+            }
+            if (ws == 23)
+            {
+                StartCoroutine(s23());
+            }
+            if (ws == 24)
+            {
+                StartCoroutine(s24());
+            }
+            if (ws == 25)
+            {
+                StartCoroutine(s25());
+            }
+            if (ws == 26)
+            {
+                StartCoroutine(s26());
+            }
+            if (ws == 27)
+            {
+                StartCoroutine(s27());
+            }
+            if (ws == 28)
+            {
+                StartCoroutine(s28());
+            }
+            if (ws == 29)
+            {
+                StartCoroutine(s29());
+            }
+            if (ws == 30)
+            {
+                StartCoroutine(s30());
+            }
+            if (ws == 31)
+            {
+                StartCoroutine(s31());
+            }
+            if (ws == 32)
+            {
+                StartCoroutine(s32());
+            }
+            if (ws == 33)
+            {
+                StartCoroutine(s33());
+            }
+            if (ws == 34)
+            {
+                StartCoroutine(s34());
+            }
+            if (ws == 35)
+            {
+                StartCoroutine(s35());
+            }
+            if (ws == 36)
+            {
+                StartCoroutine(s36());
+            }
+            if (ws == 37)
+            {
+                StartCoroutine(s37());
+            }
+            if (ws == 38)
+            {
+                StartCoroutine(s38());
+            }
+            if (ws == 39)
+            {
+                StartCoroutine(s39());
+            }
+            if (ws == 40)
+            {
+                StartCoroutine(s40());
+            }
+            if (ws == 41)
+            {
+                StartCoroutine(s41());
+            }
+            if (ws == 42)
+            {
+                StartCoroutine(s42());
+            }
+            if (ws == 43)
+            {
+                StartCoroutine(s43());
+            }
+            if (ws == 44)
+            {
+                StartCoroutine(s44());
+            }
+            if (ws == 45)
+            {
+                StartCoroutine(s45());
+            }
+            if (ws == 46)
+            {
+                StartCoroutine(s46());
+            }
+            if (ws == 47)
+            {
+                StartCoroutine(s47());
+            }
+            if (ws == 48)
+            {
+                StartCoroutine(s48());
+            }
+            if (ws == 49)
+            {
+                StartCoroutine(s49());
+            }
+            if (ws == 50)
+            {
+                StartCoroutine(s50());
+            }
+            if (ws == 51)
+            {
+                StartCoroutine(s51());
+            }
+            if (ws == 52)
+            {
+                StartCoroutine(s52());
+            }
+            if (ws == 53)
+            {
+                StartCoroutine(s53());
+            }
+            if (ws == 54)
+            {
+                StartCoroutine(s54());
+            }
+            if (ws == 55)
+            {
+                StartCoroutine(s55());
+            }
+            if (ws == 56)
+            {
+                StartCoroutine(s56());
+            }
+            if (ws == 57)
+            {
+                StartCoroutine(s57());
+            }
+            if (ws == 58)
+            {
+                StartCoroutine(s58());
+            }
+            if (ws == 59)
+            {
+                StartCoroutine(s59());
+            }
+            if (ws == 60)
+            {
+                StartCoroutine(s60());
+            }
+            if (ws == 61)
+            {
+                StartCoroutine(s61());
+            }
+            if (ws == 62)
+            {
+                StartCoroutine(s62());
+            }
+            if (ws == 63)
+            {
+                StartCoroutine(s63());
+            }
+            if (ws == 64)
+            {
+                StartCoroutine(s64());
+            }
+            if (ws == 65)
+            {
+                StartCoroutine(s65());
+            }
+            if (ws == 67)
+            {
+                StartCoroutine(s67());
+            }
+            if (ws == 68)
+            {
+                StartCoroutine(s68());
+            }
+            if (ws == 69)
+            {
+                StartCoroutine(s69());
+            }
+            if (ws == 70)
+            {
+                StartCoroutine(s70());
+            }
+            if (ws == 71)
+            {
+                StartCoroutine(s71());
+            }
+            if (ws == 72)
+            {
+                StartCoroutine(s72());
+            }
+            if (ws == 73)
+            {
+                StartCoroutine(s73());
+            }
+            if (ws == 74)
+            {
+                StartCoroutine(s74());
+            }
+            if (ws == 75)
+            {
+                StartCoroutine(s75());
+            }
+            if (ws == 76)
+            {
+                StartCoroutine(s76());
+            }
+            if (ws == 77)
+            {
+                StartCoroutine(s77());
+            }
+            if (ws == 78)
+            {
+                StartCoroutine(s78());
+            }
+            if (ws == 79)
+            {
+                StartCoroutine(s79());
+            }
+            if (ws == 80)
+            {
+                StartCoroutine(s80());
+            }
+            if (ws == 81)
+            {
+                StartCoroutine(s81());
+            }
+            if (ws == 82)
+            {
+                StartCoroutine(s82());
+            }
+            if (ws == 83)
+            {
+                StartCoroutine(s83());
+            }
+            if (ws == 84)
+            {
+                StartCoroutine(s84());
+            }
+            if (ws == 85)
+            {
+                StartCoroutine(s85());
+            }
+            if (ws == 86)
+            {
+                StartCoroutine(s86());
+            }
+            if (ws == 87)
+            {
+                StartCoroutine(s87());
+            }
+            if (ws == 88)
+            {
+                StartCoroutine(s88());
+            }
+            if (ws == 89)
+            {
+                StartCoroutine(s89());
+            }
+            if (ws == 90)
+            {
+                StartCoroutine(s90());
+            }
+            if (ws == 91)
+            {
+                StartCoroutine(s91());
+            }
+            if (ws == 92)
+            {
+                StartCoroutine(s92());
+            }
+            if (ws == 93)
+            {
+                StartCoroutine(s93());
+            }
+            if (ws == 94)
+            {
+                StartCoroutine(s94());
+            }
+            if (ws == 95)
+            {
+                StartCoroutine(s95());
+            }
+            if (ws == 96)
+            {
+                StartCoroutine(s96());
+            }
+            if (ws == 97)
+            {
+                StartCoroutine(s97());
+            }
+            if (ws == 98)
+            {
+                StartCoroutine(s98());
+            }
+            if (ws == 99)
+            {
+                StartCoroutine(s99());
+            }
+            if (ws == 100)
+            {
+                StartCoroutine(s100());
+            }
+            if (ws == 101)
+            {
+                StartCoroutine(s101());
+            }
+            if (ws == 102)
+            {
+                StartCoroutine(s102());
+            }
+            if (ws == 103)
+            {
+                StartCoroutine(s103());
+            }
+            if (ws == 104)
+            {
+                StartCoroutine(s104());
+            }
+            if (ws == 105)
+            {
+                StartCoroutine(s105());
+            }
+            if (ws == 106)
+            {
+                StartCoroutine(s106());
+            }
+            if (ws == 107)
+            {
+                StartCoroutine(s107());
+            }
+            if (ws == 108)
+            {
+                StartCoroutine(s108());
+            }
+            if (ws == 109)
+            {
+                StartCoroutine(s109());
+            }
+            if (ws == 110)
+            {
+                StartCoroutine(s110());
+            }
+            if (ws == 111)
+            {
+                StartCoroutine(s111());
+            }
+            if (ws == 112)
+            {
+                StartCoroutine(s112());
+            }
+            if (ws == 113)
+            {
+                StartCoroutine(s113());
+            }
+            if (ws == 114)
+            {
+                StartCoroutine(s114());
+            }
+            if (ws == 115)
+            {
+                StartCoroutine(s115());
+            }
+            if (ws == 116)
+            {
+                StartCoroutine(s116());
+            }
+            if (ws == 117)
+            {
+                StartCoroutine(s117());
+            }
+            if (ws == 118)
+            {
+                StartCoroutine(s118());
+            }
+            if (ws == 119)
+            {
+                StartCoroutine(s119());
+            }
+            if (ws == 120)
+            {
+                StartCoroutine(s120());
+            }
+            if (ws == 121)
+            {
+                StartCoroutine(s121());
+            }
+            if (ws == 122)
+            {
+                StartCoroutine(s122());
+            }
+            if (ws == 123)
+            {
+                StartCoroutine(s123());
+            }
+            if (ws == 124)
+            {
+                StartCoroutine(s124());
+            }
+            if (ws == 125)
+            {
+                StartCoroutine(s125());
+            }
+            if (ws == 126)
+            {
+                StartCoroutine(s126());
+            }
+            if (ws == 127)
+            {
+                StartCoroutine(s127());
+            }
+            if (ws == 128)
+            {
+                StartCoroutine(s128());
+            }
+            if (ws == 129)
+            {
+                StartCoroutine(s129());
+            }
+            if (ws == 130)
+            {
+                StartCoroutine(s130());
+            }
+            if (ws == 131)
+            {
+                StartCoroutine(s131());
+            }
+            if (ws == 132)
+            {
+                StartCoroutine(s132());
+            }
+            if (ws == 133)
+            {
+                StartCoroutine(s133());
+            }
+            if (ws == 134)
+            {
+                StartCoroutine(s134());
+            }
+            if (ws == 135)
+            {
+                StartCoroutine(s135());
+            }
+            if (ws == 136)
+            {
+                StartCoroutine(s136());
+            }
+            if (ws == 137)
+            {
+                StartCoroutine(s137());
+            }
+            if (ws == 138)
+            {
+                StartCoroutine(s138());
+            }
+            if (ws == 139)
+            {
+                StartCoroutine(s139());
+            }
+            if (ws == 140)
+            {
+                StartCoroutine(s140());
+            }
+            if (ws == 141)
+            {
+                StartCoroutine(s141());
+            }
+            if (ws == 142)
+            {
+                StartCoroutine(s142());
+            }
+            if (ws == 143)
+            {
+                StartCoroutine(s143());
+            }
+            if (ws == 144)
+            {
+                StartCoroutine(s144());
+            }
+            if (ws == 145)
+            {
+                StartCoroutine(s145());
+            }
+            if (ws == 146)
+            {
+                StartCoroutine(s146());
+            }
+            if (ws == 147)
+            {
+                StartCoroutine(s147());
+            }
+            if (ws == 148)
+            {
+                StartCoroutine(s148());
+            }
+            if (ws == 149)
+            {
+                StartCoroutine(s149());
+            }
+            if (ws == 150)
+            {
+                StartCoroutine(s150());
+            }
+            if (ws == 151)
+            {
+                StartCoroutine(s151());
+            }
+            if (ws == 152)
+            {
+                StartCoroutine(s152());
+            }
+            if (ws == 153)
+            {
+                StartCoroutine(s153());
+            }
+            if (ws == 154)
+            {
+                StartCoroutine(s154());
+            }
+            if (ws == 155)
+            {
+                StartCoroutine(s155());
+            }
+            if (ws == 156)
+            {
+                StartCoroutine(s156());
+            }
+            if (ws == 157)
+            {
+                StartCoroutine(s157());
+            }
+            if (ws == 158)
+            {
+                StartCoroutine(s158());
+            }
+            if (ws == 159)
+            {
+                StartCoroutine(s159());
+            }
+            if (ws == 160)
+            {
+                StartCoroutine(s160());
+            }
+            if (ws == 161)
+            {
+                StartCoroutine(s161());
+            }
+            if (ws == 162)
+            {
+                StartCoroutine(s162());
+            }
+            if (ws == 163)
+            {
+                StartCoroutine(s163());
+            }
+            if (ws == 164)
+            {
+                StartCoroutine(s164());
+            }
+            if (ws == 165)
+            {
+                StartCoroutine(s165());
+            }
+            if (ws == 167)
+            {
+                StartCoroutine(s167());
+            }
+            if (ws == 168)
+            {
+                StartCoroutine(s168());
+            }
+            if (ws == 169)
+            {
+                StartCoroutine(s169());
+            }
+            if (ws == 170)
+            {
+                StartCoroutine(s170());
+            }
+            if (ws == 171)
+            {
+                StartCoroutine(s171());
+            }
+            if (ws == 172)
+            {
+                StartCoroutine(s172());
+            }
+            if (ws == 173)
+            {
+                StartCoroutine(s173());
+            }
+            if (ws == 174)
+            {
+                StartCoroutine(s174());
+            }
+            if (ws == 175)
+            {
+                StartCoroutine(s175());
+            }
+            if (ws == 176)
+            {
+                StartCoroutine(s176());
+            }
+            if (ws == 177)
+            {
+                StartCoroutine(s177());
+            }
+            if (ws == 178)
+            {
+                StartCoroutine(s178());
+            }
+            if (ws == 179)
+            {
+                StartCoroutine(s179());
+            }
+            if (ws == 180)
+            {
+                StartCoroutine(s180());
+            }
+            if (ws == 181)
+            {
+                StartCoroutine(s181());
+            }
+            if (ws == 182)
+            {
+                StartCoroutine(s182());
+            }
+            if (ws == 183)
+            {
+                StartCoroutine(s183());
+            }
+            if (ws == 184)
+            {
+                StartCoroutine(s184());
+            }
+            if (ws == 185)
+            {
+                StartCoroutine(s185());
+            }
+            if (ws == 186)
+            {
+                StartCoroutine(s186());
+            }
+            if (ws == 187)
+            {
+                StartCoroutine(s187());
+            }
+            if (ws == 188)
+            {
+                StartCoroutine(s188());
+            }
+            if (ws == 189)
+            {
+                StartCoroutine(s189());
+            }
+            if (ws == 190)
+            {
+                StartCoroutine(s190());
+            }
+            if (ws == 191)
+            {
+                StartCoroutine(s191());
+            }
+            if (ws == 192)
+            {
+                StartCoroutine(s192());
+            }
+            if (ws == 193)
+            {
+                StartCoroutine(s193());
+            }
+            if (ws == 194)
+            {
+                StartCoroutine(s194());
+            }
+            if (ws == 195)
+            {
+                StartCoroutine(s195());
+            }
+            if (ws == 196)
+            {
+                StartCoroutine(s196());
+            }
+            if (ws == 197)
+            {
+                StartCoroutine(s197());
+            }
+            if (ws == 198)
+            {
+                StartCoroutine(s198());
+            }
+            if (ws == 199)
+            {
+                StartCoroutine(s199());
+            }
+            if (ws == 200)
+            {
+                StartCoroutine(s200());
+            }
+            if (ws == 201)
+            {
+                StartCoroutine(s201());
+            }
+            if (ws == 202)
+            {
+                StartCoroutine(s202());
+            }
+            if (ws == 203)
+            {
+                StartCoroutine(s203());
+            }
+            if (ws == 204)
+            {
+                StartCoroutine(s204());
+            }
+            if (ws == 205)
+            {
+                StartCoroutine(s205());
+            }
+            if (ws == 206)
+            {
+                StartCoroutine(s206());
+            }
+            if (ws == 207)
+            {
+                StartCoroutine(s207());
+            }
+            if (ws == 208)
+            {
+                StartCoroutine(s208());
+            }
+            if (ws == 209)
+            {
+                StartCoroutine(s209());
+            }
+            if (ws == 210)
+            {
+                StartCoroutine(s210());
+            }
+            if (ws == 211)
+            {
+                StartCoroutine(s211());
+            }
+            if (ws == 212)
+            {
+                StartCoroutine(s212());
+            }
+            if (ws == 213)
+            {
+                StartCoroutine(s213());
+            }
+            if (ws == 214)
+            {
+                StartCoroutine(s214());
+            }
+            if (ws == 215)
+            {
+                StartCoroutine(s215());
+            }
+            if (ws == 216)
+            {
+                StartCoroutine(s216());
+            }
+            if (ws == 217)
+            {
+                StartCoroutine(s217());
+            }
+            if (ws == 218)
+            {
+                StartCoroutine(s218());
+            }
+            if (ws == 219)
+            {
+                StartCoroutine(s219());
+            }
+            if (ws == 220)
+            {
+                StartCoroutine(s220());
+            }
+            if (ws == 221)
+            {
+                StartCoroutine(s221());
+            }
+            if (ws == 222)
+            {
+                StartCoroutine(s222());
+            }
+            if (ws == 223)
+            {
+                StartCoroutine(s223());
+            }
+            if (ws == 224)
+            {
+                StartCoroutine(s224());
+            }
+            if (ws == 225)
+            {
+                StartCoroutine(s225());
+            }
+            if (ws == 226)
+            {
+                StartCoroutine(s226());
+            }
+            if (ws == 227)
+            {
+                StartCoroutine(s227());
+            }
+            if (ws == 228)
+            {
+                StartCoroutine(s228());
+            }
+            if (ws == 229)
+            {
+                StartCoroutine(s229());
+            }
+            if (ws == 230)
+            {
+                StartCoroutine(s230());
+            }
+            if (ws == 231)
+            {
+                StartCoroutine(s231());
+            }
+            if (ws == 232)
+            {
+                StartCoroutine(s232());
+            }
+            if (ws == 233)
+            {
+                StartCoroutine(s233());
+            }
+            if (ws == 234)
+            {
+                StartCoroutine(s234());
+            }
+            if (ws == 235)
+            {
+                StartCoroutine(s235());
+            }
+            if (ws == 236)
+            {
+                StartCoroutine(s236());
+            }
+            if (ws == 237)
+            {
+                StartCoroutine(s237());
+            }
+            if (ws == 238)
+            {
+                StartCoroutine(s238());
+            }
+            if (ws == 239)
+            {
+                StartCoroutine(s239());
+            }
+            if (ws == 240)
+            {
+                StartCoroutine(s240());
+            }
+            if (ws == 241)
+            {
+                StartCoroutine(s241());
+            }
+            if (ws == 242)
+            {
+                StartCoroutine(s242());
+            }
+            if (ws == 243)
+            {
+                StartCoroutine(s243());
+            }
+            if (ws == 244)
+            {
+                StartCoroutine(s244());
+            }
+            if (ws == 245)
+            {
+                StartCoroutine(s245());
+            }
+            if (ws == 246)
+            {
+                StartCoroutine(s246());
+            }
+            if (ws == 247)
+            {
+                StartCoroutine(s247());
+            }
+            if (ws == 248)
+            {
+                StartCoroutine(s248());
+            }
+            if (ws == 249)
+            {
+                StartCoroutine(s249());
+            }
+            if (ws == 250)
+            {
+                StartCoroutine(s250());
+            }
+            if (ws == 251)
+            {
+                StartCoroutine(s251());
+            }
+            if (ws == 252)
+            {
+                StartCoroutine(s252());
+            }
+            if (ws == 253)
+            {
+                StartCoroutine(s253());
+            }
+            if (ws == 254)
+            {
+                StartCoroutine(s254());
+            }
+            if (ws == 255)
+            {
+                StartCoroutine(s255());
+            }
+            if (ws == 256)
+            {
+                StartCoroutine(s256());
+            }
+            if (ws == 257)
+            {
+                StartCoroutine(s257());
+            }
+            if (ws == 258)
+            {
+                StartCoroutine(s258());
+            }
+            if (ws == 259)
+            {
+                StartCoroutine(s259());
+            }
+            if (ws == 260)
+            {
+                StartCoroutine(s260());
+            }
+            if (ws == 261)
+            {
+                StartCoroutine(s261());
+            }
+            if (ws == 262)
+            {
+                StartCoroutine(s262());
+            }
+            if (ws == 263)
+            {
+                StartCoroutine(s263());
+            }
+            if (ws == 264)
+            {
+                StartCoroutine(s264());
+            }
+            if (ws == 265)
+            {
+                StartCoroutine(s265());
+            }
+            if (ws == 267)
+            {
+                StartCoroutine(s267());
+            }
+            if (ws == 268)
+            {
+                StartCoroutine(s268());
+            }
+            if (ws == 269)
+            {
+                StartCoroutine(s269());
+            }
+            if (ws == 270)
+            {
+                StartCoroutine(s270());
+            }
+            if (ws == 271)
+            {
+                StartCoroutine(s271());
+            }
+            if (ws == 272)
+            {
+                StartCoroutine(s272());
+            }
+            if (ws == 273)
+            {
+                StartCoroutine(s273());
+            }
+            if (ws == 274)
+            {
+                StartCoroutine(s274());
+            }
+            if (ws == 275)
+            {
+                StartCoroutine(s275());
+            }
+            if (ws == 276)
+            {
+                StartCoroutine(s276());
+            }
+            if (ws == 277)
+            {
+                StartCoroutine(s277());
+            }
+            if (ws == 278)
+            {
+                StartCoroutine(s278());
+            }
+            if (ws == 279)
+            {
+                StartCoroutine(s279());
+            }
+            if (ws == 280)
+            {
+                StartCoroutine(s280());
+            }
+            if (ws == 281)
+            {
+                StartCoroutine(s281());
+            }
+            if (ws == 282)
+            {
+                StartCoroutine(s282());
+            }
+            if (ws == 283)
+            {
+                StartCoroutine(s283());
+            }
+            if (ws == 284)
+            {
+                StartCoroutine(s284());
+            }
+            if (ws == 285)
+            {
+                StartCoroutine(s285());
+            }
+            if (ws == 286)
+            {
+                StartCoroutine(s286());
+            }
+            if (ws == 287)
+            {
+                StartCoroutine(s287());
+            }
+            if (ws == 288)
+            {
+                StartCoroutine(s288());
+            }
+            if (ws == 289)
+            {
+                StartCoroutine(s289());
+            }
+            if (ws == 290)
+            {
+                StartCoroutine(s290());
+            }
+            if (ws == 291)
+            {
+                StartCoroutine(s291());
+            }
+            if (ws == 292)
+            {
+                StartCoroutine(s292());
+            }
+            if (ws == 293)
+            {
+                StartCoroutine(s293());
+            }
+            if (ws == 294)
+            {
+                StartCoroutine(s294());
+            }
+            if (ws == 295)
+            {
+                StartCoroutine(s295());
+            }
+            if (ws == 296)
+            {
+                StartCoroutine(s296());
+            }
+            if (ws == 297)
+            {
+                StartCoroutine(s297());
+            }
+            if (ws == 298)
+            {
+                StartCoroutine(s298());
+            }
+            if (ws == 299)
+            {
+                StartCoroutine(s299());
+            }
+            if (ws == 300)
+            {
+                StartCoroutine(s300());
+            }
+            if (ws == 301)
+            {
+                StartCoroutine(s301());
+            }
+            if (ws == 302)
+            {
+                StartCoroutine(s302());
+            }
+            if (ws == 303)
+            {
+                StartCoroutine(s303());
+            }
+            if (ws == 304)
+            {
+                StartCoroutine(s304());
+            }
+            if (ws == 305)
+            {
+                StartCoroutine(s305());
+            }
+            if (ws == 306)
+            {
+                StartCoroutine(s306());
+            }
+            if (ws == 307)
+            {
+                StartCoroutine(s307());
+            }
+            if (ws == 308)
+            {
+                StartCoroutine(s308());
+            }
+            if (ws == 309)
+            {
+                StartCoroutine(s309());
+            }
+            if (ws == 310)
+            {
+                StartCoroutine(s310());
+            }
+            if (ws == 311)
+            {
+                StartCoroutine(s311());
+            }
+            if (ws == 312)
+            {
+                StartCoroutine(s312());
+            }
+            if (ws == 313)
+            {
+                StartCoroutine(s313());
+            }
+            if (ws == 314)
+            {
+                StartCoroutine(s314());
+            }
+            if (ws == 315)
+            {
+                StartCoroutine(s315());
+            }
+            if (ws == 316)
+            {
+                StartCoroutine(s316());
+            }
+            if (ws == 317)
+            {
+                StartCoroutine(s317());
+            }
+            if (ws == 318)
+            {
+                StartCoroutine(s318());
+            }
+            if (ws == 319)
+            {
+                StartCoroutine(s319());
+            }
+            if (ws == 320)
+            {
+                StartCoroutine(s320());
+            }
+            if (ws == 321)
+            {
+                StartCoroutine(s321());
+            }
+            if (ws == 322)
+            {
+                StartCoroutine(s322());
+            }
+            if (ws == 323)
+            {
+                StartCoroutine(s323());
+            }
+            if (ws == 324)
+            {
+                StartCoroutine(s324());
+            }
+
+            // With no clip name, Animation.Play plays the default clip. It starts at once, so it
+            // runs during the 0.6 second wait while the old question is still shown.
+            animasi.Play();
+        }
+        else
+        {
+            // A wrong answer changes nothing but the score. The same question and choices stay up,
+            // and no coroutine or animation starts.
+            theScoreBro.minus(1);
+        }
+    }
+
+    /// <summary>
+    /// Player two version of jawab. It compares tmyjP2 and uses the P2 score calls, but checks the
+    /// same jbenar and starts the same question coroutines. A correct answer from either player
+    /// replaces the question for both.
+    /// </summary>
+    public void jawabP2()
+    {
+        // This has the same exact-text rule and the same 0.6 second window on the old answer as
+        // player one.
+        if (jbenar.text == tmyjP2.text)
+        {
+            // The player two score changes before the new question is queued, just as in jawab.
+            theScoreBro.tambahP2(1);
+
+            // The next question comes from the same index-to-coroutine table as jawab, driven by
+            // the shared ws.
+            if (ws == 0)
+            {
+                StartCoroutine(s0());
+            }
+            if (ws == 0)
+            {
+                StartCoroutine(s0());
+            }
+            if (ws == 1)
+            {
+                StartCoroutine(s1());
+            }
+            if (ws == 2)
+            {
+                StartCoroutine(s2());
+            }
+            if (ws == 3)
+            {
+                StartCoroutine(s3());
+            }
+            if (ws == 4)
+            {
+                StartCoroutine(s4());
+            }
+            if (ws == 5)
+            {
+                StartCoroutine(s5());
+            }
+            if (ws == 6)
+            {
+                StartCoroutine(s6());
+            }
+            if (ws == 7)
+            {
+                StartCoroutine(s7());
+            }
+            if (ws == 8)
+            {
+                StartCoroutine(s8());
+            }
+            if (ws == 9)
+            {
+                StartCoroutine(s9());
+            }
+            if (ws == 10)
+            {
+                StartCoroutine(s10());
+            }
+            if (ws == 11)
+            {
+                StartCoroutine(s11());
+            }
+            if (ws == 12)
+            {
+                StartCoroutine(s12());
+            }
+            if (ws == 13)
+            {
+                StartCoroutine(s13());
+            }
+            if (ws == 14)
+            {
+                StartCoroutine(s14());
+            }
+            if (ws == 15)
+            {
+                StartCoroutine(s15());
+            }
+            if (ws == 16)
+            {
+                StartCoroutine(s16());
+            }
+            if (ws == 17)
+            {
+                StartCoroutine(s17());
+            }
+            if (ws == 18)
+            {
+                StartCoroutine(s18());
+            }
+            if (ws == 19)
+            {
+                StartCoroutine(s19());
+            }
+            if (ws == 20)
+            {
+                StartCoroutine(s20());
+            }
+            if (ws == 21)
+            {
+                StartCoroutine(s21());
+            }
+            if (ws == 22)
+            {
+                StartCoroutine(s22());
+            }
+            if (ws == 23)
+            {
+                StartCoroutine(s23());
+            }
+            if (ws == 24)
+            {
+                StartCoroutine(s24());
+            }
+            if (ws == 25)
+            {
+                StartCoroutine(s25());
+            }
+            if (ws == 26)
+            {
+                StartCoroutine(s26());
+            }
+            if (ws == 27)
+            {
+                StartCoroutine(s27());
+            }
+            if (ws == 28)
+            {
+                StartCoroutine(s28());
+            }
+            if (ws == 29)
+            {
+                StartCoroutine(s29());
+            }
+            if (ws == 30)
+            {
+                StartCoroutine(s30());
+            }
+            if (ws == 31)
+            {
+                StartCoroutine(s31());
+            }
+            if (ws == 32)
+            {
+                StartCoroutine(s32());
+            }
+            if (ws == 33)
+            {
+                StartCoroutine(s33());
+            }
+            if (ws == 34)
+            {
+                StartCoroutine(s34());
+            }
+            if (ws == 35)
+            {
+                StartCoroutine(s35());
+            }
+            if (ws == 36)
+            {
+                StartCoroutine(s36());
+            }
+            if (ws == 37)
+            {
+                StartCoroutine(s37());
+            }
+            if (ws == 38)
+            {
+                StartCoroutine(s38());
+            }
+            if (ws == 39)
+            {
+                StartCoroutine(s39());
+            }
+            if (ws == 40)
+            {
+                StartCoroutine(s40());
+            }
+            if (ws == 41)
+            {
+                StartCoroutine(s41());
+            }
+            if (ws == 42)
+            {
+                StartCoroutine(s42());
+            }
+            if (ws == 43)
+            {
+                StartCoroutine(s43());
+            }
+            if (ws == 44)
+            {
+                StartCoroutine(s44());
+            }
+            if (ws == 45)
+            {
+                StartCoroutine(s45());
+            }
+            if (ws == 46)
+            {
+                StartCoroutine(s46());
+            }
+            if (ws == 47)
+            {
+                StartCoroutine(s47());
+            }
+            if (ws == 48)
+            {
+                StartCoroutine(s48());
+            }
+            if (ws == 49)
+            {
+                StartCoroutine(s49());
+            }
+            if (ws == 50)
+            {
+                StartCoroutine(s50());
+            }
+            if (ws == 51)
+            {
+                StartCoroutine(s51());
+            }
+            if (ws == 52)
+            {
+                StartCoroutine(s52());
+            }
+            if (ws == 53)
+            {
+                StartCoroutine(s53());
+            }
+            if (ws == 54)
+            {
+                StartCoroutine(s54());
+            }
+            if (ws == 55)
+            {
+                StartCoroutine(s55());
+            }
+            if (ws == 56)
+            {
+                StartCoroutine(s56());
+            }
+            if (ws == 57)
+            {
+                StartCoroutine(s57());
+            }
+            if (ws == 58)
+            {
+                StartCoroutine(s58());
+            }
+            if (ws == 59)
+            {
+                StartCoroutine(s59());
+            }
+            if (ws == 60)
+            {
+                StartCoroutine(s60());
+            }
+            if (ws == 61)
+            {
+                StartCoroutine(s61());
+            }
+            if (ws == 62)
+            {
+                StartCoroutine(s62());
+            }
+            if (ws == 63)
+            {
+                StartCoroutine(s63());
+            }
+            if (ws == 64)
+            {
+                StartCoroutine(s64());
+            }
+            if (ws == 65)
+            {
+                StartCoroutine(s65());
+            }
+            if (ws == 67)
+            {
+                StartCoroutine(s67());
+            }
+            if (ws == 68)
+            {
+                StartCoroutine(s68());
+            }
+            if (ws == 69)
+            {
+                StartCoroutine(s69());
+            }
+            if (ws == 70)
+            {
+                StartCoroutine(s70());
+            }
+            if (ws == 71)
+            {
+                StartCoroutine(s71());
+            }
+            if (ws == 72)
+            {
+                StartCoroutine(s72());
+            }
+            if (ws == 73)
+            {
+                StartCoroutine(s73());
+            }
+            if (ws == 74)
+            {
+                StartCoroutine(s74());
+            }
+            if (ws == 75)
+            {
+                StartCoroutine(s75());
+            }
+            if (ws == 76)
+            {
+                StartCoroutine(s76());
+            }
+            if (ws == 77)
+            {
+                StartCoroutine(s77());
+            }
+            if (ws == 78)
+            {
+                StartCoroutine(s78());
+            }
+            if (ws == 79)
+            {
+                StartCoroutine(s79());
+            }
+            if (ws == 80)
+            {
+                StartCoroutine(s80());
+            }
+            if (ws == 81)
+            {
+                StartCoroutine(s81());
+            }
+            if (ws == 82)
+            {
+                StartCoroutine(s82());
+            }
+            if (ws == 83)
+            {
+                StartCoroutine(s83());
+            }
+            if (ws == 84)
+            {
+                StartCoroutine(s84());
+            }
+            if (ws == 85)
+            {
+                StartCoroutine(s85());
+            }
+            if (ws == 86)
+            {
+                StartCoroutine(s86());
+            }
+            if (ws == 87)
+            {
+                StartCoroutine(s87());
+            }
+            if (ws == 88)
+            {
+                StartCoroutine(s88());
+            }
+            if (ws == 89)
+            {
+                StartCoroutine(s89());
+            }
+            if (ws == 90)
+            {
+                StartCoroutine(s90());
+            }
+            if (ws == 91)
+            {
+                StartCoroutine(s91());
+            }
+            if (ws == 92)
+            {
+                StartCoroutine(s92());
+            }
+            if (ws == 93)
+            {
+                StartCoroutine(s93());
+            }
+            if (ws == 94)
+            {
+                StartCoroutine(s94());
+            }
+            if (ws == 95)
+            {
+                StartCoroutine(s95());
+            }
+            if (ws == 96)
+            {
+                StartCoroutine(s96());
+            }
+            if (ws == 97)
+            {
+                StartCoroutine(s97());
+            }
+            if (ws == 98)
+            {
+                StartCoroutine(s98());
+            }
+            if (ws == 99)
+            {
+                StartCoroutine(s99());
+            }
+            if (ws == 100)
+            {
+                StartCoroutine(s100());
+            }
+            if (ws == 101)
+            {
+                StartCoroutine(s101());
+            }
+            if (ws == 102)
+            {
+                StartCoroutine(s102());
+            }
+            if (ws == 103)
+            {
+                StartCoroutine(s103());
+            }
+            if (ws == 104)
+            {
+                StartCoroutine(s104());
+            }
+            if (ws == 105)
+            {
+                StartCoroutine(s105());
+            }
+            if (ws == 106)
+            {
+                StartCoroutine(s106());
+            }
+            if (ws == 107)
+            {
+                StartCoroutine(s107());
+            }
+            if (ws == 108)
+            {
+                StartCoroutine(s108());
+            }
+            if (ws == 109)
+            {
+                StartCoroutine(s109());
+            }
+            if (ws == 110)
+            {
+                StartCoroutine(s110());
+            }
+            if (ws == 111)
+            {
+                StartCoroutine(s111());
+            }
+            if (ws == 112)
+            {
+                StartCoroutine(s112());
+            }
+            if (ws == 113)
+            {
+                StartCoroutine(s113());
+            }
+            if (ws == 114)
+            {
+                StartCoroutine(s114());
+            }
+            if (ws == 115)
+            {
+                StartCoroutine(s115());
+            }
+            if (ws == 116)
+            {
+                StartCoroutine(s116());
+            }
+            if (ws == 117)
+            {
+                StartCoroutine(s117());
+            }
+            if (ws == 118)
+            {
+                StartCoroutine(s118());
+            }
+            if (ws == 119)
+            {
+                StartCoroutine(s119());
+            }
+            if (ws == 120)
+            {
+                StartCoroutine(s120());
+            }
+            if (ws == 121)
+            {
+                StartCoroutine(s121());
+            }
+            if (ws == 122)
+            {
+                StartCoroutine(s122());
+            }
+            if (ws == 123)
+            {
+                StartCoroutine(s123());
+            }
+            if (ws == 124)
+            {
+                StartCoroutine(s124());
+            }
+            if (ws == 125)
+            {
+                StartCoroutine(s125());
+            }
+            if (ws == 126)
+            {
+                StartCoroutine(s126());
+            }
+            if (ws == 127)
+            {
+                StartCoroutine(s127());
+            }
+            if (ws == 128)
+            {
+                StartCoroutine(s128());
+            }
+            if (ws == 129)
+            {
+                StartCoroutine(s129());
+            }
+            if (ws == 130)
+            {
+                StartCoroutine(s130());
+            }
+            if (ws == 131)
+            {
+                StartCoroutine(s131());
+            }
+            if (ws == 132)
+            {
+                StartCoroutine(s132());
+            }
+            if (ws == 133)
+            {
+                StartCoroutine(s133());
+            }
+            if (ws == 134)
+            {
+                StartCoroutine(s134());
+            }
+            if (ws == 135)
+            {
+                StartCoroutine(s135());
+            }
+            if (ws == 136)
+            {
+                StartCoroutine(s136());
+            }
+            if (ws == 137)
+            {
+                StartCoroutine(s137());
+            }
+            if (ws == 138)
+            {
+                StartCoroutine(s138());
+            }
+            if (ws == 139)
+            {
+                StartCoroutine(s139());
+            }
+            if (ws == 140)
+            {
+                StartCoroutine(s140());
+            }
+            if (ws == 141)
+            {
+                StartCoroutine(s141());
+            }
+            if (ws == 142)
+            {
+                StartCoroutine(s142());
+            }
+            if (ws == 143)
+            {
+                StartCoroutine(s143());
+            }
+            if (ws == 144)
+            {
+                StartCoroutine(s144());
+            }
+            if (ws == 145)
+            {
+                StartCoroutine(s145());
+            }
+            if (ws == 146)
+            {
+                StartCoroutine(s146());
+            }
+            if (ws == 147)
+            {
+                StartCoroutine(s147());
+            }
+            if (ws == 148)
+            {
+                StartCoroutine(s148());
+            }
+            if (ws == 149)
+            {
+                StartCoroutine(s149());
+            }
+            if (ws == 150)
+            {
+                StartCoroutine(s150());
+            }
+            if (ws == 151)
+            {
+                StartCoroutine(s151());
+            }
+            if (ws == 152)
+            {
+                StartCoroutine(s152());
+            }
+            if (ws == 153)
+            {
+                StartCoroutine(s153());
+            }
+            if (ws == 154)
+            {
+                StartCoroutine(s154());
+            }
+            if (ws == 155)
+            {
+                StartCoroutine(s155());
+            }
+            if (ws == 156)
+            {
+                StartCoroutine(s156());
+            }
+            if (ws == 157)
+            {
+                StartCoroutine(s157());
+            }
+            if (ws == 158)
+            {
+                StartCoroutine(s158());
+            }
+            if (ws == 159)
+            {
+                StartCoroutine(s159());
+            }
+            if (ws == 160)
+            {
+                StartCoroutine(s160());
+            }
+            if (ws == 161)
+            {
+                StartCoroutine(s161());
+            }
+            if (ws == 162)
+            {
+                StartCoroutine(s162());
+            }
+            if (ws == 163)
+            {
+                StartCoroutine(s163());
+            }
+            if (ws == 164)
+            {
+                StartCoroutine(s164());
+            }
+            if (ws == 165)
+            {
+                StartCoroutine(s165());
+            }
+            if (ws == 167)
+            {
+                StartCoroutine(s167());
+            }
+            if (ws == 168)
+            {
+                StartCoroutine(s168());
+            }
+            if (ws == 169)
+            {
+                StartCoroutine(s169());
+            }
+            if (ws == 170)
+            {
+                StartCoroutine(s170());
+            }
+            if (ws == 171)
+            {
+                StartCoroutine(s171());
+            }
+            if (ws == 172)
+            {
+                StartCoroutine(s172());
+            }
+            if (ws == 173)
+            {
+                StartCoroutine(s173());
+            }
+            if (ws == 174)
+            {
+                StartCoroutine(s174());
+            }
+            if (ws == 175)
+            {
+                StartCoroutine(s175());
+            }
+            if (ws == 176)
+            {
+                StartCoroutine(s176());
+            }
+            if (ws == 177)
+            {
+                StartCoroutine(s177());
+            }
+            if (ws == 178)
+            {
+                StartCoroutine(s178());
+            }
+            if (ws == 179)
+            {
+                StartCoroutine(s179());
+            }
+            if (ws == 180)
+            {
+                StartCoroutine(s180());
+            }
+            if (ws == 181)
+            {
+                StartCoroutine(s181());
+            }
+            if (ws == 182)
+            {
+                StartCoroutine(s182());
+            }
+            if (ws == 183)
+            {
+                StartCoroutine(s183());
+            }
+            if (ws == 184)
+            {
+                StartCoroutine(s184());
+            }
+            if (ws == 185)
+            {
+                StartCoroutine(s185());
+            }
+            if (ws == 186)
+            {
+                StartCoroutine(s186());
+            }
+            if (ws == 187)
+            {
+                StartCoroutine(s187());
+            }
+            if (ws == 188)
+            {
+                StartCoroutine(s188());
+            }
+            if (ws == 189)
+            {
+                StartCoroutine(s189());
+            }
+            if (ws == 190)
+            {
+                StartCoroutine(s190());
+            }
+            if (ws == 191)
+            {
+                StartCoroutine(s191());
+            }
+            if (ws == 192)
+            {
+                StartCoroutine(s192());
+            }
+            if (ws == 193)
+            {
+                StartCoroutine(s193());
+            }
+            if (ws == 194)
+            {
+                StartCoroutine(s194());
+            }
+            if (ws == 195)
+            {
+                StartCoroutine(s195());
+            }
+            if (ws == 196)
+            {
+                StartCoroutine(s196());
+            }
+            if (ws == 197)
+            {
+                StartCoroutine(s197());
+            }
+            if (ws == 198)
+            {
+                StartCoroutine(s198());
+            }
+            if (ws == 199)
+            {
+                StartCoroutine(s199());
+            }
+            if (ws == 200)
+            {
+                StartCoroutine(s200());
+            }
+            if (ws == 201)
+            {
+                StartCoroutine(s201());
+            }
+            if (ws == 202)
+            {
+                StartCoroutine(s202());
+            }
+            if (ws == 203)
+            {
+                StartCoroutine(s203());
+            }
+            if (ws == 204)
+            {
+                StartCoroutine(s204());
+            }
+            if (ws == 205)
+            {
+                StartCoroutine(s205());
+            }
+            if (ws == 206)
+            {
+                StartCoroutine(s206());
+            }
+            if (ws == 207)
+            {
+                StartCoroutine(s207());
+            }
+            if (ws == 208)
+            {
+                StartCoroutine(s208());
+            }
+            if (ws == 209)
+            {
+                StartCoroutine(s209());
+            }
+            if (ws == 210)
+            {
+                StartCoroutine(s210());
+            }
+            if (ws == 211)
+            {
+                StartCoroutine(s211());
+            }
+            if (ws == 212)
+            {
+                StartCoroutine(s212());
+            }
+            if (ws == 213)
+            {
+                StartCoroutine(s213());
+            }
+            if (ws == 214)
+            {
+                StartCoroutine(s214());
+            }
+            if (ws == 215)
+            {
+                StartCoroutine(s215());
+            }
+            if (ws == 216)
+            {
+                StartCoroutine(s216());
+            }
+            if (ws == 217)
+            {
+                StartCoroutine(s217());
+            }
+            if (ws == 218)
+            {
+                StartCoroutine(s218());
+            }
+            if (ws == 219)
+            {
+                StartCoroutine(s219());
+            }
+            if (ws == 220)
+            {
+                StartCoroutine(s220());
+            }
+            if (ws == 221)
+            {
+                StartCoroutine(s221());
+            }
+            if (ws == 222)
+            {
+                StartCoroutine(s222());
+            }
+            if (ws == 223)
+            {
+                StartCoroutine(s223());
+            }
+            if (ws == 224)
+            {
+                StartCoroutine(s224());
+            }
+            if (ws == 225)
+            {
+                StartCoroutine(s225());
+            }
+            if (ws == 226)
+            {
+                StartCoroutine(s226());
+            }
+            if (ws == 227)
+            {
+                StartCoroutine(s227());
+            }
+            if (ws == 228)
+            {
+                StartCoroutine(s228());
+            }
+            if (ws == 229)
+            {
+                StartCoroutine(s229());
+            }
+            if (ws == 230)
+            {
+                StartCoroutine(s230());
+            }
+            if (ws == 231)
+            {
+                StartCoroutine(s231());
+            }
+            if (ws == 232)
+            {
+                StartCoroutine(s232());
+            }
+            if (ws == 233)
+            {
+                StartCoroutine(s233());
+            }
+            if (ws == 234)
+            {
+                StartCoroutine(s234());
+            }
+            if (ws == 235)
+            {
+                StartCoroutine(s235());
+            }
+            if (ws == 236)
+            {
+                StartCoroutine(s236());
+            }
+            if (ws == 237)
+            {
+                StartCoroutine(s237());
+            }
+            if (ws == 238)
+            {
+                StartCoroutine(s238());
+            }
+            if (ws == 239)
+            {
+                StartCoroutine(s239());
+            }
+            if (ws == 240)
+            {
+                StartCoroutine(s240());
+            }
+            if (ws == 241)
+            {
+                StartCoroutine(s241());
+            }
+            if (ws == 242)
+            {
+                StartCoroutine(s242());
+            }
+            if (ws == 243)
+            {
+                StartCoroutine(s243());
+            }
+            if (ws == 244)
+            {
+                StartCoroutine(s244());
+            }
+            if (ws == 245)
+            {
+                StartCoroutine(s245());
+            }
+            if (ws == 246)
+            {
+                StartCoroutine(s246());
+            }
+            if (ws == 247)
+            {
+                StartCoroutine(s247());
+            }
+            if (ws == 248)
+            {
+                StartCoroutine(s248());
+            }
+            if (ws == 249)
+            {
+                StartCoroutine(s249());
+            }
+            if (ws == 250)
+            {
+                StartCoroutine(s250());
+            }
+            if (ws == 251)
+            {
+                StartCoroutine(s251());
+            }
+            if (ws == 252)
+            {
+                StartCoroutine(s252());
+            }
+            if (ws == 253)
+            {
+                StartCoroutine(s253());
+            }
+            if (ws == 254)
+            {
+                StartCoroutine(s254());
+            }
+            if (ws == 255)
+            {
+                StartCoroutine(s255());
+            }
+            if (ws == 256)
+            {
+                StartCoroutine(s256());
+            }
+            if (ws == 257)
+            {
+                StartCoroutine(s257());
+            }
+            if (ws == 258)
+            {
+                StartCoroutine(s258());
+            }
+            if (ws == 259)
+            {
+                StartCoroutine(s259());
+            }
+            if (ws == 260)
+            {
+                StartCoroutine(s260());
+            }
+            if (ws == 261)
+            {
+                StartCoroutine(s261());
+            }
+            if (ws == 262)
+            {
+                StartCoroutine(s262());
+            }
+            if (ws == 263)
+            {
+                StartCoroutine(s263());
+            }
+            if (ws == 264)
+            {
+                StartCoroutine(s264());
+            }
+            if (ws == 265)
+            {
+                StartCoroutine(s265());
+            }
+            if (ws == 267)
+            {
+                StartCoroutine(s267());
+            }
+            if (ws == 268)
+            {
+                StartCoroutine(s268());
+            }
+            if (ws == 269)
+            {
+                StartCoroutine(s269());
+            }
+            if (ws == 270)
+            {
+                StartCoroutine(s270());
+            }
+            if (ws == 271)
+            {
+                StartCoroutine(s271());
+            }
+            if (ws == 272)
+            {
+                StartCoroutine(s272());
+            }
+            if (ws == 273)
+            {
+                StartCoroutine(s273());
+            }
+            if (ws == 274)
+            {
+                StartCoroutine(s274());
+            }
+            if (ws == 275)
+            {
+                StartCoroutine(s275());
+            }
+            if (ws == 276)
+            {
+                StartCoroutine(s276());
+            }
+            if (ws == 277)
+            {
+                StartCoroutine(s277());
+            }
+            if (ws == 278)
+            {
+                StartCoroutine(s278());
+            }
+            if (ws == 279)
+            {
+                StartCoroutine(s279());
+            }
+            if (ws == 280)
+            {
+                StartCoroutine(s280());
+            }
+            if (ws == 281)
+            {
+                StartCoroutine(s281());
+            }
+            if (ws == 282)
+            {
+                StartCoroutine(s282());
+            }
+            if (ws == 283)
+            {
+                StartCoroutine(s283());
+            }
+            if (ws == 284)
+            {
+                StartCoroutine(s284());
+            }
+            if (ws == 285)
+            {
+                StartCoroutine(s285());
+            }
+            if (ws == 286)
+            {
+                StartCoroutine(s286());
+            }
+            if (ws == 287)
+            {
+                StartCoroutine(s287());
+            }
+            if (ws == 288)
+            {
+                StartCoroutine(s288());
+            }
+            if (ws == 289)
+            {
+                StartCoroutine(s289());
+            }
+            if (ws == 290)
+            {
+                StartCoroutine(s290());
+            }
+            if (ws == 291)
+            {
+                StartCoroutine(s291());
+            }
+            if (ws == 292)
+            {
+                StartCoroutine(s292());
+            }
+            if (ws == 293)
+            {
+                StartCoroutine(s293());
+            }
+            if (ws == 294)
+            {
+                StartCoroutine(s294());
+            }
+            if (ws == 295)
+            {
+                StartCoroutine(s295());
+            }
+            if (ws == 296)
+            {
+                StartCoroutine(s296());
+            }
+            if (ws == 297)
+            {
+                StartCoroutine(s297());
+            }
+            if (ws == 298)
+            {
+                StartCoroutine(s298());
+            }
+            if (ws == 299)
+            {
+                StartCoroutine(s299());
+            }
+            if (ws == 300)
+            {
+                StartCoroutine(s300());
+            }
+            if (ws == 301)
+            {
+                StartCoroutine(s301());
+            }
+            if (ws == 302)
+            {
+                StartCoroutine(s302());
+            }
+            if (ws == 303)
+            {
+                StartCoroutine(s303());
+            }
+            if (ws == 304)
+            {
+                StartCoroutine(s304());
+            }
+            if (ws == 305)
+            {
+                StartCoroutine(s305());
+            }
+            if (ws == 306)
+            {
+                StartCoroutine(s306());
+            }
+            if (ws == 307)
+            {
+                StartCoroutine(s307());
+            }
+            if (ws == 308)
+            {
+                StartCoroutine(s308());
+            }
+            if (ws == 309)
+            {
+                StartCoroutine(s309());
+            }
+            if (ws == 310)
+            {
+                StartCoroutine(s310());
+            }
+            if (ws == 311)
+            {
+                StartCoroutine(s311());
+            }
+            if (ws == 312)
+            {
+                StartCoroutine(s312());
+            }
+            if (ws == 313)
+            {
+                StartCoroutine(s313());
+            }
+            if (ws == 314)
+            {
+                StartCoroutine(s314());
+            }
+            if (ws == 315)
+            {
+                StartCoroutine(s315());
+            }
+            if (ws == 316)
+            {
+                StartCoroutine(s316());
+            }
+            if (ws == 317)
+            {
+                StartCoroutine(s317());
+            }
+            if (ws == 318)
+            {
+                StartCoroutine(s318());
+            }
+            if (ws == 319)
+            {
+                StartCoroutine(s319());
+            }
+            if (ws == 320)
+            {
+                StartCoroutine(s320());
+            }
+            if (ws == 321)
+            {
+                StartCoroutine(s321());
+            }
+            if (ws == 322)
+            {
+                StartCoroutine(s322());
+            }
+            if (ws == 323)
+            {
+                StartCoroutine(s323());
+            }
+            if (ws == 324)
+            {
+                StartCoroutine(s324());
+            }
+
+            // This is the same animation component as for player one, so either player's correct
+            // answer plays it.
+            animasi.Play();
+        }
+        else
+        {
+            // As for player one, a miss leaves the question in place and only changes the score.
+            theScoreBro.minusP2(1);
+        }
+    }
+
+    /// <summary>
+    /// Each sN coroutine waits, then writes one fixed question. Runs of neighbouring coroutines
+    /// share a question and answer and differ only in the choices, so the correct button moves
+    /// around. 5+6 is 11, and s0 to s4 put 11 in slot 1, 3, 2, 1 and 2.
+    /// </summary>
+    IEnumerator s0()
+    {
+        // WaitForSeconds uses scaled time. With Time.timeScale at 0 the new question never
+        // appears. The 0.6 seconds is the gap between a correct answer and the question changing.
+        yield return new WaitForSeconds(0.6f);
+        // All four writes happen in one resume with no yield in between, so no frame shows the new
+        // question with the old choices or the old expected answer.
+        ts.text = "5+6";
+        // Every coroutine must set jbenar to exactly the text of one of tj1 to tj3. Otherwise no
+        // button can ever score on that question.
+        jbenar.text = "11";
+        tj1.text = "11";
+        tj2.text = "10";
+        tj3.text = "13";
+    }
+
+    IEnumerator s1()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+6";
+        jbenar.text = "11";
+        tj1.text = "12";
+        tj2.text = "15";
+        tj3.text = "11";
+    }
+
+    IEnumerator s2()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+6";
+        jbenar.text = "11";
+        tj1.text = "13";
+        tj2.text = "11";
+        tj3.text = "12";
+    }
+
+    IEnumerator s3()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+6";
+        jbenar.text = "11";
+        tj1.text = "11";
+        tj2.text = "18";
+        tj3.text = "12";
+    }
+
+    IEnumerator s4()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+6";
+        jbenar.text = "11";
+        tj1.text = "19";
+        tj2.text = "11";
+        tj3.text = "10";
+    }
+
+    /// <summary>
+    /// 5+7 is 12. Across s5 to s9 the 12 sits in slot 1, 2, 3, 1 and 3.
+    /// </summary>
+    IEnumerator s5()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+7";
+        jbenar.text = "12";
+        tj1.text = "12";
+        tj2.text = "11";
+        tj3.text = "10";
+    }
+
+    IEnumerator s6()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+7";
+        jbenar.text = "12";
+        tj1.text = "18";
+        tj2.text = "12";
+        tj3.text = "16";
+    }
+
+    IEnumerator s7()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+7";
+        jbenar.text = "12";
+        tj1.text = "15";
+        tj2.text = "11";
+        tj3.text = "12";
+    }
+
+    IEnumerator s8()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+7";
+        jbenar.text = "12";
+        tj1.text = "12";
+        tj2.text = "19";
+        tj3.text = "11";
+    }
+
+    IEnumerator s9()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+7";
+        jbenar.text = "12";
+        tj1.text = "11";
+        tj2.text = "13";
+        tj3.text = "12";
+    }
+
+    /// <summary>
+    /// 5+8 is 13. Across s10 to s14 the 13 sits in slot 1, 2, 2, 1 and 2.
+    /// </summary>
+    IEnumerator s10()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+8";
+        jbenar.text = "13";
+        tj1.text = "13";
+        tj2.text = "19";
+        tj3.text = "12";
+    }
+
+    IEnumerator s11()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+8";
+        jbenar.text = "13";
+        tj1.text = "10";
+        tj2.text = "13";
+        tj3.text = "11";
+    }
+
+    IEnumerator s12()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+8";
+        jbenar.text = "13";
+        tj1.text = "18";
+        tj2.text = "13";
+        tj3.text = "11";
+    }
+
+    IEnumerator s13()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+8";
+        jbenar.text = "13";
+        tj1.text = "13";
+        tj2.text = "12";
+        tj3.text = "11";
+    }
+
+    IEnumerator s14()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+8";
+        jbenar.text = "13";
+        tj1.text = "17";
+        tj2.text = "13";
+        tj3.text = "11";
+    }
+
+    /// <summary>
+    /// 5+9 is 14, shared by s15 to s19.
+    /// </summary>
+    IEnumerator s15()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+9";
+        jbenar.text = "14";
+        tj1.text = "14";
+        tj2.text = "11";
+        tj3.text = "10";
+    }
+
+    IEnumerator s16()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+9";
+        jbenar.text = "14";
+        tj1.text = "13";
+        tj2.text = "14";
+        tj3.text = "12";
+    }
+
+    IEnumerator s17()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+9";
+        jbenar.text = "14";
+        tj1.text = "13";
+        tj2.text = "12";
+        tj3.text = "14";
+    }
+
+    IEnumerator s18()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+9";
+        jbenar.text = "14";
+        tj1.text = "14";
+        tj2.text = "19";
+        tj3.text = "15";
+    }
+
+    IEnumerator s19()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+9";
+        jbenar.text = "14";
+        tj1.text = "17";
+        tj2.text = "14";
+        tj3.text = "12";
+    }
+
+    /// <summary>
+    /// 5+10 is 15, shared by s20 to s24.
+    /// </summary>
+    IEnumerator s20()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+10";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "13";
+        tj3.text = "12";
+    }
+
+    IEnumerator s21()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+10";
+        jbenar.text = "15";
+        tj1.text = "19";
+        tj2.text = "15";
+        tj3.text = "17";
+    }
+
+    IEnumerator s22()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+10";
+        jbenar.text = "15";
+        tj1.text = "10";
+        tj2.text = "11";
+        tj3.text = "15";
+    }
+
+    IEnumerator s23()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+10";
+        jbenar.text = "15";
+        tj1.text = "19";
+        tj2.text = "14";
+        tj3.text = "15";
+    }
+
+    IEnumerator s24()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+10";
+        jbenar.text = "15";
+        tj1.text = "13";
+        tj2.text = "15";
+        tj3.text = "11";
+    }
+
+    /// <summary>
+    /// 5+11 is 16, shared by s25 to s29.
+    /// </summary>
+    IEnumerator s25()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+11";
+        jbenar.text = "16";
+        tj1.text = "16";
+        tj2.text = "11";
+        tj3.text = "13";
+    }
+
+    IEnumerator s26()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+11";
+        jbenar.text = "16";
+        tj1.text = "11";
+        tj2.text = "16";
+        tj3.text = "17";
+    }
+
+    IEnumerator s27()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+11";
+        jbenar.text = "16";
+        tj1.text = "10";
+        tj2.text = "16";
+        tj3.text = "11";
+    }
+
+    IEnumerator s28()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+11";
+        jbenar.text = "16";
+        tj1.text = "12";
+        tj2.text = "13";
+        tj3.text = "16";
+    }
+
+    IEnumerator s29()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+11";
+        jbenar.text = "16";
+        tj1.text = "13";
+        tj2.text = "14";
+        tj3.text = "16";
+    }
+
+    /// <summary>
+    /// 5+12 is 17, shared by s30 to s34.
+    /// </summary>
+    IEnumerator s30()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+12";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "13";
+        tj3.text = "11";
+    }
+
+    IEnumerator s31()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+12";
+        jbenar.text = "17";
+        tj1.text = "10";
+        tj2.text = "17";
+        tj3.text = "18";
+    }
+
+    IEnumerator s32()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+12";
+        jbenar.text = "17";
+        tj1.text = "11";
+        tj2.text = "12";
+        tj3.text = "17";
+    }
+
+    IEnumerator s33()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+12";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "18";
+        tj3.text = "19";
+    }
+
+    IEnumerator s34()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+12";
+        jbenar.text = "17";
+        tj1.text = "18";
+        tj2.text = "11";
+        tj3.text = "17";
+    }
+
+    /// <summary>
+    /// 5+13 is 18, shared by s35 to s39.
+    /// </summary>
+    IEnumerator s35()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+13";
+        jbenar.text = "18";
+        tj1.text = "18";
+        tj2.text = "13";
+        tj3.text = "12";
+    }
+
+    IEnumerator s36()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+13";
+        jbenar.text = "18";
+        tj1.text = "11";
+        tj2.text = "19";
+        tj3.text = "18";
+    }
+
+    IEnumerator s37()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+13";
+        jbenar.text = "18";
+        tj1.text = "13";
+        tj2.text = "17";
+        tj3.text = "18";
+    }
+
+    IEnumerator s38()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+13";
+        jbenar.text = "18";
+        tj1.text = "10";
+        tj2.text = "16";
+        tj3.text = "18";
+    }
+
+    IEnumerator s39()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+13";
+        jbenar.text = "18";
+        tj1.text = "18";
+        tj2.text = "19";
+        tj3.text = "17";
+    }
+
+    /// <summary>
+    /// 5+14 is 19, shared by s40 to s44.
+    /// </summary>
+    IEnumerator s40()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+14";
+        jbenar.text = "19";
+        tj1.text = "19";
+        tj2.text = "11";
+        tj3.text = "18";
+    }
+
+    IEnumerator s41()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+14";
+        jbenar.text = "19";
+        tj1.text = "19";
+        tj2.text = "13";
+        tj3.text = "12";
+    }
+
+    IEnumerator s42()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+14";
+        jbenar.text = "19";
+        tj1.text = "11";
+        tj2.text = "19";
+        tj3.text = "14";
+    }
+
+    IEnumerator s43()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+14";
+        jbenar.text = "19";
+        tj1.text = "12";
+        tj2.text = "13";
+        tj3.text = "19";
+    }
+
+    IEnumerator s44()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+14";
+        jbenar.text = "19";
+        tj1.text = "17";
+        tj2.text = "16";
+        tj3.text = "19";
+    }
+
+    /// <summary>
+    /// 5+15 is 20, shared by s45 to s49. This is the first answer with a two-digit value from 20
+    /// up.
+    /// </summary>
+    IEnumerator s45()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+15";
+        jbenar.text = "20";
+        tj1.text = "21";
+        tj2.text = "10";
+        tj3.text = "20";
+    }
+
+    IEnumerator s46()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+15";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "10";
+        tj3.text = "14";
+    }
+
+    IEnumerator s47()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+15";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "19";
+        tj3.text = "17";
+    }
+
+    IEnumerator s48()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+15";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "16";
+        tj3.text = "10";
+    }
+
+    IEnumerator s49()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+15";
+        jbenar.text = "20";
+        tj1.text = "17";
+        tj2.text = "20";
+        tj3.text = "10";
+    }
+
+    /// <summary>
+    /// 6+7 is 13, the same answer as the 5+8 run but written with a different question text.
+    /// </summary>
+    IEnumerator s50()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+7";
+        jbenar.text = "13";
+        tj1.text = "13";
+        tj2.text = "10";
+        tj3.text = "12";
+    }
+
+    IEnumerator s51()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+7";
+        jbenar.text = "13";
+        tj1.text = "11";
+        tj2.text = "10";
+        tj3.text = "13";
+    }
+
+    IEnumerator s52()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+7";
+        jbenar.text = "13";
+        tj1.text = "10";
+        tj2.text = "13";
+        tj3.text = "18";
+    }
+
+    IEnumerator s53()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+7";
+        jbenar.text = "13";
+        tj1.text = "16";
+        tj2.text = "10";
+        tj3.text = "13";
+    }
+
+    IEnumerator s54()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+7";
+        jbenar.text = "13";
+        tj1.text = "18";
+        tj2.text = "13";
+        tj3.text = "10";
+    }
+
+    /// <summary>
+    /// 6+8 is 14, shared by s55 to s59.
+    /// </summary>
+    IEnumerator s55()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+8";
+        jbenar.text = "14";
+        tj1.text = "14";
+        tj2.text = "19";
+        tj3.text = "12";
+    }
+
+    IEnumerator s56()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+8";
+        jbenar.text = "14";
+        tj1.text = "13";
+        tj2.text = "19";
+        tj3.text = "14";
+    }
+
+    IEnumerator s57()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+8";
+        jbenar.text = "14";
+        tj1.text = "19";
+        tj2.text = "12";
+        tj3.text = "14";
+    }
+
+    IEnumerator s58()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+8";
+        jbenar.text = "14";
+        tj1.text = "14";
+        tj2.text = "10";
+        tj3.text = "19";
+    }
+
+    IEnumerator s59()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+8";
+        jbenar.text = "14";
+        tj1.text = "18";
+        tj2.text = "14";
+        tj3.text = "10";
+    }
+
+    /// <summary>
+    /// 6+9 is 15. In this run the 15 stays in slot 1 throughout.
+    /// </summary>
+    IEnumerator s60()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+9";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "18";
+        tj3.text = "10";
+    }
+
+    IEnumerator s61()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+9";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "19";
+        tj3.text = "18";
+    }
+
+    IEnumerator s62()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+9";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "18";
+        tj3.text = "10";
+    }
+
+    IEnumerator s63()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+9";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "12";
+        tj3.text = "18";
+    }
+
+    IEnumerator s64()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "6+9";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "11";
+        tj3.text = "10";
+    }
+
+    /// <summary>
+    /// 7+9 is 16.
+    /// </summary>
+    IEnumerator s65()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7+9";
+        jbenar.text = "16";
+        tj1.text = "16";
+        tj2.text = "18";
+        tj3.text = "10";
+    }
+
+    IEnumerator s66()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7+9";
+        jbenar.text = "16";
+        tj1.text = "16";
+        tj2.text = "19";
+        tj3.text = "17";
+    }
+
+    IEnumerator s67()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7+9";
+        jbenar.text = "16";
+        tj1.text = "19";
+        tj2.text = "16";
+        tj3.text = "21";
+    }
+
+    IEnumerator s68()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7+9";
+        jbenar.text = "16";
+        tj1.text = "16";
+        tj2.text = "12";
+        tj3.text = "18";
+    }
+
+    IEnumerator s69()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7+9";
+        jbenar.text = "16";
+        tj1.text = "16";
+        tj2.text = "15";
+        tj3.text = "17";
+    }
+
+    /// <summary>
+    /// 9+13 is 22. The choices stay between 16 and 27.
+    /// </summary>
+    IEnumerator s70()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "9+13";
+        jbenar.text = "22";
+        tj1.text = "27";
+        tj2.text = "26";
+        tj3.text = "22";
+    }
+
+    IEnumerator s71()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "9+13";
+        jbenar.text = "22";
+        tj1.text = "21";
+        tj2.text = "16";
+        tj3.text = "22";
+    }
+
+    IEnumerator s72()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "9+13";
+        jbenar.text = "22";
+        tj1.text = "21";
+        tj2.text = "23";
+        tj3.text = "22";
+    }
+
+    IEnumerator s73()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "9+13";
+        jbenar.text = "22";
+        tj1.text = "23";
+        tj2.text = "26";
+        tj3.text = "22";
+    }
+
+    IEnumerator s74()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "9+13";
+        jbenar.text = "22";
+        tj1.text = "22";
+        tj2.text = "26";
+        tj3.text = "27";
+    }
+
+    /// <summary>
+    /// 14+3 is 17, shared by s75 to s79.
+    /// </summary>
+    IEnumerator s75()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "14+3";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "13";
+        tj3.text = "15";
+    }
+
+    IEnumerator s76()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "14+3";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "15";
+        tj3.text = "10";
+    }
+
+    IEnumerator s77()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "14+3";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "12";
+        tj3.text = "15";
+    }
+
+    IEnumerator s78()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "14+3";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "15";
+        tj3.text = "18";
+    }
+
+    IEnumerator s79()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "14+3";
+        jbenar.text = "17";
+        tj1.text = "12";
+        tj2.text = "17";
+        tj3.text = "19";
+    }
+
+    /// <summary>
+    /// 14+9 is 23. The distractors sit within 2 or 3 of the answer.
+    /// </summary>
+    IEnumerator s80()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "14+9";
+        jbenar.text = "23";
+        tj1.text = "24";
+        tj2.text = "23";
+        tj3.text = "25";
+    }
+
+    IEnumerator s81()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "14+9";
+        jbenar.text = "23";
+        tj1.text = "21";
+        tj2.text = "25";
+        tj3.text = "23";
+    }
+
+    IEnumerator s82()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "14+9";
+        jbenar.text = "23";
+        tj1.text = "21";
+        tj2.text = "24";
+        tj3.text = "23";
+    }
+
+    IEnumerator s83()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "14+9";
+        jbenar.text = "23";
+        tj1.text = "24";
+        tj2.text = "25";
+        tj3.text = "23";
+    }
+
+    IEnumerator s84()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "14+9";
+        jbenar.text = "23";
+        tj1.text = "24";
+        tj2.text = "26";
+        tj3.text = "23";
+    }
+
+    /// <summary>
+    /// 19+6 is 25, shared by s85 to s89.
+    /// </summary>
+    IEnumerator s85()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "19+6";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "31";
+        tj3.text = "11";
+    }
+
+    IEnumerator s86()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "19+6";
+        jbenar.text = "25";
+        tj1.text = "21";
+        tj2.text = "23";
+        tj3.text = "25";
+    }
+
+    IEnumerator s87()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "19+6";
+        jbenar.text = "25";
+        tj1.text = "30";
+        tj2.text = "24";
+        tj3.text = "25";
+    }
+
+    IEnumerator s88()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "19+6";
+        jbenar.text = "25";
+        tj1.text = "23";
+        tj2.text = "25";
+        tj3.text = "10";
+    }
+
+    IEnumerator s89()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "19+6";
+        jbenar.text = "25";
+        tj1.text = "29";
+        tj2.text = "23";
+        tj3.text = "25";
+    }
+
+    /// <summary>
+    /// 20+7 is 27, shared by s90 to s94.
+    /// </summary>
+    IEnumerator s90()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "20+7";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "19";
+        tj3.text = "23";
+    }
+
+    IEnumerator s91()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "20+7";
+        jbenar.text = "27";
+        tj1.text = "28";
+        tj2.text = "23";
+        tj3.text = "27";
+    }
+
+    IEnumerator s92()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "20+7";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "23";
+        tj3.text = "31";
+    }
+
+    IEnumerator s93()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "20+7";
+        jbenar.text = "27";
+        tj1.text = "31";
+        tj2.text = "21";
+        tj3.text = "27";
+    }
+
+    IEnumerator s94()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "20+7";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "32";
+        tj3.text = "14";
+    }
+
+    /// <summary>
+    /// 11+2 is 13, shared by s95 to s99.
+    /// </summary>
+    IEnumerator s95()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+2";
+        jbenar.text = "13";
+        tj1.text = "10";
+        tj2.text = "11";
+        tj3.text = "13";
+    }
+
+    IEnumerator s96()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+2";
+        jbenar.text = "13";
+        tj1.text = "12";
+        tj2.text = "13";
+        tj3.text = "11";
+    }
+
+    IEnumerator s97()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+2";
+        jbenar.text = "13";
+        tj1.text = "19";
+        tj2.text = "11";
+        tj3.text = "13";
+    }
+
+    IEnumerator s98()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+2";
+        jbenar.text = "13";
+        tj1.text = "13";
+        tj2.text = "11";
+        tj3.text = "12";
+    }
+
+    IEnumerator s99()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+2";
+        jbenar.text = "13";
+        tj1.text = "12";
+        tj2.text = "13";
+        tj3.text = "11";
+    }
+
+    /// <summary>
+    /// 11+11 is 22. This starts the 11+n runs, where each run of five adds one to both the second
+    /// operand and the answer.
+    /// </summary>
+    IEnumerator s100()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+11";
+        jbenar.text = "22";
+        tj1.text = "11";
+        tj2.text = "22";
+        tj3.text = "15";
+    }
+
+    IEnumerator s101()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+11";
+        jbenar.text = "22";
+        tj1.text = "12";
+        tj2.text = "19";
+        tj3.text = "22";
+    }
+
+    IEnumerator s102()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+11";
+        jbenar.text = "22";
+        tj1.text = "18";
+        tj2.text = "11";
+        tj3.text = "22";
+    }
+
+    IEnumerator s103()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+11";
+        jbenar.text = "22";
+        tj1.text = "11";
+        tj2.text = "14";
+        tj3.text = "22";
+    }
+
+    IEnumerator s104()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+11";
+        jbenar.text = "22";
+        tj1.text = "12";
+        tj2.text = "11";
+        tj3.text = "22";
+    }
+
+    /// <summary>
+    /// 11+12 is 23.
+    /// </summary>
+    IEnumerator s105()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+12";
+        jbenar.text = "23";
+        tj1.text = "12";
+        tj2.text = "11";
+        tj3.text = "23";
+    }
+
+    IEnumerator s106()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+12";
+        jbenar.text = "23";
+        tj1.text = "23";
+        tj2.text = "29";
+        tj3.text = "26";
+    }
+
+    IEnumerator s107()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+12";
+        jbenar.text = "23";
+        tj1.text = "25";
+        tj2.text = "23";
+        tj3.text = "22";
+    }
+
+    IEnumerator s108()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+12";
+        jbenar.text = "23";
+        tj1.text = "22";
+        tj2.text = "23";
+        tj3.text = "21";
+    }
+
+    IEnumerator s109()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+12";
+        jbenar.text = "23";
+        tj1.text = "21";
+        tj2.text = "23";
+        tj3.text = "22";
+    }
+
+    /// <summary>
+    /// 11+13 is 24.
+    /// </summary>
+    IEnumerator s110()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+13";
+        jbenar.text = "24";
+        tj1.text = "23";
+        tj2.text = "24";
+        tj3.text = "22";
+    }
+
+    IEnumerator s111()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+13";
+        jbenar.text = "24";
+        tj1.text = "24";
+        tj2.text = "23";
+        tj3.text = "21";
+    }
+
+    IEnumerator s112()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+13";
+        jbenar.text = "24";
+        tj1.text = "28";
+        tj2.text = "24";
+        tj3.text = "21";
+    }
+
+    IEnumerator s113()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+13";
+        jbenar.text = "24";
+        tj1.text = "23";
+        tj2.text = "22";
+        tj3.text = "24";
+    }
+
+    IEnumerator s114()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+13";
+        jbenar.text = "24";
+        tj1.text = "27";
+        tj2.text = "23";
+        tj3.text = "24";
+    }
+
+    /// <summary>
+    /// 11+14 is 25.
+    /// </summary>
+    IEnumerator s115()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+14";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "21";
+        tj3.text = "28";
+    }
+
+    IEnumerator s116()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+14";
+        jbenar.text = "25";
+        tj1.text = "23";
+        tj2.text = "25";
+        tj3.text = "20";
+    }
+
+    IEnumerator s117()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+14";
+        jbenar.text = "25";
+        tj1.text = "23";
+        tj2.text = "22";
+        tj3.text = "25";
+    }
+
+    IEnumerator s118()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+14";
+        jbenar.text = "25";
+        tj1.text = "24";
+        tj2.text = "20";
+        tj3.text = "25";
+    }
+
+    IEnumerator s119()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+14";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "21";
+        tj3.text = "22";
+    }
+
+    /// <summary>
+    /// 11+15 is 26.
+    /// </summary>
+    IEnumerator s120()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+15";
+        jbenar.text = "26";
+        tj1.text = "23";
+        tj2.text = "26";
+        tj3.text = "22";
+    }
+
+    IEnumerator s121()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+15";
+        jbenar.text = "26";
+        tj1.text = "29";
+        tj2.text = "26";
+        tj3.text = "27";
+    }
+
+    IEnumerator s122()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+15";
+        jbenar.text = "26";
+        tj1.text = "29";
+        tj2.text = "21";
+        tj3.text = "26";
+    }
+
+    IEnumerator s123()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+15";
+        jbenar.text = "26";
+        tj1.text = "26";
+        tj2.text = "20";
+        tj3.text = "25";
+    }
+
+    IEnumerator s124()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+15";
+        jbenar.text = "26";
+        tj1.text = "23";
+        tj2.text = "25";
+        tj3.text = "26";
+    }
+
+    /// <summary>
+    /// 11+16 is 27.
+    /// </summary>
+    IEnumerator s125()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+16";
+        jbenar.text = "27";
+        tj1.text = "23";
+        tj2.text = "27";
+        tj3.text = "29";
+    }
+
+    IEnumerator s126()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+16";
+        jbenar.text = "27";
+        tj1.text = "21";
+        tj2.text = "20";
+        tj3.text = "27";
+    }
+
+    IEnumerator s127()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+16";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "26";
+        tj3.text = "29";
+    }
+
+    IEnumerator s128()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+16";
+        jbenar.text = "27";
+        tj1.text = "22";
+        tj2.text = "27";
+        tj3.text = "26";
+    }
+
+    IEnumerator s129()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+16";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "24";
+        tj3.text = "26";
+    }
+
+    /// <summary>
+    /// 11+17 is 28.
+    /// </summary>
+    IEnumerator s130()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+17";
+        jbenar.text = "28";
+        tj1.text = "27";
+        tj2.text = "28";
+        tj3.text = "21";
+    }
+
+    IEnumerator s131()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+17";
+        jbenar.text = "28";
+        tj1.text = "20";
+        tj2.text = "27";
+        tj3.text = "28";
+    }
+
+    IEnumerator s132()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+17";
+        jbenar.text = "28";
+        tj1.text = "21";
+        tj2.text = "28";
+        tj3.text = "27";
+    }
+
+    IEnumerator s133()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+17";
+        jbenar.text = "28";
+        tj1.text = "27";
+        tj2.text = "28";
+        tj3.text = "21";
+    }
+
+    IEnumerator s134()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+17";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "21";
+        tj3.text = "29";
+    }
+
+    /// <summary>
+    /// 11+18 is 29.
+    /// </summary>
+    IEnumerator s135()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+18";
+        jbenar.text = "29";
+        tj1.text = "29";
+        tj2.text = "23";
+        tj3.text = "26";
+    }
+
+    IEnumerator s136()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+18";
+        jbenar.text = "29";
+        tj1.text = "21";
+        tj2.text = "29";
+        tj3.text = "23";
+    }
+
+    IEnumerator s137()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+18";
+        jbenar.text = "29";
+        tj1.text = "21";
+        tj2.text = "27";
+        tj3.text = "29";
+    }
+
+    IEnumerator s138()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+18";
+        jbenar.text = "29";
+        tj1.text = "29";
+        tj2.text = "26";
+        tj3.text = "28";
+    }
+
+    IEnumerator s139()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+18";
+        jbenar.text = "29";
+        tj1.text = "20";
+        tj2.text = "29";
+        tj3.text = "27";
+    }
+
+    /// <summary>
+    /// 11+19 is 30. This is the last run of the 11+n series.
+    /// </summary>
+    IEnumerator s140()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+19";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "10";
+        tj3.text = "38";
+    }
+
+    IEnumerator s141()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+19";
+        jbenar.text = "30";
+        tj1.text = "18";
+        tj2.text = "10";
+        tj3.text = "30";
+    }
+
+    IEnumerator s142()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+19";
+        jbenar.text = "30";
+        tj1.text = "11";
+        tj2.text = "30";
+        tj3.text = "32";
+    }
+
+    IEnumerator s143()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+19";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "32";
+        tj3.text = "39";
+    }
+
+    IEnumerator s144()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11+19";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "31";
+        tj3.text = "35";
+    }
+
+    /// <summary>
+    /// 9+11 is 20, shared by s145 to s149.
+    /// </summary>
+    IEnumerator s145()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "9+11";
+        jbenar.text = "20";
+        tj1.text = "34";
+        tj2.text = "17";
+        tj3.text = "20";
+    }
+
+    IEnumerator s146()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "9+11";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "11";
+        tj3.text = "19";
+    }
+
+    IEnumerator s147()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "9+11";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "13";
+        tj3.text = "17";
+    }
+
+    IEnumerator s148()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "9+11";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "13";
+        tj3.text = "10";
+    }
+
+    IEnumerator s149()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "9+11";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "18";
+        tj3.text = "10";
+    }
+
+    /// <summary>
+    /// 18+11 is 29, the same answer as 11+18 with the operands swapped.
+    /// </summary>
+    IEnumerator s150()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "18+11";
+        jbenar.text = "29";
+        tj1.text = "24";
+        tj2.text = "28";
+        tj3.text = "29";
+    }
+
+    IEnumerator s151()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "18+11";
+        jbenar.text = "29";
+        tj1.text = "26";
+        tj2.text = "21";
+        tj3.text = "29";
+    }
+
+    IEnumerator s152()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "18+11";
+        jbenar.text = "29";
+        tj1.text = "21";
+        tj2.text = "29";
+        tj3.text = "28";
+    }
+
+    IEnumerator s153()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "18+11";
+        jbenar.text = "29";
+        tj1.text = "26";
+        tj2.text = "29";
+        tj3.text = "25";
+    }
+
+    IEnumerator s154()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "18+11";
+        jbenar.text = "29";
+        tj1.text = "29";
+        tj2.text = "23";
+        tj3.text = "24";
+    }
+
+    /// <summary>
+    /// 17+11 is 28, shared by s155 to s159.
+    /// </summary>
+    IEnumerator s155()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "17+11";
+        jbenar.text = "28";
+        tj1.text = "21";
+        tj2.text = "29";
+        tj3.text = "28";
+    }
+
+    IEnumerator s156()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "17+11";
+        jbenar.text = "28";
+        tj1.text = "23";
+        tj2.text = "28";
+        tj3.text = "24";
+    }
+
+    IEnumerator s157()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "17+11";
+        jbenar.text = "28";
+        tj1.text = "29";
+        tj2.text = "22";
+        tj3.text = "28";
+    }
+
+    IEnumerator s158()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "17+11";
+        jbenar.text = "28";
+        tj1.text = "21";
+        tj2.text = "28";
+        tj3.text = "29";
+    }
+
+    IEnumerator s159()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "17+11";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "29";
+        tj3.text = "21";
+    }
+
+    /// <summary>
+    /// 16+11 is 27. This run has only three coroutines, s160 to s162, so this question is drawn
+    /// less often than a run of five.
+    /// </summary>
+    IEnumerator s160()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "16+11";
+        jbenar.text = "27";
+        tj1.text = "21";
+        tj2.text = "27";
+        tj3.text = "20";
+    }
+
+    IEnumerator s161()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "16+11";
+        jbenar.text = "27";
+        tj1.text = "23";
+        tj2.text = "27";
+        tj3.text = "26";
+    }
+
+    IEnumerator s162()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "16+11";
+        jbenar.text = "27";
+        tj1.text = "26";
+        tj2.text = "27";
+        tj3.text = "20";
+    }
+
+    /// <summary>
+    /// From here on ":" is the division sign. 81:3 is 27, because 3 times 27 is 81. The answer is
+    /// still compared as plain text.
+    /// </summary>
+    IEnumerator s163()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "26";
+        tj3.text = "28";
+    }
+
+    IEnumerator s164()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "21";
+        tj3.text = "20";
+    }
+
+    /// <summary>
+    /// 78:3 is 26, because 3 times 26 is 78.
+    /// </summary>
+    IEnumerator s165()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "27";
+        tj2.text = "28";
+        tj3.text = "26";
+    }
+
+    IEnumerator s166()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "21";
+        tj2.text = "29";
+        tj3.text = "26";
+    }
+
+    IEnumerator s167()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "29";
+        tj2.text = "26";
+        tj3.text = "22";
+    }
+
+    IEnumerator s168()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "26";
+        tj2.text = "22";
+        tj3.text = "28";
+    }
+
+    IEnumerator s169()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "28";
+        tj2.text = "26";
+        tj3.text = "27";
+    }
+
+    /// <summary>
+    /// 50:2 is 25. Together with s185 to s194 this question fills 15 indices, so it comes up about
+    /// three times as often as a single run of five.
+    /// </summary>
+    IEnumerator s170()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "27";
+        tj2.text = "25";
+        tj3.text = "20";
+    }
+
+    IEnumerator s171()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "21";
+        tj2.text = "26";
+        tj3.text = "25";
+    }
+
+    IEnumerator s172()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "27";
+        tj3.text = "26";
+    }
+
+    IEnumerator s173()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "26";
+        tj3.text = "29";
+    }
+
+    IEnumerator s174()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "21";
+        tj2.text = "26";
+        tj3.text = "25";
+    }
+
+    /// <summary>
+    /// 96:4 is 24, because 4 times 24 is 96. The same question returns in s290 to s294.
+    /// </summary>
+    IEnumerator s175()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "27";
+        tj2.text = "23";
+        tj3.text = "24";
+    }
+
+    IEnumerator s176()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "21";
+        tj2.text = "24";
+        tj3.text = "20";
+    }
+
+    IEnumerator s177()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "21";
+        tj2.text = "22";
+        tj3.text = "24";
+    }
+
+    IEnumerator s178()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "24";
+        tj2.text = "25";
+        tj3.text = "28";
+    }
+
+    IEnumerator s179()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "25";
+        tj2.text = "24";
+        tj3.text = "29";
+    }
+
+    /// <summary>
+    /// 69:3 is 23, shared by s180 to s184.
+    /// </summary>
+    IEnumerator s180()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "69:3";
+        jbenar.text = "23";
+        tj1.text = "24";
+        tj2.text = "23";
+        tj3.text = "25";
+    }
+
+    IEnumerator s181()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "69:3";
+        jbenar.text = "23";
+        tj1.text = "23";
+        tj2.text = "25";
+        tj3.text = "24";
+    }
+
+    IEnumerator s182()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "69:3";
+        jbenar.text = "23";
+        tj1.text = "21";
+        tj2.text = "24";
+        tj3.text = "23";
+    }
+
+    IEnumerator s183()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "69:3";
+        jbenar.text = "23";
+        tj1.text = "23";
+        tj2.text = "25";
+        tj3.text = "20";
+    }
+
+    IEnumerator s184()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "69:3";
+        jbenar.text = "23";
+        tj1.text = "24";
+        tj2.text = "23";
+        tj3.text = "20";
+    }
+
+    /// <summary>
+    /// 50:2 again, ten coroutines in a row from s185 to s194, all with the answer 25.
+    /// </summary>
+    IEnumerator s185()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "21";
+        tj3.text = "24";
+    }
+
+    IEnumerator s186()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "24";
+        tj3.text = "26";
+    }
+
+    IEnumerator s187()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "24";
+        tj2.text = "25";
+        tj3.text = "22";
+    }
+
+    IEnumerator s188()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "22";
+        tj2.text = "25";
+        tj3.text = "21";
+    }
+
+    IEnumerator s189()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "23";
+        tj3.text = "24";
+    }
+
+    IEnumerator s190()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "23";
+        tj2.text = "24";
+        tj3.text = "25";
+    }
+
+    IEnumerator s191()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "24";
+        tj2.text = "23";
+        tj3.text = "25";
+    }
+
+    IEnumerator s192()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "28";
+        tj2.text = "24";
+        tj3.text = "25";
+    }
+
+    IEnumerator s193()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "22";
+        tj3.text = "24";
+    }
+
+    IEnumerator s194()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "27";
+        tj2.text = "25";
+        tj3.text = "24";
+    }
+
+    /// <summary>
+    /// 78:3 again, with the answer 26.
+    /// </summary>
+    IEnumerator s195()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "25";
+        tj2.text = "21";
+        tj3.text = "26";
+    }
+
+    IEnumerator s196()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "23";
+        tj2.text = "25";
+        tj3.text = "26";
+    }
+
+    IEnumerator s197()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "23";
+        tj2.text = "26";
+        tj3.text = "25";
+    }
+
+    IEnumerator s198()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "24";
+        tj2.text = "20";
+        tj3.text = "26";
+    }
+
+    IEnumerator s199()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "26";
+        tj2.text = "21";
+        tj3.text = "22";
+    }
+
+    /// <summary>
+    /// 81:3 again, with the answer 27. With s163 and s164 this question spans seven indices.
+    /// </summary>
+    IEnumerator s200()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "23";
+        tj2.text = "26";
+        tj3.text = "27";
+    }
+
+    IEnumerator s201()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "28";
+        tj2.text = "26";
+        tj3.text = "27";
+    }
+
+    IEnumerator s202()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "29";
+        tj2.text = "27";
+        tj3.text = "26";
+    }
+
+    IEnumerator s203()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "20";
+        tj3.text = "25";
+    }
+
+    IEnumerator s204()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "23";
+        tj2.text = "27";
+        tj3.text = "26";
+    }
+
+    /// <summary>
+    /// 84:3 is 28. The same question returns in s260 to s264.
+    /// </summary>
+    IEnumerator s205()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "27";
+        tj3.text = "29";
+    }
+
+    IEnumerator s206()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "21";
+        tj2.text = "28";
+        tj3.text = "27";
+    }
+
+    IEnumerator s207()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "27";
+        tj2.text = "63";
+        tj3.text = "28";
+    }
+
+    IEnumerator s208()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "13";
+        tj3.text = "36";
+    }
+
+    IEnumerator s209()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "24";
+        tj3.text = "36";
+    }
+
+    /// <summary>
+    /// 87:3 is 29, shared by s210 to s214.
+    /// </summary>
+    IEnumerator s210()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "27";
+        tj2.text = "28";
+        tj3.text = "29";
+    }
+
+    IEnumerator s211()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "29";
+        tj2.text = "27";
+        tj3.text = "28";
+    }
+
+    IEnumerator s212()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "21";
+        tj2.text = "29";
+        tj3.text = "27";
+    }
+
+    IEnumerator s213()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "27";
+        tj2.text = "28";
+        tj3.text = "29";
+    }
+
+    IEnumerator s214()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "28";
+        tj2.text = "21";
+        tj3.text = "29";
+    }
+
+    /// <summary>
+    /// 30:1 is 30, since dividing by 1 leaves the number unchanged.
+    /// </summary>
+    IEnumerator s215()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "30:1";
+        jbenar.text = "30";
+        tj1.text = "19";
+        tj2.text = "30";
+        tj3.text = "10";
+    }
+
+    IEnumerator s216()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "30:1";
+        jbenar.text = "30";
+        tj1.text = "15";
+        tj2.text = "10";
+        tj3.text = "30";
+    }
+
+    IEnumerator s217()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "30:1";
+        jbenar.text = "30";
+        tj1.text = "10";
+        tj2.text = "78";
+        tj3.text = "30";
+    }
+
+    IEnumerator s218()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "30:1";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "16";
+        tj3.text = "18";
+    }
+
+    IEnumerator s219()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "30:1";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "19";
+        tj3.text = "10";
+    }
+
+    /// <summary>
+    /// 64:2 is 32, shared by s220 to s224.
+    /// </summary>
+    IEnumerator s220()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "64:2";
+        jbenar.text = "32";
+        tj1.text = "32";
+        tj2.text = "10";
+        tj3.text = "18";
+    }
+
+    IEnumerator s221()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "64:2";
+        jbenar.text = "32";
+        tj1.text = "18";
+        tj2.text = "10";
+        tj3.text = "32";
+    }
+
+    IEnumerator s222()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "64:2";
+        jbenar.text = "32";
+        tj1.text = "11";
+        tj2.text = "10";
+        tj3.text = "32";
+    }
+
+    IEnumerator s223()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "64:2";
+        jbenar.text = "32";
+        tj1.text = "10";
+        tj2.text = "32";
+        tj3.text = "19";
+    }
+
+    IEnumerator s224()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "64:2";
+        jbenar.text = "32";
+        tj1.text = "32";
+        tj2.text = "10";
+        tj3.text = "23";
+    }
+
+    /// <summary>
+    /// 76:2 is 38. This is a different problem from 76:4 further on, which gives 19.
+    /// </summary>
+    IEnumerator s225()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "76:2";
+        jbenar.text = "38";
+        tj1.text = "29";
+        tj2.text = "38";
+        tj3.text = "10";
+    }
+
+    IEnumerator s226()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "76:2";
+        jbenar.text = "38";
+        tj1.text = "38";
+        tj2.text = "36";
+        tj3.text = "35";
+    }
+
+    IEnumerator s227()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "76:2";
+        jbenar.text = "38";
+        tj1.text = "37";
+        tj2.text = "38";
+        tj3.text = "19";
+    }
+
+    IEnumerator s228()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "76:2";
+        jbenar.text = "38";
+        tj1.text = "20";
+        tj2.text = "37";
+        tj3.text = "38";
+    }
+
+    IEnumerator s229()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "76:2";
+        jbenar.text = "38";
+        tj1.text = "11";
+        tj2.text = "38";
+        tj3.text = "10";
+    }
+
+    /// <summary>
+    /// 72:2 is 36. With s240 to s244 and s250 to s254 this question fills 15 indices.
+    /// </summary>
+    IEnumerator s230()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "36";
+        tj2.text = "37";
+        tj3.text = "38";
+    }
+
+    IEnumerator s231()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "36";
+        tj2.text = "38";
+        tj3.text = "26";
+    }
+
+    IEnumerator s232()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "36";
+        tj2.text = "47";
+        tj3.text = "26";
+    }
+
+    IEnumerator s233()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "17";
+        tj2.text = "36";
+        tj3.text = "38";
+    }
+
+    IEnumerator s234()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "36";
+        tj2.text = "32";
+        tj3.text = "34";
+    }
+
+    /// <summary>
+    /// 74:2 is 37. The same question returns in s255 to s259.
+    /// </summary>
+    IEnumerator s235()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "74:2";
+        jbenar.text = "37";
+        tj1.text = "37";
+        tj2.text = "38";
+        tj3.text = "36";
+    }
+
+    IEnumerator s236()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "74:2";
+        jbenar.text = "37";
+        tj1.text = "31";
+        tj2.text = "37";
+        tj3.text = "36";
+    }
+
+    IEnumerator s237()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "74:2";
+        jbenar.text = "37";
+        tj1.text = "39";
+        tj2.text = "36";
+        tj3.text = "37";
+    }
+
+    IEnumerator s238()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "74:2";
+        jbenar.text = "37";
+        tj1.text = "37";
+        tj2.text = "32";
+        tj3.text = "38";
+    }
+
+    IEnumerator s239()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "74:2";
+        jbenar.text = "37";
+        tj1.text = "38";
+        tj2.text = "36";
+        tj3.text = "37";
+    }
+
+    /// <summary>
+    /// 72:2 again, with the answer 36.
+    /// </summary>
+    IEnumerator s240()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "37";
+        tj2.text = "35";
+        tj3.text = "36";
+    }
+
+    IEnumerator s241()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "31";
+        tj2.text = "36";
+        tj3.text = "35";
+    }
+
+    IEnumerator s242()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "35";
+        tj2.text = "37";
+        tj3.text = "36";
+    }
+
+    IEnumerator s243()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "35";
+        tj2.text = "36";
+        tj3.text = "39";
+    }
+
+    IEnumerator s244()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "31";
+        tj2.text = "36";
+        tj3.text = "35";
+    }
+
+    /// <summary>
+    /// 70:2 is 35, shared by s245 to s249.
+    /// </summary>
+    IEnumerator s245()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "70:2";
+        jbenar.text = "35";
+        tj1.text = "37";
+        tj2.text = "35";
+        tj3.text = "34";
+    }
+
+    IEnumerator s246()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "70:2";
+        jbenar.text = "35";
+        tj1.text = "31";
+        tj2.text = "34";
+        tj3.text = "35";
+    }
+
+    IEnumerator s247()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "70:2";
+        jbenar.text = "35";
+        tj1.text = "31";
+        tj2.text = "35";
+        tj3.text = "34";
+    }
+
+    IEnumerator s248()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "70:2";
+        jbenar.text = "35";
+        tj1.text = "34";
+        tj2.text = "35";
+        tj3.text = "38";
+    }
+
+    IEnumerator s249()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "70:2";
+        jbenar.text = "35";
+        tj1.text = "35";
+        tj2.text = "34";
+        tj3.text = "30";
+    }
+
+    /// <summary>
+    /// 72:2 again, the third run with the answer 36.
+    /// </summary>
+    IEnumerator s250()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "32";
+        tj2.text = "36";
+        tj3.text = "34";
+    }
+
+    IEnumerator s251()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "33";
+        tj2.text = "34";
+        tj3.text = "36";
+    }
+
+    IEnumerator s252()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "36";
+        tj2.text = "33";
+        tj3.text = "32";
+    }
+
+    IEnumerator s253()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "36";
+        tj2.text = "34";
+        tj3.text = "31";
+    }
+
+    IEnumerator s254()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "72:2";
+        jbenar.text = "36";
+        tj1.text = "31";
+        tj2.text = "33";
+        tj3.text = "36";
+    }
+
+    /// <summary>
+    /// 74:2 again, with the answer 37.
+    /// </summary>
+    IEnumerator s255()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "74:2";
+        jbenar.text = "37";
+        tj1.text = "33";
+        tj2.text = "37";
+        tj3.text = "35";
+    }
+
+    IEnumerator s256()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "74:2";
+        jbenar.text = "37";
+        tj1.text = "34";
+        tj2.text = "37";
+        tj3.text = "35";
+    }
+
+    IEnumerator s257()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "74:2";
+        jbenar.text = "37";
+        tj1.text = "38";
+        tj2.text = "34";
+        tj3.text = "37";
+    }
+
+    IEnumerator s258()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "74:2";
+        jbenar.text = "37";
+        tj1.text = "35";
+        tj2.text = "37";
+        tj3.text = "34";
+    }
+
+    IEnumerator s259()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "74:2";
+        jbenar.text = "37";
+        tj1.text = "37";
+        tj2.text = "35";
+        tj3.text = "39";
+    }
+
+    /// <summary>
+    /// 84:3 again, with the answer 28.
+    /// </summary>
+    IEnumerator s260()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "20";
+        tj2.text = "21";
+        tj3.text = "28";
+    }
+
+    IEnumerator s261()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "25";
+        tj3.text = "21";
+    }
+
+    IEnumerator s262()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "23";
+        tj2.text = "28";
+        tj3.text = "22";
+    }
+
+    IEnumerator s263()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "20";
+        tj3.text = "29";
+    }
+
+    IEnumerator s264()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "21";
+        tj3.text = "22";
+    }
+
+    /// <summary>
+    /// 92:2 is 46, the largest answer in the table.
+    /// </summary>
+    IEnumerator s265()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "92:2";
+        jbenar.text = "46";
+        tj1.text = "46";
+        tj2.text = "49";
+        tj3.text = "40";
+    }
+
+    IEnumerator s266()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "92:2";
+        jbenar.text = "46";
+        tj1.text = "49";
+        tj2.text = "46";
+        tj3.text = "47";
+    }
+
+    IEnumerator s267()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "92:2";
+        jbenar.text = "46";
+        tj1.text = "49";
+        tj2.text = "47";
+        tj3.text = "46";
+    }
+
+    IEnumerator s268()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "92:2";
+        jbenar.text = "46";
+        tj1.text = "47";
+        tj2.text = "49";
+        tj3.text = "46";
+    }
+
+    IEnumerator s269()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "92:2";
+        jbenar.text = "46";
+        tj1.text = "43";
+        tj2.text = "49";
+        tj3.text = "46";
+    }
+
+    /// <summary>
+    /// 80:2 is 40. This is a different problem from 80:5 further on, which gives 16.
+    /// </summary>
+    IEnumerator s270()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:2";
+        jbenar.text = "40";
+        tj1.text = "40";
+        tj2.text = "39";
+        tj3.text = "19";
+    }
+
+    IEnumerator s271()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:2";
+        jbenar.text = "40";
+        tj1.text = "40";
+        tj2.text = "18";
+        tj3.text = "37";
+    }
+
+    IEnumerator s272()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:2";
+        jbenar.text = "40";
+        tj1.text = "41";
+        tj2.text = "40";
+        tj3.text = "50";
+    }
+
+    IEnumerator s273()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:2";
+        jbenar.text = "40";
+        tj1.text = "23";
+        tj2.text = "40";
+        tj3.text = "46";
+    }
+
+    IEnumerator s274()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:2";
+        jbenar.text = "40";
+        tj1.text = "50";
+        tj2.text = "40";
+        tj3.text = "16";
+    }
+
+    /// <summary>
+    /// 90:3 is 30, shared by s275 to s279.
+    /// </summary>
+    IEnumerator s275()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "90:3";
+        jbenar.text = "30";
+        tj1.text = "17";
+        tj2.text = "30";
+        tj3.text = "91";
+    }
+
+    IEnumerator s276()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "90:3";
+        jbenar.text = "30";
+        tj1.text = "19";
+        tj2.text = "30";
+        tj3.text = "28";
+    }
+
+    IEnumerator s277()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "90:3";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "49";
+        tj3.text = "27";
+    }
+
+    IEnumerator s278()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "90:3";
+        jbenar.text = "30";
+        tj1.text = "17";
+        tj2.text = "30";
+        tj3.text = "19";
+    }
+
+    IEnumerator s279()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "90:3";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "21";
+        tj3.text = "19";
+    }
+
+    /// <summary>
+    /// 76:4 is 19, because 4 times 19 is 76.
+    /// </summary>
+    IEnumerator s280()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "76:4";
+        jbenar.text = "19";
+        tj1.text = "19";
+        tj2.text = "13";
+        tj3.text = "10";
+    }
+
+    IEnumerator s281()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "76:4";
+        jbenar.text = "19";
+        tj1.text = "11";
+        tj2.text = "18";
+        tj3.text = "19";
+    }
+
+    IEnumerator s282()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "76:4";
+        jbenar.text = "19";
+        tj1.text = "17";
+        tj2.text = "19";
+        tj3.text = "29";
+    }
+
+    IEnumerator s283()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "76:4";
+        jbenar.text = "19";
+        tj1.text = "34";
+        tj2.text = "16";
+        tj3.text = "19";
+    }
+
+    IEnumerator s284()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "76:4";
+        jbenar.text = "19";
+        tj1.text = "36";
+        tj2.text = "19";
+        tj3.text = "56";
+    }
+
+    /// <summary>
+    /// 64:4 is 16, shared by s285 to s289.
+    /// </summary>
+    IEnumerator s285()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "64:4";
+        jbenar.text = "16";
+        tj1.text = "19";
+        tj2.text = "10";
+        tj3.text = "16";
+    }
+
+    IEnumerator s286()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "64:4";
+        jbenar.text = "16";
+        tj1.text = "12";
+        tj2.text = "17";
+        tj3.text = "16";
+    }
+
+    IEnumerator s287()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "64:4";
+        jbenar.text = "16";
+        tj1.text = "17";
+        tj2.text = "25";
+        tj3.text = "16";
+    }
+
+    IEnumerator s288()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "64:4";
+        jbenar.text = "16";
+        tj1.text = "17";
+        tj2.text = "15";
+        tj3.text = "16";
+    }
+
+    IEnumerator s289()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "64:4";
+        jbenar.text = "16";
+        tj1.text = "17";
+        tj2.text = "16";
+        tj3.text = "27";
+    }
+
+    /// <summary>
+    /// 96:4 is 24, the same question and answer as s175 to s179.
+    /// </summary>
+    IEnumerator s290()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "24";
+        tj2.text = "21";
+        tj3.text = "27";
+    }
+
+    IEnumerator s291()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "22";
+        tj2.text = "24";
+        tj3.text = "38";
+    }
+
+    IEnumerator s292()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "23";
+        tj2.text = "24";
+        tj3.text = "27";
+    }
+
+    IEnumerator s293()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "45";
+        tj2.text = "24";
+        tj3.text = "21";
+    }
+
+    IEnumerator s294()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "26";
+        tj2.text = "24";
+        tj3.text = "25";
+    }
+
+    /// <summary>
+    /// 36:4 is 9, the first single-digit answer. It must be written as "9", not "09", to match the
+    /// choice text.
+    /// </summary>
+    IEnumerator s295()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "36:4";
+        jbenar.text = "9";
+        tj1.text = "8";
+        tj2.text = "7";
+        tj3.text = "9";
+    }
+
+    IEnumerator s296()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "36:4";
+        jbenar.text = "9";
+        tj1.text = "9";
+        tj2.text = "8";
+        tj3.text = "4";
+    }
+
+    IEnumerator s297()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "36:4";
+        jbenar.text = "9";
+        tj1.text = "8";
+        tj2.text = "7";
+        tj3.text = "9";
+    }
+
+    IEnumerator s298()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "36:4";
+        jbenar.text = "9";
+        tj1.text = "8";
+        tj2.text = "6";
+        tj3.text = "9";
+    }
+
+    IEnumerator s299()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "36:4";
+        jbenar.text = "9";
+        tj1.text = "6";
+        tj2.text = "8";
+        tj3.text = "9";
+    }
+
+    /// <summary>
+    /// 80:5 is 16, because 5 times 16 is 80.
+    /// </summary>
+    IEnumerator s300()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:5";
+        jbenar.text = "16";
+        tj1.text = "17";
+        tj2.text = "19";
+        tj3.text = "16";
+    }
+
+    IEnumerator s301()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:5";
+        jbenar.text = "16";
+        tj1.text = "16";
+        tj2.text = "18";
+        tj3.text = "26";
+    }
+
+    IEnumerator s302()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:5";
+        jbenar.text = "16";
+        tj1.text = "19";
+        tj2.text = "16";
+        tj3.text = "17";
+    }
+
+    IEnumerator s303()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:5";
+        jbenar.text = "16";
+        tj1.text = "17";
+        tj2.text = "19";
+        tj3.text = "16";
+    }
+
+    IEnumerator s304()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:5";
+        jbenar.text = "16";
+        tj1.text = "19";
+        tj2.text = "16";
+        tj3.text = "18";
+    }
+
+    /// <summary>
+    /// 68:2 is 34. The choice "0" is compared as text like any other.
+    /// </summary>
+    IEnumerator s305()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "68:2";
+        jbenar.text = "34";
+        tj1.text = "34";
+        tj2.text = "0";
+        tj3.text = "43";
+    }
+
+    IEnumerator s306()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "68:2";
+        jbenar.text = "34";
+        tj1.text = "34";
+        tj2.text = "43";
+        tj3.text = "0";
+    }
+
+    IEnumerator s307()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "68:2";
+        jbenar.text = "34";
+        tj1.text = "35";
+        tj2.text = "0";
+        tj3.text = "34";
+    }
+
+    IEnumerator s308()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "68:2";
+        jbenar.text = "34";
+        tj1.text = "34";
+        tj2.text = "50";
+        tj3.text = "39";
+    }
+
+    IEnumerator s309()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "68:2";
+        jbenar.text = "34";
+        tj1.text = "10";
+        tj2.text = "34";
+        tj3.text = "59";
+    }
+
+    /// <summary>
+    /// 78:3 again, with the answer 26.
+    /// </summary>
+    IEnumerator s310()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "28";
+        tj2.text = "20";
+        tj3.text = "26";
+    }
+
+    IEnumerator s311()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "26";
+        tj2.text = "22";
+        tj3.text = "23";
+    }
+
+    IEnumerator s312()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "22";
+        tj2.text = "27";
+        tj3.text = "26";
+    }
+
+    IEnumerator s313()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "24";
+        tj2.text = "20";
+        tj3.text = "26";
+    }
+
+    IEnumerator s314()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "22";
+        tj2.text = "26";
+        tj3.text = "23";
+    }
+
+    /// <summary>
+    /// 88:2 is 44, shared by s315 to s319.
+    /// </summary>
+    IEnumerator s315()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "88:2";
+        jbenar.text = "44";
+        tj1.text = "44";
+        tj2.text = "49";
+        tj3.text = "40";
+    }
+
+    IEnumerator s316()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "88:2";
+        jbenar.text = "44";
+        tj1.text = "49";
+        tj2.text = "44";
+        tj3.text = "42";
+    }
+
+    IEnumerator s317()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "88:2";
+        jbenar.text = "44";
+        tj1.text = "44";
+        tj2.text = "55";
+        tj3.text = "66";
+    }
+
+    IEnumerator s318()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "88:2";
+        jbenar.text = "44";
+        tj1.text = "33";
+        tj2.text = "44";
+        tj3.text = "94";
+    }
+
+    IEnumerator s319()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "88:2";
+        jbenar.text = "44";
+        tj1.text = "34";
+        tj2.text = "44";
+        tj3.text = "21";
+    }
+
+    /// <summary>
+    /// 44:11 is 4. This is the only problem with a two-digit divisor, and it has a single-digit
+    /// answer.
+    /// </summary>
+    IEnumerator s320()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "44:11";
+        jbenar.text = "4";
+        tj1.text = "3";
+        tj2.text = "4";
+        tj3.text = "2";
+    }
+
+    IEnumerator s321()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "44:11";
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "9";
+        tj3.text = "5";
+    }
+
+    IEnumerator s322()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "44:11";
+        jbenar.text = "4";
+        tj1.text = "9";
+        tj2.text = "4";
+        tj3.text = "7";
+    }
+
+    IEnumerator s323()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "44:11";
+        jbenar.text = "4";
+        tj1.text = "5";
+        tj2.text = "1";
+        tj3.text = "4";
+    }
+
+    IEnumerator s324()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "44:11";
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "2";
+        tj3.text = "5";
+    }
+}

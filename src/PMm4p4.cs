@@ -1,0 +1,29 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+/// <summary>
+/// Attached to a fourth touch target. It forwards each press to jawabP4 on the quiz controller.
+/// </summary>
+public class PMm4p4 : MonoBehaviour, IPointerDownHandler
+{
+    public GameObject pointerPress;
+    public Mm4p theMm4p;
+
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+
+    }
+
+    /// <summary>
+    /// Runs on pointer down. theMm4p must be assigned in the Inspector before any tap.
+    /// </summary>
+    public void OnPointerDown(PointerEventData pointerPress)
+    {
+        theMm4p.jawabP4();
+    }
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+using UnityEngine.EventSystems;
+
+/// <summary>
+/// Forwards a press on this object to PBm4p.jawab. thePBm4p must be assigned or a press throws.
+/// </summary>
+public class PPBm4p1 : MonoBehaviour, IPointerDownHandler
+{
+    public GameObject pointerPress;
+    public PBm4p thePBm4p;
+
+    // Use this for initialization
+    void Start()
+    {
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+
+    public void OnPointerDown(PointerEventData pointerPress)
+
+    {
+        // Runs on press down, not release, so a drag that starts here still counts as an answer.
+        thePBm4p.jawab();
+    }
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+/// <summary>
+/// Forwards a press on this button to thePMm4p.jawab. thePMm4p must be assigned in the Inspector,
+/// or the press throws a NullReferenceException.
+/// </summary>
+public class PPMm4p1 : MonoBehaviour, IPointerDownHandler
+{
+    public GameObject pointerPress;
+    public PMm4p thePMm4p;
+    private void Start()
+    {
+    }
+
+    private void Update()
+    {
+    }
+
+    /// <summary>
+    /// This fires on press, not release. The event data is not used.
+    /// </summary>
+    public void OnPointerDown(PointerEventData pointerPress)
+    {
+        thePMm4p.jawab();
+    }
+}

@@ -1,0 +1,30 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
+
+/// <summary>
+/// Forwards a press on the fourth target to theXBe4p.jawabP4, which must be assigned.
+/// </summary>
+public class PXBe4p4 : MonoBehaviour, IPointerDownHandler
+{
+	public GameObject pointerPress;
+	public XBe4p theXBe4p;
+
+
+	// Use this for initialization
+	void Start ()
+	{
+		
+	}
+	
+	// Update is called once per frame
+	void Update ()
+	{
+		
+	}
+	public void OnPointerDown(PointerEventData pointerPress)
+	{
+		// Fires on press, not release.
+		theXBe4p.jawabP4();
+	}
+}

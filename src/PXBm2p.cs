@@ -1,0 +1,7626 @@
+using UnityEngine;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+/// <summary>
+/// Quiz controller for both players. Player 1's question and choice texts are the source, and
+/// Update copies them to player 2's texts every frame. Both players are judged against the same
+/// jbenar, so only one question is live for both at any time.
+/// </summary>
+public class PXBm2p : MonoBehaviour {
+    /// <summary>
+    /// Receives tambah and minus for player 1, and tambahP2 and minusP2 for player 2, always with
+    /// an amount of 1. It has to be assigned in the scene, because judging an answer calls it
+    /// without a null check.
+    /// </summary>
+    public ScoreBro theScoreBro;
+    /// <summary>
+    /// The question text, such as "5+6", "92:4" or "8x7". Only the sN coroutines write it. ":"
+    /// marks division and a lowercase "x" marks multiplication.
+    /// </summary>
+    public Text ts;
+    /// <summary>
+    /// tj1, tj2 and tj3 are the three choice texts. Each sN writes all three in the same frame, and
+    /// one of them carries the same text as jbenar.
+    /// </summary>
+    public Text tj1;
+    public Text tj2;
+    public Text tj3;
+    /// <summary>
+    /// jawab compares tmyj with jbenar. This class never writes tmyj, so whatever sets it must do
+    /// so before jawab is called.
+    /// </summary>
+    public Text tmyj;
+    /// <summary>
+    /// Holds the answer text for the question now on screen, and both jawab and jawabP2 compare
+    /// against it. It has to change together with ts and the choices. Every sN sets it after its
+    /// wait and before the choices, with no yield in between.
+    /// </summary>
+    public Text jbenar;
+    /// <summary>
+    /// ws is public, so Unity serializes it and it shows in the Inspector. Start and every Update
+    /// overwrite it, so a value set there never lasts.
+    /// </summary>
+    public int ws;
+    /// <summary>
+    /// Played on every correct answer from either player. Animation.Play() with no argument plays
+    /// the component's default clip.
+    /// </summary>
+    public Animation animasi;
+    /// <summary>
+    /// Player 2's copies of the question and choices. Update overwrites tsP2 and tj1P2 to tj3P2
+    /// each frame from player 1's texts, so anything written to them directly is lost on the next
+    /// frame.
+    /// </summary>
+    public Text tsP2;
+    public Text tj1P2;
+    public Text tj2P2;
+    public Text tj3P2;
+    /// <summary>
+    /// tmyjP2 is not mirrored. It is player 2's own value, and jawabP2 compares it with jbenar.
+    /// </summary>
+    public Text tmyjP2;
+    // Use this for initialization
+    void Start () {
+      // Start runs once, before the first Update. The int overload of Random.Range excludes its
+      // upper bound, so ws is drawn from 0 to 323, each value with a 1 in 324 chance.
+      ws = UnityEngine.Random.Range(0, 324); 
+        // Starts the coroutine whose number equals ws. The first question appears only after that
+        // coroutine's 0.6 s wait, and until then the texts keep whatever the scene gave them. A
+        // value with no matching branch starts nothing, and the scene texts stay.
+        if(ws == 0)
+        {
+            StartCoroutine(s0());
+        }
+      if(ws == 1)
+      {
+          StartCoroutine(s1());
+      }
+      if(ws == 2)
+      {
+          StartCoroutine(s2());
+      }
+      if(ws == 3)
+      {
+          StartCoroutine(s3());
+      }
+      if(ws == 4)
+      {
+          StartCoroutine(s4());
+      }
+      if(ws == 5)
+      {
+          StartCoroutine(s5());
+      }
+      if(ws == 6)
+      {
+          StartCoroutine(s6());
+      }
+      if(ws == 7)
+      {
+          StartCoroutine(s7());
+      }
+      if(ws == 8)
+      {
+          StartCoroutine(s8());
+      }
+      if(ws == 9)
+      {
+          StartCoroutine(s9());
+      }
+
+      if(ws == 10)
+      {
+          StartCoroutine(s10());
+      }
+      if(ws == 11)
+      {
+          StartCoroutine(s11());
+      }
+      if(ws == 12)
+      {
+          StartCoroutine(s12());
+      }
+      if(ws == 13)
+      {
+          StartCoroutine(s13());
+      }
+      if(ws == 14)
+      {
+          StartCoroutine(s14());
+      }
+
+      if(ws == 15)
+      {
+          StartCoroutine(s15());
+      }
+      if(ws == 16)
+      {
+          StartCoroutine(s16());
+      }
+      if(ws == 17)
+      {
+          StartCoroutine(s17());
+      }
+      if(ws == 18)
+      {
+          StartCoroutine(s18());
+      }
+      if(ws == 19)
+      {
+          StartCoroutine(s19());
+      }
+
+      if(ws == 20)
+      {
+          StartCoroutine(s20());
+      }
+      if(ws == 21)
+      {
+          StartCoroutine(s21());
+      }
+      if(ws == 22)
+      {
+          StartCoroutine(s22());
+      }
+      if(ws == 23)
+      {
+          StartCoroutine(s23());
+      }
+      if(ws == 24)
+      {
+          StartCoroutine(s24());
+      }
+      if(ws == 25)
+      {
+          StartCoroutine(s25());
+      }
+      if(ws == 26)
+      {
+          StartCoroutine(s26());
+      }
+      if(ws == 27)
+      {
+          StartCoroutine(s27());
+      }
+      if(ws == 28)
+      {
+          StartCoroutine(s28());
+      }
+      if(ws == 29)
+      {
+          StartCoroutine(s29());
+      }
+
+      if(ws == 30)
+      {
+          StartCoroutine(s30());
+      }
+      if(ws == 31)
+      {
+          StartCoroutine(s31());
+      }
+      if(ws == 32)
+      {
+          StartCoroutine(s32());
+      }
+      if(ws == 33)
+      {
+          StartCoroutine(s33());
+      }
+      if(ws == 34)
+      {
+          StartCoroutine(s34());
+      }
+
+      if(ws == 35)
+      {
+          StartCoroutine(s35());
+      }
+      if(ws == 36)
+      {
+          StartCoroutine(s36());
+      }
+      if(ws == 37)
+      {
+          StartCoroutine(s37());
+      }
+      if(ws == 38)
+      {
+          StartCoroutine(s38());
+      }
+      if(ws == 39)
+      {
+          StartCoroutine(s39());
+      }
+      if(ws == 40)
+      {
+          StartCoroutine(s40());
+      }
+      if(ws == 41)
+      {
+          StartCoroutine(s41());
+      }
+      if(ws == 42)
+      {
+          StartCoroutine(s42());
+      }
+      if(ws == 43)
+      {
+          StartCoroutine(s43());
+      }
+      if(ws == 44)
+      {
+          StartCoroutine(s44());
+      }
+
+      if(ws == 45)
+      {
+          StartCoroutine(s45());
+      }
+      if(ws == 46)
+      {
+          StartCoroutine(s46());
+      }
+      if(ws == 47)
+      {
+          StartCoroutine(s47());
+      }
+      if(ws == 48)
+      {
+          StartCoroutine(s48());
+      }
+      if(ws == 49)
+      {
+          StartCoroutine(s49());
+      }
+      if(ws == 50)
+      {
+          StartCoroutine(s50());
+      }
+      if(ws == 51)
+      {
+          StartCoroutine(s51());
+      }
+      if(ws == 52)
+      {
+          StartCoroutine(s52());
+      }
+      if(ws == 53)
+      {
+          StartCoroutine(s53());
+      }
+      if(ws == 54)
+      {
+          StartCoroutine(s54());
+      }
+
+      if(ws == 55)
+      {
+          StartCoroutine(s55());
+      }
+      if(ws == 56)
+      {
+          StartCoroutine(s56());
+      }
+      if(ws == 57)
+      {
+          StartCoroutine(s57());
+      }
+      if(ws == 58)
+      {
+          StartCoroutine(s58());
+      }
+      if(ws == 59)
+      {
+          StartCoroutine(s59());
+      }
+      if(ws == 60)
+      {
+          StartCoroutine(s60());
+      }
+      if(ws == 61)
+      {
+          StartCoroutine(s61());
+      }
+      if(ws == 62)
+      {
+          StartCoroutine(s62());
+      }
+      if(ws == 63)
+      {
+          StartCoroutine(s63());
+      }
+      if(ws == 64)
+      {
+          StartCoroutine(s64());
+      }
+      if(ws == 65)
+      {
+          StartCoroutine(s65());
+      }
+
+      if(ws == 67)
+      {
+          StartCoroutine(s67());
+      }
+
+      if (ws == 68)
+      {
+          StartCoroutine(s68());
+      }
+      if (ws == 69)
+      {
+          StartCoroutine(s69());
+      }
+
+      if (ws == 70)
+      {
+          StartCoroutine(s70());
+      }
+      if (ws == 71)
+      {
+          StartCoroutine(s71());
+      }
+      if (ws == 72)
+      {
+          StartCoroutine(s72());
+      }
+      if (ws == 73)
+      {
+          StartCoroutine(s73());
+      }
+      if (ws == 74)
+      {
+          StartCoroutine(s74());
+      }
+      if (ws == 75)
+      {
+          StartCoroutine(s75());
+      }
+      if (ws == 76)
+      {
+          StartCoroutine(s76());
+      }
+      if (ws == 77)
+      {
+          StartCoroutine(s77());
+      }
+      if (ws == 78)
+      {
+          StartCoroutine(s78());
+      }
+      if (ws == 79)
+      {
+          StartCoroutine(s79());
+      }
+
+      if (ws == 80)
+      {
+          StartCoroutine(s80());
+      }
+      if (ws == 81)
+      {
+          StartCoroutine(s81());
+      }
+
+
+      if (ws == 82)
+      {
+          StartCoroutine(s82());
+      }
+      if (ws == 83)
+      {
+          StartCoroutine(s83());
+      }
+      if (ws == 84)
+      {
+          StartCoroutine(s84());
+      }
+      if (ws == 85)
+      {
+          StartCoroutine(s85());
+      }
+      if (ws == 86)
+      {
+          StartCoroutine(s86());
+      }
+      if (ws == 87)
+      {
+          StartCoroutine(s87());
+      }
+      if (ws == 88)
+      {
+          StartCoroutine(s88());
+      }
+      if (ws == 89)
+      {
+          StartCoroutine(s89());
+      }
+      if (ws == 90)
+      {
+          StartCoroutine(s90());
+      }
+      if (ws == 91)
+      {
+          StartCoroutine(s91());
+      }
+      if (ws == 92)
+      {
+          StartCoroutine(s92());
+      }
+      if (ws == 93)
+      {
+          StartCoroutine(s93());
+      }
+      if (ws == 94)
+      {
+          StartCoroutine(s94());
+      }
+      if (ws == 95)
+      {
+          StartCoroutine(s95());
+      }
+      if (ws == 96)
+      {
+          StartCoroutine(s96());
+      }
+      if (ws == 97)
+      {
+          StartCoroutine(s97());
+      }
+      if (ws == 98)
+      {
+          StartCoroutine(s98());
+      }
+      if (ws == 99)
+      {
+          StartCoroutine(s99());
+      }
+      if (ws == 100)
+      {
+          StartCoroutine(s100());
+      }
+      if (ws == 101)
+      {
+          StartCoroutine(s101());
+      }
+      if (ws == 102)
+      {
+          StartCoroutine(s102());
+      }
+      if (ws == 103)
+      {
+          StartCoroutine(s103());
+      }
+      if (ws == 104)
+      {
+          StartCoroutine(s104());
+      }
+      if (ws == 105)
+      {
+          StartCoroutine(s105());
+      }
+      if (ws == 106)
+      {
+          StartCoroutine(s106());
+      }
+      if (ws == 107)
+      {
+          StartCoroutine(s107());
+      }
+      if (ws == 108)
+      {
+          StartCoroutine(s108());
+      }
+      if (ws == 109)
+      {
+          StartCoroutine(s109());
+      }
+      if (ws == 110)
+      {
+          StartCoroutine(s110());
+      }
+      if (ws == 111)
+      {
+          StartCoroutine(s111());
+      }
+      if (ws == 112)
+      {
+          StartCoroutine(s112());
+      }
+      if (ws == 113)
+      {
+          StartCoroutine(s113());
+      }
+      if (ws == 114)
+      {
+          StartCoroutine(s114());
+      }
+      if (ws == 115)
+      {
+          StartCoroutine(s115());
+      }
+      if (ws == 116)
+      {
+          StartCoroutine(s116());
+      }
+      if (ws == 117)
+      {
+          StartCoroutine(s117());
+      }
+      if (ws == 118)
+      {
+          StartCoroutine(s118());
+      }
+      if (ws == 119)
+      {
+          StartCoroutine(s119());
+      }
+      if (ws == 120)
+      {
+          StartCoroutine(s120());
+      }
+      if (ws == 121)
+      {
+          StartCoroutine(s121());
+      }
+      if (ws == 122)
+      {
+          StartCoroutine(s122());
+      }
+      if (ws == 123)
+      {
+          StartCoroutine(s123());
+      }
+      if (ws == 124)
+      {
+          StartCoroutine(s124());
+      }
+      if (ws == 125)
+      {
+          StartCoroutine(s125());
+      }
+      if (ws == 126)
+      {
+          StartCoroutine(s126());
+      }
+      if (ws == 127)
+      {
+          StartCoroutine(s127());
+      }
+      if (ws == 128)
+      {
+          StartCoroutine(s128());
+      }
+      if (ws == 129)
+      {
+          StartCoroutine(s129());
+      }
+      if (ws == 130)
+      {
+          StartCoroutine(s130());
+      }
+      if (ws == 131)
+      {
+          StartCoroutine(s131());
+      }
+
+      if (ws == 132)
+      {
+          StartCoroutine(s132());
+      }
+      if (ws == 133)
+      {
+          StartCoroutine(s133());
+      }
+      if (ws == 134)
+      {
+          StartCoroutine(s134());
+      }
+      if (ws == 135)
+      {
+          StartCoroutine(s135());
+      }
+      if (ws == 136)
+      {
+          StartCoroutine(s136());
+      }
+      if (ws == 137)
+      {
+          StartCoroutine(s137());
+      }
+      if (ws == 138)
+      {
+          StartCoroutine(s138());
+      }
+      if (ws == 139)
+      {
+          StartCoroutine(s139());
+      }
+      if (ws == 140)
+      {
+          StartCoroutine(s140());
+      }
+      if (ws == 141)
+      {
+          StartCoroutine(s141());
+      }
+      if (ws == 142)
+      {
+          StartCoroutine(s142());
+      }
+      if (ws == 143)
+      {
+          StartCoroutine(s143());
+      }
+      if (ws == 144)
+      {
+          StartCoroutine(s144());
+      }
+
+      if (ws == 145)
+      {
+          StartCoroutine(s145());
+      }
+      if (ws == 146)
+      {
+          StartCoroutine(s146());
+      }
+      if (ws == 147)
+      {
+          StartCoroutine(s147());
+      }
+      if (ws == 148)
+      {
+          StartCoroutine(s148());
+      }
+      if (ws == 149)
+      {
+          StartCoroutine(s149());
+      }
+      if (ws == 150)
+      {
+          StartCoroutine(s150());
+      }
+      if (ws == 151)
+      {
+          StartCoroutine(s151());
+      }
+      if (ws == 152)
+      {
+          StartCoroutine(s152());
+      }
+      if (ws == 153)
+      {
+          StartCoroutine(s153());
+      }
+      if (ws == 154)
+      {
+          StartCoroutine(s154());
+      }
+      if (ws == 155)
+      {
+          StartCoroutine(s155());
+      }
+      if (ws == 156)
+      {
+          StartCoroutine(s156());
+      }
+      if (ws == 157)
+      {
+          StartCoroutine(s157());
+      }
+      if (ws == 158)
+      {
+          StartCoroutine(s158());
+      }
+      if (ws == 159)
+      {
+          StartCoroutine(s159());
+      }
+      if (ws == 160)
+      {
+          StartCoroutine(s160());
+      }
+      if (ws == 161)
+      {
+          StartCoroutine(s161());
+      }
+      if (ws == 162)
+      {
+          StartCoroutine(s162());
+      }
+      if (ws == 163)
+      {
+          StartCoroutine(s163());
+      }
+      if (ws == 164)
+      {
+          StartCoroutine(s164());
+      }
+      if (ws == 165)
+      {
+          StartCoroutine(s165());
+      }
+
+      if (ws == 167)
+      {
+          StartCoroutine(s167());
+      }
+
+      if (ws == 168)
+      {
+          StartCoroutine(s168());
+      }
+
+      if (ws == 169)
+      {
+          StartCoroutine(s169());
+      }
+
+      if (ws == 170)
+      {
+          StartCoroutine(s170());
+      }
+
+      if (ws == 171)
+      {
+          StartCoroutine(s171());
+      }
+
+      if (ws == 172)
+      {
+          StartCoroutine(s172());
+      }
+
+      if (ws == 173)
+      {
+          StartCoroutine(s173());
+      }
+
+      if (ws == 174)
+      {
+          StartCoroutine(s174());
+      }
+
+      if (ws == 175)
+      {
+          StartCoroutine(s175());
+      }
+
+      if (ws == 176)
+      {
+          StartCoroutine(s176());
+      }
+
+      if (ws == 177)
+      {
+          StartCoroutine(s177());
+      }
+
+      if (ws == 178)
+      {
+          StartCoroutine(s178());
+      }
+
+      if (ws == 179)
+      {
+          StartCoroutine(s179());
+      }
+
+      if (ws == 180)
+      {
+          StartCoroutine(s180());
+      }
+
+      if (ws == 181)
+      {
+          StartCoroutine(s181());
+      }
+      if (ws == 182)
+      {
+          StartCoroutine(s182());
+      }
+      if (ws == 183)
+      {
+          StartCoroutine(s183());
+      }
+      if (ws == 184)
+      {
+          StartCoroutine(s184());
+      }
+      if (ws == 185)
+      {
+          StartCoroutine(s185());
+      }
+      if (ws == 186)
+      {
+          StartCoroutine(s186());
+      }
+      if (ws == 187)
+      {
+          StartCoroutine(s187());
+      }
+      if (ws == 188)
+      {
+          StartCoroutine(s188());
+      }
+      if (ws == 189)
+      {
+          StartCoroutine(s189());
+      }
+      if (ws == 190)
+      {
+          StartCoroutine(s190());
+      }
+      if (ws == 191)
+      {
+          StartCoroutine(s191());
+      }
+      if (ws == 192)
+      {
+          StartCoroutine(s192());
+      }
+      if (ws == 193)
+      {
+          StartCoroutine(s193());
+      }
+      if (ws == 194)
+      {
+          StartCoroutine(s194());
+      }
+      if (ws == 195)
+      {
+          StartCoroutine(s195());
+      }
+      if (ws == 196)
+      {
+          StartCoroutine(s196());
+      }
+      if (ws == 197)
+      {
+          StartCoroutine(s197());
+      }
+      if (ws == 198)
+      {
+          StartCoroutine(s198());
+      }
+      if (ws == 199)
+      {
+          StartCoroutine(s199());
+      }
+      if (ws == 200)
+      {
+          StartCoroutine(s200());
+      }
+      if (ws == 201)
+      {
+          StartCoroutine(s201());
+      }
+      if (ws == 202)
+      {
+          StartCoroutine(s202());
+      }
+      if (ws == 203)
+      {
+          StartCoroutine(s203());
+      }
+      if (ws == 204)
+      {
+          StartCoroutine(s204());
+      }
+      if (ws == 205)
+      {
+          StartCoroutine(s205());
+      }
+      if (ws == 206)
+      {
+          StartCoroutine(s206());
+      }
+      if (ws == 207)
+      {
+          StartCoroutine(s207());
+      }
+      if (ws == 208)
+      {
+          StartCoroutine(s208());
+      }
+      if (ws == 209)
+      {
+          StartCoroutine(s209());
+      }
+      if (ws == 210)
+      {
+          StartCoroutine(s210());
+      }
+      if (ws == 211)
+      {
+          StartCoroutine(s211());
+      }
+      if (ws == 212)
+      {
+          StartCoroutine(s212());
+      }
+      if (ws == 213)
+      {
+          StartCoroutine(s213());
+      }
+      if (ws == 214)
+      {
+          StartCoroutine(s214());
+      }
+      if (ws == 215)
+      {
+          StartCoroutine(s215());
+      }
+      if (ws == 216)
+      {
+          StartCoroutine(s216());
+      }
+
+      if (ws == 217)
+      {
+          StartCoroutine(s217());
+      }
+
+      if (ws == 218)
+      {
+          StartCoroutine(s218());
+      }
+      if (ws == 219)
+      {
+          StartCoroutine(s219());
+      }
+      if (ws == 220)
+      {
+          StartCoroutine(s220());
+      }
+
+
+      if (ws == 221)
+      {
+          StartCoroutine(s221());
+      }
+      if (ws == 222)
+      {
+          StartCoroutine(s222());
+      }
+      if (ws == 223)
+      {
+          StartCoroutine(s223());
+      }
+      if (ws == 224)
+      {
+          StartCoroutine(s224());
+      }
+
+      if (ws == 225)
+      {
+          StartCoroutine(s225());
+      }
+      if (ws == 226)
+      {
+          StartCoroutine(s226());
+      }
+      if (ws == 227)
+      {
+          StartCoroutine(s227());
+      }
+      if (ws == 228)
+      {
+          StartCoroutine(s228());
+      }
+      if (ws == 229)
+      {
+          StartCoroutine(s229());
+      }
+      if (ws == 230)
+      {
+          StartCoroutine(s230());
+      }
+      if (ws == 231)
+      {
+          StartCoroutine(s231());
+      }
+      if (ws == 232)
+      {
+          StartCoroutine(s232());
+      }
+      if (ws == 233)
+      {
+          StartCoroutine(s233());
+      }
+      if (ws == 234)
+      {
+          StartCoroutine(s234());
+      }
+
+      if (ws == 235)
+    {
+        StartCoroutine(s235());
+    }
+
+    if (ws == 236)
+    {
+        StartCoroutine(s236());
+    }
+
+    if (ws == 237)
+    {
+        StartCoroutine(s237());
+    }
+
+    if (ws == 238)
+    {
+        StartCoroutine(s238());
+    }
+
+    if (ws == 239)
+    {
+        StartCoroutine(s239());
+    }
+
+    if (ws == 240)
+    {
+        StartCoroutine(s240());
+    }
+
+    if (ws == 241)
+    {
+        StartCoroutine(s241());
+    }
+    if (ws == 242)
+    {
+        StartCoroutine(s242());
+    }
+    if (ws == 243)
+    {
+        StartCoroutine(s243());
+    }
+    if (ws == 244)
+    {
+        StartCoroutine(s244());
+    }
+    if (ws == 245)
+    {
+        StartCoroutine(s245());
+    }
+    if (ws == 246)
+    {
+        StartCoroutine(s246());
+    }
+    if (ws == 247)
+    {
+        StartCoroutine(s247());
+    }
+    if (ws == 248)
+    {
+        StartCoroutine(s248());
+    }
+    if (ws == 249)
+    {
+        StartCoroutine(s249());
+    }
+    if (ws == 250)
+    {
+        StartCoroutine(s250());
+    }
+    if (ws == 251)
+    {
+        StartCoroutine(s251());
+    }
+    if (ws == 252)
+    {
+        StartCoroutine(s252());
+    }
+    if (ws == 253)
+    {
+        StartCoroutine(s253());
+    }
+    if (ws == 254)
+    {
+        StartCoroutine(s254());
+    }
+    if (ws == 255)
+    {
+        StartCoroutine(s255());
+    }
+    if (ws == 256)
+    {
+        StartCoroutine(s256());
+    }
+    if (ws == 257)
+    {
+        StartCoroutine(s257());
+    }
+    if (ws == 258)
+    {
+        StartCoroutine(s258());
+    }
+    if (ws == 259)
+    {
+        StartCoroutine(s259());
+    }
+    if (ws == 260)
+    {
+        StartCoroutine(s260());
+    }
+    if (ws == 261)
+    {
+        StartCoroutine(s261());
+    }
+    if (ws == 262)
+    {
+        StartCoroutine(s262());
+    }
+    if (ws == 263)
+    {
+        StartCoroutine(s263());
+    }
+    if (ws == 264)
+    {
+        StartCoroutine(s264());
+    }
+    if (ws == 265)
+    {
+        StartCoroutine(s265());
+    }
+    if (ws == 267)
+    {
+        StartCoroutine(s267());
+    }
+    if (ws == 268)
+    {
+        StartCoroutine(s268());
+    }
+    if (ws == 269)
+    {
+        StartCoroutine(s269());
+    }
+    if (ws == 270)
+    {
+        StartCoroutine(s270());
+    }
+    if (ws == 271)
+    {
+        StartCoroutine(s271());
+    }
+    if (ws == 272)
+    {
+        StartCoroutine(s272());
+    }
+    if (ws == 273)
+    {
+        StartCoroutine(s273());
+    }
+    if (ws == 274)
+    {
+        StartCoroutine(s274());
+    }
+    if(ws == 275)
+    {
+        StartCoroutine(s275());
+    }
+    if (ws == 276)
+    {
+        StartCoroutine(s276());
+    }
+    if (ws == 277)
+    {
+        StartCoroutine(s277());
+    }
+    if (ws == 278)
+    {
+        StartCoroutine(s278());
+    }
+    if (ws == 279)
+    {
+        StartCoroutine(s279());
+    }
+
+    if (ws == 280)
+    {
+        StartCoroutine(s280());
+    }
+    if (ws == 281)
+    {
+        StartCoroutine(s281());
+    }
+    if (ws == 282)
+    {
+        StartCoroutine(s282());
+    }
+    if (ws == 283)
+    {
+        StartCoroutine(s283());
+    }
+    if (ws == 284)
+    {
+        StartCoroutine(s284());
+    }
+
+    if (ws == 285)
+    {
+        StartCoroutine(s285());
+    }
+    if (ws == 286)
+    {
+        StartCoroutine(s286());
+    }
+    if (ws == 287)
+    {
+        StartCoroutine(s287());
+    }
+    if (ws == 288)
+    {
+        StartCoroutine(s288());
+    }
+    if (ws == 289)
+    {
+        StartCoroutine(s289());
+    }
+
+    if (ws == 290)
+    {
+        StartCoroutine(s290());
+    }
+    if (ws == 291)
+    {
+        StartCoroutine(s291());
+    }
+    if (ws == 292)
+    {
+        StartCoroutine(s292());
+    }
+    if (ws == 293)
+    {
+        StartCoroutine(s293());
+    }
+    if (ws == 294)
+    {
+        StartCoroutine(s294());
+    }
+    if (ws == 295)
+    {
+        StartCoroutine(s295());
+    }
+    if (ws == 296)
+    {
+        StartCoroutine(s296());
+    }
+    if (ws == 297)
+    {
+        StartCoroutine(s297());
+    }
+    if (ws == 298)
+    {
+        StartCoroutine(s298());
+    }
+    if (ws == 299)
+    {
+        StartCoroutine(s299());
+    }
+
+    if (ws == 304)
+    {
+        StartCoroutine(s304());
+    }
+    if (ws == 305)
+    {
+        StartCoroutine(s305());
+    }
+    if (ws == 306)
+    {
+        StartCoroutine(s306());
+    }
+    if (ws == 307)
+    {
+        StartCoroutine(s307());
+    }
+    if (ws == 308)
+    {
+        StartCoroutine(s308());
+    }
+    if (ws == 309)
+    {
+        StartCoroutine(s309());
+    }
+    if (ws == 300)
+    {
+        StartCoroutine(s300());
+    }
+    if (ws == 301)
+    {
+        StartCoroutine(s301());
+    }
+    if (ws == 302)
+    {
+        StartCoroutine(s302());
+    }
+    if (ws == 303)
+    {
+        StartCoroutine(s303());
+    }
+
+    if (ws == 310)
+    {
+        StartCoroutine(s310());
+    }
+    if (ws == 311)
+    {
+        StartCoroutine(s311());
+    }
+    if (ws == 312)
+    {
+        StartCoroutine(s312());
+    }
+    if (ws == 313)
+    {
+        StartCoroutine(s313());
+    }
+    if (ws == 314)
+    {
+        StartCoroutine(s314());
+    }
+    if (ws == 315)
+    {
+        StartCoroutine(s315());
+    }
+    if (ws == 316)
+    {
+        StartCoroutine(s316());
+    }
+    if (ws == 317)
+    {
+        StartCoroutine(s317());
+    }
+    if (ws == 318)
+    {
+        StartCoroutine(s318());
+    }
+    if (ws == 319)
+    {
+        StartCoroutine(s319());
+    }
+
+    if (ws == 320)
+    {
+        StartCoroutine(s320());
+    }
+    if (ws == 321)
+    {
+        StartCoroutine(s321());
+    }
+    if (ws == 322)
+    {
+        StartCoroutine(s322());
+    }
+    if (ws == 323)
+    {
+        StartCoroutine(s323());
+    }
+    if (ws == 324)
+    {
+        StartCoroutine(s324());
+    }
+    
+
+    }
+    // Update is called once per frame
+    void Update () {
+      // ws is drawn again every frame. A correct answer therefore loads whichever number came up
+      // in the most recent Update, not the one from Start. Nothing keeps a new draw from matching
+      // the question already on screen, so a correct answer can bring back the same question.
+      ws = UnityEngine.Random.Range(0, 324); 
+      // Mirrors player 1's question and choices to player 2 every frame. A coroutine resumed from
+      // WaitForSeconds runs after Update in the same frame, so player 2's texts show a new
+      // question one frame after player 1's.
+      tsP2.text = ts.text;
+      tj1P2.text = tj1.text;
+      tj2P2.text = tj2.text;
+      tj3P2.text = tj3.text;
+
+    }
+    /// <summary>
+    /// Judges player 1's answer. A match adds 1 to player 1's score, plays the animation and loads
+    /// a new question after 0.6 s. A mismatch subtracts 1 and keeps the current question.
+    /// </summary>
+    public void jawab(){
+      // Plain string equality, so "11" matches only "11", not " 11" or "11.0". The answer is
+      // judged at once, but the next question arrives 0.6 s later. A second correct press inside
+      // that window is compared with the old jbenar again, scores again and starts another
+      // coroutine.
+      if(jbenar.text == tmyj.text){
+          // Scored while the answered question is still on screen. The new question is only queued
+          // below, so ts and jbenar are unchanged at this point.
+          theScoreBro.tambah(1);
+
+        // Dispatches on the current ws, exactly as in Start. Each coroutine started waits 0.6 s
+        // before writing. If two have been started, the one that resumes last decides which
+        // question stays on screen.
+        if(ws == 0)
+        {
+            StartCoroutine(s0());
+        }
+      if(ws == 1)
+      {
+          StartCoroutine(s1());
+      }
+      if(ws == 2)
+      {
+          StartCoroutine(s2());
+      }
+      if(ws == 3)
+      {
+          StartCoroutine(s3());
+      }
+      if(ws == 4)
+      {
+          StartCoroutine(s4());
+      }
+      if(ws == 5)
+      {
+          StartCoroutine(s5());
+      }
+      if(ws == 6)
+      {
+          StartCoroutine(s6());
+      }
+      if(ws == 7)
+      {
+          StartCoroutine(s7());
+      }
+      if(ws == 8)
+      {
+          StartCoroutine(s8());
+      }
+      if(ws == 9)
+      {
+          StartCoroutine(s9());
+      }
+
+      if(ws == 10)
+      {
+          StartCoroutine(s10());
+      }
+      if(ws == 11)
+      {
+          StartCoroutine(s11());
+      }
+      if(ws == 12)
+      {
+          StartCoroutine(s12());
+      }
+      if(ws == 13)
+      {
+          StartCoroutine(s13());
+      }
+      if(ws == 14)
+      {
+          StartCoroutine(s14());
+      }
+
+      if(ws == 15)
+      {
+          StartCoroutine(s15());
+      }
+      if(ws == 16)
+      {
+          StartCoroutine(s16());
+      }
+      if(ws == 17)
+      {
+          StartCoroutine(s17());
+      }
+      if(ws == 18)
+      {
+          StartCoroutine(s18());
+      }
+      if(ws == 19)
+      {
+          StartCoroutine(s19());
+      }
+
+      if(ws == 20)
+      {
+          StartCoroutine(s20());
+      }
+      if(ws == 21)
+      {
+          StartCoroutine(s21());
+      }
+      if(ws == 22)
+      {
+          StartCoroutine(s22());
+      }
+      if(ws == 23)
+      {
+          StartCoroutine(s23());
+      }
+      if(ws == 24)
+      {
+          StartCoroutine(s24());
+      }
+      if(ws == 25)
+      {
+          StartCoroutine(s25());
+      }
+      if(ws == 26)
+      {
+          StartCoroutine(s26());
+      }
+      if(ws == 27)
+      {
+          StartCoroutine(s27());
+      }
+      if(ws == 28)
+      {
+          StartCoroutine(s28());
+      }
+      if(ws == 29)
+      {
+          StartCoroutine(s29());
+      }
+
+      if(ws == 30)
+      {
+          StartCoroutine(s30());
+      }
+      if(ws == 31)
+      {
+          StartCoroutine(s31());
+      }
+      if(ws == 32)
+      {
+          StartCoroutine(s32());
+      }
+      if(ws == 33)
+      {
+          StartCoroutine(s33());
+      }
+      if(ws == 34)
+      {
+          StartCoroutine(s34());
+      }
+
+      if(ws == 35)
+      {
+          StartCoroutine(s35());
+      }
+      if(ws == 36)
+      {
+          StartCoroutine(s36());
+      }
+      if(ws == 37)
+      {
+          StartCoroutine(s37());
+      }
+      if(ws == 38)
+      {
+          StartCoroutine(s38());
+      }
+      if(ws == 39)
+      {
+          StartCoroutine(s39());
+      }
+      if(ws == 40)
+      {
+          StartCoroutine(s40());
+      }
+      if(ws == 41)
+      {
+          StartCoroutine(s41());
+      }
+      if(ws == 42)
+      {
+          StartCoroutine(s42());
+      }
+      if(ws == 43)
+      {
+          StartCoroutine(s43());
+      }
+      if(ws == 44)
+      {
+          StartCoroutine(s44());
+      }
+
+      if(ws == 45)
+      {
+          StartCoroutine(s45());
+      }
+      if(ws == 46)
+      {
+          StartCoroutine(s46());
+      }
+      if(ws == 47)
+      {
+          StartCoroutine(s47());
+      }
+      if(ws == 48)
+      {
+          StartCoroutine(s48());
+      }
+      if(ws == 49)
+      {
+          StartCoroutine(s49());
+      }
+      if(ws == 50)
+      {
+          StartCoroutine(s50());
+      }
+      if(ws == 51)
+      {
+          StartCoroutine(s51());
+      }
+      if(ws == 52)
+      {
+          StartCoroutine(s52());
+      }
+      if(ws == 53)
+      {
+          StartCoroutine(s53());
+      }
+      if(ws == 54)
+      {
+          StartCoroutine(s54());
+      }
+
+      if(ws == 55)
+      {
+          StartCoroutine(s55());
+      }
+      if(ws == 56)
+      {
+          StartCoroutine(s56());
+      }
+      if(ws == 57)
+      {
+          StartCoroutine(s57());
+      }
+      if(ws == 58)
+      {
+          StartCoroutine(s58());
+      }
+      if(ws == 59)
+      {
+          StartCoroutine(s59());
+      }
+      if(ws == 60)
+      {
+          StartCoroutine(s60());
+      }
+      if(ws == 61)
+      {
+          StartCoroutine(s61());
+      }
+      if(ws == 62)
+      {
+          StartCoroutine(s62());
+      }
+      if(ws == 63)
+      {
+          StartCoroutine(s63());
+      }
+      if(ws == 64)
+      {
+          StartCoroutine(s64());
+      }
+      if(ws == 65)
+      {
+          StartCoroutine(s65());
+      }
+
+      if(ws == 67)
+      {
+          StartCoroutine(s67());
+      }
+
+      if (ws == 68)
+      {
+          StartCoroutine(s68());
+      }
+      if (ws == 69)
+      {
+          StartCoroutine(s69());
+      }
+
+      if (ws == 70)
+      {
+          StartCoroutine(s70());
+      }
+      if (ws == 71)
+      {
+          StartCoroutine(s71());
+      }
+      if (ws == 72)
+      {
+          StartCoroutine(s72());
+      }
+      if (ws == 73)
+      {
+          StartCoroutine(s73());
+      }
+      if (ws == 74)
+      {
+          StartCoroutine(s74());
+      }
+      if (ws == 75)
+      {
+          StartCoroutine(s75());
+      }
+      if (ws == 76)
+      {
+          StartCoroutine(s76());
+      }
+      if (ws == 77)
+      {
+          StartCoroutine(s77());
+      }
+      if (ws == 78)
+      {
+          StartCoroutine(s78());
+      }
+      if (ws == 79)
+      {
+          StartCoroutine(s79());
+      }
+
+      if (ws == 80)
+      {
+          StartCoroutine(s80());
+      }
+      if (ws == 81)
+      {
+          StartCoroutine(s81());
+      }
+
+
+      if (ws == 82)
+      {
+          StartCoroutine(s82());
+      }
+      if (ws == 83)
+      {
+          StartCoroutine(s83());
+      }
+      if (ws == 84)
+      {
+          StartCoroutine(s84());
+      }
+      if (ws == 85)
+      {
+          StartCoroutine(s85());
+      }
+      if (ws == 86)
+      {
+          StartCoroutine(s86());
+      }
+      if (ws == 87)
+      {
+          StartCoroutine(s87());
+      }
+      if (ws == 88)
+      {
+          StartCoroutine(s88());
+      }
+      if (ws == 89)
+      {
+          StartCoroutine(s89());
+      }
+      if (ws == 90)
+      {
+          StartCoroutine(s90());
+      }
+      if (ws == 91)
+      {
+          StartCoroutine(s91());
+      }
+      if (ws == 92)
+      {
+          StartCoroutine(s92());
+      }
+      if (ws == 93)
+      {
+          StartCoroutine(s93());
+      }
+      if (ws == 94)
+      {
+          StartCoroutine(s94());
+      }
+      if (ws == 95)
+      {
+          StartCoroutine(s95());
+      }
+      if (ws == 96)
+      {
+          StartCoroutine(s96());
+      }
+      if (ws == 97)
+      {
+          StartCoroutine(s97());
+      }
+      if (ws == 98)
+      {
+          StartCoroutine(s98());
+      }
+      if (ws == 99)
+      {
+          StartCoroutine(s99());
+      }
+      if (ws == 100)
+      {
+          StartCoroutine(s100());
+      }
+      if (ws == 101)
+      {
+          StartCoroutine(s101());
+      }
+      if (ws == 102)
+      {
+          StartCoroutine(s102());
+      }
+      if (ws == 103)
+      {
+          StartCoroutine(s103());
+      }
+      if (ws == 104)
+      {
+          StartCoroutine(s104());
+      }
+      if (ws == 105)
+      {
+          StartCoroutine(s105());
+      }
+      if (ws == 106)
+      {
+          StartCoroutine(s106());
+      }
+      if (ws == 107)
+      {
+          StartCoroutine(s107());
+      }
+      if (ws == 108)
+      {
+          StartCoroutine(s108());
+      }
+      if (ws == 109)
+      {
+          StartCoroutine(s109());
+      }
+      if (ws == 110)
+      {
+          StartCoroutine(s110());
+      }
+      if (ws == 111)
+      {
+          StartCoroutine(s111());
+      }
+      if (ws == 112)
+      {
+          StartCoroutine(s112());
+      }
+      if (ws == 113)
+      {
+          StartCoroutine(s113());
+      }
+      if (ws == 114)
+      {
+          StartCoroutine(s114());
+      }
+      if (ws == 115)
+      {
+          StartCoroutine(s115());
+      }
+      if (ws == 116)
+      {
+          StartCoroutine(s116());
+      }
+      if (ws == 117)
+      {
+          StartCoroutine(s117());
+      }
+      if (ws == 118)
+      {
+          StartCoroutine(s118());
+      }
+      if (ws == 119)
+      {
+          StartCoroutine(s119());
+      }
+      if (ws == 120)
+      {
+          StartCoroutine(s120());
+      }
+      if (ws == 121)
+      {
+          StartCoroutine(s121());
+      }
+      if (ws == 122)
+      {
+          StartCoroutine(s122());
+      }
+      if (ws == 123)
+      {
+          StartCoroutine(s123());
+      }
+      if (ws == 124)
+      {
+          StartCoroutine(s124());
+      }
+      if (ws == 125)
+      {
+          StartCoroutine(s125());
+      }
+      if (ws == 126)
+      {
+          StartCoroutine(s126());
+      }
+      if (ws == 127)
+      {
+          StartCoroutine(s127());
+      }
+      if (ws == 128)
+      {
+          StartCoroutine(s128());
+      }
+      if (ws == 129)
+      {
+          StartCoroutine(s129());
+      }
+      if (ws == 130)
+      {
+          StartCoroutine(s130());
+      }
+      if (ws == 131)
+      {
+          StartCoroutine(s131());
+      }
+
+      if (ws == 132)
+      {
+          StartCoroutine(s132());
+      }
+      if (ws == 133)
+      {
+          StartCoroutine(s133());
+      }
+      if (ws == 134)
+      {
+          StartCoroutine(s134());
+      }
+      if (ws == 135)
+      {
+          StartCoroutine(s135());
+      }
+      if (ws == 136)
+      {
+          StartCoroutine(s136());
+      }
+      if (ws == 137)
+      {
+          StartCoroutine(s137());
+      }
+      if (ws == 138)
+      {
+          StartCoroutine(s138());
+      }
+      if (ws == 139)
+      {
+          StartCoroutine(s139());
+      }
+      if (ws == 140)
+      {
+          StartCoroutine(s140());
+      }
+      if (ws == 141)
+      {
+          StartCoroutine(s141());
+      }
+      if (ws == 142)
+      {
+          StartCoroutine(s142());
+      }
+      if (ws == 143)
+      {
+          StartCoroutine(s143());
+      }
+      if (ws == 144)
+      {
+          StartCoroutine(s144());
+      }
+
+      if (ws == 145)
+      {
+          StartCoroutine(s145());
+      }
+      if (ws == 146)
+      {
+          StartCoroutine(s146());
+      }
+      if (ws == 147)
+      {
+          StartCoroutine(s147());
+      }
+      if (ws == 148)
+      {
+          StartCoroutine(s148());
+      }
+      if (ws == 149)
+      {
+          StartCoroutine(s149());
+      }
+      if (ws == 150)
+      {
+          StartCoroutine(s150());
+      }
+      if (ws == 151)
+      {
+          StartCoroutine(s151());
+      }
+      if (ws == 152)
+      {
+          StartCoroutine(s152());
+      }
+      if (ws == 153)
+      {
+          StartCoroutine(s153());
+      }
+      if (ws == 154)
+      {
+          StartCoroutine(s154());
+      }
+      if (ws == 155)
+      {
+          StartCoroutine(s155());
+      }
+      if (ws == 156)
+      {
+          StartCoroutine(s156());
+      }
+      if (ws == 157)
+      {
+          StartCoroutine(s157());
+      }
+      if (ws == 158)
+      {
+          StartCoroutine(s158());
+      }
+      if (ws == 159)
+      {
+          StartCoroutine(s159());
+      }
+      if (ws == 160)
+      {
+          StartCoroutine(s160());
+      }
+      if (ws == 161)
+      {
+          StartCoroutine(s161());
+      }
+      if (ws == 162)
+      {
+          StartCoroutine(s162());
+      }
+      if (ws == 163)
+      {
+          StartCoroutine(s163());
+      }
+      if (ws == 164)
+      {
+          StartCoroutine(s164());
+      }
+      if (ws == 165)
+      {
+          StartCoroutine(s165());
+      }
+
+      if (ws == 167)
+      {
+          StartCoroutine(s167());
+      }
+
+      if (ws == 168)
+      {
+          StartCoroutine(s168());
+      }
+
+      if (ws == 169)
+      {
+          StartCoroutine(s169());
+      }
+
+      if (ws == 170)
+      {
+          StartCoroutine(s170());
+      }
+
+      if (ws == 171)
+      {
+          StartCoroutine(s171());
+      }
+
+      if (ws == 172)
+      {
+          StartCoroutine(s172());
+      }
+
+      if (ws == 173)
+      {
+          StartCoroutine(s173());
+      }
+
+      if (ws == 174)
+      {
+          StartCoroutine(s174());
+      }
+
+      if (ws == 175)
+      {
+          StartCoroutine(s175());
+      }
+
+      if (ws == 176)
+      {
+          StartCoroutine(s176());
+      }
+
+      if (ws == 177)
+      {
+          StartCoroutine(s177());
+      }
+
+      if (ws == 178)
+      {
+          StartCoroutine(s178());
+      }
+
+      if (ws == 179)
+      {
+          StartCoroutine(s179());
+      }
+
+      if (ws == 180)
+      {
+          StartCoroutine(s180());
+      }
+
+      if (ws == 181)
+      {
+          StartCoroutine(s181());
+      }
+      if (ws == 182)
+      {
+          StartCoroutine(s182());
+      }
+      if (ws == 183)
+      {
+          StartCoroutine(s183());
+      }
+      if (ws == 184)
+      {
+          StartCoroutine(s184());
+      }
+      if (ws == 185)
+      {
+          StartCoroutine(s185());
+      }
+      if (ws == 186)
+      {
+          StartCoroutine(s186());
+      }
+      if (ws == 187)
+      {
+          StartCoroutine(s187());
+      }
+      if (ws == 188)
+      {
+          StartCoroutine(s188());
+      }
+      if (ws == 189)
+      {
+          StartCoroutine(s189());
+      }
+      if (ws == 190)
+      {
+          StartCoroutine(s190());
+      }
+      if (ws == 191)
+      {
+          StartCoroutine(s191());
+      }
+      if (ws == 192)
+      {
+          StartCoroutine(s192());
+      }
+      if (ws == 193)
+      {
+          StartCoroutine(s193());
+      }
+      if (ws == 194)
+      {
+          StartCoroutine(s194());
+      }
+      if (ws == 195)
+      {
+          StartCoroutine(s195());
+      }
+      if (ws == 196)
+      {
+          StartCoroutine(s196());
+      }
+      if (ws == 197)
+      {
+          StartCoroutine(s197());
+      }
+      if (ws == 198)
+      {
+          StartCoroutine(s198());
+      }
+      if (ws == 199)
+      {
+          StartCoroutine(s199());
+      }
+      if (ws == 200)
+      {
+          StartCoroutine(s200());
+      }
+      if (ws == 201)
+      {
+          StartCoroutine(s201());
+      }
+      if (ws == 202)
+      {
+          StartCoroutine(s202());
+      }
+      if (ws == 203)
+      {
+          StartCoroutine(s203());
+      }
+      if (ws == 204)
+      {
+          StartCoroutine(s204());
+      }
+      if (ws == 205)
+      {
+          StartCoroutine(s205());
+      }
+      if (ws == 206)
+      {
+          StartCoroutine(s206());
+      }
+      if (ws == 207)
+      {
+          StartCoroutine(s207());
+      }
+      if (ws == 208)
+      {
+          StartCoroutine(s208());
+      }
+      if (ws == 209)
+      {
+          StartCoroutine(s209());
+      }
+      if (ws == 210)
+      {
+          StartCoroutine(s210());
+      }
+      if (ws == 211)
+      {
+          StartCoroutine(s211());
+      }
+      if (ws == 212)
+      {
+          StartCoroutine(s212());
+      }
+      if (ws == 213)
+      {
+          StartCoroutine(s213());
+      }
+      if (ws == 214)
+      {
+          StartCoroutine(s214());
+      }
+      if (ws == 215)
+      {
+          StartCoroutine(s215());
+      }
+      if (ws == 216)
+      {
+          StartCoroutine(s216());
+      }
+
+      if (ws == 217)
+      {
+          StartCoroutine(s217());
+      }
+
+      if (ws == 218)
+      {
+          StartCoroutine(s218());
+      }
+      if (ws == 219)
+      {
+          StartCoroutine(s219());
+      }
+      if (ws == 220)
+      {
+          StartCoroutine(s220());
+      }
+
+
+      if (ws == 221)
+      {
+          StartCoroutine(s221());
+      }
+      if (ws == 222)
+      {
+          StartCoroutine(s222());
+      }
+      if (ws == 223)
+      {
+          StartCoroutine(s223());
+      }
+      if (ws == 224)
+      {
+          StartCoroutine(s224());
+      }
+
+      if (ws == 225)
+      {
+          StartCoroutine(s225());
+      }
+      if (ws == 226)
+      {
+          StartCoroutine(s226());
+      }
+      if (ws == 227)
+      {
+          StartCoroutine(s227());
+      }
+      if (ws == 228)
+      {
+          StartCoroutine(s228());
+      }
+      if (ws == 229)
+      {
+          StartCoroutine(s229());
+      }
+      if (ws == 230)
+      {
+          StartCoroutine(s230());
+      }
+      if (ws == 231)
+      {
+          StartCoroutine(s231());
+      }
+      if (ws == 232)
+      {
+          StartCoroutine(s232());
+      }
+      if (ws == 233)
+      {
+          StartCoroutine(s233());
+      }
+      if (ws == 234)
+      {
+          StartCoroutine(s234());
+      }
+
+      if (ws == 235)
+    {
+        StartCoroutine(s235());
+    }
+
+    if (ws == 236)
+    {
+        StartCoroutine(s236());
+    }
+
+    if (ws == 237)
+    {
+        StartCoroutine(s237());
+    }
+
+    if (ws == 238)
+    {
+        StartCoroutine(s238());
+    }
+
+    if (ws == 239)
+    {
+        StartCoroutine(s239());
+    }
+
+    if (ws == 240)
+    {
+        StartCoroutine(s240());
+    }
+
+    if (ws == 241)
+    {
+        StartCoroutine(s241());
+    }
+    if (ws == 242)
+    {
+        StartCoroutine(s242());
+    }
+    if (ws == 243)
+    {
+        StartCoroutine(s243());
+    }
+    if (ws == 244)
+    {
+        StartCoroutine(s244());
+    }
+    if (ws == 245)
+    {
+        StartCoroutine(s245());
+    }
+    if (ws == 246)
+    {
+        StartCoroutine(s246());
+    }
+    if (ws == 247)
+    {
+        StartCoroutine(s247());
+    }
+    if (ws == 248)
+    {
+        StartCoroutine(s248());
+    }
+    if (ws == 249)
+    {
+        StartCoroutine(s249());
+    }
+    if (ws == 250)
+    {
+        StartCoroutine(s250());
+    }
+    if (ws == 251)
+    {
+        StartCoroutine(s251());
+    }
+    if (ws == 252)
+    {
+        StartCoroutine(s252());
+    }
+    if (ws == 253)
+    {
+        StartCoroutine(s253());
+    }
+    if (ws == 254)
+    {
+        StartCoroutine(s254());
+    }
+    if (ws == 255)
+    {
+        StartCoroutine(s255());
+    }
+    if (ws == 256)
+    {
+        StartCoroutine(s256());
+    }
+    if (ws == 257)
+    {
+        StartCoroutine(s257());
+    }
+    if (ws == 258)
+    {
+        StartCoroutine(s258());
+    }
+    if (ws == 259)
+    {
+        StartCoroutine(s259());
+    }
+    if (ws == 260)
+    {
+        StartCoroutine(s260());
+    }
+    if (ws == 261)
+    {
+        StartCoroutine(s261());
+    }
+    if (ws == 262)
+    {
+        StartCoroutine(s262());
+    }
+    if (ws == 263)
+    {
+        StartCoroutine(s263());
+    }
+    if (ws == 264)
+    {
+        StartCoroutine(s264());
+    }
+    if (ws == 265)
+    {
+        StartCoroutine(s265());
+    }
+    if (ws == 267)
+    {
+        StartCoroutine(s267());
+    }
+    if (ws == 268)
+    {
+        StartCoroutine(s268());
+    }
+    if (ws == 269)
+    {
+        StartCoroutine(s269());
+    }
+    if (ws == 270)
+    {
+        StartCoroutine(s270());
+    }
+    if (ws == 271)
+    {
+        StartCoroutine(s271());
+    }
+    if (ws == 272)
+    {
+        StartCoroutine(s272());
+    }
+    if (ws == 273)
+    {
+        StartCoroutine(s273());
+    }
+    if (ws == 274)
+    {
+        StartCoroutine(s274());
+    }
+    if(ws == 275)
+    {
+        StartCoroutine(s275());
+    }
+    if (ws == 276)
+    {
+        StartCoroutine(s276());
+    }
+    if (ws == 277)
+    {
+        StartCoroutine(s277());
+    }
+    if (ws == 278)
+    {
+        StartCoroutine(s278());
+    }
+    if (ws == 279)
+    {
+        StartCoroutine(s279());
+    }
+
+    if (ws == 280)
+    {
+        StartCoroutine(s280());
+    }
+    if (ws == 281)
+    {
+        StartCoroutine(s281());
+    }
+    if (ws == 282)
+    {
+        StartCoroutine(s282());
+    }
+    if (ws == 283)
+    {
+        StartCoroutine(s283());
+    }
+    if (ws == 284)
+    {
+        StartCoroutine(s284());
+    }
+
+    if (ws == 285)
+    {
+        StartCoroutine(s285());
+    }
+    if (ws == 286)
+    {
+        StartCoroutine(s286());
+    }
+    if (ws == 287)
+    {
+        StartCoroutine(s287());
+    }
+    if (ws == 288)
+    {
+        StartCoroutine(s288());
+    }
+    if (ws == 289)
+    {
+        StartCoroutine(s289());
+    }
+
+    if (ws == 290)
+    {
+        StartCoroutine(s290());
+    }
+    if (ws == 291)
+    {
+        StartCoroutine(s291());
+    }
+    if (ws == 292)
+    {
+        StartCoroutine(s292());
+    }
+    if (ws == 293)
+    {
+        StartCoroutine(s293());
+    }
+    if (ws == 294)
+    {
+        StartCoroutine(s294());
+    }
+    if (ws == 295)
+    {
+        StartCoroutine(s295());
+    }
+    if (ws == 296)
+    {
+        StartCoroutine(s296());
+    }
+    if (ws == 297)
+    {
+        StartCoroutine(s297());
+    }
+    if (ws == 298)
+    {
+        StartCoroutine(s298());
+    }
+    if (ws == 299)
+    {
+        StartCoroutine(s299());
+    }
+
+    if (ws == 304)
+    {
+        StartCoroutine(s304());
+    }
+    if (ws == 305)
+    {
+        StartCoroutine(s305());
+    }
+    if (ws == 306)
+    {
+        StartCoroutine(s306());
+    }
+    if (ws == 307)
+    {
+        StartCoroutine(s307());
+    }
+    if (ws == 308)
+    {
+        StartCoroutine(s308());
+    }
+    if (ws == 309)
+    {
+        StartCoroutine(s309());
+    }
+    if (ws == 300)
+    {
+        StartCoroutine(s300());
+    }
+    if (ws == 301)
+    {
+        StartCoroutine(s301());
+    }
+    if (ws == 302)
+    {
+        StartCoroutine(s302());
+    }
+    if (ws == 303)
+    {
+        StartCoroutine(s303());
+    }
+
+    if (ws == 310)
+    {
+        StartCoroutine(s310());
+    }
+    if (ws == 311)
+    {
+        StartCoroutine(s311());
+    }
+    if (ws == 312)
+    {
+        StartCoroutine(s312());
+    }
+    if (ws == 313)
+    {
+        StartCoroutine(s313());
+    }
+    if (ws == 314)
+    {
+        StartCoroutine(s314());
+    }
+    if (ws == 315)
+    {
+        StartCoroutine(s315());
+    }
+    if (ws == 316)
+    {
+        StartCoroutine(s316());
+    }
+    if (ws == 317)
+    {
+        StartCoroutine(s317());
+    }
+    if (ws == 318)
+    {
+        StartCoroutine(s318());
+    }
+    if (ws == 319)
+    {
+        StartCoroutine(s319());
+    }
+
+    if (ws == 320)
+    {
+        StartCoroutine(s320());
+    }
+    if (ws == 321)
+    {
+        StartCoroutine(s321());
+    }
+    if (ws == 322)
+    {
+        StartCoroutine(s322());
+    }
+    if (ws == 323)
+    {
+        StartCoroutine(s323());
+    }
+    if (ws == 324)
+    {
+        StartCoroutine(s324());
+    }
+
+
+
+
+          // Plays at once, over the question just answered. The replacement question is written
+          // 0.6 s later, when the started coroutine resumes.
+          animasi.Play();
+      }else{
+        // A wrong answer starts no coroutine, so the same question and choices remain for another
+        // try. Each further wrong press subtracts another 1.
+        theScoreBro.minus(1);
+
+      }
+    }
+
+    /// <summary>
+    /// Player 2's version of jawab. It judges tmyjP2 against the same jbenar and starts the same
+    /// coroutines. A correct answer from either player therefore replaces the question for both,
+    /// because player 2's texts are copies of player 1's.
+    /// </summary>
+    public void jawabP2()
+    {
+        // The same plain string comparison as for player 1. Presses within 0.6 s of a correct
+        // answer are still judged against the previous question.
+        if (jbenar.text == tmyjP2.text)
+        {
+            // Changes only player 2's score; player 1's is untouched.
+            theScoreBro.tambahP2(1);
+            // Dispatches on the latest ws, as in jawab. The question player 2 loads is drawn from
+            // the same pool as player 1's.
+            if (ws == 0)
+            {
+                StartCoroutine(s0());
+            }
+
+            if (ws == 0)
+            {
+                StartCoroutine(s0());
+            }
+            if (ws == 1)
+            {
+                StartCoroutine(s1());
+            }
+            if (ws == 2)
+            {
+                StartCoroutine(s2());
+            }
+            if (ws == 3)
+            {
+                StartCoroutine(s3());
+            }
+            if (ws == 4)
+            {
+                StartCoroutine(s4());
+            }
+            if (ws == 5)
+            {
+                StartCoroutine(s5());
+            }
+            if (ws == 6)
+            {
+                StartCoroutine(s6());
+            }
+            if (ws == 7)
+            {
+                StartCoroutine(s7());
+            }
+            if (ws == 8)
+            {
+                StartCoroutine(s8());
+            }
+            if (ws == 9)
+            {
+                StartCoroutine(s9());
+            }
+
+            if (ws == 10)
+            {
+                StartCoroutine(s10());
+            }
+            if (ws == 11)
+            {
+                StartCoroutine(s11());
+            }
+            if (ws == 12)
+            {
+                StartCoroutine(s12());
+            }
+            if (ws == 13)
+            {
+                StartCoroutine(s13());
+            }
+            if (ws == 14)
+            {
+                StartCoroutine(s14());
+            }
+
+            if (ws == 15)
+            {
+                StartCoroutine(s15());
+            }
+            if (ws == 16)
+            {
+                StartCoroutine(s16());
+            }
+            if (ws == 17)
+            {
+                StartCoroutine(s17());
+            }
+            if (ws == 18)
+            {
+                StartCoroutine(s18());
+            }
+            if (ws == 19)
+            {
+                StartCoroutine(s19());
+            }
+
+            if (ws == 20)
+            {
+                StartCoroutine(s20());
+            }
+            if (ws == 21)
+            {
+                StartCoroutine(s21());
+            }
+            if (ws == 22)
+            {
+                StartCoroutine(s22());
+            }
+            if (ws == 23)
+            {
+                StartCoroutine(s23());
+            }
+            if (ws == 24)
+            {
+                StartCoroutine(s24());
+            }
+            if (ws == 25)
+            {
+                StartCoroutine(s25());
+            }
+            if (ws == 26)
+            {
+                StartCoroutine(s26());
+            }
+            if (ws == 27)
+            {
+                StartCoroutine(s27());
+            }
+            if (ws == 28)
+            {
+                StartCoroutine(s28());
+            }
+            if (ws == 29)
+            {
+                StartCoroutine(s29());
+            }
+
+            if (ws == 30)
+            {
+                StartCoroutine(s30());
+            }
+            if (ws == 31)
+            {
+                StartCoroutine(s31());
+            }
+            if (ws == 32)
+            {
+                StartCoroutine(s32());
+            }
+            if (ws == 33)
+            {
+                StartCoroutine(s33());
+            }
+            if (ws == 34)
+            {
+                StartCoroutine(s34());
+            }
+
+            if (ws == 35)
+            {
+                StartCoroutine(s35());
+            }
+            if (ws == 36)
+            {
+                StartCoroutine(s36());
+            }
+            if (ws == 37)
+            {
+                StartCoroutine(s37());
+            }
+            if (ws == 38)
+            {
+                StartCoroutine(s38());
+            }
+            if (ws == 39)
+            {
+                StartCoroutine(s39());
+            }
+            if (ws == 40)
+            {
+                StartCoroutine(s40());
+            }
+            if (ws == 41)
+            {
+                StartCoroutine(s41());
+            }
+            if (ws == 42)
+            {
+                StartCoroutine(s42());
+            }
+            if (ws == 43)
+            {
+                StartCoroutine(s43());
+            }
+            if (ws == 44)
+            {
+                StartCoroutine(s44());
+            }
+
+            if (ws == 45)
+            {
+                StartCoroutine(s45());
+            }
+            if (ws == 46)
+            {
+                StartCoroutine(s46());
+            }
+            if (ws == 47)
+            {
+                StartCoroutine(s47());
+            }
+            if (ws == 48)
+            {
+                StartCoroutine(s48());
+            }
+            if (ws == 49)
+            {
+                StartCoroutine(s49());
+            }
+            if (ws == 50)
+            {
+                StartCoroutine(s50());
+            }
+            if (ws == 51)
+            {
+                StartCoroutine(s51());
+            }
+            if (ws == 52)
+            {
+                StartCoroutine(s52());
+            }
+            if (ws == 53)
+            {
+                StartCoroutine(s53());
+            }
+            if (ws == 54)
+            {
+                StartCoroutine(s54());
+            }
+
+            if (ws == 55)
+            {
+                StartCoroutine(s55());
+            }
+            if (ws == 56)
+            {
+                StartCoroutine(s56());
+            }
+            if (ws == 57)
+            {
+                StartCoroutine(s57());
+            }
+            if (ws == 58)
+            {
+                StartCoroutine(s58());
+            }
+            if (ws == 59)
+            {
+                StartCoroutine(s59());
+            }
+            if (ws == 60)
+            {
+                StartCoroutine(s60());
+            }
+            if (ws == 61)
+            {
+                StartCoroutine(s61());
+            }
+            if (ws == 62)
+            {
+                StartCoroutine(s62());
+            }
+            if (ws == 63)
+            {
+                StartCoroutine(s63());
+            }
+            if (ws == 64)
+            {
+                StartCoroutine(s64());
+            }
+            if (ws == 65)
+            {
+                StartCoroutine(s65());
+            }
+
+            if (ws == 67)
+            {
+                StartCoroutine(s67());
+            }
+
+            if (ws == 68)
+            {
+                StartCoroutine(s68());
+            }
+            if (ws == 69)
+            {
+                StartCoroutine(s69());
+            }
+
+            if (ws == 70)
+            {
+                StartCoroutine(s70());
+            }
+            if (ws == 71)
+            {
+                StartCoroutine(s71());
+            }
+            if (ws == 72)
+            {
+                StartCoroutine(s72());
+            }
+            if (ws == 73)
+            {
+                StartCoroutine(s73());
+            }
+            if (ws == 74)
+            {
+                StartCoroutine(s74());
+            }
+            if (ws == 75)
+            {
+                StartCoroutine(s75());
+            }
+            if (ws == 76)
+            {
+                StartCoroutine(s76());
+            }
+            if (ws == 77)
+            {
+                StartCoroutine(s77());
+            }
+            if (ws == 78)
+            {
+                StartCoroutine(s78());
+            }
+            if (ws == 79)
+            {
+                StartCoroutine(s79());
+            }
+
+            if (ws == 80)
+            {
+                StartCoroutine(s80());
+            }
+            if (ws == 81)
+            {
+                StartCoroutine(s81());
+            }
+
+
+            if (ws == 82)
+            {
+                StartCoroutine(s82());
+            }
+            if (ws == 83)
+            {
+                StartCoroutine(s83());
+            }
+            if (ws == 84)
+            {
+                StartCoroutine(s84());
+            }
+            if (ws == 85)
+            {
+                StartCoroutine(s85());
+            }
+            if (ws == 86)
+            {
+                StartCoroutine(s86());
+            }
+            if (ws == 87)
+            {
+                StartCoroutine(s87());
+            }
+            if (ws == 88)
+            {
+                StartCoroutine(s88());
+            }
+            if (ws == 89)
+            {
+                StartCoroutine(s89());
+            }
+            if (ws == 90)
+            {
+                StartCoroutine(s90());
+            }
+            if (ws == 91)
+            {
+                StartCoroutine(s91());
+            }
+            if (ws == 92)
+            {
+                StartCoroutine(s92());
+            }
+            if (ws == 93)
+            {
+                StartCoroutine(s93());
+            }
+            if (ws == 94)
+            {
+                StartCoroutine(s94());
+            }
+            if (ws == 95)
+            {
+                StartCoroutine(s95());
+            }
+            if (ws == 96)
+            {
+                StartCoroutine(s96());
+            }
+            if (ws == 97)
+            {
+                StartCoroutine(s97());
+            }
+            if (ws == 98)
+            {
+                StartCoroutine(s98());
+            }
+            if (ws == 99)
+            {
+                StartCoroutine(s99());
+            }
+            if (ws == 100)
+            {
+                StartCoroutine(s100());
+            }
+            if (ws == 101)
+            {
+                StartCoroutine(s101());
+            }
+            if (ws == 102)
+            {
+                StartCoroutine(s102());
+            }
+            if (ws == 103)
+            {
+                StartCoroutine(s103());
+            }
+            if (ws == 104)
+            {
+                StartCoroutine(s104());
+            }
+            if (ws == 105)
+            {
+                StartCoroutine(s105());
+            }
+            if (ws == 106)
+            {
+                StartCoroutine(s106());
+            }
+            if (ws == 107)
+            {
+                StartCoroutine(s107());
+            }
+            if (ws == 108)
+            {
+                StartCoroutine(s108());
+            }
+            if (ws == 109)
+            {
+                StartCoroutine(s109());
+            }
+            if (ws == 110)
+            {
+                StartCoroutine(s110());
+            }
+            if (ws == 111)
+            {
+                StartCoroutine(s111());
+            }
+            if (ws == 112)
+            {
+                StartCoroutine(s112());
+            }
+            if (ws == 113)
+            {
+                StartCoroutine(s113());
+            }
+            if (ws == 114)
+            {
+                StartCoroutine(s114());
+            }
+            if (ws == 115)
+            {
+                StartCoroutine(s115());
+            }
+            if (ws == 116)
+            {
+                StartCoroutine(s116());
+            }
+            if (ws == 117)
+            {
+                StartCoroutine(s117());
+            }
+            if (ws == 118)
+            {
+                StartCoroutine(s118());
+            }
+            if (ws == 119)
+            {
+                StartCoroutine(s119());
+            }
+            if (ws == 120)
+            {
+                StartCoroutine(s120());
+            }
+            if (ws == 121)
+            {
+                StartCoroutine(s121());
+            }
+            if (ws == 122)
+            {
+                StartCoroutine(s122());
+            }
+            if (ws == 123)
+            {
+                StartCoroutine(s123());
+            }
+            if (ws == 124)
+            {
+                StartCoroutine(s124());
+            }
+            if (ws == 125)
+            {
+                StartCoroutine(s125());
+            }
+            if (ws == 126)
+            {
+                StartCoroutine(s126());
+            }
+            if (ws == 127)
+            {
+                StartCoroutine(s127());
+            }
+            if (ws == 128)
+            {
+                StartCoroutine(s128());
+            }
+            if (ws == 129)
+            {
+                StartCoroutine(s129());
+            }
+            if (ws == 130)
+            {
+                StartCoroutine(s130());
+            }
+            if (ws == 131)
+            {
+                StartCoroutine(s131());
+            }
+
+            if (ws == 132)
+            {
+                StartCoroutine(s132());
+            }
+            if (ws == 133)
+            {
+                StartCoroutine(s133());
+            }
+            if (ws == 134)
+            {
+                StartCoroutine(s134());
+            }
+            if (ws == 135)
+            {
+                StartCoroutine(s135());
+            }
+            if (ws == 136)
+            {
+                StartCoroutine(s136());
+            }
+            if (ws == 137)
+            {
+                StartCoroutine(s137());
+            }
+            if (ws == 138)
+            {
+                StartCoroutine(s138());
+            }
+            if (ws == 139)
+            {
+                StartCoroutine(s139());
+            }
+            if (ws == 140)
+            {
+                StartCoroutine(s140());
+            }
+            if (ws == 141)
+            {
+                StartCoroutine(s141());
+            }
+            if (ws == 142)
+            {
+                StartCoroutine(s142());
+            }
+            if (ws == 143)
+            {
+                StartCoroutine(s143());
+            }
+            if (ws == 144)
+            {
+                StartCoroutine(s144());
+            }
+
+            if (ws == 145)
+            {
+                StartCoroutine(s145());
+            }
+            if (ws == 146)
+            {
+                StartCoroutine(s146());
+            }
+            if (ws == 147)
+            {
+                StartCoroutine(s147());
+            }
+            if (ws == 148)
+            {
+                StartCoroutine(s148());
+            }
+            if (ws == 149)
+            {
+                StartCoroutine(s149());
+            }
+            if (ws == 150)
+            {
+                StartCoroutine(s150());
+            }
+            if (ws == 151)
+            {
+                StartCoroutine(s151());
+            }
+            if (ws == 152)
+            {
+                StartCoroutine(s152());
+            }
+            if (ws == 153)
+            {
+                StartCoroutine(s153());
+            }
+            if (ws == 154)
+            {
+                StartCoroutine(s154());
+            }
+            if (ws == 155)
+            {
+                StartCoroutine(s155());
+            }
+            if (ws == 156)
+            {
+                StartCoroutine(s156());
+            }
+            if (ws == 157)
+            {
+                StartCoroutine(s157());
+            }
+            if (ws == 158)
+            {
+                StartCoroutine(s158());
+            }
+            if (ws == 159)
+            {
+                StartCoroutine(s159());
+            }
+            if (ws == 160)
+            {
+                StartCoroutine(s160());
+            }
+            if (ws == 161)
+            {
+                StartCoroutine(s161());
+            }
+            if (ws == 162)
+            {
+                StartCoroutine(s162());
+            }
+            if (ws == 163)
+            {
+                StartCoroutine(s163());
+            }
+            if (ws == 164)
+            {
+                StartCoroutine(s164());
+            }
+            if (ws == 165)
+            {
+                StartCoroutine(s165());
+            }
+
+            if (ws == 167)
+            {
+                StartCoroutine(s167());
+            }
+
+            if (ws == 168)
+            {
+                StartCoroutine(s168());
+            }
+
+            if (ws == 169)
+            {
+                StartCoroutine(s169());
+            }
+
+            if (ws == 170)
+            {
+                StartCoroutine(s170());
+            }
+
+            if (ws == 171)
+            {
+                StartCoroutine(s171());
+            }
+
+            if (ws == 172)
+            {
+                StartCoroutine(s172());
+            }
+
+            if (ws == 173)
+            {
+                StartCoroutine(s173());
+            }
+
+            if (ws == 174)
+            {
+                StartCoroutine(s174());
+            }
+
+            if (ws == 175)
+            {
+                StartCoroutine(s175());
+            }
+
+            if (ws == 176)
+            {
+                StartCoroutine(s176());
+            }
+
+            if (ws == 177)
+            {
+                StartCoroutine(s177());
+            }
+
+            if (ws == 178)
+            {
+                StartCoroutine(s178());
+            }
+
+            if (ws == 179)
+            {
+                StartCoroutine(s179());
+            }
+
+            if (ws == 180)
+            {
+                StartCoroutine(s180());
+            }
+
+            if (ws == 181)
+            {
+                StartCoroutine(s181());
+            }
+            if (ws == 182)
+            {
+                StartCoroutine(s182());
+            }
+            if (ws == 183)
+            {
+                StartCoroutine(s183());
+            }
+            if (ws == 184)
+            {
+                StartCoroutine(s184());
+            }
+            if (ws == 185)
+            {
+                StartCoroutine(s185());
+            }
+            if (ws == 186)
+            {
+                StartCoroutine(s186());
+            }
+            if (ws == 187)
+            {
+                StartCoroutine(s187());
+            }
+            if (ws == 188)
+            {
+                StartCoroutine(s188());
+            }
+            if (ws == 189)
+            {
+                StartCoroutine(s189());
+            }
+            if (ws == 190)
+            {
+                StartCoroutine(s190());
+            }
+            if (ws == 191)
+            {
+                StartCoroutine(s191());
+            }
+            if (ws == 192)
+            {
+                StartCoroutine(s192());
+            }
+            if (ws == 193)
+            {
+                StartCoroutine(s193());
+            }
+            if (ws == 194)
+            {
+                StartCoroutine(s194());
+            }
+            if (ws == 195)
+            {
+                StartCoroutine(s195());
+            }
+            if (ws == 196)
+            {
+                StartCoroutine(s196());
+            }
+            if (ws == 197)
+            {
+                StartCoroutine(s197());
+            }
+            if (ws == 198)
+            {
+                StartCoroutine(s198());
+            }
+            if (ws == 199)
+            {
+                StartCoroutine(s199());
+            }
+            if (ws == 200)
+            {
+                StartCoroutine(s200());
+            }
+            if (ws == 201)
+            {
+                StartCoroutine(s201());
+            }
+            if (ws == 202)
+            {
+                StartCoroutine(s202());
+            }
+            if (ws == 203)
+            {
+                StartCoroutine(s203());
+            }
+            if (ws == 204)
+            {
+                StartCoroutine(s204());
+            }
+            if (ws == 205)
+            {
+                StartCoroutine(s205());
+            }
+            if (ws == 206)
+            {
+                StartCoroutine(s206());
+            }
+            if (ws == 207)
+            {
+                StartCoroutine(s207());
+            }
+            if (ws == 208)
+            {
+                StartCoroutine(s208());
+            }
+            if (ws == 209)
+            {
+                StartCoroutine(s209());
+            }
+            if (ws == 210)
+            {
+                StartCoroutine(s210());
+            }
+            if (ws == 211)
+            {
+                StartCoroutine(s211());
+            }
+            if (ws == 212)
+            {
+                StartCoroutine(s212());
+            }
+            if (ws == 213)
+            {
+                StartCoroutine(s213());
+            }
+            if (ws == 214)
+            {
+                StartCoroutine(s214());
+            }
+            if (ws == 215)
+            {
+                StartCoroutine(s215());
+            }
+            if (ws == 216)
+            {
+                StartCoroutine(s216());
+            }
+
+            if (ws == 217)
+            {
+                StartCoroutine(s217());
+            }
+
+            if (ws == 218)
+            {
+                StartCoroutine(s218());
+            }
+            if (ws == 219)
+            {
+                StartCoroutine(s219());
+            }
+            if (ws == 220)
+            {
+                StartCoroutine(s220());
+            }
+
+
+            if (ws == 221)
+            {
+                StartCoroutine(s221());
+            }
+            if (ws == 222)
+            {
+                StartCoroutine(s222());
+            }
+            if (ws == 223)
+            {
+                StartCoroutine(s223());
+            }
+            if (ws == 224)
+            {
+                StartCoroutine(s224());
+            }
+
+            if (ws == 225)
+            {
+                StartCoroutine(s225());
+            }
+            if (ws == 226)
+            {
+                StartCoroutine(s226());
+            }
+            if (ws == 227)
+            {
+                StartCoroutine(s227());
+            }
+            if (ws == 228)
+            {
+                StartCoroutine(s228());
+            }
+            if (ws == 229)
+            {
+                StartCoroutine(s229());
+            }
+            if (ws == 230)
+            {
+                StartCoroutine(s230());
+            }
+            if (ws == 231)
+            {
+                StartCoroutine(s231());
+            }
+            if (ws == 232)
+            {
+                StartCoroutine(s232());
+            }
+            if (ws == 233)
+            {
+                StartCoroutine(s233());
+            }
+            if (ws == 234)
+            {
+                StartCoroutine(s234());
+            }
+
+            if (ws == 235)
+            {
+                StartCoroutine(s235());
+            }
+
+            if (ws == 236)
+            {
+                StartCoroutine(s236());
+            }
+
+            if (ws == 237)
+            {
+                StartCoroutine(s237());
+            }
+
+            if (ws == 238)
+            {
+                StartCoroutine(s238());
+            }
+
+            if (ws == 239)
+            {
+                StartCoroutine(s239());
+            }
+
+            if (ws == 240)
+            {
+                StartCoroutine(s240());
+            }
+
+            if (ws == 241)
+            {
+                StartCoroutine(s241());
+            }
+            if (ws == 242)
+            {
+                StartCoroutine(s242());
+            }
+            if (ws == 243)
+            {
+                StartCoroutine(s243());
+            }
+            if (ws == 244)
+            {
+                StartCoroutine(s244());
+            }
+            if (ws == 245)
+            {
+                StartCoroutine(s245());
+            }
+            if (ws == 246)
+            {
+                StartCoroutine(s246());
+            }
+            if (ws == 247)
+            {
+                StartCoroutine(s247());
+            }
+            if (ws == 248)
+            {
+                StartCoroutine(s248());
+            }
+            if (ws == 249)
+            {
+                StartCoroutine(s249());
+            }
+            if (ws == 250)
+            {
+                StartCoroutine(s250());
+            }
+            if (ws == 251)
+            {
+                StartCoroutine(s251());
+            }
+            if (ws == 252)
+            {
+                StartCoroutine(s252());
+            }
+            if (ws == 253)
+            {
+                StartCoroutine(s253());
+            }
+            if (ws == 254)
+            {
+                StartCoroutine(s254());
+            }
+            if (ws == 255)
+            {
+                StartCoroutine(s255());
+            }
+            if (ws == 256)
+            {
+                StartCoroutine(s256());
+            }
+            if (ws == 257)
+            {
+                StartCoroutine(s257());
+            }
+            if (ws == 258)
+            {
+                StartCoroutine(s258());
+            }
+            if (ws == 259)
+            {
+                StartCoroutine(s259());
+            }
+            if (ws == 260)
+            {
+                StartCoroutine(s260());
+            }
+            if (ws == 261)
+            {
+                StartCoroutine(s261());
+            }
+            if (ws == 262)
+            {
+                StartCoroutine(s262());
+            }
+            if (ws == 263)
+            {
+                StartCoroutine(s263());
+            }
+            if (ws == 264)
+            {
+                StartCoroutine(s264());
+            }
+            if (ws == 265)
+            {
+                StartCoroutine(s265());
+            }
+            if (ws == 267)
+            {
+                StartCoroutine(s267());
+            }
+            if (ws == 268)
+            {
+                StartCoroutine(s268());
+            }
+            if (ws == 269)
+            {
+                StartCoroutine(s269());
+            }
+            if (ws == 270)
+            {
+                StartCoroutine(s270());
+            }
+            if (ws == 271)
+            {
+                StartCoroutine(s271());
+            }
+            if (ws == 272)
+            {
+                StartCoroutine(s272());
+            }
+            if (ws == 273)
+            {
+                StartCoroutine(s273());
+            }
+            if (ws == 274)
+            {
+                StartCoroutine(s274());
+            }
+            if (ws == 275)
+            {
+                StartCoroutine(s275());
+            }
+            if (ws == 276)
+            {
+                StartCoroutine(s276());
+            }
+            if (ws == 277)
+            {
+                StartCoroutine(s277());
+            }
+            if (ws == 278)
+            {
+                StartCoroutine(s278());
+            }
+            if (ws == 279)
+            {
+                StartCoroutine(s279());
+            }
+
+            if (ws == 280)
+            {
+                StartCoroutine(s280());
+            }
+            if (ws == 281)
+            {
+                StartCoroutine(s281());
+            }
+            if (ws == 282)
+            {
+                StartCoroutine(s282());
+            }
+            if (ws == 283)
+            {
+                StartCoroutine(s283());
+            }
+            if (ws == 284)
+            {
+                StartCoroutine(s284());
+            }
+
+            if (ws == 285)
+            {
+                StartCoroutine(s285());
+            }
+            if (ws == 286)
+            {
+                StartCoroutine(s286());
+            }
+            if (ws == 287)
+            {
+                StartCoroutine(s287());
+            }
+            if (ws == 288)
+            {
+                StartCoroutine(s288());
+            }
+            if (ws == 289)
+            {
+                StartCoroutine(s289());
+            }
+
+            if (ws == 290)
+            {
+                StartCoroutine(s290());
+            }
+            if (ws == 291)
+            {
+                StartCoroutine(s291());
+            }
+            if (ws == 292)
+            {
+                StartCoroutine(s292());
+            }
+            if (ws == 293)
+            {
+                StartCoroutine(s293());
+            }
+            if (ws == 294)
+            {
+                StartCoroutine(s294());
+            }
+            if (ws == 295)
+            {
+                StartCoroutine(s295());
+            }
+            if (ws == 296)
+            {
+                StartCoroutine(s296());
+            }
+            if (ws == 297)
+            {
+                StartCoroutine(s297());
+            }
+            if (ws == 298)
+            {
+                StartCoroutine(s298());
+            }
+            if (ws == 299)
+            {
+                StartCoroutine(s299());
+            }
+
+            if (ws == 304)
+            {
+                StartCoroutine(s304());
+            }
+            if (ws == 305)
+            {
+                StartCoroutine(s305());
+            }
+            if (ws == 306)
+            {
+                StartCoroutine(s306());
+            }
+            if (ws == 307)
+            {
+                StartCoroutine(s307());
+            }
+            if (ws == 308)
+            {
+                StartCoroutine(s308());
+            }
+            if (ws == 309)
+            {
+                StartCoroutine(s309());
+            }
+            if (ws == 300)
+            {
+                StartCoroutine(s300());
+            }
+            if (ws == 301)
+            {
+                StartCoroutine(s301());
+            }
+            if (ws == 302)
+            {
+                StartCoroutine(s302());
+            }
+            if (ws == 303)
+            {
+                StartCoroutine(s303());
+            }
+
+            if (ws == 310)
+            {
+                StartCoroutine(s310());
+            }
+            if (ws == 311)
+            {
+                StartCoroutine(s311());
+            }
+            if (ws == 312)
+            {
+                StartCoroutine(s312());
+            }
+            if (ws == 313)
+            {
+                StartCoroutine(s313());
+            }
+            if (ws == 314)
+            {
+                StartCoroutine(s314());
+            }
+            if (ws == 315)
+            {
+                StartCoroutine(s315());
+            }
+            if (ws == 316)
+            {
+                StartCoroutine(s316());
+            }
+            if (ws == 317)
+            {
+                StartCoroutine(s317());
+            }
+            if (ws == 318)
+            {
+                StartCoroutine(s318());
+            }
+            if (ws == 319)
+            {
+                StartCoroutine(s319());
+            }
+
+            if (ws == 320)
+            {
+                StartCoroutine(s320());
+            }
+            if (ws == 321)
+            {
+                StartCoroutine(s321());
+            }
+            if (ws == 322)
+            {
+                StartCoroutine(s322());
+            }
+            if (ws == 323)
+            {
+                StartCoroutine(s323());
+            }
+            if (ws == 324)
+            {
+                StartCoroutine(s324());
+            }
+
+
+
+
+            // The same animation as for player 1, played before the new question arrives.
+            animasi.Play();
+        }
+        else
+        {
+            // Only player 2 loses the point. The question stays for both players.
+            theScoreBro.minusP2(1);
+
+        }
+    }
+
+
+    /// <summary>
+    /// Each sN coroutine sets one question. It waits 0.6 s, then writes ts, jbenar and the three
+    /// choices with no yield between them, so neither player is judged against one question while
+    /// another is shown. For example, "5+6" gives jbenar "11", and "11" sits in tj1.
+    /// </summary>
+    IEnumerator s0()
+    {
+        // WaitForSeconds counts scaled time, so with Time.timeScale at 0 the new question never
+        // arrives. The wait is also what lets the correct-answer animation play over the old
+        // question.
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5+6";
+        // Must equal the text of one of the three choices exactly. Otherwise no choice can be
+        // judged correct.
+        jbenar.text = "11";
+        tj1.text = "11";
+        tj2.text = "10";
+        tj3.text = "13";
+
+    }
+
+    /// <summary>
+    /// Runs of five consecutive numbers mostly share one question. They differ only in the
+    /// distractors and in which slot holds the answer; here "11" moves to tj3.
+    /// </summary>
+    IEnumerator s1()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+6";
+        jbenar.text = "11";
+        tj1.text = "12";
+        tj2.text = "15";
+        tj3.text = "11";
+    }
+
+    IEnumerator s2()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+6";
+        jbenar.text = "11";
+        tj1.text = "13";
+        tj2.text = "11";
+        tj3.text = "12";
+    }
+
+    IEnumerator s3()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+6";
+        jbenar.text = "11";
+        tj1.text = "11";
+        tj2.text = "18";
+        tj3.text = "12";
+    }
+
+    IEnumerator s4()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+6";
+        jbenar.text = "11";
+        tj1.text = "19";
+        tj2.text = "11";
+        tj3.text = "10";
+    }
+
+    IEnumerator s5()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        // 5+7 = 12. The first five addition questions step the second addend from 6 to 10.
+        ts.text = "5+7";
+        jbenar.text = "12";
+        tj1.text = "12";
+        tj2.text = "11";
+        tj3.text = "10";
+    }
+
+    IEnumerator s6()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+7";
+        jbenar.text = "12";
+        tj1.text = "18";
+        tj2.text = "12";
+        tj3.text = "16";
+    }
+
+    IEnumerator s7()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+7";
+        jbenar.text = "12";
+        tj1.text = "15";
+        tj2.text = "11";
+        tj3.text = "12";
+    }
+
+    IEnumerator s8()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+7";
+        jbenar.text = "12";
+        tj1.text = "12";
+        tj2.text = "19";
+        tj3.text = "11";
+    }
+
+    IEnumerator s9()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+7";
+        jbenar.text = "12";
+        tj1.text = "11";
+        tj2.text = "13";
+        tj3.text = "12";
+    }
+
+    IEnumerator s10()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+8";
+        jbenar.text = "13";
+        tj1.text = "13";
+        tj2.text = "19";
+        tj3.text = "12";
+    }
+
+
+
+
+    IEnumerator s11()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+8";
+        jbenar.text = "13";
+        tj1.text = "10";
+        tj2.text = "13";
+        tj3.text = "11";
+    }
+
+    IEnumerator s12()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+8";
+        jbenar.text = "13";
+        tj1.text = "18";
+        tj2.text = "13";
+        tj3.text = "11";
+    }
+
+    IEnumerator s13()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+8";
+        jbenar.text = "13";
+        tj1.text = "13";
+        tj2.text = "12";
+        tj3.text = "11";
+    }
+
+    IEnumerator s14()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+8";
+        jbenar.text = "13";
+        tj1.text = "17";
+        tj2.text = "13";
+        tj3.text = "11";
+    }
+
+    IEnumerator s15()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+9";
+        jbenar.text = "14";
+        tj1.text = "14";
+        tj2.text = "11";
+        tj3.text = "10";
+    }
+
+    IEnumerator s16()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+9";
+        jbenar.text = "14";
+        tj1.text = "13";
+        tj2.text = "14";
+        tj3.text = "12";
+    }
+
+    IEnumerator s17()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+9";
+        jbenar.text = "14";
+        tj1.text = "13";
+        tj2.text = "12";
+        tj3.text = "14";
+    }
+
+    IEnumerator s18()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+9";
+        jbenar.text = "14";
+        tj1.text = "14";
+        tj2.text = "19";
+        tj3.text = "15";
+    }
+
+    IEnumerator s19()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+9";
+        jbenar.text = "14";
+        tj1.text = "17";
+        tj2.text = "14";
+        tj3.text = "12";
+    }
+
+    IEnumerator s20()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        // 5+10 = 15, the first question whose addend has two digits.
+        ts.text = "5+10";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "13";
+        tj3.text = "12";
+    }
+
+    IEnumerator s21()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+10";
+        jbenar.text = "15";
+        tj1.text = "19";
+        tj2.text = "15";
+        tj3.text = "17";
+    }
+
+    IEnumerator s22()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+10";
+        jbenar.text = "15";
+        tj1.text = "10";
+        tj2.text = "11";
+        tj3.text = "15";
+    }
+
+    IEnumerator s23()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+10";
+        jbenar.text = "15";
+        tj1.text = "19";
+        tj2.text = "14";
+        tj3.text = "15";
+    }
+
+
+
+
+    IEnumerator s24()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+10";
+        jbenar.text = "15";
+        tj1.text = "13";
+        tj2.text = "15";
+        tj3.text = "11";
+    }
+
+    IEnumerator s25()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+11";
+        jbenar.text = "16";
+        tj1.text = "16";
+        tj2.text = "11";
+        tj3.text = "13";
+    }
+
+    IEnumerator s26()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+11";
+        jbenar.text = "16";
+        tj1.text = "11";
+        tj2.text = "16";
+        tj3.text = "17";
+    }
+
+    IEnumerator s27()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+11";
+        jbenar.text = "16";
+        tj1.text = "10";
+        tj2.text = "16";
+        tj3.text = "11";
+    }
+
+    IEnumerator s28()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+11";
+        jbenar.text = "16";
+        tj1.text = "12";
+        tj2.text = "13";
+        tj3.text = "16";
+    }
+
+    IEnumerator s29()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+11";
+        jbenar.text = "16";
+        tj1.text = "13";
+        tj2.text = "14";
+        tj3.text = "16";
+    }
+
+    IEnumerator s30()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+12";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "13";
+        tj3.text = "11";
+    }
+
+    IEnumerator s31()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+12";
+        jbenar.text = "17";
+        tj1.text = "10";
+        tj2.text = "17";
+        tj3.text = "18";
+    }
+
+    IEnumerator s32()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+12";
+        jbenar.text = "17";
+        tj1.text = "11";
+        tj2.text = "12";
+        tj3.text = "17";
+    }
+
+    IEnumerator s33()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+12";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "18";
+        tj3.text = "19";
+    }
+
+    IEnumerator s34()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+12";
+        jbenar.text = "17";
+        tj1.text = "18";
+        tj2.text = "11";
+        tj3.text = "17";
+    }
+
+    IEnumerator s35()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+13";
+        jbenar.text = "18";
+        tj1.text = "18";
+        tj2.text = "13";
+        tj3.text = "12";
+    }
+
+    IEnumerator s36()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+13";
+        jbenar.text = "18";
+        tj1.text = "11";
+        tj2.text = "19";
+        tj3.text = "18";
+    }
+
+    IEnumerator s37()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+13";
+        jbenar.text = "18";
+        tj1.text = "13";
+        tj2.text = "17";
+        tj3.text = "18";
+    }
+
+    IEnumerator s38()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+13";
+        jbenar.text = "18";
+        tj1.text = "10";
+        tj2.text = "16";
+        tj3.text = "18";
+    }
+
+    IEnumerator s39()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+13";
+        jbenar.text = "18";
+        tj1.text = "18";
+        tj2.text = "19";
+        tj3.text = "17";
+    }
+
+
+
+
+    IEnumerator s40()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+14";
+        jbenar.text = "19";
+        tj1.text = "19";
+        tj2.text = "11";
+        tj3.text = "18";
+    }
+
+    IEnumerator s41()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+14";
+        jbenar.text = "19";
+        tj1.text = "19";
+        tj2.text = "13";
+        tj3.text = "12";
+    }
+
+    IEnumerator s42()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+14";
+        jbenar.text = "19";
+        tj1.text = "11";
+        tj2.text = "19";
+        tj3.text = "14";
+    }
+
+    IEnumerator s43()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+14";
+        jbenar.text = "19";
+        tj1.text = "12";
+        tj2.text = "13";
+        tj3.text = "19";
+    }
+
+
+
+
+    IEnumerator s44()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+14";
+        jbenar.text = "19";
+        tj1.text = "17";
+        tj2.text = "16";
+        tj3.text = "19";
+    }
+
+    IEnumerator s45()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+15";
+        jbenar.text = "20";
+        tj1.text = "21";
+        tj2.text = "10";
+        tj3.text = "20";
+    }
+
+
+
+
+
+
+
+
+
+    IEnumerator s46()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+15";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "10";
+        tj3.text = "14";
+    }
+
+    IEnumerator s47()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+15";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "19";
+        tj3.text = "17";
+    }
+
+    IEnumerator s48()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+15";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "16";
+        tj3.text = "10";
+    }
+
+    IEnumerator s49()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "5+15";
+        jbenar.text = "20";
+        tj1.text = "17";
+        tj2.text = "20";
+        tj3.text = "10";
+    }
+
+    IEnumerator s50()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+7";
+        jbenar.text = "13";
+        tj1.text = "13";
+        tj2.text = "10";
+        tj3.text = "12";
+    }
+
+    IEnumerator s51()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+7";
+        jbenar.text = "13";
+        tj1.text = "11";
+        tj2.text = "10";
+        tj3.text = "13";
+    }
+
+    IEnumerator s52()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+7";
+        jbenar.text = "13";
+        tj1.text = "10";
+        tj2.text = "13";
+        tj3.text = "18";
+    }
+
+    IEnumerator s53()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+7";
+        jbenar.text = "13";
+        tj1.text = "16";
+        tj2.text = "10";
+        tj3.text = "13";
+    }
+
+    IEnumerator s54()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+7";
+        jbenar.text = "13";
+        tj1.text = "18";
+        tj2.text = "13";
+        tj3.text = "10";
+    }
+
+    IEnumerator s55()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+8";
+        jbenar.text = "14";
+        tj1.text = "14";
+        tj2.text = "19";
+        tj3.text = "12";
+    }
+
+    IEnumerator s56()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+8";
+        jbenar.text = "14";
+        tj1.text = "13";
+        tj2.text = "19";
+        tj3.text = "14";
+    }
+
+    IEnumerator s57()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+8";
+        jbenar.text = "14";
+        tj1.text = "19";
+        tj2.text = "12";
+        tj3.text = "14";
+    }
+
+    IEnumerator s58()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+8";
+        jbenar.text = "14";
+        tj1.text = "14";
+        tj2.text = "10";
+        tj3.text = "19";
+    }
+
+    IEnumerator s59()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+8";
+        jbenar.text = "14";
+        tj1.text = "18";
+        tj2.text = "14";
+        tj3.text = "10";
+    }
+
+    IEnumerator s60()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+9";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "18";
+        tj3.text = "10";
+    }
+
+    IEnumerator s61()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+9";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "19";
+        tj3.text = "18";
+    }
+
+    IEnumerator s62()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+9";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "18";
+        tj3.text = "10";
+    }
+
+
+
+
+    IEnumerator s63()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+9";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "12";
+        tj3.text = "18";
+    }
+
+    IEnumerator s64()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "6+9";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "11";
+        tj3.text = "10";
+    }
+
+    IEnumerator s65()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "7+9";
+        jbenar.text = "16";
+        tj1.text = "16";
+        tj2.text = "18";
+        tj3.text = "10";
+    }
+
+    IEnumerator s66()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "7+9";
+        jbenar.text = "16";
+        tj1.text = "16";
+        tj2.text = "19";
+        tj3.text = "17";
+    }
+
+    IEnumerator s67()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "7+9";
+        jbenar.text = "16";
+        tj1.text = "19";
+        tj2.text = "16";
+        tj3.text = "21";
+    }
+
+    IEnumerator s68()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "7+9";
+        jbenar.text = "16";
+        tj1.text = "16";
+        tj2.text = "12";
+        tj3.text = "18";
+    }
+
+    IEnumerator s69()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "7+9";
+        jbenar.text = "16";
+        tj1.text = "16";
+        tj2.text = "15";
+        tj3.text = "17";
+    }
+
+    IEnumerator s70()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        // 9+13 = 22, the first addition whose answer goes past 20.
+        ts.text = "9+13";
+        jbenar.text = "22";
+        tj1.text = "27";
+        tj2.text = "26";
+        tj3.text = "22";
+    }
+
+    IEnumerator s71()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "9+13";
+        jbenar.text = "22";
+        tj1.text = "21";
+        tj2.text = "16";
+        tj3.text = "22";
+    }
+
+    IEnumerator s72()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "9+13";
+        jbenar.text = "22";
+        tj1.text = "21";
+        tj2.text = "23";
+        tj3.text = "22";
+    }
+
+    IEnumerator s73()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "9+13";
+        jbenar.text = "22";
+        tj1.text = "23";
+        tj2.text = "26";
+        tj3.text = "22";
+    }
+
+    IEnumerator s74()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "9+13";
+        jbenar.text = "22";
+        tj1.text = "22";
+        tj2.text = "26";
+        tj3.text = "27";
+    }
+
+    IEnumerator s75()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "14+3";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "13";
+        tj3.text = "15";
+    }
+
+    IEnumerator s76()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "14+3";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "15";
+        tj3.text = "10";
+    }
+
+    IEnumerator s77()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "14+3";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "12";
+        tj3.text = "15";
+    }
+
+    IEnumerator s78()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "14+3";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "15";
+        tj3.text = "18";
+    }
+
+    IEnumerator s79()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "14+3";
+        jbenar.text = "17";
+        tj1.text = "12";
+        tj2.text = "17";
+        tj3.text = "19";
+    }
+
+    IEnumerator s80()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "14+9";
+        jbenar.text = "23";
+        tj1.text = "24";
+        tj2.text = "23";
+        tj3.text = "25";
+    }
+
+    IEnumerator s81()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "14+9";
+        jbenar.text = "23";
+        tj1.text = "21";
+        tj2.text = "25";
+        tj3.text = "23";
+    }
+
+    IEnumerator s82()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "14+9";
+        jbenar.text = "23";
+        tj1.text = "21";
+        tj2.text = "24";
+        tj3.text = "23";
+    }
+
+    IEnumerator s83()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "14+9";
+        jbenar.text = "23";
+        tj1.text = "24";
+        tj2.text = "25";
+        tj3.text = "23";
+    }
+
+    IEnumerator s84()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "14+9";
+        jbenar.text = "23";
+        tj1.text = "24";
+        tj2.text = "26";
+        tj3.text = "23";
+    }
+
+    IEnumerator s85()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "19+6";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "31";
+        tj3.text = "11";
+    }
+
+    IEnumerator s86()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "19+6";
+        jbenar.text = "25";
+        tj1.text = "21";
+        tj2.text = "23";
+        tj3.text = "25";
+    }
+
+    IEnumerator s87()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "19+6";
+        jbenar.text = "25";
+        tj1.text = "30";
+        tj2.text = "24";
+        tj3.text = "25";
+    }
+
+    IEnumerator s88()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "19+6";
+        jbenar.text = "25";
+        tj1.text = "23";
+        tj2.text = "25";
+        tj3.text = "10";
+    }
+
+    IEnumerator s89()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "19+6";
+        jbenar.text = "25";
+        tj1.text = "29";
+        tj2.text = "23";
+        tj3.text = "25";
+    }
+
+    IEnumerator s90()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "20+7";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "19";
+        tj3.text = "23";
+    }
+
+    IEnumerator s91()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "20+7";
+        jbenar.text = "27";
+        tj1.text = "28";
+        tj2.text = "23";
+        tj3.text = "27";
+    }
+
+    IEnumerator s92()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "20+7";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "23";
+        tj3.text = "31";
+    }
+
+    IEnumerator s93()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "20+7";
+        jbenar.text = "27";
+        tj1.text = "31";
+        tj2.text = "21";
+        tj3.text = "27";
+    }
+
+    IEnumerator s94()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "20+7";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "32";
+        tj3.text = "14";
+    }
+
+    IEnumerator s95()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+2";
+        jbenar.text = "13";
+        tj1.text = "10";
+        tj2.text = "11";
+        tj3.text = "13";
+    }
+
+    IEnumerator s96()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+2";
+        jbenar.text = "13";
+        tj1.text = "12";
+        tj2.text = "13";
+        tj3.text = "11";
+    }
+
+    IEnumerator s97()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+2";
+        jbenar.text = "13";
+        tj1.text = "19";
+        tj2.text = "11";
+        tj3.text = "13";
+    }
+
+    IEnumerator s98()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+2";
+        jbenar.text = "13";
+        tj1.text = "13";
+        tj2.text = "11";
+        tj3.text = "12";
+    }
+
+    IEnumerator s99()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+2";
+        jbenar.text = "13";
+        tj1.text = "12";
+        tj2.text = "13";
+        tj3.text = "11";
+    }
+
+    /// <summary>
+    /// 11+11 = 22. The answer is also what s70 to s74 ask for with "9+13", so the same choice text
+    /// belongs to different questions.
+    /// </summary>
+    IEnumerator s100()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+11";
+        jbenar.text = "22";
+        tj1.text = "11";
+        tj2.text = "22";
+        tj3.text = "15";
+    }
+
+    IEnumerator s101()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+11";
+        jbenar.text = "22";
+        tj1.text = "12";
+        tj2.text = "19";
+        tj3.text = "22";
+    }
+
+    IEnumerator s102()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+11";
+        jbenar.text = "22";
+        tj1.text = "18";
+        tj2.text = "11";
+        tj3.text = "22";
+    }
+
+    IEnumerator s103()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+11";
+        jbenar.text = "22";
+        tj1.text = "11";
+        tj2.text = "14";
+        tj3.text = "22";
+    }
+
+    IEnumerator s104()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+11";
+        jbenar.text = "22";
+        tj1.text = "12";
+        tj2.text = "11";
+        tj3.text = "22";
+    }
+
+    IEnumerator s105()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+12";
+        jbenar.text = "23";
+        tj1.text = "12";
+        tj2.text = "11";
+        tj3.text = "23";
+    }
+
+    IEnumerator s106()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+12";
+        jbenar.text = "23";
+        tj1.text = "23";
+        tj2.text = "29";
+        tj3.text = "26";
+    }
+
+    IEnumerator s107()
+    {
+        yield return new WaitForSeconds(0.6f);
+
+        ts.text = "11+12";
+        jbenar.text = "23";
+        tj1.text = "25";
+        tj2.text = "23";
+        tj3.text = "22";
+    }
+
+    /// <summary>
+    /// Division questions start here, written with ":". Each dividend is an exact multiple of its
+    /// divisor, so the answer is a whole number that fits a choice button: 92:4 = 23 because 4 × 23
+    /// = 92.
+    /// </summary>
+    IEnumerator s108()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "92:4";
+        jbenar.text = "23";
+        tj1.text = "22";
+        tj2.text = "23";
+        tj3.text = "21";
+    }
+
+    IEnumerator s109()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "92:4";
+        jbenar.text = "23";
+        tj1.text = "21";
+        tj2.text = "23";
+        tj3.text = "22";
+    }
+
+    IEnumerator s110()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "23";
+        tj2.text = "24";
+        tj3.text = "22";
+    }
+
+    IEnumerator s111()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "24";
+        tj2.text = "23";
+        tj3.text = "21";
+    }
+
+    IEnumerator s112()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "28";
+        tj2.text = "24";
+        tj3.text = "21";
+    }
+
+    IEnumerator s113()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "23";
+        tj2.text = "22";
+        tj3.text = "24";
+    }
+
+    IEnumerator s114()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "27";
+        tj2.text = "23";
+        tj3.text = "24";
+    }
+
+    /// <summary>
+    /// 75:3 = 25, because 3 × 25 = 75.
+    /// </summary>
+    IEnumerator s115()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "75:3";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "21";
+        tj3.text = "28";
+    }
+
+    IEnumerator s116()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "75:3";
+        jbenar.text = "25";
+        tj1.text = "23";
+        tj2.text = "25";
+        tj3.text = "20";
+    }
+
+    IEnumerator s117()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "75:3";
+        jbenar.text = "25";
+        tj1.text = "23";
+        tj2.text = "22";
+        tj3.text = "25";
+    }
+
+    IEnumerator s118()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "75:3";
+        jbenar.text = "25";
+        tj1.text = "24";
+        tj2.text = "20";
+        tj3.text = "25";
+    }
+
+    IEnumerator s119()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "75:3";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "21";
+        tj3.text = "22";
+    }
+
+    IEnumerator s120()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "23";
+        tj2.text = "26";
+        tj3.text = "22";
+    }
+
+    IEnumerator s121()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "29";
+        tj2.text = "26";
+        tj3.text = "27";
+    }
+
+    IEnumerator s122()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "29";
+        tj2.text = "21";
+        tj3.text = "26";
+    }
+
+    IEnumerator s123()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "26";
+        tj2.text = "20";
+        tj3.text = "25";
+    }
+
+    IEnumerator s124()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "23";
+        tj2.text = "25";
+        tj3.text = "26";
+    }
+
+    IEnumerator s125()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "23";
+        tj2.text = "27";
+        tj3.text = "29";
+    }
+
+    IEnumerator s126()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "21";
+        tj2.text = "20";
+        tj3.text = "27";
+    }
+
+    IEnumerator s127()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "26";
+        tj3.text = "29";
+    }
+
+    IEnumerator s128()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "22";
+        tj2.text = "27";
+        tj3.text = "26";
+    }
+
+    IEnumerator s129()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "24";
+        tj3.text = "26";
+    }
+
+    IEnumerator s130()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "27";
+        tj2.text = "28";
+        tj3.text = "21";
+    }
+
+    IEnumerator s131()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "20";
+        tj2.text = "27";
+        tj3.text = "28";
+    }
+
+    IEnumerator s132()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "21";
+        tj2.text = "28";
+        tj3.text = "27";
+    }
+
+    IEnumerator s133()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "27";
+        tj2.text = "28";
+        tj3.text = "21";
+    }
+
+    IEnumerator s134()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "21";
+        tj3.text = "29";
+    }
+
+    IEnumerator s135()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "29";
+        tj2.text = "23";
+        tj3.text = "26";
+    }
+
+    IEnumerator s136()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "21";
+        tj2.text = "29";
+        tj3.text = "23";
+    }
+
+    IEnumerator s137()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "21";
+        tj2.text = "27";
+        tj3.text = "29";
+    }
+
+    IEnumerator s138()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "29";
+        tj2.text = "26";
+        tj3.text = "28";
+    }
+
+    IEnumerator s139()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "20";
+        tj2.text = "29";
+        tj3.text = "27";
+    }
+
+    /// <summary>
+    /// 90:3 = 30. The distractors "10" and "38" are further from the answer than in most runs.
+    /// </summary>
+    IEnumerator s140()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "90:3";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "10";
+        tj3.text = "38";
+    }
+
+    IEnumerator s141()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "90:3";
+        jbenar.text = "30";
+        tj1.text = "18";
+        tj2.text = "10";
+        tj3.text = "30";
+    }
+
+    IEnumerator s142()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "90:3";
+        jbenar.text = "30";
+        tj1.text = "11";
+        tj2.text = "30";
+        tj3.text = "32";
+    }
+
+    IEnumerator s143()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "90:3";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "32";
+        tj3.text = "39";
+    }
+
+    IEnumerator s144()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "90:3";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "31";
+        tj3.text = "35";
+    }
+
+    /// <summary>
+    /// 80:4 = 20, because 4 × 20 = 80.
+    /// </summary>
+    IEnumerator s145()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:4";
+        jbenar.text = "20";
+        tj1.text = "34";
+        tj2.text = "17";
+        tj3.text = "20";
+    }
+
+    IEnumerator s146()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:4";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "11";
+        tj3.text = "19";
+    }
+
+    IEnumerator s147()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:4";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "13";
+        tj3.text = "17";
+    }
+
+    IEnumerator s148()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:4";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "13";
+        tj3.text = "10";
+    }
+
+    IEnumerator s149()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "80:4";
+        jbenar.text = "20";
+        tj1.text = "20";
+        tj2.text = "18";
+        tj3.text = "10";
+    }
+
+    /// <summary>
+    /// 87:3 = 29. This question also appears at s135 to s139 and at s210 to s214. That is 15 of the
+    /// 324 numbers, about 4.6%, three times as often as a question with a single run of five.
+    /// </summary>
+    IEnumerator s150()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "24";
+        tj2.text = "28";
+        tj3.text = "29";
+    }
+
+    IEnumerator s151()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "26";
+        tj2.text = "21";
+        tj3.text = "29";
+    }
+
+    IEnumerator s152()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "21";
+        tj2.text = "29";
+        tj3.text = "28";
+    }
+
+    IEnumerator s153()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "26";
+        tj2.text = "29";
+        tj3.text = "25";
+    }
+
+    IEnumerator s154()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "29";
+        tj2.text = "23";
+        tj3.text = "24";
+    }
+
+    IEnumerator s155()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "21";
+        tj2.text = "29";
+        tj3.text = "28";
+    }
+
+    IEnumerator s156()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "23";
+        tj2.text = "28";
+        tj3.text = "24";
+    }
+
+    IEnumerator s157()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "29";
+        tj2.text = "22";
+        tj3.text = "28";
+    }
+
+    IEnumerator s158()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "21";
+        tj2.text = "28";
+        tj3.text = "29";
+    }
+
+    IEnumerator s159()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "29";
+        tj3.text = "21";
+    }
+
+    IEnumerator s160()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "21";
+        tj2.text = "27";
+        tj3.text = "20";
+    }
+
+    IEnumerator s161()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "23";
+        tj2.text = "27";
+        tj3.text = "26";
+    }
+
+    IEnumerator s162()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "26";
+        tj2.text = "27";
+        tj3.text = "20";
+    }
+
+    IEnumerator s163()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "26";
+        tj3.text = "28";
+    }
+
+    IEnumerator s164()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "21";
+        tj3.text = "20";
+    }
+
+    IEnumerator s165()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "27";
+        tj2.text = "28";
+        tj3.text = "26";
+    }
+
+    IEnumerator s166()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "21";
+        tj2.text = "29";
+        tj3.text = "26";
+    }
+
+    IEnumerator s167()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "29";
+        tj2.text = "26";
+        tj3.text = "22";
+    }
+
+    IEnumerator s168()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "26";
+        tj2.text = "22";
+        tj3.text = "28";
+    }
+
+    IEnumerator s169()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "28";
+        tj2.text = "26";
+        tj3.text = "27";
+    }
+
+    /// <summary>
+    /// 50:2 = 25. This question also fills s185 to s194, so it holds 15 numbers, the same share as
+    /// 87:3.
+    /// </summary>
+    IEnumerator s170()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "27";
+        tj2.text = "25";
+        tj3.text = "20";
+    }
+
+    IEnumerator s171()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "21";
+        tj2.text = "26";
+        tj3.text = "25";
+    }
+
+    IEnumerator s172()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "27";
+        tj3.text = "26";
+    }
+
+    IEnumerator s173()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "26";
+        tj3.text = "29";
+    }
+
+    IEnumerator s174()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "21";
+        tj2.text = "26";
+        tj3.text = "25";
+    }
+
+    IEnumerator s175()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "27";
+        tj2.text = "23";
+        tj3.text = "24";
+    }
+
+    IEnumerator s176()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "21";
+        tj2.text = "24";
+        tj3.text = "20";
+    }
+
+    IEnumerator s177()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "21";
+        tj2.text = "22";
+        tj3.text = "24";
+    }
+
+    IEnumerator s178()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "24";
+        tj2.text = "25";
+        tj3.text = "28";
+    }
+
+    IEnumerator s179()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "96:4";
+        jbenar.text = "24";
+        tj1.text = "25";
+        tj2.text = "24";
+        tj3.text = "29";
+    }
+
+    /// <summary>
+    /// 69:3 = 23, because 3 × 23 = 69.
+    /// </summary>
+    IEnumerator s180()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "69:3";
+        jbenar.text = "23";
+        tj1.text = "24";
+        tj2.text = "23";
+        tj3.text = "25";
+    }
+
+    IEnumerator s181()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "69:3";
+        jbenar.text = "23";
+        tj1.text = "23";
+        tj2.text = "25";
+        tj3.text = "24";
+    }
+
+    IEnumerator s182()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "69:3";
+        jbenar.text = "23";
+        tj1.text = "21";
+        tj2.text = "24";
+        tj3.text = "23";
+    }
+
+    IEnumerator s183()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "69:3";
+        jbenar.text = "23";
+        tj1.text = "23";
+        tj2.text = "25";
+        tj3.text = "20";
+    }
+
+    IEnumerator s184()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "69:3";
+        jbenar.text = "23";
+        tj1.text = "24";
+        tj2.text = "23";
+        tj3.text = "20";
+    }
+
+    IEnumerator s185()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "21";
+        tj3.text = "24";
+    }
+
+    IEnumerator s186()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "24";
+        tj3.text = "26";
+    }
+
+    IEnumerator s187()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "24";
+        tj2.text = "25";
+        tj3.text = "22";
+    }
+
+    IEnumerator s188()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "22";
+        tj2.text = "25";
+        tj3.text = "21";
+    }
+
+    IEnumerator s189()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "23";
+        tj3.text = "24";
+    }
+
+    IEnumerator s190()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "23";
+        tj2.text = "24";
+        tj3.text = "25";
+    }
+
+    IEnumerator s191()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "24";
+        tj2.text = "23";
+        tj3.text = "25";
+    }
+
+    IEnumerator s192()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "28";
+        tj2.text = "24";
+        tj3.text = "25";
+    }
+
+    IEnumerator s193()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "25";
+        tj2.text = "22";
+        tj3.text = "24";
+    }
+
+    IEnumerator s194()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "50:2";
+        jbenar.text = "25";
+        tj1.text = "27";
+        tj2.text = "25";
+        tj3.text = "24";
+    }
+
+    IEnumerator s195()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "25";
+        tj2.text = "21";
+        tj3.text = "26";
+    }
+
+    IEnumerator s196()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "23";
+        tj2.text = "25";
+        tj3.text = "26";
+    }
+
+    IEnumerator s197()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "23";
+        tj2.text = "26";
+        tj3.text = "25";
+    }
+
+    IEnumerator s198()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "24";
+        tj2.text = "20";
+        tj3.text = "26";
+    }
+
+    IEnumerator s199()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "78:3";
+        jbenar.text = "26";
+        tj1.text = "26";
+        tj2.text = "21";
+        tj3.text = "22";
+    }
+
+    IEnumerator s200()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "23";
+        tj2.text = "26";
+        tj3.text = "27";
+    }
+
+    IEnumerator s201()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "28";
+        tj2.text = "26";
+        tj3.text = "27";
+    }
+
+    IEnumerator s202()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "29";
+        tj2.text = "27";
+        tj3.text = "26";
+    }
+
+    IEnumerator s203()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "27";
+        tj2.text = "20";
+        tj3.text = "25";
+    }
+
+    IEnumerator s204()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "81:3";
+        jbenar.text = "27";
+        tj1.text = "23";
+        tj2.text = "27";
+        tj3.text = "26";
+    }
+
+    IEnumerator s205()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "27";
+        tj3.text = "29";
+    }
+
+    IEnumerator s206()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "21";
+        tj2.text = "28";
+        tj3.text = "27";
+    }
+
+    IEnumerator s207()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "27";
+        tj2.text = "63";
+        tj3.text = "28";
+    }
+
+    IEnumerator s208()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "13";
+        tj3.text = "36";
+    }
+
+    IEnumerator s209()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "84:3";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "24";
+        tj3.text = "36";
+    }
+
+    IEnumerator s210()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "27";
+        tj2.text = "28";
+        tj3.text = "29";
+    }
+
+    IEnumerator s211()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "29";
+        tj2.text = "27";
+        tj3.text = "28";
+    }
+
+    IEnumerator s212()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "21";
+        tj2.text = "29";
+        tj3.text = "27";
+    }
+
+    IEnumerator s213()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "27";
+        tj2.text = "28";
+        tj3.text = "29";
+    }
+
+    IEnumerator s214()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "87:3";
+        jbenar.text = "29";
+        tj1.text = "28";
+        tj2.text = "21";
+        tj3.text = "29";
+    }
+
+    /// <summary>
+    /// 30:1 = 30. Dividing by 1 returns the dividend, so the answer equals the number shown first.
+    /// </summary>
+    IEnumerator s215()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "30:1";
+        jbenar.text = "30";
+        tj1.text = "19";
+        tj2.text = "30";
+        tj3.text = "10";
+    }
+
+    IEnumerator s216()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "30:1";
+        jbenar.text = "30";
+        tj1.text = "15";
+        tj2.text = "10";
+        tj3.text = "30";
+    }
+
+    /// <summary>
+    /// Multiplication questions start here, written with a lowercase "x": 5x6 = 30.
+    /// </summary>
+    IEnumerator s217()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5x6";
+        jbenar.text = "30";
+        tj1.text = "10";
+        tj2.text = "78";
+        tj3.text = "30";
+    }
+
+    IEnumerator s218()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5x6";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "16";
+        tj3.text = "18";
+    }
+
+    IEnumerator s219()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5x6";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "19";
+        tj3.text = "10";
+    }
+
+    IEnumerator s220()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x4";
+        jbenar.text = "32";
+        tj1.text = "32";
+        tj2.text = "10";
+        tj3.text = "18";
+    }
+
+    IEnumerator s221()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x4";
+        jbenar.text = "32";
+        tj1.text = "18";
+        tj2.text = "10";
+        tj3.text = "32";
+    }
+
+    IEnumerator s222()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x4";
+        jbenar.text = "32";
+        tj1.text = "11";
+        tj2.text = "10";
+        tj3.text = "32";
+    }
+
+    IEnumerator s223()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x4";
+        jbenar.text = "32";
+        tj1.text = "10";
+        tj2.text = "32";
+        tj3.text = "19";
+    }
+
+    IEnumerator s224()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x4";
+        jbenar.text = "32";
+        tj1.text = "32";
+        tj2.text = "10";
+        tj3.text = "23";
+    }
+
+    /// <summary>
+    /// 19x2 = 38.
+    /// </summary>
+    IEnumerator s225()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "19x2";
+        jbenar.text = "38";
+        tj1.text = "29";
+        tj2.text = "38";
+        tj3.text = "10";
+    }
+
+    IEnumerator s226()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "19x2";
+        jbenar.text = "38";
+        tj1.text = "38";
+        tj2.text = "36";
+        tj3.text = "35";
+    }
+
+    IEnumerator s227()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "19x2";
+        jbenar.text = "38";
+        tj1.text = "37";
+        tj2.text = "38";
+        tj3.text = "19";
+    }
+
+    IEnumerator s228()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "19x2";
+        jbenar.text = "38";
+        tj1.text = "20";
+        tj2.text = "37";
+        tj3.text = "38";
+    }
+
+    IEnumerator s229()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "19x2";
+        jbenar.text = "38";
+        tj1.text = "11";
+        tj2.text = "38";
+        tj3.text = "10";
+    }
+
+    IEnumerator s230()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "12x3";
+        jbenar.text = "36";
+        tj1.text = "36";
+        tj2.text = "37";
+        tj3.text = "38";
+    }
+
+    IEnumerator s231()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "12x3";
+        jbenar.text = "36";
+        tj1.text = "36";
+        tj2.text = "38";
+        tj3.text = "26";
+    }
+
+    IEnumerator s232()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "12x3";
+        jbenar.text = "36";
+        tj1.text = "36";
+        tj2.text = "47";
+        tj3.text = "26";
+    }
+
+    IEnumerator s233()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "12x3";
+        jbenar.text = "36";
+        tj1.text = "17";
+        tj2.text = "36";
+        tj3.text = "38";
+    }
+
+    IEnumerator s234()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "12x3";
+        jbenar.text = "36";
+        tj1.text = "36";
+        tj2.text = "32";
+        tj3.text = "34";
+    }
+
+    /// <summary>
+    /// 37x1 = 37. This question comes back at s255 to s259, giving it 10 numbers.
+    /// </summary>
+    IEnumerator s235()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "37x1";
+        jbenar.text = "37";
+        tj1.text = "37";
+        tj2.text = "38";
+        tj3.text = "36";
+    }
+
+    IEnumerator s236()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "37x1";
+        jbenar.text = "37";
+        tj1.text = "31";
+        tj2.text = "37";
+        tj3.text = "36";
+    }
+
+    IEnumerator s237()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "37x1";
+        jbenar.text = "37";
+        tj1.text = "39";
+        tj2.text = "36";
+        tj3.text = "37";
+    }
+
+    IEnumerator s238()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "37x1";
+        jbenar.text = "37";
+        tj1.text = "37";
+        tj2.text = "32";
+        tj3.text = "38";
+    }
+
+    IEnumerator s239()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "37x1";
+        jbenar.text = "37";
+        tj1.text = "38";
+        tj2.text = "36";
+        tj3.text = "37";
+    }
+
+    IEnumerator s240()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "3x12";
+        jbenar.text = "36";
+        tj1.text = "37";
+        tj2.text = "35";
+        tj3.text = "36";
+    }
+
+    IEnumerator s241()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "3x12";
+        jbenar.text = "36";
+        tj1.text = "31";
+        tj2.text = "36";
+        tj3.text = "35";
+    }
+
+    IEnumerator s242()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "3x12";
+        jbenar.text = "36";
+        tj1.text = "35";
+        tj2.text = "37";
+        tj3.text = "36";
+    }
+
+    IEnumerator s243()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "3x12";
+        jbenar.text = "36";
+        tj1.text = "35";
+        tj2.text = "36";
+        tj3.text = "39";
+    }
+
+    IEnumerator s244()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "3x12";
+        jbenar.text = "36";
+        tj1.text = "31";
+        tj2.text = "36";
+        tj3.text = "35";
+    }
+
+    IEnumerator s245()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x5";
+        jbenar.text = "35";
+        tj1.text = "37";
+        tj2.text = "35";
+        tj3.text = "34";
+    }
+
+    IEnumerator s246()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x5";
+        jbenar.text = "35";
+        tj1.text = "31";
+        tj2.text = "34";
+        tj3.text = "35";
+    }
+
+    IEnumerator s247()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x5";
+        jbenar.text = "35";
+        tj1.text = "31";
+        tj2.text = "35";
+        tj3.text = "34";
+    }
+
+    IEnumerator s248()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x5";
+        jbenar.text = "35";
+        tj1.text = "34";
+        tj2.text = "35";
+        tj3.text = "38";
+    }
+
+    IEnumerator s249()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x5";
+        jbenar.text = "35";
+        tj1.text = "35";
+        tj2.text = "34";
+        tj3.text = "30";
+    }
+
+    IEnumerator s250()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "12x3";
+        jbenar.text = "36";
+        tj1.text = "32";
+        tj2.text = "36";
+        tj3.text = "34";
+    }
+
+    IEnumerator s251()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "12x3";
+        jbenar.text = "36";
+        tj1.text = "33";
+        tj2.text = "34";
+        tj3.text = "36";
+    }
+
+    IEnumerator s252()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "12x3";
+        jbenar.text = "36";
+        tj1.text = "36";
+        tj2.text = "33";
+        tj3.text = "32";
+    }
+
+    IEnumerator s253()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "12x3";
+        jbenar.text = "36";
+        tj1.text = "36";
+        tj2.text = "34";
+        tj3.text = "31";
+    }
+
+    IEnumerator s254()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "12x3";
+        jbenar.text = "36";
+        tj1.text = "31";
+        tj2.text = "33";
+        tj3.text = "36";
+    }
+
+    IEnumerator s255()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "37x1";
+        jbenar.text = "37";
+        tj1.text = "33";
+        tj2.text = "37";
+        tj3.text = "35";
+    }
+
+    IEnumerator s256()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "37x1";
+        jbenar.text = "37";
+        tj1.text = "34";
+        tj2.text = "37";
+        tj3.text = "35";
+    }
+
+    IEnumerator s257()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "37x1";
+        jbenar.text = "37";
+        tj1.text = "38";
+        tj2.text = "34";
+        tj3.text = "37";
+    }
+
+    IEnumerator s258()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "37x1";
+        jbenar.text = "37";
+        tj1.text = "35";
+        tj2.text = "37";
+        tj3.text = "34";
+    }
+
+    IEnumerator s259()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "37x1";
+        jbenar.text = "37";
+        tj1.text = "37";
+        tj2.text = "35";
+        tj3.text = "39";
+    }
+
+    IEnumerator s260()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x4";
+        jbenar.text = "28";
+        tj1.text = "20";
+        tj2.text = "21";
+        tj3.text = "28";
+    }
+
+    IEnumerator s261()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x4";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "25";
+        tj3.text = "21";
+    }
+
+    IEnumerator s262()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x4";
+        jbenar.text = "28";
+        tj1.text = "23";
+        tj2.text = "28";
+        tj3.text = "22";
+    }
+
+    IEnumerator s263()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x4";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "20";
+        tj3.text = "29";
+    }
+
+    IEnumerator s264()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x4";
+        jbenar.text = "28";
+        tj1.text = "28";
+        tj2.text = "21";
+        tj3.text = "22";
+    }
+
+    /// <summary>
+    /// 23x2 = 46.
+    /// </summary>
+    IEnumerator s265()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "23x2";
+        jbenar.text = "46";
+        tj1.text = "46";
+        tj2.text = "49";
+        tj3.text = "40";
+    }
+
+    IEnumerator s266()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "23x2";
+        jbenar.text = "46";
+        tj1.text = "49";
+        tj2.text = "46";
+        tj3.text = "47";
+    }
+
+    IEnumerator s267()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "23x2";
+        jbenar.text = "46";
+        tj1.text = "49";
+        tj2.text = "47";
+        tj3.text = "46";
+    }
+
+    IEnumerator s268()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "23x2";
+        jbenar.text = "46";
+        tj1.text = "47";
+        tj2.text = "49";
+        tj3.text = "46";
+    }
+
+    IEnumerator s269()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "23x2";
+        jbenar.text = "46";
+        tj1.text = "43";
+        tj2.text = "49";
+        tj3.text = "46";
+    }
+
+    IEnumerator s270()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x5";
+        jbenar.text = "40";
+        tj1.text = "40";
+        tj2.text = "39";
+        tj3.text = "19";
+    }
+
+    IEnumerator s271()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x5";
+        jbenar.text = "40";
+        tj1.text = "40";
+        tj2.text = "18";
+        tj3.text = "37";
+    }
+
+    IEnumerator s272()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x5";
+        jbenar.text = "40";
+        tj1.text = "41";
+        tj2.text = "40";
+        tj3.text = "50";
+    }
+
+    IEnumerator s273()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x5";
+        jbenar.text = "40";
+        tj1.text = "23";
+        tj2.text = "40";
+        tj3.text = "46";
+    }
+
+    IEnumerator s274()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x5";
+        jbenar.text = "40";
+        tj1.text = "50";
+        tj2.text = "40";
+        tj3.text = "16";
+    }
+
+    IEnumerator s275()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "3x10";
+        jbenar.text = "30";
+        tj1.text = "17";
+        tj2.text = "30";
+        tj3.text = "91";
+    }
+
+    IEnumerator s276()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "3x10";
+        jbenar.text = "30";
+        tj1.text = "19";
+        tj2.text = "30";
+        tj3.text = "28";
+    }
+
+    IEnumerator s277()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "3x10";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "49";
+        tj3.text = "27";
+    }
+
+    IEnumerator s278()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "3x10";
+        jbenar.text = "30";
+        tj1.text = "17";
+        tj2.text = "30";
+        tj3.text = "19";
+    }
+
+    IEnumerator s279()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "3x10";
+        jbenar.text = "30";
+        tj1.text = "30";
+        tj2.text = "21";
+        tj3.text = "19";
+    }
+
+    /// <summary>
+    /// 1x59 = 59. The distractor "0" in s284 is an ordinary choice string, compared as text like
+    /// any other.
+    /// </summary>
+    IEnumerator s280()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "1x59";
+        jbenar.text = "59";
+        tj1.text = "59";
+        tj2.text = "53";
+        tj3.text = "50";
+    }
+
+    IEnumerator s281()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "1x59";
+        jbenar.text = "59";
+        tj1.text = "51";
+        tj2.text = "10";
+        tj3.text = "59";
+    }
+
+    IEnumerator s282()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "1x59";
+        jbenar.text = "59";
+        tj1.text = "10";
+        tj2.text = "37";
+        tj3.text = "59";
+    }
+
+    IEnumerator s283()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "1x59";
+        jbenar.text = "59";
+        tj1.text = "50";
+        tj2.text = "59";
+        tj3.text = "58";
+    }
+
+    IEnumerator s284()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "1x59";
+        jbenar.text = "59";
+        tj1.text = "0";
+        tj2.text = "59";
+        tj3.text = "60";
+    }
+
+    IEnumerator s285()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "1x58";
+        jbenar.text = "58";
+        tj1.text = "59";
+        tj2.text = "50";
+        tj3.text = "58";
+    }
+
+    IEnumerator s286()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "1x58";
+        jbenar.text = "58";
+        tj1.text = "58";
+        tj2.text = "50";
+        tj3.text = "55";
+    }
+
+    IEnumerator s287()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "1x58";
+        jbenar.text = "58";
+        tj1.text = "15";
+        tj2.text = "58";
+        tj3.text = "59";
+    }
+
+    IEnumerator s288()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "1x58";
+        jbenar.text = "58";
+        tj1.text = "10";
+        tj2.text = "58";
+        tj3.text = "59";
+    }
+
+    IEnumerator s289()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "1x58";
+        jbenar.text = "58";
+        tj1.text = "57";
+        tj2.text = "58";
+        tj3.text = "59";
+    }
+
+    IEnumerator s290()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5x11";
+        jbenar.text = "55";
+        tj1.text = "55";
+        tj2.text = "56";
+        tj3.text = "54";
+    }
+
+    IEnumerator s291()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5x11";
+        jbenar.text = "55";
+        tj1.text = "43";
+        tj2.text = "55";
+        tj3.text = "59";
+    }
+
+    IEnumerator s292()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5x11";
+        jbenar.text = "55";
+        tj1.text = "57";
+        tj2.text = "55";
+        tj3.text = "1";
+    }
+
+    IEnumerator s293()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5x11";
+        jbenar.text = "55";
+        tj1.text = "55";
+        tj2.text = "53";
+        tj3.text = "71";
+    }
+
+    IEnumerator s294()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "5x11";
+        jbenar.text = "55";
+        tj1.text = "17";
+        tj2.text = "55";
+        tj3.text = "60";
+    }
+
+    /// <summary>
+    /// 44x2 = 88, the largest answer any sN writes to jbenar.
+    /// </summary>
+    IEnumerator s295()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "44x2";
+        jbenar.text = "88";
+        tj1.text = "82";
+        tj2.text = "87";
+        tj3.text = "88";
+    }
+
+    IEnumerator s296()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "44x2";
+        jbenar.text = "88";
+        tj1.text = "83";
+        tj2.text = "88";
+        tj3.text = "89";
+    }
+
+    IEnumerator s297()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "44x2";
+        jbenar.text = "88";
+        tj1.text = "88";
+        tj2.text = "87";
+        tj3.text = "81";
+    }
+
+    IEnumerator s298()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "44x2";
+        jbenar.text = "88";
+        tj1.text = "83";
+        tj2.text = "86";
+        tj3.text = "88";
+    }
+
+    IEnumerator s299()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "44x2";
+        jbenar.text = "88";
+        tj1.text = "88";
+        tj2.text = "81";
+        tj3.text = "80";
+    }
+
+    IEnumerator s300()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x7";
+        jbenar.text = "49";
+        tj1.text = "47";
+        tj2.text = "49";
+        tj3.text = "46";
+    }
+
+    IEnumerator s301()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x7";
+        jbenar.text = "49";
+        tj1.text = "41";
+        tj2.text = "49";
+        tj3.text = "46";
+    }
+
+    IEnumerator s302()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x7";
+        jbenar.text = "49";
+        tj1.text = "49";
+        tj2.text = "46";
+        tj3.text = "47";
+    }
+
+    IEnumerator s303()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x7";
+        jbenar.text = "49";
+        tj1.text = "47";
+        tj2.text = "49";
+        tj3.text = "48";
+    }
+
+    IEnumerator s304()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "7x7";
+        jbenar.text = "49";
+        tj1.text = "49";
+        tj2.text = "46";
+        tj3.text = "47";
+    }
+
+    /// <summary>
+    /// 17x2 = 34. In s305 to s307 one distractor is "0", which can never equal "34".
+    /// </summary>
+    IEnumerator s305()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "17x2";
+        jbenar.text = "34";
+        tj1.text = "34";
+        tj2.text = "0";
+        tj3.text = "43";
+    }
+
+    IEnumerator s306()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "17x2";
+        jbenar.text = "34";
+        tj1.text = "34";
+        tj2.text = "43";
+        tj3.text = "0";
+    }
+
+    IEnumerator s307()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "17x2";
+        jbenar.text = "34";
+        tj1.text = "35";
+        tj2.text = "0";
+        tj3.text = "34";
+    }
+
+    IEnumerator s308()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "17x2";
+        jbenar.text = "34";
+        tj1.text = "34";
+        tj2.text = "50";
+        tj3.text = "39";
+    }
+
+    IEnumerator s309()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "17x2";
+        jbenar.text = "34";
+        tj1.text = "10";
+        tj2.text = "34";
+        tj3.text = "59";
+    }
+
+    IEnumerator s310()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "10x5";
+        jbenar.text = "50";
+        tj1.text = "57";
+        tj2.text = "50";
+        tj3.text = "54";
+    }
+
+    IEnumerator s311()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "10x5";
+        jbenar.text = "50";
+        tj1.text = "55";
+        tj2.text = "54";
+        tj3.text = "50";
+    }
+
+    IEnumerator s312()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "10x5";
+        jbenar.text = "50";
+        tj1.text = "51";
+        tj2.text = "50";
+        tj3.text = "60";
+    }
+
+    IEnumerator s313()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "10x5";
+        jbenar.text = "50";
+        tj1.text = "40";
+        tj2.text = "50";
+        tj3.text = "10";
+    }
+
+    IEnumerator s314()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "10x5";
+        jbenar.text = "50";
+        tj1.text = "50";
+        tj2.text = "49";
+        tj3.text = "15";
+    }
+
+    /// <summary>
+    /// 11x4 = 44. Distractors here reach "94", wider than the answer itself.
+    /// </summary>
+    IEnumerator s315()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11x4";
+        jbenar.text = "44";
+        tj1.text = "44";
+        tj2.text = "49";
+        tj3.text = "40";
+    }
+
+    IEnumerator s316()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11x4";
+        jbenar.text = "44";
+        tj1.text = "49";
+        tj2.text = "44";
+        tj3.text = "42";
+    }
+
+    IEnumerator s317()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11x4";
+        jbenar.text = "44";
+        tj1.text = "44";
+        tj2.text = "55";
+        tj3.text = "66";
+    }
+
+    IEnumerator s318()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11x4";
+        jbenar.text = "44";
+        tj1.text = "33";
+        tj2.text = "44";
+        tj3.text = "94";
+    }
+
+    IEnumerator s319()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "11x4";
+        jbenar.text = "44";
+        tj1.text = "34";
+        tj2.text = "44";
+        tj3.text = "21";
+    }
+
+    /// <summary>
+    /// 8x7 = 56.
+    /// </summary>
+    IEnumerator s320()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x7";
+        jbenar.text = "56";
+        tj1.text = "56";
+        tj2.text = "59";
+        tj3.text = "58";
+    }
+
+    IEnumerator s321()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x7";
+        jbenar.text = "56";
+        tj1.text = "65";
+        tj2.text = "59";
+        tj3.text = "56";
+    }
+
+    IEnumerator s322()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x7";
+        jbenar.text = "56";
+        tj1.text = "59";
+        tj2.text = "56";
+        tj3.text = "70";
+    }
+
+    IEnumerator s323()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x7";
+        jbenar.text = "56";
+        tj1.text = "56";
+        tj2.text = "10";
+        tj3.text = "9";
+    }
+
+    IEnumerator s324()
+    {
+        yield return new WaitForSeconds(0.6f);
+        ts.text = "8x7";
+        jbenar.text = "56";
+        tj1.text = "56";
+        tj2.text = "65";
+        tj3.text = "57";
+    }
+
+
+}
