@@ -2,7 +2,7 @@ using UnityEngine;
 
 using UnityEngine.UI;
 
-public partial class JawabP2 : MonoBehaviour
+public partial class MXBh4p : MonoBehaviour
 {
 
 /// <summary>

@@ -3,34 +3,6 @@ using UnityEngine.UI;
 
 public partial class PMXe4p : MonoBehaviour {
     /// <summary>
-    /// Score holder that receives the plus or minus one for each answer. It must be assigned, since
-    /// both branches call it.
-    /// </summary>
-    public ScoreBro4 theScoreBro4;
-    /// <summary>
-    /// Text shown on the player's chosen answer. Its current string is what gets compared, so
-    /// whatever last wrote to this label decides the result.
-    /// </summary>
-    public Text jbenar;
-    /// <summary>
-    /// Index of the current question's follow-up sequence, read only when a right answer is given.
-    /// Negative values and values with no matching check below start nothing.
-    /// </summary>
-    public int ws;
-
-    /// <summary>
-    /// Animation component played after every right answer. The choice of sequence does not affect
-    /// it.
-    /// </summary>
-    public Animation animasi;
-
-    /// <summary>
-    /// Text holding the right answer for the current question. It must be updated together with ws
-    /// when the question changes, or answers are judged against the wrong question.
-    /// </summary>
-    public Text tmyjP3;
-
-    /// <summary>
     /// Handles one answer pick, usually wired to a Button's OnClick. A right answer adds one point,
     /// starts the sequence chosen by ws and plays the animation. A wrong answer only deducts one
     /// point. Nothing here stops repeated calls, so every click scores again.

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class TriviaBro455 : MonoBehaviour
+public partial class TORDENIABm4p : MonoBehaviour
 {
 	/// <summary>
 	/// Partial class; the sN coroutines that Start launches are declared in another part of this

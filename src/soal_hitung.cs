@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// Drives the arithmetic quiz for two players. Both players answer the same question, and one score
 /// object keeps each player's points separately.
 /// </summary>
-public class soal_hitung : MonoBehaviour
+public class PXm2p : MonoBehaviour
 {
     public ScoreBro theScoreBro; // pencatat skor
     public Text ts; // teks soal
