@@ -43,13 +43,13 @@ namespace UnityEngine
             keysDown.UnionWith(keysNext);
             keysNext.Clear();
             foreach (var b in Behaviours())
-                if (!b.started && b.enabled && b.gameObject.activeInHierarchy)
+                if (!b.started && b.gameObject.activeInHierarchy)
                 {
                     b.started = true;
                     Call(b, "Start");
                 }
             foreach (var b in Behaviours())
-                if (b.started && b.enabled && b.gameObject.activeInHierarchy)
+                if (b.started && b.gameObject.activeInHierarchy)
                     Call(b, "Update");
             foreach (var i in invocations.ToArray())
                 if (i.due <= time + 1e-6 && invocations.Contains(i))
@@ -121,7 +121,6 @@ namespace UnityEngine
             if (!more)
             {
                 routines.Remove(r);
-                r.done = true;
                 return;
             }
             r.frame = frame;
@@ -135,7 +134,6 @@ namespace UnityEngine
             public IEnumerator body;
             public int frame;
             public double until;
-            public bool done;
         }
 
         internal sealed class Invocation

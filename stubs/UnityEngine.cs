@@ -67,15 +67,9 @@ namespace UnityEngine
         public T GetComponent<T>() where T : class => gameObject.GetComponent<T>();
     }
 
-    public class Behaviour : Component
-    {
-        public bool enabled = true;
-    }
+    public class Behaviour : Component { }
 
-    public class Coroutine
-    {
-        internal Engine.Routine routine;
-    }
+    public class Coroutine { }
 
     public class MonoBehaviour : Behaviour
     {
@@ -90,7 +84,7 @@ namespace UnityEngine
             }
             var r = new Engine.Routine { owner = this, body = routine };
             Engine.Step(r);
-            return new Coroutine { routine = r };
+            return new Coroutine();
         }
 
         public Coroutine StartCoroutine(string methodName)
@@ -195,10 +189,7 @@ namespace UnityEngine
         public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
     }
 
-    public struct LayerMask
-    {
-        public int value;
-    }
+    public struct LayerMask { }
 
     public class Rigidbody : Component { }
 
@@ -210,8 +201,7 @@ namespace UnityEngine
 
     public class AudioClip : Object
     {
-        public int samples { get; private set; }
-        public int frequency { get; private set; }
+        int samples, frequency;
         public float length => (float)samples / frequency;
 
         public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream) =>
@@ -241,7 +231,6 @@ namespace UnityEngine
     public class AnimationState
     {
         public AnimationClip clip { get; internal set; }
-        public string name => clip.name;
     }
 
     public class Animation : Behaviour
