@@ -57,7 +57,7 @@ public static class Program
                     var m = type.GetMethod(method, Type.EmptyTypes) ?? throw new ArgumentException("no method " + w[1]);
                     var target = Component(type);
                     try { m.Invoke(target, null); }
-                    catch (TargetInvocationException e) { Thrown(w[1], e.InnerException); }
+                    catch (TargetInvocationException e) { Engine.Fail(target, method, e.InnerException); }
                     break;
                 }
             case "press":
@@ -65,18 +65,14 @@ public static class Program
                     var type = Scene.TypeOf(w[1]);
                     if (Component(type) is not IPointerDownHandler handler) throw new ArgumentException(w[1] + " takes no touch");
                     try { handler.OnPointerDown(new PointerEventData()); }
-                    catch (Exception e) { Thrown(w[1], e); }
+                    catch (Exception e) { Engine.Fail(handler, "OnPointerDown", e); }
                     break;
                 }
             case "key":
                 Engine.PressKey(Enum.Parse<KeyCode>(w[1]));
                 break;
             case "wait":
-                for (int i = (int)Math.Round(float.Parse(w[1], CultureInfo.InvariantCulture) / Engine.FrameLength); i > 0; i--)
-                {
-                    Engine.Frame(Engine.FrameLength);
-                    Unload();
-                }
+                Engine.Run(float.Parse(w[1], CultureInfo.InvariantCulture), Unload);
                 break;
             case "show":
                 foreach (var line in Scene.Show()) output.WriteLine(line);
@@ -96,10 +92,6 @@ public static class Program
         Engine.Clear();
         SceneManager.requested = null;
     }
-
-    /// <summary>An exception that a script threw on a click or a touch, written out as Unity's console does.</summary>
-    static void Thrown(string where, Exception e) =>
-        Engine.Report("exception in " + where + ": " + e.GetType().Name + ": " + e.Message);
 
     static Component Component(Type type) =>
         Scene.Find(type) ?? throw new ArgumentException("no " + type.Name + " in the scene");

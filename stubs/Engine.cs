@@ -39,16 +39,16 @@ namespace UnityEngine
             time += seconds;
             frame++;
             Time.deltaTime = seconds;
-            keysDown.Clear();
             keysDown.UnionWith(keysNext);
             keysNext.Clear();
-            foreach (var b in Behaviours())
+            var behaviours = Behaviours();
+            foreach (var b in behaviours)
                 if (!b.started && b.gameObject.activeInHierarchy)
                 {
                     b.started = true;
                     Call(b, "Start");
                 }
-            foreach (var b in Behaviours())
+            foreach (var b in behaviours)
                 if (b.started && b.gameObject.activeInHierarchy)
                     Call(b, "Update");
             foreach (var i in invocations.ToArray())
@@ -66,10 +66,14 @@ namespace UnityEngine
         /// <summary>The length of a frame in Run: fifty frames a second.</summary>
         public const float FrameLength = 0.02f;
 
-        /// <summary>Runs frames until the seconds have passed.</summary>
-        public static void Run(float seconds)
+        /// <summary>Runs frames until the seconds have passed, calling afterFrame after each.</summary>
+        public static void Run(float seconds, Action afterFrame = null)
         {
-            for (int i = (int)Math.Round(seconds / FrameLength); i > 0; i--) Frame(FrameLength);
+            for (int i = (int)Math.Round(seconds / FrameLength); i > 0; i--)
+            {
+                Frame(FrameLength);
+                afterFrame?.Invoke();
+            }
         }
 
         /// <summary>Unloads the scene: every GameObject, routine and pending Invoke goes.</summary>
@@ -89,14 +93,15 @@ namespace UnityEngine
             return list;
         }
 
+        static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
+
+        /// <summary>The method of that name with no parameters, private ones too; looked up once a type.</summary>
         internal static MethodInfo Find(Type type, string name)
         {
-            for (; type != null; type = type.BaseType)
-            {
-                var m = type.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
-                if (m != null) return m;
-            }
-            return null;
+            if (methods.TryGetValue((type, name), out var found)) return found;
+            for (var t = type; t != null && found == null; t = t.BaseType)
+                found = t.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+            return methods[(type, name)] = found;
         }
 
         /// <summary>Calls a message such as Awake or Update by name, as the engine does; an exception is written out.</summary>
@@ -109,7 +114,8 @@ namespace UnityEngine
             return null;
         }
 
-        internal static void Fail(object owner, string where, Exception e) =>
+        /// <summary>Writes out an exception that a script threw, as Unity's console does.</summary>
+        public static void Fail(object owner, string where, Exception e) =>
             Report("exception in " + owner.GetType().Name + "." + where + ": " + e.GetType().Name + ": " + e.Message);
 
         /// <summary>Runs the routine up to its next yield and sets when it goes on.</summary>

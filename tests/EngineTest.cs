@@ -14,10 +14,16 @@ public abstract class EngineTest : IDisposable
 
     protected EngineTest()
     {
+        NewScene();
+        PlayerPrefs.path = prefs;
+    }
+
+    /// <summary>An empty scene, nothing reported or asked for, Random seeded with 1; the prefs stay.</summary>
+    protected static void NewScene()
+    {
         Engine.Clear();
         Engine.Reports.Clear();
         SceneManager.requested = null;
-        PlayerPrefs.path = prefs;
         UnityEngine.Random.InitState(1);
     }
 

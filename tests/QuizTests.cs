@@ -28,9 +28,7 @@ public class QuizTests : EngineTest
     /// </summary>
     static IEnumerable<string> Round(Type quiz, Type scoreType)
     {
-        Engine.Clear();
-        Engine.Reports.Clear();
-        UnityEngine.Random.InitState(1);
+        NewScene();
         var areas = Areas(quiz);
         Scene.Add(areas);
         var game = Scene.Find(quiz);
@@ -129,8 +127,7 @@ public class QuizTests : EngineTest
         foreach (var type in new[] { typeof(ScoreBro), typeof(ScoreBro4) })
             foreach (var (button, scene) in new[] { ("Re", "Be2p"), ("Menu", "menu") })
             {
-                Engine.Clear();
-                SceneManager.requested = null;
+                NewScene();
                 var score = Scene.Add(type);
                 type.GetField("lR").SetValue(score, "Be2p");
                 type.GetField("lM").SetValue(score, "menu");
