@@ -262,7 +262,11 @@ namespace UnityEngine
     public class Animator : Behaviour
     {
         readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
-        public void SetBool(string name, bool value) => bools[name] = value;
+        public void SetBool(string name, bool value)
+        {
+            bools[name] = value;
+            Engine.Report("animation: " + gameObject.name + " sets " + name + " to " + value);
+        }
         public bool GetBool(string name) => bools.TryGetValue(name, out var v) && v;
     }
 
