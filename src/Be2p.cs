@@ -23,9 +23,12 @@ public class Be2p : MonoBehaviour {
 	/// the question now shown.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 	/// <summary>
-	/// Played once for each correct answer, by either player.
+	/// Played once for each scored correct answer, by either player.
 	/// </summary>
 	public Animation animasi;
 
@@ -3982,11 +3985,13 @@ public class Be2p : MonoBehaviour {
 	/// picked, set elsewhere before this is called.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Compared as strings, so "10" and "10 " would not match; the choice texts and jbenar must
 		// be written the same way.
 		if (jbenar.text == tmyj.text) {
 			// Score goes up by one before the next question is started.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws was drawn again in the latest Update, so the next question is random and may be
 			// the same as the current one.
 			if (ws == 0) {
@@ -4982,15 +4987,13 @@ public class Be2p : MonoBehaviour {
 	/// and calls the P2 score methods.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Both players answer the same question. If both answer correctly before the next question
-		// appears, both score and two question coroutines run; the one that finishes last sets the
-		// texts.
+		// appears, only the first scores and starts a question coroutine.
 		if (jbenar.text == tmyjP2.text) {
 			// Player two's score goes up by one; player one's score does not change.
 			theScoreBro.tambahP2 (1);
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
