@@ -10,6 +10,7 @@ public partial class Be4p : MonoBehaviour
 	/// nothing else happens.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Plain string equality, so it is exact, case-sensitive and ordinal. Extra spaces or a
 		// different letter case make the answer count as wrong. Both texts are read as they stand
 		// at the moment of the call.
@@ -18,6 +19,7 @@ public partial class Be4p : MonoBehaviour
 				// The point is added before any sequence starts. Anything the sequence reads from
 				// the score therefore already sees the new value.
 				theScoreBro4.tambahP2(1);
+				kunciLama = jbenar.text; jbenar.text = "";
 				
 				// These checks are separate ifs, not else-ifs. StartCoroutine runs a coroutine's
 				// body at once, up to its first yield, before it returns. So if a sequence changes
@@ -27,9 +29,6 @@ public partial class Be4p : MonoBehaviour
 				if (ws == 0)
 					StartCoroutine(s0()); 
 				
-				if (ws == 0)
-					StartCoroutine(s0()); 
-			
 				if (ws == 1)
 					StartCoroutine(s1()); 
 			
@@ -224,6 +223,9 @@ public partial class Be4p : MonoBehaviour
 			
 				if (ws == 65)
 					StartCoroutine(s65()); 
+			
+				if (ws == 66)
+					StartCoroutine(s66()); 
 			
 				if (ws == 67)
 					StartCoroutine(s67()); 
@@ -522,6 +524,9 @@ public partial class Be4p : MonoBehaviour
 				if (ws == 165)
 					StartCoroutine(s165()); 
 			
+				if (ws == 166)
+					StartCoroutine(s166()); 
+			
 				if (ws == 167)
 					StartCoroutine(s167()); 
 			
@@ -818,6 +823,9 @@ public partial class Be4p : MonoBehaviour
 			
 				if (ws == 265)
 					StartCoroutine(s265()); 
+			
+				if (ws == 266)
+					StartCoroutine(s266()); 
 			
 				if (ws == 267)
 					StartCoroutine(s267()); 
