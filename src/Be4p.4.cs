@@ -6,11 +6,12 @@ public partial class Be4p : MonoBehaviour
     /// <summary>
     /// Checks the chosen answer and scores it. A right answer adds one point, starts the sequence
     /// for question ws, then plays animasi. A wrong answer only calls minusP3(1), with no sequence
-    /// and no animation. Nothing blocks repeat calls, so each extra call for the same answer scores
-    /// again and may start another sequence.
+    /// and no animation. Repeat right calls within 0.6 s are ignored, so an extra call for the same
+    /// answer does not score again or start another sequence.
     /// </summary>
     public void jawabP3()
 	{ 
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// Plain string equality on the two labels' text is ordinal and case-sensitive, with no
 		// trimming. For example, "Paris" against "paris " counts as a wrong answer. Both jbenar
 		// and tmyjP3 must be assigned, or reading text fails before any scoring happens.
@@ -20,6 +21,7 @@ public partial class Be4p : MonoBehaviour
 			// before its first yield already sees the new total. theScoreBro4 must be assigned, or
 			// the call fails and nothing after it in this branch runs.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// These checks are separate ifs, not an else-if chain, and they run in ascending order
 			// of ws. StartCoroutine runs the new sequence at once, up to its first yield, before
@@ -31,9 +33,6 @@ public partial class Be4p : MonoBehaviour
 				// GameObject or destroying it stops the sequence partway through. After its first
 				// step, the rest of the sequence runs in later frames, after this method has
 				// returned.
-				StartCoroutine(s0());
-			}
-			if(ws ==0){
 				StartCoroutine(s0());
 			}
 
@@ -232,6 +231,9 @@ public partial class Be4p : MonoBehaviour
 			}
 			if(ws ==65){
 				StartCoroutine(s65());
+			}
+			if(ws ==66){
+				StartCoroutine(s66());
 			}
 			if(ws ==67){
 				StartCoroutine(s67());
@@ -530,6 +532,9 @@ public partial class Be4p : MonoBehaviour
 			if(ws ==165){
 				StartCoroutine(s165());
 			}
+			if(ws ==166){
+				StartCoroutine(s166());
+			}
 			if(ws ==167){
 				StartCoroutine(s167());
 			}
@@ -826,6 +831,9 @@ public partial class Be4p : MonoBehaviour
 			}
 			if(ws ==265){
 				StartCoroutine(s265());
+			}
+			if(ws ==266){
+				StartCoroutine(s266());
 			}
 			if(ws ==267){
 				StartCoroutine(s267());
