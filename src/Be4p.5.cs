@@ -13,6 +13,7 @@ public partial class Be4p : MonoBehaviour
 	/// options as bare digits with no padding.
 	/// </summary>
 	public void jawabP4 (){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// A match is the only path that awards a point and loads another question. A mismatch only
 		// deducts a point and leaves the current question, its options and jbenar unchanged, so
 		// the player can try again on the same screen.
@@ -22,11 +23,11 @@ public partial class Be4p : MonoBehaviour
 			// updates right away, while the question text changes only after the coroutine's
 			// delay.
 			theScoreBro4.tambahP4(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws selects which question coroutine runs. The chain compares ws with each constant,
 			// and a ws value that equals no constant starts nothing, though the point and
 			// animation still happen. None of the coroutines shown write to ws, so the same ws
 			// keeps selecting the same question unless it is changed somewhere else.
-			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 1) {StartCoroutine (s1 ());}
 			if (ws == 2) {StartCoroutine (s2 ());}
@@ -93,6 +94,7 @@ public partial class Be4p : MonoBehaviour
 			if (ws == 63) {StartCoroutine (s63 ());}
 			if (ws == 64) {StartCoroutine (s64 ());}
 			if (ws == 65) {StartCoroutine (s65 ());}
+			if (ws == 66) {StartCoroutine (s66 ());}
 			if (ws == 67) {StartCoroutine (s67 ());}
 			if (ws == 68) {StartCoroutine (s68 ());}
 			if (ws == 69) {StartCoroutine (s69 ());}
@@ -192,6 +194,7 @@ public partial class Be4p : MonoBehaviour
 			if (ws == 163) {StartCoroutine (s163 ());}
 			if (ws == 164) {StartCoroutine (s164 ());}
 			if (ws == 165) {StartCoroutine (s165 ());}
+			if (ws == 166) {StartCoroutine (s166 ());}
 			if (ws == 167) {StartCoroutine (s167 ());}
 			if (ws == 168) {StartCoroutine (s168 ());}
 			if (ws == 169) {StartCoroutine (s169 ());}
@@ -291,6 +294,7 @@ public partial class Be4p : MonoBehaviour
 			if (ws == 263) {StartCoroutine (s263 ());}
 			if (ws == 264) {StartCoroutine (s264 ());}
 			if (ws == 265) {StartCoroutine (s265 ());}
+			if (ws == 266) {StartCoroutine (s266 ());}
 			if (ws == 267) {StartCoroutine (s267 ());}
 			if (ws == 268) {StartCoroutine (s268 ());}
 			if (ws == 269) {StartCoroutine (s269 ());}
