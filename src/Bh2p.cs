@@ -24,6 +24,9 @@ public class Bh2p : MonoBehaviour
 	/// take needs a matching branch.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 	/// <summary>
 	/// Player-two mirrors. Only tsP2 and tj1P2..tj3P2 are refreshed from player one's labels;
@@ -1034,13 +1037,14 @@ public class Bh2p : MonoBehaviour
 	/// </summary>
 	public void jawab ()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// jbenar changes only after the started coroutine's 0.6 s delay. A second matching answer
-		// inside that window still scores and starts another coroutine, and the last one to finish
-		// decides the problem shown.
+		// inside that window neither scores nor starts another coroutine.
 		if (jbenar.text == tmyj.text) {
 			// The score is raised before the next problem is queued. The new problem's text
 			// arrives 0.6 s later.
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
@@ -2031,12 +2035,11 @@ public class Bh2p : MonoBehaviour
 	/// </summary>
 	public void jawabP2 ()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		if (jbenar.text == tmyjP2.text) {
 			// Player two's score goes through tambahP2. It is kept apart from player one's tambah.
 			theScoreBro.tambahP2(1);
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
