@@ -7,10 +7,11 @@ public partial class Bh4p : MonoBehaviour {
 	/// Called with no arguments, so it reads all its input from the current state: the two texts
 	/// being compared and the question index ws. A correct answer adds a point, starts the
 	/// follow-up coroutine for question ws and plays animasi. A wrong answer only takes a point
-	/// away. Nothing here stops repeated calls, so every correct call scores again and starts
-	/// another instance of the same coroutine.
+	/// away. A correct call within 0.6 seconds of the last scored one is ignored, so it does not
+	/// score again or start another instance of the same coroutine.
 	/// </summary>
 	public void jawab() {
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is plain string equality, so it is exact and ordinal. Case, spacing and any
 		// trailing whitespace in either text all count, and "Paris " does not match "Paris".
 		if (jbenar.text == tmyj.text) {
@@ -18,6 +19,7 @@ public partial class Bh4p : MonoBehaviour {
 			// body up to its first yield before returning, so that first stretch of sN already
 			// sees the new score.
 			theScoreBro4.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each question index ws selects the coroutine with the same number, e.g. ws == 12
 			// starts s12. The checks are separate ifs rather than an else-if chain. Because
 			// StartCoroutine runs sN up to its first yield before the next check is evaluated, a
@@ -221,6 +223,9 @@ public partial class Bh4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -519,6 +524,9 @@ public partial class Bh4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -815,6 +823,9 @@ public partial class Bh4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine (s265 ());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
