@@ -12,6 +12,7 @@ public partial class Bh4p : MonoBehaviour {
 
 
 
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This is plain C# string equality: ordinal, case-sensitive and whitespace-sensitive.
 		// "Paris" and "paris " count as different, and a wrong answer costs a point. Two empty
 		// texts count as equal, so an empty answer against an empty key scores.
@@ -22,21 +23,19 @@ public partial class Bh4p : MonoBehaviour {
 			// code up to its first yield straight away, so that code already sees the raised
 			// score.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 
 			// Each ws value is tested on its own rather than through else-if, so every test below
-			// runs on each correct answer. Values that have no matching test, including anything
+			// runs on each accepted answer. Values that have no matching test, including anything
 			// above 324 or below 0, start no coroutine. The point and the animation still follow.
 			if (ws == 0) {
 				// The coroutine is started and not waited on, so jawabP2 returns while the
 				// sequence is still running. Another correct answer before the sequence ends
-				// starts a second coroutine alongside the first one.
+				// is ignored, so no second coroutine starts alongside the first one.
 				StartCoroutine (s0 ());
 			}
 
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
 			if (ws == 1) {
 				StartCoroutine (s1 ());
 			}
@@ -231,6 +230,9 @@ public partial class Bh4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -529,6 +531,9 @@ public partial class Bh4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -826,6 +831,9 @@ public partial class Bh4p : MonoBehaviour {
 			if (ws == 265) {
 				StartCoroutine (s265 ());
 			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -1001,7 +1009,7 @@ public partial class Bh4p : MonoBehaviour {
 				StartCoroutine (s324 ());
 			}
 
-			// Plays on every correct answer, whether or not ws matched a coroutine above. It runs
+			// Plays on every accepted answer, whether or not ws matched a coroutine above. It runs
 			// after each started coroutine has reached its first yield, so anything those
 			// coroutines set before yielding is already in place when the animation begins.
 			animasi.Play ();
