@@ -12,6 +12,7 @@ public partial class Bh4p : MonoBehaviour
 	/// </summary>
 	public void jawabP3()
 	{
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// This is a plain string equality check on the two labels' text. It is case-sensitive and
 		// whitespace-sensitive, so both labels must be filled with exactly the same text, with no
 		// trimming or other normalising.
@@ -20,13 +21,13 @@ public partial class Bh4p : MonoBehaviour
 			// The point is added before any reward coroutine starts. Anything those coroutines
 			// read from the score therefore already includes this answer.
 			theScoreBro4.tambahP3(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks which sN coroutine runs, and the number in each check matches the
 			// coroutine's suffix. The checks are separate ifs rather than an else chain, so every
 			// line is tested on every call. If ws matches none of the listed values, no coroutine
 			// starts, but the point and the animation below still apply. StartCoroutine runs the
 			// coroutine synchronously up to its first yield before returning, so any code before
 			// that yield finishes ahead of the next check and ahead of animasi.Play.
-			if (ws == 0){StartCoroutine(s0());}
 			if (ws == 0){StartCoroutine(s0());}
 			if (ws == 1){StartCoroutine(s1());}
 			if (ws == 2){StartCoroutine(s2());}
@@ -93,7 +94,7 @@ public partial class Bh4p : MonoBehaviour
 			if (ws == 63){StartCoroutine(s63());}
 			if (ws == 64){StartCoroutine(s64());}
 			if (ws == 65){StartCoroutine(s65());}
-			
+			if (ws == 66){StartCoroutine(s66());}
 			// To add a question, add a matching sN coroutine and a check here with the same
 			// number. Without the check, a correct answer on that question still scores and
 			// animates but starts no reward sequence.
@@ -196,6 +197,7 @@ public partial class Bh4p : MonoBehaviour
 			if (ws == 163){StartCoroutine(s163());}
 			if (ws == 164){StartCoroutine(s164());}
 			if (ws == 165){StartCoroutine(s165());}
+			if (ws == 166){StartCoroutine(s166());}
 			if (ws == 167){StartCoroutine(s167());}
 			if (ws == 168){StartCoroutine(s168());}
 			if (ws == 169){StartCoroutine(s169());}
@@ -295,6 +297,7 @@ public partial class Bh4p : MonoBehaviour
 			if (ws == 263){StartCoroutine(s263());}
 			if (ws == 264){StartCoroutine(s264());}
 			if (ws == 265){StartCoroutine(s265());}
+			if (ws == 266){StartCoroutine(s266());}
 			if (ws == 267){StartCoroutine(s267());}
 			if (ws == 268){StartCoroutine(s268());}
 			if (ws == 269){StartCoroutine(s269());}
@@ -355,7 +358,7 @@ public partial class Bh4p : MonoBehaviour
 			if (ws == 324){StartCoroutine(s324());}
 
 			// This runs after whichever coroutine was started has reached its first yield. The
-			// animation plays on every correct answer, whatever the value of ws.
+			// animation plays on every accepted answer, whatever the value of ws.
 			animasi.Play();
 		}
 		else
