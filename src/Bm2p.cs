@@ -20,6 +20,9 @@ public class Bm2p : MonoBehaviour {
 	/// moment an answer comes in.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	/// <summary>
 	/// Played only after a right answer, so it covers the 0.6 second gap before the next question's
 	/// text appears.
@@ -171,7 +174,8 @@ public class Bm2p : MonoBehaviour {
 			StartCoroutine (s64 ());
 		if (ws == 65) 
 			StartCoroutine (s65 ());
-
+		if (ws == 66) 
+			StartCoroutine (s66 ());
 		if (ws == 67) 
 			StartCoroutine (s67 ());
 		if (ws == 68) 
@@ -370,7 +374,8 @@ public class Bm2p : MonoBehaviour {
 			StartCoroutine (s164 ());
 		if (ws == 165) 
 			StartCoroutine (s165 ());
-
+		if (ws == 166) 
+			StartCoroutine (s166 ());
 		if (ws == 167) 
 			StartCoroutine (s167 ());
 		if (ws == 168) 
@@ -569,8 +574,8 @@ public class Bm2p : MonoBehaviour {
 			StartCoroutine (s264 ());
 		if (ws == 265) 
 			StartCoroutine (s265 ());
-
-
+		if (ws == 266) 
+			StartCoroutine (s266 ());
 		if (ws == 267) 
 			StartCoroutine (s267 ());
 		if (ws == 268) 
@@ -707,10 +712,12 @@ public class Bm2p : MonoBehaviour {
 	/// costs one point and leaves the question in place, so the player can try again.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Compares the right answer with player one's chosen text. For "44:4", jbenar is "11", so
 		// only a pick that reads "11" counts.
 		if (jbenar.text == tmyj.text) {
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Same dispatch as in Start, using the ws rolled by Update. The answered question
 			// stays on screen for 0.6 seconds before the new one replaces it.
@@ -846,7 +853,8 @@ public class Bm2p : MonoBehaviour {
 				StartCoroutine (s64 ());
 			if (ws == 65) 
 				StartCoroutine (s65 ());
-
+			if (ws == 66) 
+				StartCoroutine (s66 ());
 			if (ws == 67) 
 				StartCoroutine (s67 ());
 			if (ws == 68) 
@@ -1045,7 +1053,8 @@ public class Bm2p : MonoBehaviour {
 				StartCoroutine (s164 ());
 			if (ws == 165) 
 				StartCoroutine (s165 ());
-
+			if (ws == 166) 
+				StartCoroutine (s166 ());
 			if (ws == 167) 
 				StartCoroutine (s167 ());
 			if (ws == 168) 
@@ -1244,8 +1253,8 @@ public class Bm2p : MonoBehaviour {
 				StartCoroutine (s264 ());
 			if (ws == 265) 
 				StartCoroutine (s265 ());
-
-
+			if (ws == 266) 
+				StartCoroutine (s266 ());
 			if (ws == 267) 
 				StartCoroutine (s267 ());
 			if (ws == 268) 
@@ -1374,11 +1383,11 @@ public class Bm2p : MonoBehaviour {
 	/// tambahP2 and minusP2. A right answer from either player loads the same shared question.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Player two is checked against the same jbenar, so one right answer serves both screens.
 		if (jbenar.text == tmyjP2.text) {
 			theScoreBro.tambahP2 (1);
-			if (ws == 0) 
-				StartCoroutine (s0 ());
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0) 
 				StartCoroutine (s0 ());
 			if (ws == 1) 
@@ -1511,7 +1520,8 @@ public class Bm2p : MonoBehaviour {
 				StartCoroutine (s64 ());
 			if (ws == 65) 
 				StartCoroutine (s65 ());
-
+			if (ws == 66) 
+				StartCoroutine (s66 ());
 			if (ws == 67) 
 				StartCoroutine (s67 ());
 			if (ws == 68) 
@@ -1710,7 +1720,8 @@ public class Bm2p : MonoBehaviour {
 				StartCoroutine (s164 ());
 			if (ws == 165) 
 				StartCoroutine (s165 ());
-
+			if (ws == 166) 
+				StartCoroutine (s166 ());
 			if (ws == 167) 
 				StartCoroutine (s167 ());
 			if (ws == 168) 
@@ -1909,8 +1920,8 @@ public class Bm2p : MonoBehaviour {
 				StartCoroutine (s264 ());
 			if (ws == 265) 
 				StartCoroutine (s265 ());
-
-
+			if (ws == 266) 
+				StartCoroutine (s266 ());
 			if (ws == 267) 
 				StartCoroutine (s267 ());
 			if (ws == 268) 
@@ -2172,7 +2183,7 @@ public class Bm2p : MonoBehaviour {
 		yield return new WaitForSeconds (.6f);
 		// The written answer here is "14" and the choices are built around it. Player input counts
 		// as right only when it equals this string.
-		ts.text = "42:4";
+		ts.text = "42:3";
 		jbenar.text = "14";	
 		tj1.text = "14";
 		tj2.text = "11";
@@ -2180,7 +2191,7 @@ public class Bm2p : MonoBehaviour {
 	}
 	IEnumerator s16(){
 		yield return new WaitForSeconds (.6f);
-		ts.text = "42:4";
+		ts.text = "42:3";
 		jbenar.text = "14";	
 		tj1.text = "13";
 		tj2.text = "14";
@@ -2188,7 +2199,7 @@ public class Bm2p : MonoBehaviour {
 	}
 	IEnumerator s17(){
 		yield return new WaitForSeconds (.6f);
-		ts.text = "42:4";
+		ts.text = "42:3";
 		jbenar.text = "14";	
 		tj1.text = "13";
 		tj2.text = "12";
@@ -2196,7 +2207,7 @@ public class Bm2p : MonoBehaviour {
 	}
 	IEnumerator s18(){
 		yield return new WaitForSeconds (.6f);
-		ts.text = "42:4";
+		ts.text = "42:3";
 		jbenar.text = "14";	
 		tj1.text = "14";
 		tj2.text = "19";
@@ -2204,7 +2215,7 @@ public class Bm2p : MonoBehaviour {
 	}
 	IEnumerator s19(){
 		yield return new WaitForSeconds (.6f);
-		ts.text = "42:4";
+		ts.text = "42:3";
 		jbenar.text = "14";	
 		tj1.text = "17";
 		tj2.text = "14";
