@@ -6,10 +6,12 @@ public partial class Bm4p : MonoBehaviour
     /// <summary>
     /// Handles one answer submission: a match adds a point, starts the follow-up sequence for the
     /// current question and plays the animation, and a mismatch takes a point away. Each call
-    /// scores once, so calling it twice for the same answer changes the score twice.
+    /// scores at most once: calling it twice for the same wrong answer changes the score twice, but
+    /// a second right answer within 0.6 s scores nothing.
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is an exact ordinal string comparison, so case, spaces and invisible characters
         // must be identical in both texts. Answers that look the same on screen but differ in
         // trailing whitespace or letter case count as wrong.
@@ -18,6 +20,7 @@ public partial class Bm4p : MonoBehaviour
             // The point is added before any sequence starts. Code that runs before a coroutine's
             // first yield therefore already sees the new score.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // ws picks which coroutine runs for the current question, so it must hold the current
             // question's index when this method is called. These are separate if statements, not
             // an else-if chain, so every comparison runs in order. StartCoroutine runs a coroutine
@@ -90,6 +93,7 @@ public partial class Bm4p : MonoBehaviour
             if (ws == 63) { StartCoroutine(s63()); }
             if (ws == 64) { StartCoroutine(s64()); }
             if (ws == 65) { StartCoroutine(s65()); }
+            if (ws == 66) { StartCoroutine(s66()); }
             // Each branch must name the coroutine whose number equals the compared value. Copying
             // a line and editing just one of the two numbers starts the wrong question's sequence
             // without any error.
@@ -192,6 +196,7 @@ public partial class Bm4p : MonoBehaviour
             if (ws == 163) { StartCoroutine(s163()); }
             if (ws == 164) { StartCoroutine(s164()); }
             if (ws == 165) { StartCoroutine(s165()); }
+            if (ws == 166) { StartCoroutine(s166()); }
             if (ws == 167) { StartCoroutine(s167()); }
             if (ws == 168) { StartCoroutine(s168()); }
             if (ws == 169) { StartCoroutine(s169()); }
@@ -291,6 +296,7 @@ public partial class Bm4p : MonoBehaviour
             if (ws == 263) { StartCoroutine(s263()); }
             if (ws == 264) { StartCoroutine(s264()); }
             if (ws == 265) { StartCoroutine(s265()); }
+            if (ws == 266) { StartCoroutine(s266()); }
             if (ws == 267) { StartCoroutine(s267()); }
             if (ws == 268) { StartCoroutine(s268()); }
             if (ws == 269) { StartCoroutine(s269()); }
@@ -349,9 +355,9 @@ public partial class Bm4p : MonoBehaviour
             if (ws == 322) { StartCoroutine(s322()); }
             if (ws == 323) { StartCoroutine(s323()); }
             if (ws == 324) { StartCoroutine(s324()); }
-            // The animation plays on every correct answer, whichever branch matched. It also plays
-            // when ws is negative or above 324 and no sequence starts. Because it comes after the
-            // branches, it starts once the chosen coroutine has run up to its first yield.
+            // The animation plays on every scored correct answer, whichever branch matched. It also
+            // plays when ws is negative or above 324 and no sequence starts. Because it comes after
+            // the branches, it starts once the chosen coroutine has run up to its first yield.
             animasi.Play();
         }
         else
