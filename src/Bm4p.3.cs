@@ -6,13 +6,11 @@ public partial class Bm4p : MonoBehaviour
     /// <summary>
     /// Called when player two submits an answer. A correct answer does three things in this order:
     /// add the point, start the follow-up coroutine chosen by ws, then play the feedback animation.
-    /// A wrong answer only removes a point. This method never changes ws itself, so two correct
-    /// answers in a row with no change to ws in between start the same sequence twice.
-    /// StartCoroutine never stops an earlier run, so both instances then run side by side on this
-    /// MonoBehaviour.
+    /// A wrong answer only removes a point. This method never changes ws itself.
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // C# string == is an exact ordinal match, so letter case, spaces and trailing line breaks
         // in either text decide the outcome. jbenar holds the expected answer and tmyjP2 holds
         // what player two submitted; both are read at the moment of the call.
@@ -22,16 +20,13 @@ public partial class Bm4p : MonoBehaviour
             // The point is added before any coroutine starts, so the score has already changed by
             // the time the follow-up sequence's first step runs within this same call.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // ws picks the follow-up coroutine for the current question; coroutine sN belongs to
             // ws value N. These are separate ifs, not else-ifs, so ws is read again at every test.
             // StartCoroutine runs the new coroutine at once up to its first yield, so if that
             // first step changes ws, a later test in this chain can also match and start a second
             // sequence in the same call. Keep that in mind before setting ws from inside any sN
             // before its first yield.
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -298,6 +293,10 @@ public partial class Bm4p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
             if (ws == 67)
             {
@@ -695,6 +694,10 @@ public partial class Bm4p : MonoBehaviour
             {
                 StartCoroutine(s165());
             }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1091,6 +1094,10 @@ public partial class Bm4p : MonoBehaviour
             {
                 StartCoroutine(s265());
             }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             if (ws == 267)
             {
                 StartCoroutine(s267());
@@ -1325,8 +1332,8 @@ public partial class Bm4p : MonoBehaviour
             }
             // This runs in the same call as the StartCoroutine above, which has already returned
             // at the coroutine's first yield. So the feedback animation starts in the same frame
-            // as the follow-up sequence, not after it ends. It plays on every correct answer, even
-            // when no sN coroutine was started.
+            // as the follow-up sequence, not after it ends. It plays on every scored correct
+            // answer, even when no sN coroutine was started.
             animasi.Play();
         }
         else
