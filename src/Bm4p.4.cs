@@ -10,6 +10,7 @@ public partial class Bm4p : MonoBehaviour {
     /// </summary>
     public void jawabP3()
 	{
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// C# string == compares content ordinally and case-sensitively, so any difference in case,
 		// spacing or trailing whitespace between the two labels counts as a wrong answer.
 		if(jbenar.text == tmyjP3.text)
@@ -17,11 +18,10 @@ public partial class Bm4p : MonoBehaviour {
 			// The point is added before any coroutine starts, so anything a coroutine reads from
 			// the score on its first frame already sees the increased value.
 			theScoreBro4.tambahP3(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// These are separate ifs, not else-if, so every comparison runs on each call. A ws
 			// value that matches no branch starts no coroutine, but the point is still added and
 			// the animation still plays.
-			if(ws==0)
-			{StartCoroutine(s0 ());}
 			if(ws==0)
 			{StartCoroutine(s0 ());}
 			if(ws==1)
@@ -154,6 +154,8 @@ public partial class Bm4p : MonoBehaviour {
 			{StartCoroutine(s64 ());}
 			if(ws==65)
 			{StartCoroutine(s65 ());}
+			if(ws==66)
+			{StartCoroutine(s66 ());}
 			if(ws==67)
 			{StartCoroutine(s67 ());}
 			if(ws==68)
@@ -352,6 +354,8 @@ public partial class Bm4p : MonoBehaviour {
 			{StartCoroutine(s164 ());}
 			if(ws==165)
 			{StartCoroutine(s165 ());}
+			if(ws==166)
+			{StartCoroutine(s166 ());}
 			if(ws==167)
 			{StartCoroutine(s167 ());}
 			if(ws==168)
@@ -550,6 +554,8 @@ public partial class Bm4p : MonoBehaviour {
 			{StartCoroutine(s264 ());}
 			if(ws==265)
 			{StartCoroutine(s265 ());}
+			if(ws==266)
+			{StartCoroutine(s266 ());}
 			if(ws==267)
 			{StartCoroutine(s267 ());}
 			if(ws==268)
