@@ -12,14 +12,16 @@ public partial class Bm4p : MonoBehaviour {
     /// </summary>
     public void jawabP4()
     {
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // jbenar keeps the previous answer until the started coroutine finishes its 0.6 second
-        // pause. A second matching tap inside that window passes this test again, scores again and
-        // starts another coroutine for whatever ws then holds.
+        // pause. A second matching tap inside that window passes this test again, but scores
+        // nothing and starts no coroutine.
         if (jbenar.text == tmyjP4.text)
         {
             // The score call comes before the branch and before any pause, so the point lands in
             // the same frame as the tap. The next question shows up about 0.6 seconds later.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Each value of ws picks the coroutine with the same number, from s0 for 0 to s324 for
             // 324. A value with no branch, such as a negative one or one above 324, starts
             // nothing. The score still changes and the animation still plays, but ts, jbenar and
@@ -28,10 +30,6 @@ public partial class Bm4p : MonoBehaviour {
             {
                 // StartCoroutine runs the coroutine here only up to its first yield, which is the
                 // wait. The call returns at once and the text changes happen on a later frame.
-                StartCoroutine(s0());
-            }
-            if (ws == 0)
-            {
                 StartCoroutine(s0());
             }
             if (ws == 1)
@@ -293,6 +291,10 @@ public partial class Bm4p : MonoBehaviour {
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
             if (ws == 67)
             {
@@ -690,6 +692,10 @@ public partial class Bm4p : MonoBehaviour {
             {
                 StartCoroutine(s165());
             }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1085,6 +1091,10 @@ public partial class Bm4p : MonoBehaviour {
             if (ws == 265)
             {
                 StartCoroutine(s265());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
             }
             if (ws == 267)
             {
@@ -1545,7 +1555,7 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s15()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 42 + ":" + 4;
+        ts.text = "" + 42 + ":" + 3;
         jbenar.text = "" + 14;
         tj1.text = "" + 14;
         tj2.text = "" + 11;
@@ -1558,7 +1568,7 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s16()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 42 + ":" + 4;
+        ts.text = "" + 42 + ":" + 3;
         jbenar.text = "" + 14;
         tj1.text = "" + 13;
         tj2.text = "" + 14;
@@ -1571,7 +1581,7 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s17()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 42 + ":" + 4;
+        ts.text = "" + 42 + ":" + 3;
         jbenar.text = "" + 14;
         tj1.text = "" + 13;
         tj2.text = "" + 12;
@@ -1584,7 +1594,7 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s18()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 42 + ":" + 4;
+        ts.text = "" + 42 + ":" + 3;
         jbenar.text = "" + 14;
         tj1.text = "" + 14;
         tj2.text = "" + 19;
@@ -1597,7 +1607,7 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s19()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 42 + ":" + 4;
+        ts.text = "" + 42 + ":" + 3;
         jbenar.text = "" + 14;
         tj1.text = "" + 17;
         tj2.text = "" + 14;
