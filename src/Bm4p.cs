@@ -23,6 +23,9 @@ public partial class Bm4p : MonoBehaviour
 	/// set in the inspector is discarded.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 
 
@@ -310,6 +313,12 @@ public partial class Bm4p : MonoBehaviour
 		if (ws == 65)
 		{
 			StartCoroutine(s65());
+		}
+
+
+		if (ws == 66)
+		{
+			StartCoroutine(s66());
 		}
 		if (ws == 67)
 		{
@@ -728,6 +737,12 @@ public partial class Bm4p : MonoBehaviour
 		{
 			StartCoroutine(s165());
 		}
+
+
+		if (ws == 166)
+		{
+			StartCoroutine(s166());
+		}
 		if (ws == 167)
 		{
 			StartCoroutine(s167());
@@ -1143,6 +1158,12 @@ public partial class Bm4p : MonoBehaviour
 		if (ws == 265)
 		{
 			StartCoroutine(s265());
+		}
+
+
+		if (ws == 266)
+		{
+			StartCoroutine(s266());
 		}
 		if (ws == 267)
 		{
