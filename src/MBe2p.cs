@@ -30,10 +30,13 @@ public class MBe2p : MonoBehaviour
     /// the first frame.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
 
     /// <summary>
-    /// Played once on each correct answer by either player, after the score change and after the
-    /// next question's coroutine has been started.
+    /// Played once on each scored correct answer by either player, after the score change and
+    /// after the next question's coroutine has been started.
     /// </summary>
     public Animation animasi;
 
@@ -329,6 +332,10 @@ public class MBe2p : MonoBehaviour
         if (ws == 65)
         {
             StartCoroutine(s65());
+        }
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
         }
         if (ws == 67)
         {
@@ -735,6 +742,10 @@ public class MBe2p : MonoBehaviour
         if (ws == 165)
         {
             StartCoroutine(s165());
+        }
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
         }
         if (ws == 167)
         {
@@ -1145,6 +1156,10 @@ public class MBe2p : MonoBehaviour
         {
             StartCoroutine(s265());
         }
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
+        }
         if (ws == 267)
         {
             StartCoroutine(s267());
@@ -1414,6 +1429,7 @@ public class MBe2p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is plain string equality. "10" and "010" do not match, and neither do texts with
         // extra spaces. Until the queued coroutine rewrites jbenar 0.6 seconds later, jbenar still
         // holds the old answer, so a press in that window is judged against the question still on
@@ -1423,9 +1439,22 @@ public class MBe2p : MonoBehaviour
             // The point is counted before the next question is queued, so the score has already
             // changed when the 0.6-second delay starts.
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // Same dispatch as in Start. ws was last set by Update, so it holds the index picked
             // in the frame before this call.
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
+            }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -2772,6 +2801,7 @@ public class MBe2p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // Player two is judged against player one's jbenar, because the question is shared and
         // jbenar is not mirrored. Equality is by text, so tmyjP2 must use the same form as the
         // jbenar strings.
@@ -2779,12 +2809,9 @@ public class MBe2p : MonoBehaviour
         {
             // Player two's point goes through tambahP2, so the two players' scores are kept apart.
             theScoreBro.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // Dispatch on the index Update picked in the last frame, as in jawab.
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -3056,6 +3083,10 @@ public class MBe2p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
             if (ws == 67)
             {
@@ -3462,6 +3493,10 @@ public class MBe2p : MonoBehaviour
             if (ws == 165)
             {
                 StartCoroutine(s165());
+            }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
             }
             if (ws == 167)
             {
@@ -3871,6 +3906,10 @@ public class MBe2p : MonoBehaviour
             if (ws == 265)
             {
                 StartCoroutine(s265());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
             }
             if (ws == 267)
             {
