@@ -6,11 +6,11 @@ public partial class MBe4p : MonoBehaviour {
 	/// <summary>
 	/// Handles one answer submission. A match adds 1 to the score, starts the sequence for the
 	/// current value of ws, then plays the animation. A mismatch only subtracts 1; no sequence
-	/// starts and the animation does not play. Nothing here blocks repeat calls, so each call
-	/// changes the score again. Each matching call also starts another coroutine instance that runs
-	/// alongside any instance still in progress.
+	/// starts and the animation does not play. Nothing here blocks repeat wrong calls, so each call
+	/// changes the score again.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Plain string equality is ordinal and case-sensitive, so "A" and "a" do not match. A
 		// trailing space or newline in either text also counts as a mismatch. Two empty texts
 		// compare equal and count as a correct answer.
@@ -18,6 +18,7 @@ public partial class MBe4p : MonoBehaviour {
 			// The score is raised before any sequence starts, so the sequence already sees the new
 			// score. The score is raised even when ws matches none of the branches below.
 			theScoreBro4.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// These are independent ifs, not else-ifs, so every test runs on each call.
 			// StartCoroutine runs a coroutine synchronously up to its first yield. If a started
 			// sequence changes ws before that first yield, a later test in this chain can also
@@ -223,6 +224,9 @@ public partial class MBe4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine(s65());
+			}
+			if (ws == 66) {
+				StartCoroutine(s66());
 			}
 			if (ws == 67) {
 				StartCoroutine(s67());
@@ -521,6 +525,9 @@ public partial class MBe4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine(s165());
 			}
+			if (ws == 166) {
+				StartCoroutine(s166());
+			}
 			if (ws == 167) {
 				StartCoroutine(s167());
 			}
@@ -817,6 +824,9 @@ public partial class MBe4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine(s265());
+			}
+			if (ws == 266) {
+				StartCoroutine(s266());
 			}
 			if (ws == 267) {
 				StartCoroutine(s267());
