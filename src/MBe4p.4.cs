@@ -8,6 +8,7 @@ public partial class MBe4p : MonoBehaviour {
 	/// wrong answer never advances the question sequence or animates.
 	/// </summary>
 	public void jawabP3(){
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// This is plain C# string equality on the two Text contents: ordinal and case-sensitive,
 		// with no trimming. "Paris" and "paris " count as different answers, and two empty texts
 		// count as a match.
@@ -16,10 +17,10 @@ public partial class MBe4p : MonoBehaviour {
 			// The point is added before any coroutine starts. So code in the started coroutine
 			// that runs before its first yield already sees the updated score.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each index test is a separate if, not an else-if, so every test is evaluated on
 			// every correct answer. StartCoroutine runs the coroutine immediately up to its first
 			// yield. Work done before that yield therefore happens before animasi.Play below.
-			if (ws == 0 ){StartCoroutine(s0());}
 			if (ws == 0 ){StartCoroutine(s0());}
 			// The numeric suffix of each coroutine matches the ws value that selects it. When
 			// adding or renumbering questions, keep the two in step, or a right answer will start
@@ -89,6 +90,7 @@ public partial class MBe4p : MonoBehaviour {
 			if (ws == 63 ){StartCoroutine(s63());}
 			if (ws == 64 ){StartCoroutine(s64());}
 			if (ws == 65 ){StartCoroutine(s65());}
+			if (ws == 66 ){StartCoroutine(s66());}
 			if (ws == 67 ){StartCoroutine(s67());}
 			if (ws == 68 ){StartCoroutine(s68());}
 			if (ws == 69 ){StartCoroutine(s69());}
@@ -191,6 +193,7 @@ public partial class MBe4p : MonoBehaviour {
 			if (ws == 163 ){StartCoroutine(s163());}
 			if (ws == 164 ){StartCoroutine(s164());}
 			if (ws == 165 ){StartCoroutine(s165());}
+			if (ws == 166 ){StartCoroutine(s166());}
 			if (ws == 167 ){StartCoroutine(s167());}
 			if (ws == 168 ){StartCoroutine(s168());}
 			if (ws == 169 ){StartCoroutine(s169());}
@@ -290,6 +293,7 @@ public partial class MBe4p : MonoBehaviour {
 			if (ws == 263 ){StartCoroutine(s263());}
 			if (ws == 264 ){StartCoroutine(s264());}
 			if (ws == 265 ){StartCoroutine(s265());}
+			if (ws == 266 ){StartCoroutine(s266());}
 			if (ws == 267 ){StartCoroutine(s267());}
 			if (ws == 268 ){StartCoroutine(s268());}
 			if (ws == 269 ){StartCoroutine(s269());}
@@ -348,7 +352,7 @@ public partial class MBe4p : MonoBehaviour {
 			if (ws == 322 ){StartCoroutine(s322());}
 			if (ws == 323 ){StartCoroutine(s323());}
 			if (ws == 324 ){StartCoroutine(s324());}
-			// This runs on every correct answer, whatever ws holds, and after all coroutine
+			// This runs on every scored correct answer, whatever ws holds, and after all coroutine
 			// starts. With no argument, Animation.Play uses the component's default clip, and
 			// calling it again while that clip plays restarts it.
 			animasi.Play ();
