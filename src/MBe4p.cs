@@ -36,6 +36,9 @@ public partial class MBe4p : MonoBehaviour {
 	/// public, so it also shows in the Inspector.
 	/// </summary>
 	public int	ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 
 	/// <summary>
@@ -261,6 +264,9 @@ public partial class MBe4p : MonoBehaviour {
 		}
 		if (ws == 65) {
 			StartCoroutine (s65());
+		}
+		if (ws == 66) {
+			StartCoroutine (s66());
 		}
 		if (ws == 67) {
 			StartCoroutine (s67());
@@ -559,6 +565,9 @@ public partial class MBe4p : MonoBehaviour {
 		if (ws == 165) {
 			StartCoroutine (s165());
 		}
+		if (ws == 166) {
+			StartCoroutine (s166());
+		}
 		if (ws == 167) {
 			StartCoroutine (s167());
 		}
@@ -855,6 +864,9 @@ public partial class MBe4p : MonoBehaviour {
 		}
 		if (ws == 265) {
 			StartCoroutine (s265());
+		}
+		if (ws == 266) {
+			StartCoroutine (s266());
 		}
 		if (ws == 267) {
 			StartCoroutine (s267());
