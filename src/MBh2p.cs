@@ -42,8 +42,11 @@ public class MBh2p : MonoBehaviour {
 	/// after a correct pick is whichever value was current at the moment of the click.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	/// <summary>
-	/// Played once per correct pick, in jawab and jawabP2. It starts at the click, before the 0.6
+	/// Played once per scored pick, in jawab and jawabP2. It starts at the click, before the 0.6
 	/// second delay that swaps in the new problem.
 	/// </summary>
 	public Animation animasi;
@@ -1063,11 +1066,13 @@ public class MBh2p : MonoBehaviour {
     //---------------------------------------------------------------------------
 
     public void jawab() {
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// A string comparison. The numbers are never parsed, so "30" and "030" would not match.
 		if (jbenar.text == tmyj.text) {
 			// The point is added at once, but the problem changes only after the 0.6 second wait.
 			// Until then, jbenar still holds the old answer.
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Starts the coroutine for the current ws, which Update rolled on an earlier frame.
 			// The coroutine does not read ws, so later rerolls do not affect it.
@@ -2062,15 +2067,14 @@ public class MBh2p : MonoBehaviour {
     /// methods. The answer key jbenar and the problem index ws are shared with player one.
     /// </summary>
     public void jawabP2() {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // Checked against the same jbenar as player one. Whoever answers correctly first triggers
         // the next problem for both players.
         if (jbenar.text == tmyjP2.text) {
             theScoreBro.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // Picks the next problem from the shared ws, as in jawab.
-            if (ws == 0) {
-                StartCoroutine(s0());
-            }
             if (ws == 0) {
                 StartCoroutine(s0());
             }
