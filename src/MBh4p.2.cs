@@ -4,11 +4,12 @@ public partial class MBh4p : MonoBehaviour
 {
 /// <summary>
 /// Called when the player submits an answer. It compares the two text fields, then either adds a
-/// point and runs the reward steps or takes a point away. Each call scores once, so repeated calls
-/// on the same question add or remove a point each time.
+/// point and runs the reward steps or takes a point away. Each call scores at most once, so
+/// repeated wrong calls on the same question remove a point each time.
 /// </summary>
 public void jawab()
 {
+if (jbenar.text == "" && tmyj.text == kunciLama) return;
 // This is a plain C# string comparison: ordinal and case-sensitive, with no trimming. "Cat" does
 // not match "cat", and a trailing space makes an otherwise equal answer count as wrong. If both
 // fields hold the same text, including both being empty, the answer counts as right.
@@ -17,6 +18,7 @@ if  (jbenar.text == tmyj.text)
 // The point is added before any coroutine starts, so code inside the started routine already sees
 // the raised score.
 theScoreBro4.tambah (1);
+kunciLama = jbenar.text; jbenar.text = "";
 // Each ws value matches at most one of these checks, so only one routine starts per right answer.
 // A ws value with no matching check, including any negative number or any number above 324, starts
 // no routine. The point is still added and the animation still plays. To add a routine for a new
@@ -154,6 +156,8 @@ if (ws == 64)
 StartCoroutine (s64 ());
 if (ws == 65)
 StartCoroutine (s65 ());
+if (ws == 66)
+StartCoroutine (s66 ());
 if (ws == 67)
 StartCoroutine (s67 ());
 if (ws == 68)
@@ -352,6 +356,8 @@ if (ws == 164)
 StartCoroutine (s164 ());
 if (ws == 165)
 StartCoroutine (s165 ());
+if (ws == 166)
+StartCoroutine (s166 ());
 if (ws == 167)
 StartCoroutine (s167 ());
 if (ws == 168)
@@ -550,6 +556,8 @@ if (ws == 264)
 StartCoroutine (s264 ());
 if (ws == 265)
 StartCoroutine (s265 ());
+if (ws == 266)
+StartCoroutine (s266 ());
 if (ws == 267)
 StartCoroutine (s267 ());
 if (ws == 268)
