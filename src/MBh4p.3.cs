@@ -10,6 +10,7 @@ public partial class MBh4p : MonoBehaviour {
 /// </summary>
 public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // This is C# string equality on the two Text contents, so it is exact and ordinal. A
         // difference in case, a trailing space or a line break counts as a wrong answer.
         if (jbenar.text == tmyjP2.text)
@@ -17,14 +18,11 @@ public void jawabP2()
             // The point is added before any coroutine starts. Anything those coroutines read from
             // the score already sees the new value.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Each check is a separate if, not an else-if, so ws is read again at every check.
             // StartCoroutine runs a coroutine up to its first yield before returning. If one of
             // the s coroutines changes ws before its first yield, a later check in this chain can
             // also match and start a second coroutine in the same call.
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -295,6 +293,10 @@ public void jawabP2()
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
             if (ws == 67)
             {
@@ -693,6 +695,10 @@ public void jawabP2()
             {
                 StartCoroutine(s165());
             }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1089,6 +1095,10 @@ public void jawabP2()
              if (ws == 265)
             {
                 StartCoroutine(s265());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
             }
             if (ws == 267)
             {
