@@ -7,17 +7,19 @@ public partial class MBh4p : MonoBehaviour {
 	/// <summary>
 	/// Scores one answer for the current item. A correct answer adds 1 through
 	/// theScoreBro4.tambahP3, starts the sound coroutine chosen by ws, then plays animasi. A wrong
-	/// answer only subtracts 1 through theScoreBro4.minusP3, with no sound or animation. Nothing
-	/// here marks the item as answered, so every further call scores again.
+	/// answer only subtracts 1 through theScoreBro4.minusP3, with no sound or animation. A right
+	/// answer marks the item as answered for 0.6 s, so only further wrong calls score again.
 	/// </summary>
 	public void jawabP3()
 	{
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// The match is an exact, case-sensitive comparison of the two Text contents. So "a"
 		// against "A", or a letter with a trailing space, counts as wrong and costs a point.
 		if (jbenar.text == tmyjP3.text) {
 
 			// Tambah score
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			//suaranya
 			if (ws == 0) {
@@ -26,9 +28,6 @@ public partial class MBh4p : MonoBehaviour {
 				// starts its coroutine. StartCoroutine returns at once, so the score change and
 				// the animation happen in the same frame while the sound keeps running over later
 				// frames. Coroutines started here stop if this object is disabled or destroyed.
-				StartCoroutine (s0());
-			}
-			if (ws == 0) {
 				StartCoroutine (s0());
 			}
 			if (ws == 1) {
@@ -225,6 +224,9 @@ public partial class MBh4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67());
@@ -523,6 +525,9 @@ public partial class MBh4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167());
 			}
@@ -819,6 +824,9 @@ public partial class MBh4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine (s265());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267());
