@@ -44,9 +44,12 @@ public class MBm2p : MonoBehaviour
 	/// effect.
 	/// </summary>
 	public	int		ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 	/// <summary>
-	/// Played on every correct answer from either player.
+	/// Played on every scored correct answer from either player.
 	/// </summary>
 	public Animation animasi;
 
@@ -1402,6 +1405,7 @@ public class MBm2p : MonoBehaviour
 	/// </summary>
 	public	void	jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// The check is plain ordinal string equality, so the chosen text must match jbenar
 		// character for character; "09" does not match "9". tmyj is only read here, so it must
 		// already hold player 1's pick when jawab runs. For 0.6 s after a correct answer, jbenar
@@ -1411,6 +1415,7 @@ public class MBm2p : MonoBehaviour
 			// The score changes at once on a correct answer; the next problem only appears after
 			// the coroutine's 0.6 s wait.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Which coroutine starts depends on the ws that Update rolled last. The new problem
 			// may be the same one just answered, since nothing excludes it. Any coroutine left
 			// running from an earlier answer still runs, and the one that finishes last decides
@@ -2728,6 +2733,7 @@ public class MBm2p : MonoBehaviour
 	/// </summary>
 	public	void	jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Same rule as jawab, but it reads player 2's pick from tmyjP2 against the shared jbenar.
 		// A correct answer from either player replaces the problem for both, because every sN
 		// coroutine writes only the player 1 texts and Update copies them across.
@@ -2735,11 +2741,10 @@ public class MBm2p : MonoBehaviour
 			// Player 2's score changes at once; the next problem follows after the same 0.6 s
 			// wait.
 			theScoreBro.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0) { 
 				StartCoroutine (s0 ()); }
 			
-			if (ws == 0) { 
-				StartCoroutine (s0 ()); }
 			if (ws == 1) { 
 				StartCoroutine (s1 ()); }
 
