@@ -12,6 +12,7 @@ public partial class MBm4p : MonoBehaviour
 	/// </summary>
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This is an exact, case-sensitive string comparison of the two Text contents, not a
 		// numeric one. "-6" and " -6", or a different minus character, count as wrong. Two empty
 		// labels count as correct.
@@ -19,14 +20,12 @@ public partial class MBm4p : MonoBehaviour
 			// The point is added before any step sequence starts. Whatever the sequence does later
 			// cannot stop the score change for this answer.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// These branches are separate ifs, not an else-if chain, so every test runs against
 			// the current ws. StartCoroutine runs the started coroutine synchronously up to its
 			// first yield. If that coroutine changes ws before yielding, a later test in this list
 			// can match the new value and start a second sequence in the same call. Reordering the
 			// tests or turning them into a switch would change that behaviour.
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
@@ -37,8 +36,7 @@ public partial class MBm4p : MonoBehaviour
 			if (ws == 1) {
 				// The coroutine is owned by this MonoBehaviour. It stops if this object is
 				// disabled or destroyed before the sequence finishes. Nothing here stops an
-				// earlier run, so answering correctly again while one is running starts another
-				// alongside it.
+				// earlier run, but answering correctly again within its 0.6 s wait is ignored.
 				StartCoroutine (s1 ());
 			}
 			if (ws == 2) {
@@ -234,6 +232,9 @@ public partial class MBm4p : MonoBehaviour
 			// actually given for that question.
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -533,6 +534,9 @@ public partial class MBm4p : MonoBehaviour
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -830,6 +834,9 @@ public partial class MBm4p : MonoBehaviour
 			if (ws == 265) {
 				StartCoroutine (s265 ());
 			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -1005,8 +1012,8 @@ public partial class MBm4p : MonoBehaviour
 				StartCoroutine (s324 ());
 			}
 			// This runs after the whole list and does not depend on ws, so the animation plays on
-			// every correct answer. Because the coroutines only ran up to their first yield, the
-			// animation starts in the same frame as the sequence, not after it.
+			// every scored correct answer. Because the coroutines only ran up to their first
+			// yield, the animation starts in the same frame as the sequence, not after it.
 			animasi.Play ();
 		} else {
 			// One point is taken per wrong submission, so repeated wrong presses keep deducting.
