@@ -11,6 +11,7 @@ public partial class MBm4p : MonoBehaviour
 	/// </summary>
 	public void jawabP3 ()
 	{
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// The correct answer is decided only by exact, case-sensitive text equality between the
 		// two labels. Leading or trailing spaces, or a different letter case, make a right choice
 		// count as wrong. If both labels are empty, they compare equal and count as right.
@@ -19,6 +20,7 @@ public partial class MBm4p : MonoBehaviour
 			// first step already sees the raised score. Moving this call below the branches would
 			// change what that first step observes.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each branch compares ws to one value and starts its own coroutine. The checks are
 			// independent if statements, not else-if, so every one is evaluated on each call. A ws
 			// value with no matching branch, including any negative value, starts no follow-up
@@ -26,13 +28,10 @@ public partial class MBm4p : MonoBehaviour
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
 
 			// Each coroutine started here keeps running on this MonoBehaviour. It stops if the
 			// object is disabled or destroyed. A second right answer given before ws changes
-			// starts the same sequence again, running alongside the first.
+			// is ignored.
 			if (ws == 1) {
 				StartCoroutine (s1 ());
 			}
@@ -291,6 +290,10 @@ public partial class MBm4p : MonoBehaviour
 
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 
 			if (ws == 67) {
@@ -689,6 +692,10 @@ public partial class MBm4p : MonoBehaviour
 				StartCoroutine (s165 ());
 			}
 
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
+
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -1085,6 +1092,10 @@ public partial class MBm4p : MonoBehaviour
 				StartCoroutine (s265 ());
 			}
 
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
+
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -1317,10 +1328,10 @@ public partial class MBm4p : MonoBehaviour
 				StartCoroutine (s324 ());
 			}
 
-			// The animation plays on every right answer after the follow-up sequence is started.
-			// It plays whether or not any branch matched ws. StartCoroutine runs each sequence
-			// only until its first yield, so this call is reached in the same frame and does not
-			// wait for the sequence to finish.
+			// The animation plays on every scored right answer after the follow-up sequence is
+			// started. It plays whether or not any branch matched ws. StartCoroutine runs each
+			// sequence only until its first yield, so this call is reached in the same frame and
+			// does not wait for the sequence to finish.
 			animasi.Play ();
 		} else {
 			// A wrong answer only takes away one point. It starts no sequence and plays no
