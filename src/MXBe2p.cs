@@ -35,9 +35,12 @@ public class MXBe2p : MonoBehaviour
     /// sn.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
 
     /// <summary>
-    /// Played on each right answer by both jawab and jawabP2.
+    /// Played on each scored right answer by both jawab and jawabP2.
     /// </summary>
     public Animation animasi;
 
@@ -1388,14 +1391,16 @@ public class MXBe2p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is an exact, case-sensitive string comparison of two label texts, with no number
         // parsing, so "10" and "10 " do not match.
         if (jbenar.text == tmyj.text)
         {
             // The point is given at once, but the new question is only written after a 0.6 s wait.
             // Until then jbenar still holds the old answer. Any further matching answer in that
-            // window, from either player, is scored against the same question again.
+            // window, from either player, is ignored.
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // ws holds the value drawn in the most recent Update. While it is in 0–324, exactly
             // one of these branches starts a coroutine.
@@ -2719,16 +2724,14 @@ public class MXBe2p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // Judged against the same jbenar as player one, so both players answer one shared
         // question.
         if (jbenar.text == tmyjP2.text)
         {
             theScoreBro.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
             if (ws == 0)
             {
                 StartCoroutine(s0());
