@@ -10,6 +10,7 @@ public partial class MXBe4p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // This is exact string equality on the two Text contents, so case, spacing and trailing
         // whitespace all have to match. Two Text components that are both empty also count as a
         // match and score a point.
@@ -18,12 +19,11 @@ public partial class MXBe4p : MonoBehaviour
             // The point is added before any coroutine starts. Code that runs synchronously inside
             // a coroutine therefore already sees the updated score.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // The branches are separate ifs, not an else-if chain or a switch, so ws is read again
             // at every comparison. Unity runs a started coroutine synchronously up to its first
             // yield. If that part changes ws to a larger value, a later branch in this list will
             // also match and start its own coroutine in the same call.
-            if (ws == 0)
-                StartCoroutine(s0());
             if (ws == 0)
                 StartCoroutine(s0());
 
@@ -227,7 +227,8 @@ public partial class MXBe4p : MonoBehaviour
             // to fire, never one above it.
             if (ws == 65)
                 StartCoroutine(s65());
-
+            if (ws == 66)
+                StartCoroutine(s66());
             if (ws == 67)
                 StartCoroutine(s67());
 
@@ -524,6 +525,9 @@ public partial class MXBe4p : MonoBehaviour
 
             if (ws == 165)
                 StartCoroutine(s165());
+
+            if (ws == 166)
+                StartCoroutine(s166());
 
             // StartCoroutine is called on this MonoBehaviour, so each feedback routine belongs to
             // this component. Disabling or destroying the component stops whichever sN is running.
@@ -824,8 +828,11 @@ public partial class MXBe4p : MonoBehaviour
             if (ws == 265)
                 StartCoroutine(s265());
 
-            // Each call that matches starts a fresh coroutine. Picking the correct answer again
-            // before an earlier sN finishes runs two copies of the same routine side by side.
+            if (ws == 266)
+                StartCoroutine(s266());
+
+            // Each call that scores starts a fresh coroutine. Picking the correct answer again
+            // before an earlier sN finishes is ignored, so no second copy of that routine starts.
             if (ws == 267)
                 StartCoroutine(s267());
 
