@@ -5,11 +5,12 @@ public partial class MXBe4p : MonoBehaviour
 {
 	/// <summary>
 	/// Called when an answer is tapped. The match is exact, case-sensitive string equality on the
-	/// two displayed texts, so "7" and " 7" or "7.0" count as different. Nothing here guards
-	/// against repeated taps: each tap that matches adds another point and starts another coroutine
-	/// for the same ws, and each tap that does not match takes another point away.
+	/// two displayed texts, so "7" and " 7" or "7.0" count as different. Repeated taps are guarded
+	/// only in part: a matching tap within 0.6 s of a scored one adds no point and starts no
+	/// coroutine, but each tap that does not match takes another point away.
 	/// </summary>
 	public void jawabP3(){
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// Both sides are read from UI Text components at the moment of the tap. Whatever text is
 		// currently shown is what gets compared, so the texts must already hold the current
 		// question's values before this runs.
@@ -17,6 +18,7 @@ public partial class MXBe4p : MonoBehaviour
 			// The point is added before any follow-up coroutine starts. Code a coroutine runs
 			// before its first yield therefore already sees the raised score.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each ws check below is a separate if, not an else-if chain, so every comparison is
 			// evaluated on each correct answer. ws is read fresh at each check. If a started
 			// coroutine changes ws before its first yield, a later check in this list could also
@@ -24,9 +26,6 @@ public partial class MXBe4p : MonoBehaviour
 			if (ws == 0) {
 				// StartCoroutine runs the routine immediately up to its first yield, then returns.
 				// Whatever s0 does before yielding happens before the animation below is played.
-				StartCoroutine (s0 ());
-			}
-			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
 			// The pattern from here on is one value of ws mapped to the coroutine with the same
@@ -227,9 +226,9 @@ public partial class MXBe4p : MonoBehaviour
 			if (ws == 65) {
 				StartCoroutine (s65 ());
 			}
-
-			// Value 66 has no check in this list, so a correct answer while ws is 66 starts no
-			// follow-up coroutine.
+			if (ws == 66) {
+				StartCoroutine (s66 ());
+			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
 			}
@@ -527,9 +526,9 @@ public partial class MXBe4p : MonoBehaviour
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
-
-			// Value 166 has no check in this list, so a correct answer while ws is 166 starts no
-			// follow-up coroutine.
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -827,9 +826,9 @@ public partial class MXBe4p : MonoBehaviour
 			if (ws == 265) {
 				StartCoroutine (s265 ());
 			}
-
-			// Value 266 has no check in this list, so a correct answer while ws is 266 starts no
-			// follow-up coroutine.
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
