@@ -37,6 +37,9 @@ public class MXBh2p : MonoBehaviour {
 	/// Inspector does not last past the first frame.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 	/// <summary>
 	/// Played only after a right answer, never after a wrong one.
@@ -255,6 +258,9 @@ public class MXBh2p : MonoBehaviour {
 		}
 		if (ws == 65){
 			StartCoroutine(s65());
+		}
+		if (ws == 66){
+			StartCoroutine(s66());
 		}
 		if (ws == 67){
 			StartCoroutine(s67());
@@ -553,6 +559,9 @@ public class MXBh2p : MonoBehaviour {
 		if (ws == 165){
 			StartCoroutine(s165());
 		}
+		if (ws == 166){
+			StartCoroutine(s166());
+		}
 		if (ws == 167){
 			StartCoroutine(s167());
 		}
@@ -850,6 +859,9 @@ public class MXBh2p : MonoBehaviour {
 		if (ws == 265){
 			StartCoroutine(s265());
 		}
+		if (ws == 266){
+			StartCoroutine(s266());
+		}
 		if(ws == 267){
 			StartCoroutine(s267());
 		}
@@ -1046,9 +1058,11 @@ public class MXBh2p : MonoBehaviour {
 	/// off.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Compares strings, not numbers, so " 471" or "0471" would not match "471".
 		if( jbenar.text == tmyj.text){
 			theScoreBro.tambah(1);//add 1 point, when person1 is right
+			kunciLama = jbenar.text; jbenar.text = "";
 			// The coroutine waits 0.6 s before changing the texts, so the old problem and its
 			// answer key stay on screen during the animation. An answer given within that window
 			// is still checked against the old jbenar.
@@ -1250,6 +1264,9 @@ public class MXBh2p : MonoBehaviour {
 			if (ws == 65){
 				StartCoroutine(s65());
 			}
+			if (ws == 66){
+				StartCoroutine(s66());
+			}
 			if (ws == 67){
 				StartCoroutine(s67());
 			}
@@ -1546,6 +1563,9 @@ public class MXBh2p : MonoBehaviour {
 			}
 			if (ws == 165){
 				StartCoroutine(s165());
+			}
+			if (ws == 166){
+				StartCoroutine(s166());
 			}
 			if (ws == 167){
 				StartCoroutine(s167());
@@ -1844,6 +1864,9 @@ public class MXBh2p : MonoBehaviour {
 			if (ws == 265){
 				StartCoroutine(s265());
 			}
+			if (ws == 266){
+				StartCoroutine(s266());
+			}
 			if (ws == 267){
 				StartCoroutine(s267());
 			}
@@ -2034,13 +2057,12 @@ public class MXBh2p : MonoBehaviour {
 	/// answer from either player replaces the problem for both.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// tmyjP2 is read here, but the choices player two sees come from the mirrored texts set in
 		// Update.
 		if( jbenar.text == tmyjP2.text){
 			theScoreBro.tambahP2(1);//add 1 point, when person2 is right
-			if (ws == 0){
-				StartCoroutine(s0());
-			}
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0){
 				StartCoroutine(s0());
 			}
@@ -2239,6 +2261,9 @@ public class MXBh2p : MonoBehaviour {
 			if (ws == 65){
 				StartCoroutine(s65());
 			}
+			if (ws == 66){
+				StartCoroutine(s66());
+			}
 			if (ws == 67){
 				StartCoroutine(s67());
 			}
@@ -2536,6 +2561,9 @@ public class MXBh2p : MonoBehaviour {
 			if (ws == 165){
 				StartCoroutine(s165());
 			}
+			if (ws == 166){
+				StartCoroutine(s166());
+			}
 			if (ws == 167){
 				StartCoroutine(s167());
 			}
@@ -2832,6 +2860,9 @@ public class MXBh2p : MonoBehaviour {
 			}
 			if (ws == 265){
 				StartCoroutine(s265());
+			}
+			if (ws == 266){
+				StartCoroutine(s266());
 			}
 			if (ws == 267){
 				StartCoroutine(s267());
