@@ -5,11 +5,12 @@ public partial class MXBh4p : MonoBehaviour {
 
 	/// <summary>
 	/// Handles one answer. A match adds one point, starts the follow-up coroutine for the current
-	/// question number and plays the animation. Anything else takes one point away. Nothing here
-	/// stops repeat calls, so each call adds or subtracts again.
+	/// question number and plays the animation. Anything else takes one point away. A match within
+	/// 0.6 s of the last scored one is ignored; every other call adds or subtracts again.
 	/// </summary>
 	public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // Plain string equality is ordinal and case-sensitive: "A" and "a" differ, and a trailing
         // space makes a correct choice count as wrong. Two empty texts count as a match.
         if(jbenar.text == tmyj.text)
@@ -17,6 +18,7 @@ public partial class MXBh4p : MonoBehaviour {
             // The point is added before the coroutine starts, so the coroutine's code up to its
             // first yield already sees the new score.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Each test is a separate if, not an else-if chain, so ws is read again before every
             // test. StartCoroutine runs a coroutine's body right away until its first yield. If
             // that part changes ws, a later test in this list can match too, and a second
@@ -289,6 +291,10 @@ public partial class MXBh4p : MonoBehaviour {
             {
                 StartCoroutine(s65());
             }
+			if (ws == 66)
+            {
+                StartCoroutine(s66());
+            }
 			if (ws == 67)
             {
                 StartCoroutine(s67());
@@ -313,9 +319,9 @@ public partial class MXBh4p : MonoBehaviour {
             {
                 StartCoroutine(s72());
             }	
-			// This runs on every match, whatever ws holds. A ws value that matches none of the
-			// tests above, such as a negative number or one above 324, still gets the point and
-			// the animation but starts no sequence.
+			// This runs on every accepted match, whatever ws holds. A ws value that matches none
+			// of the tests above, such as a negative number or one above 324, still gets the point
+			// and the animation but starts no sequence.
 			if (ws == 73)
             {
                 StartCoroutine(s73());
@@ -687,6 +693,10 @@ public partial class MXBh4p : MonoBehaviour {
 			if (ws == 165)
             {
                 StartCoroutine(s165());
+            }
+			if (ws == 166)
+            {
+                StartCoroutine(s166());
             }
 			if (ws == 167)
             {
@@ -1084,6 +1094,10 @@ public partial class MXBh4p : MonoBehaviour {
             {
                 StartCoroutine(s265());
             }	
+			if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
 			if (ws == 267)
             {
                 StartCoroutine(s267());
