@@ -5,11 +5,13 @@ public partial class MXBh4p : MonoBehaviour {
 
 	/// <summary>
 	/// Handles one answer submission: a match adds a point, starts the follow-up routine chosen by
-	/// ws and plays the feedback animation; a mismatch only takes a point off. Every call scores
-	/// again, so the score changes once per call.
+	/// ws and plays the feedback animation; a mismatch only takes a point off. A match within
+	/// 0.6 s of the last scored one is ignored; every other call scores again, so the score changes
+	/// once per such call.
 	/// </summary>
 	public void jawabP3 () 
 	{
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// This is C# string equality, which is ordinal and case- and whitespace-sensitive. For
 		// example, "Paris " does not match "Paris", and "paris" does not match "Paris". Any
 		// trimming or case folding has to be done to the texts before this line.
@@ -20,15 +22,12 @@ public partial class MXBh4p : MonoBehaviour {
 			// routine's body at once, up to its first yield, so that opening part always runs
 			// after this scoring call.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// The routine is picked by comparing ws with fixed values, one separate if per value
-			// rather than an else-if chain, so every check below is evaluated on every correct
+			// rather than an else-if chain, so every check below is evaluated on every accepted
 			// answer. A ws value with no matching branch starts no routine, but the point above
 			// and the animation below still happen.
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
-
 
 			// ws is read again at each check. Because StartCoroutine runs the routine up to its
 			// first yield before returning, a routine that changes ws in that opening part can
@@ -232,7 +231,9 @@ public partial class MXBh4p : MonoBehaviour {
 			if (ws == 65) {
 				StartCoroutine (s65 ());
 			}
-
+			if (ws == 66) {
+				StartCoroutine (s66 ());
+			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
 			}
@@ -530,7 +531,9 @@ public partial class MXBh4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
-
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -827,6 +830,9 @@ public partial class MXBh4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine (s265 ());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
