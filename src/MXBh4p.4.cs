@@ -11,6 +11,7 @@ public partial class MXBh4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP4()
 	{
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// tmyjP4 is expected to hold the text of the chosen button, and jbenar the answer that the
 		// last question coroutine wrote.
 		if (jbenar.text == tmyjP4.text)
@@ -18,14 +19,13 @@ public partial class MXBh4p : MonoBehaviour {
 			// The point is added at once, before the next question appears, so the score updates
 			// while the animation runs.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Only the coroutine whose name matches ws is started. Coroutines are started by name,
 			// so each value of ws needs a method called "s" plus that number. Renaming any of
 			// those methods breaks the link without a compile error.
 			if (ws == 0){
 				StartCoroutine ("s0");}
 			
-			if (ws == 0){
-				StartCoroutine ("s0");}
 			
 			if (ws == 1){
 				StartCoroutine ("s1");}
@@ -221,6 +221,9 @@ public partial class MXBh4p : MonoBehaviour {
 			
 			if (ws == 65){
 				StartCoroutine ("s65");}
+			
+			if (ws == 66){
+				StartCoroutine ("s66");}
 			
 			if (ws == 67){
 				StartCoroutine ("s67");}
@@ -519,6 +522,9 @@ public partial class MXBh4p : MonoBehaviour {
 			if (ws == 165){
 				StartCoroutine ("s165");}
 			
+			if (ws == 166){
+				StartCoroutine ("s166");}
+			
 			if (ws == 167){
 				StartCoroutine ("s167");}
 			
@@ -815,6 +821,9 @@ public partial class MXBh4p : MonoBehaviour {
 			
 			if (ws == 265){
 				StartCoroutine ("s265");}
+			
+			if (ws == 266){
+				StartCoroutine ("s266");}
 			
 			if (ws == 267){
 				StartCoroutine ("s267");}
