@@ -38,6 +38,9 @@ public partial class MXBh4p : MonoBehaviour
     /// first frame it no longer names the question on screen.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
 
     public Animation animasi;
 
@@ -331,6 +334,10 @@ public partial class MXBh4p : MonoBehaviour
         if (ws == 65)
         {
             StartCoroutine(s65());
+        }
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
         }
         if (ws == 67)
         {
@@ -728,6 +735,10 @@ public partial class MXBh4p : MonoBehaviour
         {
             StartCoroutine(s165());
         }
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1123,6 +1134,10 @@ public partial class MXBh4p : MonoBehaviour
         if (ws == 265)
         {
             StartCoroutine(s265());
+        }
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
         }
         if (ws == 267)
         {
