@@ -17,6 +17,9 @@ public class MXBm2p : MonoBehaviour {
 	public Text tmyj;
 	public Text jbenar;
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 	public Text tsP2;
 	public Text tj1P2;
@@ -1027,12 +1030,14 @@ public class MXBm2p : MonoBehaviour {
 	/// "011" would not match "11".
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// jbenar holds the answer to the question on screen. It is rewritten only when a coroutine
 		// finishes its 0.6 s wait.
 		if(jbenar.text == tmyj.text){
 			// Scores first, then queues the next question, so the point is counted before the text
 			// changes.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Uses the ws drawn by Update on this frame. The coroutine waits 0.6 s before
 			// replacing the texts.
@@ -2026,15 +2031,14 @@ public class MXBm2p : MonoBehaviour {
 	/// answer the same question and either can advance it.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		if (jbenar.text == tmyjP2.text) {
 			// Adds to player 2's score through its own ScoreBro method, so the two totals stay
 			// separate.
 			theScoreBro.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Same dispatch as in jawab, driven by the ws drawn on this frame.
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
