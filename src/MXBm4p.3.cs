@@ -10,6 +10,7 @@ public partial class MXBm4p : MonoBehaviour {
 	/// else.
 	/// </summary>
 	public void jawabP2 () {
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This is an exact string comparison of the two displayed texts. Any difference in case,
 		// spacing or punctuation counts as a wrong answer.
 		if (jbenar.text == tmyjP2.text) {
@@ -17,17 +18,15 @@ public partial class MXBm4p : MonoBehaviour {
             		// synchronously up to its first yield, so that first part already sees the
             		// updated score.
             		theScoreBro4.tambahP2(1); 
+            		kunciLama = jbenar.text; jbenar.text = "";
 
 			if(ws==0){
 				StartCoroutine(s0());
 			} 
 
-			if(ws==0){
-				StartCoroutine(s0());
-			} 
 			// Each branch tests ws against one literal, so for a given ws at most one of these
 			// branches matches. The chain does not return early, and every check is evaluated on
-			// each right answer.
+			// each scored right answer.
 			if(ws==1){
 				StartCoroutine(s1());
 			}
@@ -222,6 +221,9 @@ public partial class MXBm4p : MonoBehaviour {
 			}
 			if(ws==65){
 				StartCoroutine(s65());
+			}
+			if(ws==66){
+				StartCoroutine(s66());
 			}
 			if(ws==67){
 				StartCoroutine(s67());
@@ -520,6 +522,9 @@ public partial class MXBm4p : MonoBehaviour {
 			if(ws==165){
 				StartCoroutine(s165());
 			}
+			if(ws==166){
+				StartCoroutine(s166());
+			}
 			if(ws==167){
 				StartCoroutine(s167());
 			}
@@ -817,6 +822,9 @@ public partial class MXBm4p : MonoBehaviour {
 			if(ws==265){
 				StartCoroutine(s265());
 			}
+			if(ws==266){
+				StartCoroutine(s266());
+			}
 			if(ws==267){
 				StartCoroutine(s267());
 			}
@@ -994,8 +1002,8 @@ public partial class MXBm4p : MonoBehaviour {
 
 
 
-			// The animation plays on every right answer, whatever ws holds. It starts after the
-			// routine's first synchronous part has run.
+			// The animation plays on every scored right answer, whatever ws holds. It starts after
+			// the routine's first synchronous part has run.
 			animasi.Play();
 		} else {
 			// A wrong answer starts no routine and plays no animation. The point is taken away
