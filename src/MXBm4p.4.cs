@@ -5,23 +5,22 @@ using UnityEngine.UI;
 public partial class MXBm4p : MonoBehaviour {
 
 	/// <summary>
-	/// Called on a correct or wrong pick; the score is always changed once per call, either up or
-	/// down by one point, so every call counts. Repeated calls for the same question keep adding or
-	/// subtracting.
+	/// Called on a correct or wrong pick; the score is changed at most once per call, either up or
+	/// down by one point, and a correct pick within 0.6 s of the last scored one does not count.
+	/// Repeated wrong calls for the same question keep subtracting.
 	/// </summary>
 	public void jawabP3 () {
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// Plain string equality is exact: case, spaces and trailing newlines in either Text must
 		// match, or the answer counts as wrong.
 		if(jbenar.text == tmyjP3.text){
 			// The point is added before any follow-up starts, so a sequence that reads the score
 			// sees the updated total.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// The ifs are independent, not else-if, and ws is read again at each one.
 			// StartCoroutine runs the sequence right away up to its first yield, so if that part
 			// changes ws, a later branch in this same call can also fire.
-			if (ws == 0) {
-				StartCoroutine(s0());
-			}
 			// A ws value with no matching branch starts no sequence, but the point is still added
 			// and the animation still plays. Adding a question number means adding its branch here
 			// as well as its sN coroutine.
@@ -222,6 +221,9 @@ public partial class MXBm4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine(s65());
+			}
+			if (ws == 66) {
+				StartCoroutine(s66());
 			}
 			if (ws == 67) {
 				StartCoroutine(s67());
@@ -520,6 +522,9 @@ public partial class MXBm4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine(s165());
 			}
+			if (ws == 166) {
+				StartCoroutine(s166());
+			}
 			if (ws == 167) {
 				StartCoroutine(s167());
 			}
@@ -817,6 +822,9 @@ public partial class MXBm4p : MonoBehaviour {
 			if (ws == 265) {
 				StartCoroutine(s265());
 			}
+			if (ws == 266) {
+				StartCoroutine(s266());
+			}
 			if (ws == 267) {
 				StartCoroutine(s267());
 			}
@@ -991,7 +999,7 @@ public partial class MXBm4p : MonoBehaviour {
 			if (ws == 324) {
 				StartCoroutine(s324());
 			}
-			// Played after the follow-up is started, on every correct answer whatever ws is.
+			// Played after the follow-up is started, on every scored correct answer whatever ws is.
 			// Calling Play on an animation already running restarts it.
 			animasi.Play ();
 		} else{
