@@ -6,12 +6,13 @@ public partial class MXe4p : MonoBehaviour {
 
 	/// <summary>
 	/// Handles player two's answer. A match adds a point, starts the routine for the current ws and
-	/// plays animasi. A mismatch takes a point away and does nothing else. Nothing here stops a
-	/// repeat call for the same question, so each call scores again and starts another copy of the
-	/// routine.
+	/// plays animasi. A mismatch takes a point away and does nothing else. A right call within
+	/// 0.6 s of the last scored one is ignored, so it does not score again or start another copy
+	/// of the routine.
 	/// </summary>
 	public void jawabP2(){
 
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// C# string equality is ordinal, so case, spaces and line breaks must match exactly:
 		// "Paris" and "paris " count as wrong. Two null texts compare equal rather than throwing.
 		if (jbenar.text == tmyjP2.text){
@@ -19,16 +20,12 @@ public partial class MXe4p : MonoBehaviour {
 			// The point is added before any routine starts, so code in the routine's first step
 			// already sees the raised score.
 			theScoreBro4.tambahP2(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// The checks below are separate ifs, not an else-if chain, and run in ascending order
 			// of ws. StartCoroutine runs a routine at once up to its first yield. If a routine
 			// changes ws before that yield, a later check in this list can match too and start a
 			// second routine in the same call.
-			if (ws == 0) {
-				StartCoroutine (s0());
-			}
-
-
 			if (ws == 0) {
 				StartCoroutine (s0());
 			}
@@ -356,6 +353,11 @@ public partial class MXe4p : MonoBehaviour {
 
 			if (ws == 65) {
 				StartCoroutine (s65());
+			}
+
+
+			if (ws == 66) {
+				StartCoroutine (s66());
 			}			
 
 
@@ -851,6 +853,11 @@ public partial class MXe4p : MonoBehaviour {
 
 			if (ws == 165) {
 				StartCoroutine (s165());
+			}
+
+
+			if (ws == 166) {
+				StartCoroutine (s166());
 			}		
 
 
@@ -1346,6 +1353,11 @@ public partial class MXe4p : MonoBehaviour {
 
 			if (ws == 265) {
 				StartCoroutine (s265());
+			}
+
+
+			if (ws == 266) {
+				StartCoroutine (s266());
 			}		
 
 
@@ -1640,7 +1652,7 @@ public partial class MXe4p : MonoBehaviour {
 			
 			// This runs after the chosen routine has reached its first yield, so anything that
 			// routine sets up synchronously is in place before the animation starts. It plays on
-			// every correct answer, even when ws has no matching branch and no routine was
+			// every scored correct answer, even when ws has no matching branch and no routine was
 			// started.
 			animasi.Play ();
 
