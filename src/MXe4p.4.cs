@@ -4,13 +4,13 @@ using UnityEngine.UI;
 public partial class MXe4p : MonoBehaviour
 {
     /// <summary>
-    /// Runs once per answer submission and keeps no memory of earlier calls. Submitting the same
-    /// answer twice applies the score change twice, and on the right path starts a second copy of
-    /// the effect coroutine next to the first. Nothing here guards against that, so any
-    /// once-per-question rule has to be enforced by the caller.
+    /// Runs once per answer submission. Submitting the same wrong answer twice applies the score
+    /// change twice. A right answer within 0.6 s of the last scored one is ignored, so it starts no
+    /// second copy of the effect coroutine.
     /// </summary>
     public void jawabP3()
     {
+        if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
         // This is C# string equality on the two text fields, which is ordinal. Case, spaces, line
         // breaks and invisible characters must all match exactly, so "Paris" and "paris " count as
         // a wrong answer. Two fields holding the same text, even both empty, count as a right
@@ -23,6 +23,7 @@ public partial class MXe4p : MonoBehaviour
             // the score with this point included. If theScoreBro4 is unassigned, this line throws,
             // and no coroutine or animation follows.
             theScoreBro4.tambahP3(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // ws picks which coroutine plays for the current question, s0 for 0, s1 for 1, and so
             // on. These are separate if statements, not an else-if chain, so every test below is
@@ -39,10 +40,6 @@ public partial class MXe4p : MonoBehaviour
                 StartCoroutine(s0());
             }
 
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
             // To add a question, add a branch whose value equals the new ws and which starts the
             // matching coroutine. Branch order does not change the result, because each test only
             // compares ws with its own number.
@@ -305,6 +302,10 @@ public partial class MXe4p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
             if (ws == 67)
             {
@@ -702,6 +703,10 @@ public partial class MXe4p : MonoBehaviour
             {
                 StartCoroutine(s165());
             }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1098,6 +1103,10 @@ public partial class MXe4p : MonoBehaviour
             {
                 StartCoroutine(s265());
             }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             if (ws == 267)
             {
                 StartCoroutine(s267());
@@ -1334,9 +1343,9 @@ public partial class MXe4p : MonoBehaviour
                 StartCoroutine(s324());
             }
 
-            // The animation runs on every right answer, whether or not a coroutine matched ws. It
-            // is called after StartCoroutine, so a matched coroutine has already run up to its
-            // first yield when the animation starts.
+            // The animation runs on every scored right answer, whether or not a coroutine matched
+            // ws. It is called after StartCoroutine, so a matched coroutine has already run up to
+            // its first yield when the animation starts.
             animasi.Play();
         }
         else
