@@ -11,13 +11,16 @@ public partial class MXe4p : MonoBehaviour
 	/// the text being compared must match that form.
 	/// </summary>
 	public void jawabP4(){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// On a match, the score goes up first. Then the coroutine for the current value of ws is
 		// started, and the animation plays straight away, before the next question appears.
 		if(jbenar.text == tmyjP4.text){
 			
-			// This adds exactly one point per correct pick. Nothing on this path checks how many
-			// times the same question has already been answered.
+			// This adds exactly one point per scored correct pick. Apart from the 0.6 s check
+			// above, nothing on this path checks how many times the same question has already
+			// been answered.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Each branch below starts the stage coroutine whose number equals ws. The coroutine
 			// only changes the texts after its wait, so the old question stays on screen for that
@@ -26,9 +29,6 @@ public partial class MXe4p : MonoBehaviour
 				StartCoroutine(s0());
 			}
 			
-			if(ws==0){
-				StartCoroutine(s0());
-			}
 					
 			if(ws==1){
 				StartCoroutine(s1());
@@ -229,6 +229,9 @@ public partial class MXe4p : MonoBehaviour
 			}
 			if(ws==65){
 				StartCoroutine(s65());
+			}
+			if(ws==66){
+				StartCoroutine(s66());
 			}
 			if(ws==67){
 				StartCoroutine(s67());
@@ -534,6 +537,9 @@ public partial class MXe4p : MonoBehaviour
 			}
 			if(ws==165){
 				StartCoroutine(s165());
+			}
+			if(ws==166){
+				StartCoroutine(s166());
 			}
 			if(ws==167){
 				StartCoroutine(s167());
@@ -841,6 +847,9 @@ public partial class MXe4p : MonoBehaviour
 			if(ws==265){
 				StartCoroutine(s265());
 			}
+			if(ws==266){
+				StartCoroutine(s266());
+			}
 			if(ws==267){
 				StartCoroutine(s267());
 			}
@@ -1022,8 +1031,9 @@ public partial class MXe4p : MonoBehaviour
 				StartCoroutine(s324());
 			}
 
-			// The animation plays on every correct pick, including when ws matches none of the
-			// branches above. In that case the point is still added but no new question is shown.
+			// The animation plays on every scored correct pick, including when ws matches none of
+			// the branches above. In that case the point is still added but no new question is
+			// shown.
 			animasi.Play();
 		}else{
 			// A wrong pick takes one point away. It leaves the question, the choices and ws
