@@ -37,6 +37,9 @@ public partial class MXe4p : MonoBehaviour {
 	/// Start writes this value before choosing which question coroutine to run.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 	public Animation animasi;
 
@@ -263,7 +266,9 @@ public partial class MXe4p : MonoBehaviour {
 	if (ws == 65) {
 			StartCoroutine (s65());
 		}
-
+	if (ws == 66) {
+			StartCoroutine (s66());
+		}
 	if (ws == 67) {
 			StartCoroutine (s67());
 		}
@@ -561,7 +566,9 @@ public partial class MXe4p : MonoBehaviour {
 	if (ws == 165) {
 			StartCoroutine (s165());
 		}
-
+	if (ws == 166) {
+			StartCoroutine (s166());
+		}
 	if (ws == 167) {
 			StartCoroutine (s167());
 		}
@@ -859,7 +866,9 @@ public partial class MXe4p : MonoBehaviour {
 	if (ws == 265) {
 			StartCoroutine (s265());
 		}
-
+	if (ws == 266) {
+			StartCoroutine (s266());
+		}
 	if (ws == 267) {
 			StartCoroutine (s267());
 		}
