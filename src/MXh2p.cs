@@ -31,6 +31,9 @@ public class MXh2p : MonoBehaviour
     /// uses whatever was rolled on the most recent frame.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     public Animation animasi;
 
     //untuk player 2
@@ -366,6 +369,11 @@ public class MXh2p : MonoBehaviour
         if (ws == 65)
         {
             StartCoroutine(s65());
+        }
+
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
         }
         if (ws == 67)
         {
@@ -841,6 +849,11 @@ public class MXh2p : MonoBehaviour
         if (ws == 165)
         {
             StartCoroutine(s165());
+        }
+
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
         }
 
         if (ws == 167)
@@ -1338,6 +1351,11 @@ public class MXh2p : MonoBehaviour
             StartCoroutine(s265());
         }
 
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
+        }
+
         if (ws == 267)
         {
             StartCoroutine(s267());
@@ -1654,6 +1672,7 @@ public class MXh2p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // A match adds a point and starts loading the next question. Any other text, including an
         // empty one, takes a point off.
         if (jbenar.text == tmyj.text)
@@ -1661,6 +1680,7 @@ public class MXh2p : MonoBehaviour
             // The score changes at once, but the new question appears only after the coroutine's
             // delay of 0.6 seconds.
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
            
             if (ws == 0)
             {
@@ -1996,6 +2016,11 @@ public class MXh2p : MonoBehaviour
                 StartCoroutine(s65());
             }
 
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
+            }
+
             if (ws == 67)
             {
                 StartCoroutine(s67());
@@ -2493,6 +2518,11 @@ public class MXh2p : MonoBehaviour
             if (ws == 165)
             {
                 StartCoroutine(s165());
+            }
+
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
             }
 
             if (ws == 167)
@@ -2994,6 +3024,11 @@ public class MXh2p : MonoBehaviour
                 StartCoroutine(s265());
             }
 
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
+
             if (ws == 267)
             {
                 StartCoroutine(s267());
@@ -3302,16 +3337,12 @@ public class MXh2p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // tmyjP2 is expected to hold the text of player 2's chosen option.
         if (jbenar.text == tmyjP2.text)
         {
             theScoreBro.tambahP2(1);
-            // The check for 0 appears twice, so a roll of 0 starts s0 twice. Both copies write the
-            // same texts after the same 0.6 second wait.
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
+            kunciLama = jbenar.text; jbenar.text = "";
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -3646,6 +3677,11 @@ public class MXh2p : MonoBehaviour
                 StartCoroutine(s65());
             }
 
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
+            }
+
             if (ws == 67)
             {
                 StartCoroutine(s67());
@@ -4145,6 +4181,11 @@ public class MXh2p : MonoBehaviour
                 StartCoroutine(s165());
             }
 
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
+
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -4642,6 +4683,11 @@ public class MXh2p : MonoBehaviour
             if (ws == 265)
             {
                 StartCoroutine(s265());
+            }
+
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
             }
 
             if (ws == 267)
