@@ -4,17 +4,19 @@ using UnityEngine.UI;
 public partial class MXh4p : MonoBehaviour {
 
 	/// <summary>
-	/// Handles one answer submission. Each call scores on its own. Calling it twice for the same
-	/// question adds or removes two points, and on a right answer it starts the follow-up coroutine
-	/// twice.
+	/// Handles one answer submission. Each wrong call scores on its own. Calling it twice for the
+	/// same question removes two points, but a second right answer within 0.6 s neither scores nor
+	/// starts the follow-up coroutine again.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is an exact, case-sensitive string comparison of the two Text contents. Any extra
 		// space, line break or letter-case difference counts as a wrong answer. Two empty texts
 		// count as equal, so that case scores as correct.
 		if(jbenar.text == tmyj.text){
 			//berhasil
 			theScoreBro4.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// These are independent ifs, not an else-if chain, and ws is read again at every test.
 			// If a started coroutine changes ws before its first yield, a later branch can match
 			// too and start a second coroutine in the same call. Keep ws unchanged until the
@@ -218,6 +220,9 @@ public partial class MXh4p : MonoBehaviour {
 			}
 			if(ws == 65){
 				StartCoroutine(s65());
+			}
+			if(ws == 66){
+				StartCoroutine(s66());
 			}
 			if(ws == 67){
 				StartCoroutine(s67());
@@ -516,6 +521,9 @@ public partial class MXh4p : MonoBehaviour {
 			if(ws == 165){
 				StartCoroutine(s165());
 			}
+			if(ws == 166){
+				StartCoroutine(s166());
+			}
 			if(ws == 167){
 				StartCoroutine(s167());
 			}
@@ -813,6 +821,9 @@ public partial class MXh4p : MonoBehaviour {
 			if(ws == 265){
 				StartCoroutine(s265());
 			}
+			if(ws == 266){
+				StartCoroutine(s266());
+			}
 			if(ws == 267){
 				StartCoroutine(s267());
 			}
@@ -987,10 +998,10 @@ public partial class MXh4p : MonoBehaviour {
 			if(ws == 324){
 				StartCoroutine(s324());
 			}
-			// The animation plays on every correct answer, whether or not a branch matched ws. A
-			// ws value with no branch still gets the point and the animation, but starts no
-			// follow-up step. It plays after the coroutine has been started, so anything that
-			// coroutine does before its first yield happens first.
+			// The animation plays on every correct answer that scores, whether or not a branch
+			// matched ws. A ws value with no branch still gets the point and the animation, but
+			// starts no follow-up step. It plays after the coroutine has been started, so anything
+			// that coroutine does before its first yield happens first.
 			animasi.Play();
 		}else{
 			//salah
