@@ -9,6 +9,7 @@ public partial class MXh4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP3()
 	{
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// The C# string == compares the exact characters, case-sensitive, with no trimming. An
 		// answer that differs only by a space or letter case counts as wrong.
 		if (jbenar.text == tmyjP3.text)
@@ -16,6 +17,7 @@ public partial class MXh4p : MonoBehaviour {
 			// The score goes up before any routine starts, so a routine that reads the score
 			// already sees the new value.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 		// These are separate ifs, not an else-if chain, so ws is read again at every check.
 		// StartCoroutine runs a routine right away up to its first yield, so a routine that
@@ -26,9 +28,6 @@ public partial class MXh4p : MonoBehaviour {
 			// Unity cannot start a coroutine while this object's GameObject is inactive. In that
 			// case the routine does not run, but the score change above has already been applied.
 			StartCoroutine (s0());
-		}
-		if (ws == 0) {
-			StartCoroutine (s0 ());
 		}
 		if (ws == 1) {
 			StartCoroutine (s1 ());
@@ -224,6 +223,9 @@ public partial class MXh4p : MonoBehaviour {
 		}
 		if (ws == 65) {
 			StartCoroutine (s65 ());
+		}
+		if (ws == 66) {
+			StartCoroutine (s66 ());
 		}
 		if (ws == 67) {
 			StartCoroutine (s67 ());
@@ -522,6 +524,9 @@ public partial class MXh4p : MonoBehaviour {
 		if (ws == 165) {
 			StartCoroutine (s165 ());
 		}
+		if (ws == 166) {
+			StartCoroutine (s166 ());
+		}
 		if (ws == 167) {
 			StartCoroutine (s167 ());
 		}
@@ -818,6 +823,9 @@ public partial class MXh4p : MonoBehaviour {
 		}
 		if (ws == 265) {
 			StartCoroutine (s265 ());
+		}
+		if (ws == 266) {
+			StartCoroutine (s266 ());
 		}
 		if (ws == 267) {
 			StartCoroutine (s267 ());
