@@ -10,20 +10,18 @@ public partial class MXh4p : MonoBehaviour
 	/// </summary>
 	public void jawabP4()
 	{
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This compares the two texts as exact strings, so "471" and " 471" count as different.
 		// Choice texts must be written in the same form as jbenar.
 		if (jbenar.text == tmyjP4.text) {
 			// The score goes up before the next question is queued. Until that coroutine's 0.6
-			// second wait ends, jbenar still holds the current answer, so another matching pick in
-			// that window scores again and starts another coroutine.
+			// second wait ends, jbenar still holds the current answer, but another matching pick in
+			// that window neither scores nor starts another coroutine.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// The value of ws picks which question set comes next. Each branch only starts a
 			// coroutine, and none of them changes ws. A value with no matching branch starts
 			// nothing: the score and animation still happen, and the current question stays up.
-			if (ws == 0)
-			{
-				StartCoroutine(s0());
-			}
 			if (ws == 0)
 			{
 				StartCoroutine(s0());
@@ -287,6 +285,10 @@ public partial class MXh4p : MonoBehaviour
 			if (ws == 65)
 			{
 				StartCoroutine(s65());
+			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
 			}
 			if (ws == 67)
 			{
@@ -684,6 +686,10 @@ public partial class MXh4p : MonoBehaviour
 			{
 				StartCoroutine(s165());
 			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
 			if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -1079,6 +1085,10 @@ public partial class MXh4p : MonoBehaviour
 			if (ws == 265)
 			{
 				StartCoroutine(s265());
+			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
 			}
 			if (ws == 267)
 			{
