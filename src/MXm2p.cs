@@ -20,6 +20,9 @@ public class MXm2p : MonoBehaviour {
 	/// holds whatever was rolled on the last frame before an answer.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 	/// <summary>
 	/// Player two's copies of the question and choices. tmyjP2 is not written by this class; it
@@ -383,11 +386,13 @@ public class MXm2p : MonoBehaviour {
 	/// chosen by the current ws. A mismatch subtracts one point and leaves the question on screen.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// The strings must match exactly. jbenar is set inside the coroutines, so until the new
 		// question lands it still holds the previous question's answer.
 		if(jbenar.text==tmyj.text){
 			// The score changes at once, while the new question appears 0.6 seconds later.
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			if(ws==0){StartCoroutine(s0());}
 			if(ws==1){StartCoroutine(s1());}
 			if(ws==2){StartCoroutine(s2());}
@@ -727,11 +732,12 @@ public class MXm2p : MonoBehaviour {
 	/// and minusP2. Both players share the same jbenar and the same ws.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Player two is checked against the same expected answer as player one, because there is
 		// only one current question.
 		if(jbenar.text==tmyjP2.text){
 			theScoreBro.tambahP2(1);
-			if(ws==0){StartCoroutine(s0());}
+			kunciLama = jbenar.text; jbenar.text = "";
 			if(ws==0){StartCoroutine(s0());}
 			if(ws==1){StartCoroutine(s1());}
 			if(ws==2){StartCoroutine(s2());}
