@@ -5,22 +5,20 @@ public partial class MXm4p : MonoBehaviour {
 
 	/// <summary>
 	/// Handles player two's answer. A match gives a point, starts the coroutine chosen by ws and
-	/// plays the animation; a mismatch calls minusP2. Nothing here stops repeated calls, so each
-	/// call scores again and starts another coroutine.
+	/// plays the animation; a mismatch calls minusP2. A match within 0.6 s of the last scored one
+	/// is ignored, so it neither scores again nor starts another coroutine.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This is ordinal string equality on the two Text contents. Case, spacing and trailing
 		// whitespace must all be identical. Two empty texts count as a match.
 		if (jbenar.text == tmyjP2.text) {
 			// The score is added before any coroutine starts, so a coroutine that reads the score
 			// already sees the new point.
 			theScoreBro4.tambahP2 (1);
-			// Only one ws test below can match on a given call. If ws is negative, above 324, or
-			// has no branch of its own, the point is still added and the animation still plays,
-			// but no coroutine starts.
-			if (ws == 0) {
-				StartCoroutine (s0());
-			}
+			kunciLama = jbenar.text; jbenar.text = "";
+			// Only one ws test below can match on a given call. If ws is negative or above 324,
+			// the point is still added and the animation still plays, but no coroutine starts.
 			if (ws == 0) {
 				StartCoroutine (s0());
 			}
@@ -221,6 +219,9 @@ public partial class MXm4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67());
@@ -519,6 +520,9 @@ public partial class MXm4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167());
 			}
@@ -816,6 +820,9 @@ public partial class MXm4p : MonoBehaviour {
 			if (ws == 265) {
 				StartCoroutine (s265());
 			}
+			if (ws == 266) {
+				StartCoroutine (s266());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267());
 			}
@@ -990,7 +997,7 @@ public partial class MXm4p : MonoBehaviour {
 			if (ws == 324) {
 				StartCoroutine (s324());
 			}
-			// This runs for every matching answer, whatever ws is, and after the selected
+			// This runs for every scored matching answer, whatever ws is, and after the selected
 			// coroutine has run to its first yield.
 			animasi.Play ();
 		} else {
