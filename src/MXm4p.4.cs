@@ -6,15 +6,16 @@ public partial class MXm4p : MonoBehaviour
     /// <summary>
     /// Handles one answer submission for the P3 set by comparing two text fields, then rewarding or
     /// penalising the player. It is public, takes no parameters and returns nothing, so it can be
-    /// bound directly to a UI event such as a button click in the Inspector. Each call acts once
-    /// and keeps no state of its own, so the caller decides how often it may fire. Two quick
-    /// submissions of a right answer add the score twice and start the follow-up sequence twice.
+    /// bound directly to a UI event such as a button click in the Inspector. Each call acts once,
+    /// but a right answer within 0.6 s of the last scored one is ignored. Two quick submissions
+    /// of a right answer add the score once and start the follow-up sequence once.
     /// Example with ws = 5: a right answer runs tambahP3(1), starts s5 and plays the animation; a
     /// wrong one runs only minusP3(1).
     /// </summary>
     public void jawabP3()
     {
 
+        if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
         // The match is plain C# string equality: ordinal and case-sensitive, with no trimming.
         // "Paris" and "paris", or a value with a trailing space or newline, count as a wrong
         // answer, so both texts must be filled in exactly the same form. If either text component
@@ -26,17 +27,13 @@ public partial class MXm4p : MonoBehaviour
             // sees the increased score. Moving this call below the branches would change what
             // those routines observe. The step is fixed at one per right answer.
             theScoreBro4.tambahP3(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Each value of ws is tested by its own if, not by an else-if chain or a switch, so
             // every test below runs on every right answer. A started coroutine executes
             // immediately until its first yield. A routine that changes ws before yielding can
             // therefore make a later test in this same call match too, starting a second sequence.
             // Keep this in mind before making any sN routine modify ws early, or before reordering
             // these tests.
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
-
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -373,6 +370,11 @@ public partial class MXm4p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
 
             if (ws == 67)
@@ -870,6 +872,11 @@ public partial class MXm4p : MonoBehaviour
                 StartCoroutine(s165());
             }
 
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
+
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1365,6 +1372,11 @@ public partial class MXm4p : MonoBehaviour
                 StartCoroutine(s265());
             }
 
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
+
             if (ws == 267)
             {
                 StartCoroutine(s267());
@@ -1657,10 +1669,10 @@ public partial class MXm4p : MonoBehaviour
                 StartCoroutine(s324());
             }
 
-            // This plays on every right answer regardless of ws, and only after the sequence has
-            // been started. It therefore runs alongside whatever the coroutine does after its
-            // first yield, not after the coroutine finishes. Nothing in this method waits for a
-            // sequence to end.
+            // This plays on every scored right answer regardless of ws, and only after the
+            // sequence has been started. It therefore runs alongside whatever the coroutine does
+            // after its first yield, not after the coroutine finishes. Nothing in this method
+            // waits for a sequence to end.
             animasi.Play();
 
         }
