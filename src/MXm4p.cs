@@ -33,6 +33,9 @@ public partial class MXm4p : MonoBehaviour
 	/// coroutine is started.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 
 
@@ -388,6 +391,11 @@ public partial class MXm4p : MonoBehaviour
 		if (ws == 65)
 		{
 			StartCoroutine(s65());
+		}
+
+		if (ws == 66)
+		{
+			StartCoroutine(s66());
 		}
 
 		if (ws == 67)
@@ -885,6 +893,11 @@ public partial class MXm4p : MonoBehaviour
 			StartCoroutine(s165());
 		}
 
+		if (ws == 166)
+		{
+			StartCoroutine(s166());
+		}
+
 		if (ws == 167)
 		{
 			StartCoroutine(s167());
@@ -1378,6 +1391,11 @@ public partial class MXm4p : MonoBehaviour
 		if (ws == 265)
 		{
 			StartCoroutine(s265());
+		}
+
+		if (ws == 266)
+		{
+			StartCoroutine(s266());
 		}
 
 		if (ws == 267)
