@@ -9,11 +9,12 @@ public partial class Me4p : MonoBehaviour
 {
     /// <summary>
     /// Compares the displayed correct answer with the chosen answer, then either rewards and starts
-    /// the follow-up step for the question index in ws, or takes a point away. Nothing here stops a
-    /// second call for the same question, so each call changes the score again.
+    /// the follow-up step for the question index in ws, or takes a point away. Only a second right
+    /// call within 0.6 s is stopped; every other call changes the score again.
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is plain string equality: case, spacing and any trailing whitespace in either label
         // must match exactly. For example, "Paris " does not equal "Paris" and counts as wrong.
         if (jbenar.text == tmyj.text)
@@ -21,6 +22,7 @@ public partial class Me4p : MonoBehaviour
             // The score rises before any follow-up coroutine starts. A coroutine that reads the
             // score during its first synchronous stretch already sees the new value.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // These checks are separate ifs rather than an else chain. Unity runs a started
             // coroutine up to its first yield before StartCoroutine returns. If a step changes ws
             // before its first yield, a later check in this list can also match and start a second
@@ -290,6 +292,10 @@ public partial class Me4p : MonoBehaviour
 			if (ws == 65)
 			{
 				StartCoroutine(s65());
+			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
 			}
 			if (ws == 67)
 			{
@@ -687,6 +693,10 @@ public partial class Me4p : MonoBehaviour
 			{
 				StartCoroutine(s165());
 			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
 			if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -1082,6 +1092,10 @@ public partial class Me4p : MonoBehaviour
 			if (ws == 265)
 			{
 				StartCoroutine(s265());
+			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
 			}
 			if (ws == 267)
 			{
