@@ -5,12 +5,13 @@ public partial class Me4p : MonoBehaviour
 {
     /// <summary>
     /// Handles player 2's answer. A match adds one point, starts the routine for the current ws and
-    /// plays the animation. A mismatch only takes one point away. Nothing here stops a second call,
-    /// so answering twice adds or removes twice. Two matching calls with the same ws run two
-    /// instances of that routine at once.
+    /// plays the animation. A mismatch only takes one point away. Only a second matching call
+    /// within 0.6 s is stopped; answering wrong twice still removes twice. Two matching calls with
+    /// the same ws do not run two instances of that routine at once.
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // The two strings must match exactly, character for character and case-sensitively. For
         // example, "12" matches "12" but not "12 " or "012". Spacing or leading zeros in either
         // text count as a wrong answer.
@@ -19,6 +20,7 @@ public partial class Me4p : MonoBehaviour
             // The point is added before any routine starts and before the animation plays. So it
             // is added even if no branch below matches ws, or if the routine fails to start.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Each check below is a separate if, not an else-if. StartCoroutine runs a routine up
             // to its first yield before it returns. If a routine changes ws in that first part,
             // later checks in this same call see the new value. For example, if s1 set ws to 2
@@ -29,15 +31,9 @@ public partial class Me4p : MonoBehaviour
                 StartCoroutine(s0());
             }
 
-            if  (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
-
             // The branches match single values of ws and nothing else. Any ws with no matching
-            // branch starts no routine: negative values, values above 324, and any number between
-            // them that lacks its own if. The point and the animation still happen for those
-            // values.
+            // branch starts no routine: negative values and values above 324. The point and the
+            // animation still happen for those values.
             if (ws == 1)
             {
                 // StartCoroutine only works while this object is active and enabled in the scene.
@@ -349,6 +345,10 @@ public partial class Me4p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
             if (ws == 67)
             {
@@ -746,6 +746,10 @@ public partial class Me4p : MonoBehaviour
             {
                 StartCoroutine(s165());
             }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1141,6 +1145,10 @@ public partial class Me4p : MonoBehaviour
             if (ws == 265)
             {
                 StartCoroutine(s265());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
             }
             if (ws == 267)
             {
