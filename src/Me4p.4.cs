@@ -8,13 +8,14 @@ public partial class Me4p : MonoBehaviour {
 	/// <summary>
 	/// This method checks the chosen answer against the expected one. A match adds one point,
 	/// starts the coroutine picked by ws and plays animasi. A mismatch only takes one point away.
-	/// Nothing here guards against repeat calls. Each correct call adds another point and starts
-	/// another coroutine alongside any still running, and each wrong call subtracts again. If the
-	/// answer input can fire more than once per question, any limit has to come from the caller or
+	/// Repeat correct calls within 0.6 s are ignored: they add no point and start no coroutine
+	/// alongside one still running, but each wrong call subtracts again. If the answer input can
+	/// fire more than once per question, any limit on wrong calls has to come from the caller or
 	/// from the coroutines themselves.
 	/// </summary>
 	public void jawabP3(){
 		
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// This is plain C# string equality, which is ordinal. Case, spacing and trailing
 		// whitespace all count, so "Paris" and "Paris " do not match and the wrong-answer branch
 		// runs. Nothing here trims or normalises either text, so both fields must hold exactly the
@@ -26,6 +27,7 @@ public partial class Me4p : MonoBehaviour {
 			// still earns the point and the animation but starts no coroutine. Bringing a new
 			// question into use means adding both its coroutine and a test for its ws value here.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each value of ws is tested in its own if rather than an else-if chain, so ws is read
 			// again at every test. StartCoroutine runs the started coroutine at once, up to its
 			// first yield. If that coroutine changed ws before yielding, a later test could match
@@ -36,9 +38,6 @@ public partial class Me4p : MonoBehaviour {
 				// object is destroyed or deactivated, so a reveal sequence does not survive a
 				// scene change or a disabled quiz panel. The score change above has already
 				// happened by then and is not undone.
-				StartCoroutine (s0());
-			}
-            if (ws == 0) {
 				StartCoroutine (s0());
 			}
 			if (ws == 1) {
@@ -235,6 +234,9 @@ public partial class Me4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66());
 			}
             if (ws == 67) {
 				StartCoroutine (s67());
@@ -533,6 +535,9 @@ public partial class Me4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166());
+			}
             if (ws == 167) {
 				StartCoroutine (s167());
 			}
@@ -829,6 +834,9 @@ public partial class Me4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine (s265());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266());
 			}
             if (ws == 267) {
 				StartCoroutine (s267());
