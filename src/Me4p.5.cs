@@ -15,6 +15,7 @@ public partial class Me4p : MonoBehaviour {
     public void jawabP4()
     {
 
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // ini kalo jawabannya bener
         if (jbenar.text == tmyjP4.text)
         {
@@ -23,21 +24,18 @@ public partial class Me4p : MonoBehaviour {
             // whatever tmyjP4 shows; "1", " 1" and "01" are all different. The point is counted
             // here, before any coroutine has a chance to overwrite jbenar.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
         // ws alone picks which problem is loaded next, and this method only reads it and never
         // changes it. Until the started coroutine resumes, jbenar still holds the old answer, so
-        // another matching pick within those 0.6 s scores again and starts another coroutine. A ws
-        // value with no matching branch starts nothing: the point and the animation still happen,
-        // but the current problem stays on screen.
+        // another matching pick within those 0.6 s still matches but is ignored: it neither scores
+        // nor starts another coroutine. A ws value with no matching branch starts nothing: the
+        // point and the animation still happen, but the current problem stays on screen.
         if (ws == 0)
         {
             StartCoroutine(s0());
         }
 
-        if (ws == 0)
-        {
-            StartCoroutine(s0());
-        }
 
         if (ws == 1)
         {
@@ -362,6 +360,11 @@ public partial class Me4p : MonoBehaviour {
         if (ws == 65)
         {
             StartCoroutine(s65());
+        }
+
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
         }
 
         if (ws == 67)
@@ -859,6 +862,11 @@ public partial class Me4p : MonoBehaviour {
             StartCoroutine(s165());
         }
 
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
+
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1352,6 +1360,11 @@ public partial class Me4p : MonoBehaviour {
         if (ws == 265)
         {
             StartCoroutine(s265());
+        }
+
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
         }
 
         if (ws == 267)
