@@ -35,6 +35,9 @@ public partial class Me4p : MonoBehaviour
     /// the upper bound is exclusive, so values fall from 0 to 323 inclusive.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     public Animation animasi;
 
 
@@ -336,7 +339,10 @@ public partial class Me4p : MonoBehaviour
         {
             StartCoroutine(s65());
         }
-
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
+        }
         if (ws == 67)
         {
             StartCoroutine(s67());
@@ -741,6 +747,10 @@ public partial class Me4p : MonoBehaviour
         {
             StartCoroutine(s165());
         }
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1137,7 +1147,10 @@ public partial class Me4p : MonoBehaviour
         {
             StartCoroutine(s265());
         }
-
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
+        }
         if (ws == 267)
         {
             StartCoroutine(s267());
