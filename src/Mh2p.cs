@@ -46,9 +46,12 @@ public class Mh2p : MonoBehaviour
 	/// with answer 525.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 	/// <summary>
-	/// Played on every correct answer while the next problem loads.
+	/// Played on every correct answer that scores, while the next problem loads.
 	/// </summary>
 	public Animation animasi;
 
@@ -496,12 +499,14 @@ public class Mh2p : MonoBehaviour
 	/// </summary>
 	public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// A tap counts as correct only if the text in tmyj matches jbenar character for character.
 		// For that, both must be formatted the same, with no spaces or leading zeros.
 		if(jbenar.text == tmyj.text)
 		{
 			// The score changes at once, while the problem text changes 0.6 s later.
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Starts the problem chosen by the most recent Update, not a new draw made here.
 			if (ws == 0){StartCoroutine(s0());}
 			if (ws == 1){StartCoroutine(s1());}
@@ -910,6 +915,7 @@ public class Mh2p : MonoBehaviour
 	/// </summary>
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Player two is checked against the same jbenar as player one, so one shared problem
 		// serves both players, and whichever player answers correctly first moves both to the next
 		// one.
@@ -918,7 +924,7 @@ public class Mh2p : MonoBehaviour
 			// Only player two's score goes up. The new problem is still written to player one's
 			// labels and reaches player two through Update.
 			theScoreBro.tambahP2(1);
-			if (ws == 0){StartCoroutine(s0());}
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0){StartCoroutine(s0());}
 			if (ws == 1){StartCoroutine(s1());}
 			if (ws == 2){StartCoroutine(s2());}
@@ -1325,8 +1331,8 @@ public class Mh2p : MonoBehaviour
 	IEnumerator s0()
 	{
 		// Writing only after 0.6 s lets the animation started in jawab play before the new problem
-		// appears. Until then jbenar still holds the old answer, so a second correct tap in that
-		// window scores again and starts another coroutine.
+		// appears. Until then jbenar still holds the old answer, but a second correct tap in that
+		// window neither scores nor starts another coroutine.
 		yield return new WaitForSeconds(0.6f);
 		// ts and jbenar have to describe the same subtraction, because players read ts but are
 		// scored against jbenar.
