@@ -6,11 +6,12 @@ public partial class Mh4p : MonoBehaviour
     /// <summary>
     /// This judges one answer from the second player per call. A match adds 1 through
     /// theScoreBro4.tambahP2, starts the routine chosen by ws and plays animasi. A mismatch
-    /// subtracts 1 through theScoreBro4.minusP2. Nothing here blocks repeat calls, so each call
-    /// changes the score again, even for the same displayed answer.
+    /// subtracts 1 through theScoreBro4.minusP2. A match within 0.6 s of the last scored one is
+    /// ignored; every other call changes the score again, even for the same displayed answer.
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // A correct answer means the two texts match exactly under C# string ==, an ordinal
         // comparison of content. Case, spacing and trailing whitespace all count, so "B" and "B "
         // are judged wrong. If either jbenar or tmyjP2 is null, reading .text throws before any
@@ -20,9 +21,10 @@ public partial class Mh4p : MonoBehaviour
             // The score change comes before any step routine starts. So tambahP2 has returned
             // before the routine's first segment runs, and before the animation begins.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
 
-            // These checks are separate ifs, not else-if, so every one is tested on each correct
+            // These checks are separate ifs, not else-if, so every one is tested on each accepted
             // answer. ws is never changed inside this method, so the value it holds on entry picks
             // the step for all of them. It must already be set to the current step before this is
             // called. A value with no check below, such as -1 or 325, starts no coroutine, yet the
@@ -32,15 +34,11 @@ public partial class Mh4p : MonoBehaviour
                 // StartCoroutine runs the step routine synchronously up to its first yield before
                 // returning. The rest continues over later frames on this MonoBehaviour, and it
                 // stops if this component is destroyed or its GameObject is deactivated. This
-                // method never stops a running step routine. Two correct answers with the same ws
-                // therefore leave two separate instances of that routine running side by side.
+                // method never stops a running step routine. A second correct answer within 0.6 s
+                // is ignored, so no second instance of that routine runs side by side with it.
                 StartCoroutine(s0());
             }
 
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
 
             if (ws == 1)
             {
@@ -365,6 +363,11 @@ public partial class Mh4p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
 
             if (ws == 67)
@@ -862,6 +865,11 @@ public partial class Mh4p : MonoBehaviour
                 StartCoroutine(s165());
             }
 
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
+
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1357,6 +1365,11 @@ public partial class Mh4p : MonoBehaviour
                 StartCoroutine(s265());
             }
 
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
+
             if (ws == 267)
             {
                 StartCoroutine(s267());
@@ -1655,7 +1668,7 @@ public partial class Mh4p : MonoBehaviour
 
             // This runs after the step routine's first segment has already executed, because
             // StartCoroutine returned only once that routine first yielded. It plays on every
-            // correct answer whatever ws holds, including values that started no routine.
+            // accepted answer whatever ws holds, including values that started no routine.
             animasi.Play();
 
         }
