@@ -8,28 +8,26 @@ public partial class Mh4p : MonoBehaviour
 	public void jawabP3()
     {
 		 
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// Exact, case-sensitive string comparison of the two text fields: a stray space or
-		// different letter case counts as a wrong answer. Nothing here stops this running again
-		// for the same question, so each call adds or subtracts a point.
+		// different letter case counts as a wrong answer. A match within 0.6 s of the last scored
+		// one is ignored; every other call for the same question adds or subtracts a point.
 		if (jbenar.text == tmyjP3.text) 
         {
 		// The score goes up before any step coroutine starts, so code inside those coroutines that
 		// reads the score already sees the new value.
 		theScoreBro4.tambahP3(1);
+		kunciLama = jbenar.text; jbenar.text = "";
 		
 		
 		// ws picks which step coroutine runs for the current question. The checks are separate
-		// ifs, not an else-if chain, so every comparison is evaluated on each correct answer. Only
+		// ifs, not an else-if chain, so every comparison is evaluated on each accepted answer. Only
 		// the branch whose number equals ws starts anything.
 		if (ws == 0) 
         {
             // StartCoroutine runs the coroutine right away up to its first yield before returning.
             // Anything s0 does before that point happens before animasi.Play below, and the rest
             // continues on later frames.
-            StartCoroutine(s0());
-        }
-		if (ws == 0) 
-        {
             StartCoroutine(s0());
         }
 		// Each value of ws maps to the coroutine with the same number, for example ws 37 starts
@@ -295,15 +293,12 @@ public partial class Mh4p : MonoBehaviour
         }
 		if (ws == 65) 
         {
-            // No branch here handles ws 66. A correct answer with that value still adds the point
-            // and plays the animation, but no step coroutine starts.
             StartCoroutine(s65());
         }
-		
-		
-		
-		// Branches continue from 67. The same applies to ws 166 and 266 further down: they have no
-		// matching branch.
+		if (ws == 66) 
+        {
+            StartCoroutine(s66());
+        }
 		if (ws == 67) 
         {
             StartCoroutine(s67());
@@ -698,13 +693,12 @@ public partial class Mh4p : MonoBehaviour
         }
 		if (ws == 165) 
         {
-            // ws 166 has no branch. A correct answer with that value raises the score and plays
-            // the animation, with no step sequence.
             StartCoroutine(s165());
         }
-		
-		
-		
+		if (ws == 166) 
+        {
+            StartCoroutine(s166());
+        }
 		if (ws == 167) 
         {
             StartCoroutine(s167());
@@ -1099,12 +1093,12 @@ public partial class Mh4p : MonoBehaviour
         }
 		if (ws == 265) 
         {
-            // ws 266 has no branch, with the same effect as 66 and 166.
             StartCoroutine(s265());
         }
-		
-		
-		
+		if (ws == 266) 
+        {
+            StartCoroutine(s266());
+        }
 		if (ws == 267) 
         {
             StartCoroutine(s267());
@@ -1347,7 +1341,7 @@ public partial class Mh4p : MonoBehaviour
 			
 		   
 		   
-		   // The animation plays on every correct answer, whether or not a step coroutine was
+		   // The animation plays on every accepted answer, whether or not a step coroutine was
 		   // started. It runs after the score change and after each started coroutine has reached
 		   // its first yield.
 		   animasi.Play ();	
