@@ -14,6 +14,7 @@ public partial class Mh4p : MonoBehaviour
 	/// </summary>
 	public void jawabP4()
 	{
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// Both sides are plain text, so each correct option must be spelled exactly like jbenar,
 		// with the same digits and no extra spaces. Otherwise the right option can never score.
 		if (jbenar.text == tmyjP4.text)
@@ -21,13 +22,13 @@ public partial class Mh4p : MonoBehaviour
 			// The score goes up before the next question loads, so the new score is visible during
 			// the pause while the old question is still shown.
 			theScoreBro4.tambahP4(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Exactly one branch below matches the current ws, so only one loader coroutine starts
 			// per correct answer. A ws value with no branch starts nothing, and the current
 			// question, options and jbenar stay as they are. Each loader is a separate coroutine,
 			// so this method returns at once and the new question appears only after the loader's
 			// own delay.
 			if (ws == 0) StartCoroutine(s0());
-            if (ws == 0) StartCoroutine(s0());
             if (ws == 1) StartCoroutine(s1());
             if (ws == 2) StartCoroutine(s2());
 			if (ws == 3) StartCoroutine(s3());
@@ -93,6 +94,7 @@ public partial class Mh4p : MonoBehaviour
             if (ws == 63) StartCoroutine(s63());
             if (ws == 64) StartCoroutine(s64());
             if (ws == 65) StartCoroutine(s65());
+            if (ws == 66) StartCoroutine(s66());
             if (ws == 67) StartCoroutine(s67());
             if (ws == 68) StartCoroutine(s68());
             if (ws == 69) StartCoroutine(s69());
@@ -192,6 +194,7 @@ public partial class Mh4p : MonoBehaviour
             if (ws == 163) StartCoroutine(s163());
             if (ws == 164) StartCoroutine(s164());
             if (ws == 165) StartCoroutine(s165());
+            if (ws == 166) StartCoroutine(s166());
             if (ws == 167) StartCoroutine(s167());
             if (ws == 168) StartCoroutine(s168());
             if (ws == 169) StartCoroutine(s169());
@@ -291,6 +294,7 @@ public partial class Mh4p : MonoBehaviour
             if (ws == 263) StartCoroutine(s263());
             if (ws == 264) StartCoroutine(s264());
             if (ws == 265) StartCoroutine(s265());
+            if (ws == 266) StartCoroutine(s266());
             if (ws == 267) StartCoroutine(s267());
             if (ws == 268) StartCoroutine(s268());
             if (ws == 269) StartCoroutine(s269());
