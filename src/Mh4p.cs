@@ -20,6 +20,9 @@ public partial class Mh4p : MonoBehaviour {
     /// the Inspector shows it and other scripts can read it.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
 
     /// <summary>
     /// Assigned in the Inspector; nothing in this file plays it.
@@ -318,6 +321,10 @@ public partial class Mh4p : MonoBehaviour {
         if (ws == 65)
         {
             StartCoroutine(s65());
+        }
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
         }
         if (ws == 67)
         {
@@ -715,6 +722,10 @@ public partial class Mh4p : MonoBehaviour {
         {
             StartCoroutine(s165());
         }
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1110,6 +1121,10 @@ public partial class Mh4p : MonoBehaviour {
         if (ws == 265)
         {
             StartCoroutine(s265());
+        }
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
         }
         if (ws == 267)
         {
