@@ -28,6 +28,9 @@ public class Mm2p : MonoBehaviour
     /// always lies in 0..324 and never keeps a lasting meaning between frames.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     public Animation animasi;
 
     /// <summary>
@@ -1800,14 +1803,16 @@ public class Mm2p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // tmyj is compared as it stands, so whatever writes the tapped choice into it must do so
         // before this method runs.
         if (jbenar.text == tmyj.text)
         {
             // The point is added before the next question starts. The coroutine waits 0.6 s before
             // changing jbenar, so during that window jbenar still holds the old answer, and
-            // another tap with the same text is scored as correct again.
+            // another tap with the same text is ignored.
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Only the branch equal to the current ws runs. Since these are separate ifs rather
             // than else-ifs, every comparison is still evaluated on each correct tap.
             if (ws == 0) //O
@@ -3565,24 +3570,19 @@ public class Mm2p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // tmyjP2 is player two's own tapped text, while jbenar is shared, so both players are
         // judged against the same expected answer.
         if (jbenar.text == tmyjP2.text)
         {
             theScoreBro.tambahP2(1);
-            // The ws == 0 test appears twice in this method, so when ws is 0 two s0 coroutines
-            // start. Both wait the same 0.6 s and write identical values, so the result on screen
-            // is the same as with one.
+            kunciLama = jbenar.text; jbenar.text = "";
             if (ws == 0) //O
             {
                 StartCoroutine(s0());
             }
 
 
-            if (ws == 0) //O
-            {
-                StartCoroutine(s0());
-            }
 
 
             if (ws == 1) //1
