@@ -3,12 +3,12 @@ public partial class Mm4p : UnityEngine.MonoBehaviour
     /// <summary>
     /// Handles one submitted answer. On a correct answer it calls tambah(1), starts the coroutine
     /// whose suffix equals ws, then plays animasi. On a wrong answer it only calls minus(1). Every
-    /// call scores on its own, and ws and both texts are left as they were. A second call with the
-    /// same texts adds a second point and starts the same coroutine again, running alongside the
-    /// first.
+    /// call leaves ws and both texts as they were. A second call with the same correct texts within
+    /// 0.6 s adds no second point and starts no second coroutine.
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // String == is ordinal and case-sensitive, with no trimming. "Cat" against "cat" or "cat "
         // is treated as wrong and takes a point. If either reference is unassigned, reading .text
         // throws here, before any score change.
@@ -17,8 +17,9 @@ public partial class Mm4p : UnityEngine.MonoBehaviour
             // The point is added before any coroutine starts. Code in an sN that runs before its
             // first yield therefore already sees the raised score.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // The checks below are separate ifs, not an else-if chain, so all of them are
-            // evaluated on every correct answer. Unity runs a newly started coroutine
+            // evaluated on every scored correct answer. Unity runs a newly started coroutine
             // synchronously up to its first yield. If a coroutine changed ws before yielding, a
             // later check in this list could also match and start a second coroutine in the same
             // call. One coroutine per answer holds only while ws stays unchanged until the started
@@ -291,6 +292,10 @@ public partial class Mm4p : UnityEngine.MonoBehaviour
             if (ws == 65)
             {
                 base.StartCoroutine(this.s65());
+            }
+            if (ws == 66)
+            {
+                base.StartCoroutine(this.s66());
             }
             if (ws == 67)
             {
@@ -688,6 +693,10 @@ public partial class Mm4p : UnityEngine.MonoBehaviour
             {
                 base.StartCoroutine(this.s165());
             }
+            if (ws == 166)
+            {
+                base.StartCoroutine(this.s166());
+            }
             if (ws == 167)
             {
                 base.StartCoroutine(this.s167());
@@ -1084,6 +1093,10 @@ public partial class Mm4p : UnityEngine.MonoBehaviour
             {
                 base.StartCoroutine(this.s265());
             }
+            if (ws == 266)
+            {
+                base.StartCoroutine(this.s266());
+            }
             if (ws == 267)
             {
                 base.StartCoroutine(this.s267());
@@ -1319,9 +1332,9 @@ public partial class Mm4p : UnityEngine.MonoBehaviour
             {
                 base.StartCoroutine(this.s324());
             }
-            // This runs after the whole list on every correct answer, whether or not any branch
-            // matched ws. Each started coroutine has already run to its first yield by now, so
-            // whatever it does before yielding is in place when the animation starts.
+            // This runs after the whole list on every scored correct answer, whether or not any
+            // branch matched ws. Each started coroutine has already run to its first yield by now,
+            // so whatever it does before yielding is in place when the animation starts.
             animasi.Play();
         }
         else
