@@ -7,10 +7,10 @@ public partial class Mm4p : MonoBehaviour
 	/// <summary>
 	/// This method handles only player two: it scores through tambahP2 and minusP2 and compares
 	/// against tmyjP2. It does not read or change ws, so ws must already hold the current question
-	/// number when this runs. Two calls in quick succession with the same ws start the same
-	/// sequence twice, and the two copies run side by side.
+	/// number when this runs.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// The check compares the two display strings exactly, with ordinal, case-sensitive string
 		// equality. A trailing space, a different letter case or a different line ending counts as
 		// a wrong answer and costs a point. If both Text components hold the same string,
@@ -19,15 +19,11 @@ public partial class Mm4p : MonoBehaviour
 			// The point is added before any sequence starts. A coroutine that reads the player two
 			// score during its first synchronous step therefore already sees the new total.
 			theScoreBro4.tambahP2(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each check tests ws on its own rather than as part of an else-if chain, so every
-			// test runs on every correct answer. Any branch whose value matches ws starts its
-			// coroutine. A value of ws that no branch matches, such as a negative number or one
+			// test runs on every scored correct answer. Any branch whose value matches ws starts
+			// its coroutine. A value of ws that no branch matches, such as a negative number or one
 			// above 324, still gives the point and plays the animation, but starts no sequence.
-			if (ws==0) {
-				StartCoroutine(s0());
-			}
-			// This check tests the same value as the one above. When ws is 0, both bodies run and
-			// s0 is started twice, so two instances of it run at once.
 			if (ws==0) {
 				StartCoroutine(s0());
 			}
@@ -229,6 +225,9 @@ public partial class Mm4p : MonoBehaviour
 			}
 			if (ws==65) {
 				StartCoroutine(s65());
+			}
+			if (ws==66) {
+				StartCoroutine(s66());
 			}
 			if (ws==67) {
 				StartCoroutine(s67());
@@ -529,6 +528,9 @@ public partial class Mm4p : MonoBehaviour
 			if (ws==165) {
 				StartCoroutine(s165());
 			}
+			if (ws==166) {
+				StartCoroutine(s166());
+			}
 			if (ws==167) {
 				StartCoroutine(s167());
 			}
@@ -825,6 +827,9 @@ public partial class Mm4p : MonoBehaviour
 			}
 			if (ws==265) {
 				StartCoroutine(s265());
+			}
+			if (ws==266) {
+				StartCoroutine(s266());
 			}
 			if (ws==267) {
 				StartCoroutine(s267());
