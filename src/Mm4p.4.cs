@@ -6,11 +6,12 @@ public partial class Mm4p : MonoBehaviour {
 
 	/// <summary>
 	/// Checks the chosen answer against the correct one and updates the score. It has the public,
-	/// no-argument signature that a UI Button click event can call. Nothing here changes ws or
-	/// blocks a second call, so each call scores again and, on a correct answer, starts another
-	/// sequence and replays the animation.
+	/// no-argument signature that a UI Button click event can call. Nothing here changes ws, and
+	/// only a correct call within 0.6 s of the last scored one is blocked, so every other call
+	/// scores again and, on a correct answer, starts another sequence and replays the animation.
 	/// </summary>
 	public void jawabP3 () {
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// C# string == compares contents with ordinal, case-sensitive equality. Any difference in
 		// case, spacing or trailing whitespace between the two texts counts as a wrong answer. Two
 		// null texts would compare equal.
@@ -19,11 +20,11 @@ public partial class Mm4p : MonoBehaviour {
 			// The score is raised before any sequence starts. Whatever a sequence reads of the
 			// score already includes this point.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws selects the follow-up sequence for the current question. Each check is a separate
 			// if rather than else-if, so every comparison runs on each call. A ws value with no
 			// matching check, such as a negative number or anything above 324, starts no sequence;
 			// only the score and the animation change.
-			if(ws==0){StartCoroutine (s0 ());}
 			if(ws==0){StartCoroutine (s0 ());}
 			// Each sN is started through StartCoroutine, so its lifetime is tied to this
 			// MonoBehaviour. Disabling or destroying the GameObject stops it partway. When adding
@@ -94,6 +95,7 @@ public partial class Mm4p : MonoBehaviour {
 			if(ws==63){StartCoroutine (s63 ());}
 			if(ws==64){StartCoroutine (s64 ());}
 			if(ws==65){StartCoroutine (s65 ());}
+			if(ws==66){StartCoroutine (s66 ());}
 			if(ws==67){StartCoroutine (s67 ());}
 			if(ws==68){StartCoroutine (s68 ());}
 			if(ws==69){StartCoroutine (s69 ());}
@@ -193,6 +195,7 @@ public partial class Mm4p : MonoBehaviour {
 			if(ws==163){StartCoroutine (s163 ());}
 			if(ws==164){StartCoroutine (s164 ());}
 			if(ws==165){StartCoroutine (s165 ());}
+			if(ws==166){StartCoroutine (s166 ());}
 			if(ws==167){StartCoroutine (s167 ());}
 			if(ws==168){StartCoroutine (s168 ());}
 			if(ws==169){StartCoroutine (s169 ());}
@@ -292,6 +295,7 @@ public partial class Mm4p : MonoBehaviour {
 			if(ws==263){StartCoroutine (s263 ());}
 			if(ws==264){StartCoroutine (s264 ());}
 			if(ws==265){StartCoroutine (s265 ());}
+			if(ws==266){StartCoroutine (s266 ());}
 			if(ws==267){StartCoroutine (s267 ());}
 			if(ws==268){StartCoroutine (s268 ());}
 			if(ws==269){StartCoroutine (s269 ());}
@@ -352,7 +356,8 @@ public partial class Mm4p : MonoBehaviour {
 			if(ws==324){StartCoroutine (s324 ());}
 			// StartCoroutine runs a coroutine synchronously up to its first yield. Any work a
 			// sequence does before its first yield happens before this animation starts. The
-			// animation plays on every correct answer, whether or not a sequence was started.
+			// animation plays on every scored correct answer, whether or not a sequence was
+			// started.
 			animasi.Play();
 
 
