@@ -12,6 +12,7 @@ public partial class Mm4p : MonoBehaviour
 	/// </summary>
 	public void jawabP4()
 	{
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is an exact, case-sensitive string comparison, so "11" and " 11" are different.
 		// Whatever fills tmyjP4.text must use the same formatting as the strings the s coroutines
 		// write into jbenar.
@@ -20,11 +21,11 @@ public partial class Mm4p : MonoBehaviour
 			// The score changes immediately, while the new problem appears only after the
 			// coroutine's delay.
 			theScoreBro4.tambahP4(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 		// These checks are not chained with else, so every check whose value equals ws starts its
 		// coroutine. If ws matches none of them, no coroutine starts. The score still rises and
 		// animasi still plays, but the problem on screen stays the same. StartCoroutine runs each
 		// body only up to its first yield, so the texts do not change here.
-		if (ws == 0) StartCoroutine (s0());
 		if (ws == 0) StartCoroutine (s0());
 		if (ws == 1) StartCoroutine (s1());
 		if (ws == 2) StartCoroutine (s2());
@@ -91,6 +92,7 @@ public partial class Mm4p : MonoBehaviour
 		if (ws == 63) StartCoroutine (s63());
 		if (ws == 64) StartCoroutine (s64());
 		if (ws == 65) StartCoroutine (s65());
+		if (ws == 66) StartCoroutine (s66());
 		if (ws == 67) StartCoroutine (s67());
 		if (ws == 68) StartCoroutine (s68());
 		if (ws == 69) StartCoroutine (s69());
@@ -190,6 +192,7 @@ public partial class Mm4p : MonoBehaviour
 		if (ws == 163) StartCoroutine (s163());
 		if (ws == 164) StartCoroutine (s164());
 		if (ws == 165) StartCoroutine (s165());
+		if (ws == 166) StartCoroutine (s166());
 		if (ws == 167) StartCoroutine (s167());
 		if (ws == 168) StartCoroutine (s168());
 		if (ws == 169) StartCoroutine (s169());
@@ -289,6 +292,7 @@ public partial class Mm4p : MonoBehaviour
 		if (ws == 263) StartCoroutine (s263());
 		if (ws == 264) StartCoroutine (s264());
 		if (ws == 265) StartCoroutine (s265());
+		if (ws == 266) StartCoroutine (s266());
 		if (ws == 267) StartCoroutine (s267());
 		if (ws == 268) StartCoroutine (s268());
 		if (ws == 269) StartCoroutine (s269());
