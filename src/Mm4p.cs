@@ -6,6 +6,9 @@ public partial class Mm4p : MonoBehaviour
     public ScoreBro4 theScoreBro4;
     public Text ts, tsP2, tsP3, tsP4, tj1, tj2, tj3, tmyj, jbenar;
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     public Animation animasi;
     public Text tj1P2, tj2P2, tj3P2, tmyjP2, tj1P3, tj2P3, tj3P3, tmyjP3, tj1P4, tj2P4, tj3P4, tmyjP4;
 
@@ -287,6 +290,10 @@ public partial class Mm4p : MonoBehaviour
         if (ws == 65)
         {
             StartCoroutine(s65());
+        }
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
         }
         if (ws == 67)
         {
@@ -684,6 +691,10 @@ public partial class Mm4p : MonoBehaviour
         {
             StartCoroutine(s165());
         }
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1079,6 +1090,10 @@ public partial class Mm4p : MonoBehaviour
         if (ws == 265)
         {
             StartCoroutine(s265());
+        }
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
         }
         if (ws == 267)
         {
