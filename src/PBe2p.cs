@@ -12,7 +12,8 @@ public class PBe2p : MonoBehaviour
 {
 
 	/// <summary>
-	/// Score holder that receives a point added or deducted after each answer, for either player.
+	/// Score holder that receives a point added or deducted after each scored answer, for either
+	/// player.
 	/// </summary>
 	public ScoreBro theScoreBro;
 
@@ -40,10 +41,13 @@ public class PBe2p : MonoBehaviour
 	/// so the index used by jawab or jawabP2 is the one drawn on the frame before the tap.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 	/// <summary>
-	/// Plays on every correct answer from either player, right away, before the next question
-	/// appears.
+	/// Plays on every scored correct answer from either player, right away, before the next
+	/// question appears.
 	/// </summary>
 	public Animation animasi;
 
@@ -390,6 +394,10 @@ public class PBe2p : MonoBehaviour
 
 		if (ws == 65) {
 			StartCoroutine (s65 ());
+		}
+
+		if (ws == 66) {
+			StartCoroutine (s66 ());
 		}
 
 		if (ws == 67) {
@@ -788,6 +796,11 @@ public class PBe2p : MonoBehaviour
 			StartCoroutine (s165 ());
 
 		}
+
+		if (ws == 166) {
+			StartCoroutine (s166 ());
+
+		}
 			
 		if (ws == 167) {
 			StartCoroutine (s167 ());
@@ -1184,6 +1197,10 @@ public class PBe2p : MonoBehaviour
 			StartCoroutine (s265 ());
 		}
 
+		if (ws == 266) {
+			StartCoroutine (s266 ());
+		}
+
 		if (ws == 267) {
 			StartCoroutine (s267 ());
 		}
@@ -1444,12 +1461,14 @@ public class PBe2p : MonoBehaviour
 	/// </summary>
 	public void jawab ()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is an ordinal string comparison, so "10" and "010" count as different answers. If
 		// tmyj is empty or differs from jbenar, the answer counts as wrong.
 		if (jbenar.text == tmyj.text) {
 			// The point is added before the next question is chosen, so the score updates even if
 			// no coroutine matches ws.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 
 			// Each branch starts the coroutine with the same number as ws. The new texts appear
@@ -1773,6 +1792,10 @@ public class PBe2p : MonoBehaviour
 				StartCoroutine (s65 ());
 			}
 
+			if (ws == 66) {
+				StartCoroutine (s66 ());
+			}
+
 			if (ws == 67) {
 				StartCoroutine (s67 ());
 			}
@@ -2167,6 +2190,11 @@ public class PBe2p : MonoBehaviour
 
 			if (ws == 165) {
 				StartCoroutine (s165 ());
+
+			}
+
+			if (ws == 166) {
+				StartCoroutine (s166 ());
 
 			}
 
@@ -2565,6 +2593,10 @@ public class PBe2p : MonoBehaviour
 				StartCoroutine (s265 ());
 			}
 
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
+
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -2815,21 +2847,18 @@ public class PBe2p : MonoBehaviour
 	/// </summary>
 	public void jawabP2 ()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Compared with the same jbenar as player one. Whichever player answers first triggers the
 		// new question, which Update then copies to both sides.
 		if (jbenar.text == tmyjP2.text) {
 			// Only player two's score changes here. Player one's score is not touched by a
 			// player-two answer.
 			theScoreBro.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Each matching branch starts its own coroutine. More than one branch testing the same
 			// value starts that coroutine more than once, and each run writes the same texts after
 			// the same delay.
-			if (ws == 0) {
-
-				StartCoroutine (s0 ());
-
-			}
 			if (ws == 0) {
 
 				StartCoroutine (s0 ());
@@ -3149,6 +3178,10 @@ public class PBe2p : MonoBehaviour
 				StartCoroutine (s65 ());
 			}
 
+			if (ws == 66) {
+				StartCoroutine (s66 ());
+			}
+
 			if (ws == 67) {
 				StartCoroutine (s67 ());
 			}
@@ -3543,6 +3576,11 @@ public class PBe2p : MonoBehaviour
 
 			if (ws == 165) {
 				StartCoroutine (s165 ());
+
+			}
+
+			if (ws == 166) {
+				StartCoroutine (s166 ());
 
 			}
 
@@ -3941,6 +3979,10 @@ public class PBe2p : MonoBehaviour
 				StartCoroutine (s265 ());
 			}
 
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
+
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -4191,8 +4233,8 @@ public class PBe2p : MonoBehaviour
 	{
 
 		// Until this wait ends, jbenar still holds the previous answer. A matching answer given
-		// during these 0.6 seconds is scored against the previous question and starts another
-		// coroutine.
+		// during these 0.6 seconds is checked against the previous question, but it scores nothing
+		// and starts no coroutine.
 		yield return new WaitForSeconds (0.6f);
 
 		// ts is written before jbenar and the choices, but all five writes happen in the same
