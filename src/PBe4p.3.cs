@@ -5,9 +5,10 @@ public partial class PBe4p : MonoBehaviour {
     /// <summary>
     /// Handles player two's answer. A correct answer awards a point, starts the follow-up coroutine
     /// picked by ws, and then plays animasi. A wrong answer deducts a point. The method never
-    /// changes ws, so calling it twice with the same state starts the same coroutine twice.
+    /// changes ws, but calling it twice within 0.6 s starts the coroutine at most once.
     /// </summary>
     public void jawabP2() {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // The comparison is exact and ordinal on the displayed text. Case, trailing spaces and
         // rich-text tags all count, so "Paris" and "Paris " do not match. Both Text references
         // must be assigned in the inspector or this line throws before any score change.
@@ -15,10 +16,10 @@ public partial class PBe4p : MonoBehaviour {
             // The point is added before any coroutine starts. A coroutine that reads player two's
             // score therefore already sees the new total.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
         // Every check below is a separate if with no else. Each one is tested on every correct
         // answer, and ws is read fresh for each test. A coroutine that changed ws before its first
         // yield could cause a later branch to match as well.
-        if(ws==0){StartCoroutine(s0());}
         if(ws==0){StartCoroutine(s0());}
         // StartCoroutine runs the chosen coroutine right away, up to its first yield, before
         // returning. Anything that coroutine does before yielding happens before animasi.Play
@@ -88,6 +89,7 @@ public partial class PBe4p : MonoBehaviour {
         if(ws==63){StartCoroutine(s63());}
         if(ws==64){StartCoroutine(s64());}
         if(ws==65){StartCoroutine(s65());}
+        if(ws==66){StartCoroutine(s66());}
         // Branches exist only for the listed values. A ws value without a branch, including
         // negatives and anything above 324, starts no coroutine, but the point and the animation
         // still happen.
@@ -190,6 +192,7 @@ public partial class PBe4p : MonoBehaviour {
         if(ws==163){StartCoroutine(s163());}
         if(ws==164){StartCoroutine(s164());}
         if(ws==165){StartCoroutine(s165());}
+        if(ws==166){StartCoroutine(s166());}
         if(ws==167){StartCoroutine(s167());}
         if(ws==168){StartCoroutine(s168());}
         if(ws==169){StartCoroutine(s169());}
@@ -289,6 +292,7 @@ public partial class PBe4p : MonoBehaviour {
         if(ws==263){StartCoroutine(s263());}
         if(ws==264){StartCoroutine(s264());}
         if(ws==265){StartCoroutine(s265());}
+        if(ws==266){StartCoroutine(s266());}
         if(ws==267){StartCoroutine(s267());}
         if(ws==268){StartCoroutine(s268());}
         if(ws==269){StartCoroutine(s269());}
