@@ -9,6 +9,7 @@ public partial class PBe4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP3(){
 	
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// The match is an exact, case-sensitive string comparison of the two Text contents, so any
 		// difference in spacing or letter case counts as a wrong answer.
 		if (jbenar.text == tmyjP3.text){
@@ -16,6 +17,7 @@ public partial class PBe4p : MonoBehaviour {
 			// The point is added before any coroutine starts. Code in a coroutine that reads the
 			// score on its first step therefore sees the new total.
 			theScoreBro4.tambahP3(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// The checks below are independent ifs rather than else-ifs. Every check runs on each
 			// correct answer, and each one whose value equals ws starts its coroutine.
@@ -23,10 +25,6 @@ public partial class PBe4p : MonoBehaviour {
 				// StartCoroutine runs the coroutine's body up to its first yield right away. The
 				// remaining steps run on later frames and are tied to this MonoBehaviour, so
 				// disabling or destroying it stops them.
-				StartCoroutine (s0 ());
-			}
-
-			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
 
@@ -296,6 +294,10 @@ public partial class PBe4p : MonoBehaviour {
 
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 
 			if (ws == 67) {
@@ -697,6 +699,10 @@ public partial class PBe4p : MonoBehaviour {
 				StartCoroutine (s165 ());
 			}
 
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
+
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -1096,6 +1102,10 @@ public partial class PBe4p : MonoBehaviour {
 				StartCoroutine (s265 ());
 			}
 
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
+
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -1334,7 +1344,7 @@ public partial class PBe4p : MonoBehaviour {
 				StartCoroutine (s324 ());
 			}
 				
-			// Plays once per correct answer, whatever the value of ws. It starts after the
+			// Plays once per scored correct answer, whatever the value of ws. It starts after the
 			// coroutine has been launched, so the coroutine's first step has already run by this
 			// point.
 			animasi.Play ();
