@@ -7,19 +7,17 @@ public partial class PBe4p : MonoBehaviour {
 	//method untuk JAWAB YES
 	public void jawabP4()
 	{
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		//jika variabel jbenar sama dengan variabel yes maka jalankan isi method ini
 		if (jbenar.text == tmyjP4.text)
 		{
 			//panggil class ScoreBro , dimana ada method tambahP4
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// ws picks which question the next coroutine writes. The checks have no else, so every
 			// branch whose value equals ws fires. A ws below 0 or above 324 starts no coroutine at
 			// all, yet the point has already been added and the animation still plays.
-			if (ws == 0)
-			{
-				StartCoroutine(s0());
-			}
 			if (ws == 0)
 			{
 				StartCoroutine(s0());
@@ -283,6 +281,10 @@ public partial class PBe4p : MonoBehaviour {
 			if (ws == 65)
 			{
 				StartCoroutine(s65());
+			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
 			}
 			if (ws == 67)
 			{
@@ -680,6 +682,10 @@ public partial class PBe4p : MonoBehaviour {
 			{
 				StartCoroutine(s165());
 			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
 			if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -1076,6 +1082,10 @@ public partial class PBe4p : MonoBehaviour {
 			{
 				StartCoroutine(s265());
 			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
+			}
 			if (ws == 267)
 			{
 				StartCoroutine(s267());
@@ -1327,7 +1337,7 @@ public partial class PBe4p : MonoBehaviour {
 	IEnumerator s0()
 	{
 		// Until this wait ends, jbenar still holds the previous answer. A second call to jawabP4
-		// within these 0.6 s is checked against the old answer and can start another coroutine.
+		// within these 0.6 s is checked against the old answer but cannot start another coroutine.
 		// Whichever coroutine writes last decides the question on screen. WaitForSeconds runs on
 		// scaled time, so with Time.timeScale at 0 the next question never appears. If this object
 		// is disabled during the wait, the coroutine stops and the texts keep the old question.
