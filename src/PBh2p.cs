@@ -69,12 +69,15 @@ public class PBh2p : MonoBehaviour {
 	/// whatever the latest frame left here, not the problem now on screen.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 
 
 	/// <summary>
-	/// Played on every correct answer from either player, while the next problem is still waiting
-	/// to appear.
+	/// Played on every correct answer that scores from either player, while the next problem is
+	/// still waiting to appear.
 	/// </summary>
 	public Animation animasi;
 
@@ -528,6 +531,12 @@ public class PBh2p : MonoBehaviour {
 		if (ws == 65) {
 
 			StartCoroutine (s65 ());
+
+		}
+
+		if (ws == 66) {
+
+			StartCoroutine (s66 ());
 
 		}
 
@@ -1125,6 +1134,12 @@ public class PBh2p : MonoBehaviour {
 
 		}
 
+		if (ws == 166) {
+
+			StartCoroutine (s166 ());
+
+		}
+
 		if (ws == 167) {
 
 			StartCoroutine (s167 ());
@@ -1719,7 +1734,11 @@ public class PBh2p : MonoBehaviour {
 
 		}
 
+		if (ws == 266) {
 
+			StartCoroutine (s266 ());
+
+		}
 
 		if (ws == 267) {
 
@@ -2117,6 +2136,7 @@ public class PBh2p : MonoBehaviour {
 
 	{
 
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// String equality on the displayed texts. Both sides come from UI fields, so formatting
 		// differences such as spaces count as a wrong answer.
 		if (jbenar.text == tmyj.text)
@@ -2129,9 +2149,10 @@ public class PBh2p : MonoBehaviour {
 
 			// The score changes before the next problem is queued. The new texts only arrive after
 			// the 0.6 s wait in the coroutine, and until then jbenar still holds the solved
-			// answer. A second matching answer in that window scores again and queues another
+			// answer. A second matching answer in that window neither scores nor queues another
 			// problem.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 
 
@@ -2532,6 +2553,12 @@ public class PBh2p : MonoBehaviour {
 			if (ws == 65) {
 
 				StartCoroutine (s65 ());
+
+			}
+
+			if (ws == 66) {
+
+				StartCoroutine (s66 ());
 
 			}
 
@@ -3129,6 +3156,12 @@ public class PBh2p : MonoBehaviour {
 
 			}
 
+			if (ws == 166) {
+
+				StartCoroutine (s166 ());
+
+			}
+
 			if (ws == 167) {
 
 				StartCoroutine (s167 ());
@@ -3723,7 +3756,11 @@ public class PBh2p : MonoBehaviour {
 
 			}
 
+			if (ws == 266) {
 
+				StartCoroutine (s266 ());
+
+			}
 
 			if (ws == 267) {
 
@@ -4120,6 +4157,7 @@ public class PBh2p : MonoBehaviour {
 
 
 
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Compares against the shared jbenar, because the P2 texts only mirror player one's texts
 		// and have no answer field of their own.
 		if (jbenar.text == tmyjP2.text)
@@ -4133,6 +4171,7 @@ public class PBh2p : MonoBehaviour {
 			// Player two's point is added before the next problem is queued. As in jawab, jbenar
 			// keeps the old answer until the coroutine's wait ends.
 			theScoreBro.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 
 
@@ -4146,11 +4185,6 @@ public class PBh2p : MonoBehaviour {
 
 			}
 
-			if (ws == 0) {
-
-				StartCoroutine (s0 ());
-
-			}
 
 			if (ws == 1) {
 
@@ -4539,6 +4573,12 @@ public class PBh2p : MonoBehaviour {
 			if (ws == 65) {
 
 				StartCoroutine (s65 ());
+
+			}
+
+			if (ws == 66) {
+
+				StartCoroutine (s66 ());
 
 			}
 
@@ -5136,6 +5176,12 @@ public class PBh2p : MonoBehaviour {
 
 			}
 
+			if (ws == 166) {
+
+				StartCoroutine (s166 ());
+
+			}
+
 			if (ws == 167) {
 
 				StartCoroutine (s167 ());
@@ -5730,7 +5776,11 @@ public class PBh2p : MonoBehaviour {
 
 			}
 
+			if (ws == 266) {
 
+				StartCoroutine (s266 ());
+
+			}
 
 			if (ws == 267) {
 
