@@ -6,11 +6,12 @@ public partial class PBh4p : MonoBehaviour
     /// <summary>
     /// Checks the player's answer against the expected one. A match adds one point, starts the
     /// reaction routine chosen by ws and plays animasi; a mismatch subtracts one point. Calling it
-    /// twice for the same question applies the score change twice, since nothing here records that
-    /// the question was already answered.
+    /// twice for the same question with a wrong answer applies the deduction twice; a second right
+    /// answer within 0.6 s is ignored, since kunciLama records that the question was answered.
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // The answer counts as correct only when the two strings are exactly equal. C# string ==
         // compares ordinally, so case, spaces and line breaks must all match; "Paris" and "paris "
         // are both wrong against "Paris".
@@ -19,6 +20,7 @@ public partial class PBh4p : MonoBehaviour
             // The score rises before any reaction routine starts. A routine that reads the score
             // in its first, pre-yield step therefore already sees the new total.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Each branch tests ws on its own instead of using else-if, so the chain does not stop
             // at the first match. StartCoroutine runs the routine's body at once, up to its first
             // yield. If one of the s-routines changes ws before it yields, a later test in this
@@ -36,7 +38,7 @@ public partial class PBh4p : MonoBehaviour
             if (ws == 50) { StartCoroutine(s50()); } if (ws == 51) { StartCoroutine(s51()); } if (ws == 52) { StartCoroutine(s52()); } if (ws == 53) { StartCoroutine(s53()); } if (ws == 54) { StartCoroutine(s54()); }
             if (ws == 55) { StartCoroutine(s55()); } if (ws == 56) { StartCoroutine(s56()); } if (ws == 57) { StartCoroutine(s57()); } if (ws == 58) { StartCoroutine(s58()); } if (ws == 59) { StartCoroutine(s59()); }
             if (ws == 60) { StartCoroutine(s60()); } if (ws == 61) { StartCoroutine(s61()); } if (ws == 62) { StartCoroutine(s62()); } if (ws == 63) { StartCoroutine(s63()); } if (ws == 64) { StartCoroutine(s64()); }
-            if (ws == 65) { StartCoroutine(s65()); } if (ws == 67) { StartCoroutine(s67()); } if (ws == 68) { StartCoroutine(s68()); } if (ws == 69) { StartCoroutine(s69()); } if (ws == 70) { StartCoroutine(s70()); }
+            if (ws == 65) { StartCoroutine(s65()); } if (ws == 66) { StartCoroutine(s66()); } if (ws == 67) { StartCoroutine(s67()); } if (ws == 68) { StartCoroutine(s68()); } if (ws == 69) { StartCoroutine(s69()); } if (ws == 70) { StartCoroutine(s70()); }
             if (ws == 71) { StartCoroutine(s71()); } if (ws == 72) { StartCoroutine(s72()); } if (ws == 73) { StartCoroutine(s73()); } if (ws == 74) { StartCoroutine(s74()); } if (ws == 75) { StartCoroutine(s75()); }
             if (ws == 76) { StartCoroutine(s76()); } if (ws == 77) { StartCoroutine(s77()); } if (ws == 78) { StartCoroutine(s78()); } if (ws == 79) { StartCoroutine(s79()); } if (ws == 80) { StartCoroutine(s80()); }
             if (ws == 81) { StartCoroutine(s81()); } if (ws == 82) { StartCoroutine(s82()); } if (ws == 83) { StartCoroutine(s83()); } if (ws == 84) { StartCoroutine(s84()); } if (ws == 85) { StartCoroutine(s85()); }
@@ -56,7 +58,7 @@ public partial class PBh4p : MonoBehaviour
             if (ws == 151) { StartCoroutine(s151()); } if (ws == 152) { StartCoroutine(s152()); } if (ws == 153) { StartCoroutine(s153()); } if (ws == 154) { StartCoroutine(s154()); } if (ws == 155) { StartCoroutine(s155()); }
             if (ws == 156) { StartCoroutine(s156()); } if (ws == 157) { StartCoroutine(s157()); } if (ws == 158) { StartCoroutine(s158()); } if (ws == 159) { StartCoroutine(s159()); } if (ws == 160) { StartCoroutine(s160()); }
             if (ws == 161) { StartCoroutine(s161()); } if (ws == 162) { StartCoroutine(s162()); } if (ws == 163) { StartCoroutine(s163()); } if (ws == 164) { StartCoroutine(s164()); } if (ws == 165) { StartCoroutine(s165()); }
-            if (ws == 167) { StartCoroutine(s167()); } if (ws == 168) { StartCoroutine(s168()); } if (ws == 169) { StartCoroutine(s169()); } if (ws == 170) { StartCoroutine(s170()); }
+            if (ws == 166) { StartCoroutine(s166()); } if (ws == 167) { StartCoroutine(s167()); } if (ws == 168) { StartCoroutine(s168()); } if (ws == 169) { StartCoroutine(s169()); } if (ws == 170) { StartCoroutine(s170()); }
             if (ws == 171) { StartCoroutine(s171()); } if (ws == 172) { StartCoroutine(s172()); } if (ws == 173) { StartCoroutine(s173()); } if (ws == 174) { StartCoroutine(s174()); } if (ws == 175) { StartCoroutine(s175()); }
             if (ws == 176) { StartCoroutine(s176()); } if (ws == 177) { StartCoroutine(s177()); } if (ws == 178) { StartCoroutine(s178()); } if (ws == 179) { StartCoroutine(s179()); } if (ws == 180) { StartCoroutine(s180()); }
             if (ws == 181) { StartCoroutine(s181()); } if (ws == 182) { StartCoroutine(s182()); } if (ws == 183) { StartCoroutine(s183()); } if (ws == 184) { StartCoroutine(s184()); } if (ws == 185) { StartCoroutine(s185()); }
@@ -76,7 +78,7 @@ public partial class PBh4p : MonoBehaviour
             if (ws == 251) { StartCoroutine(s251()); } if (ws == 252) { StartCoroutine(s252()); } if (ws == 253) { StartCoroutine(s253()); } if (ws == 254) { StartCoroutine(s254()); } if (ws == 255) { StartCoroutine(s255()); }
             if (ws == 256) { StartCoroutine(s256()); } if (ws == 257) { StartCoroutine(s257()); } if (ws == 258) { StartCoroutine(s258()); } if (ws == 259) { StartCoroutine(s259()); } if (ws == 260) { StartCoroutine(s260()); }
             if (ws == 261) { StartCoroutine(s261()); } if (ws == 262) { StartCoroutine(s262()); } if (ws == 263) { StartCoroutine(s263()); } if (ws == 264) { StartCoroutine(s264()); } if (ws == 265) { StartCoroutine(s265()); }
-            if (ws == 267) { StartCoroutine(s267()); } if (ws == 268) { StartCoroutine(s268()); } if (ws == 269) { StartCoroutine(s269()); } if (ws == 270) { StartCoroutine(s270()); }
+            if (ws == 266) { StartCoroutine(s266()); } if (ws == 267) { StartCoroutine(s267()); } if (ws == 268) { StartCoroutine(s268()); } if (ws == 269) { StartCoroutine(s269()); } if (ws == 270) { StartCoroutine(s270()); }
             if (ws == 271) { StartCoroutine(s271()); } if (ws == 272) { StartCoroutine(s272()); } if (ws == 273) { StartCoroutine(s273()); } if (ws == 274) { StartCoroutine(s274()); } if (ws == 275) { StartCoroutine(s275()); }
             if (ws == 276) { StartCoroutine(s276()); } if (ws == 277) { StartCoroutine(s277()); } if (ws == 278) { StartCoroutine(s278()); } if (ws == 279) { StartCoroutine(s279()); } if (ws == 280) { StartCoroutine(s280()); }
             if (ws == 281) { StartCoroutine(s281()); } if (ws == 282) { StartCoroutine(s282()); } if (ws == 283) { StartCoroutine(s283()); } if (ws == 284) { StartCoroutine(s284()); } if (ws == 285) { StartCoroutine(s285()); }
@@ -89,8 +91,8 @@ public partial class PBh4p : MonoBehaviour
             if (ws == 316) { StartCoroutine(s316()); } if (ws == 317) { StartCoroutine(s317()); } if (ws == 318) { StartCoroutine(s318()); } if (ws == 319) { StartCoroutine(s319()); } if (ws == 320) { StartCoroutine(s320()); }
             if (ws == 321) { StartCoroutine(s321()); } if (ws == 322) { StartCoroutine(s322()); } if (ws == 323) { StartCoroutine(s323()); } if (ws == 324) { StartCoroutine(s324()); }
             // This plays after the routines have been started, so their synchronous first steps
-            // have already run when the animation begins. It plays on every correct answer,
-            // whatever ws is.
+            // have already run when the animation begins. It plays on every correct answer that
+            // scores, whatever ws is.
             animasi.Play();
         } else
         {
