@@ -5,10 +5,11 @@ public partial class PBh4p : MonoBehaviour {
    /// <summary>
    /// Handler for one answer button. It compares the shown answer with the correct one, then either
    /// awards a point, starts the routine for the current question and plays the animation, or takes
-   /// a point away. Each press is scored on its own, so pressing again repeats the award or the
-   /// deduction.
+   /// a point away. Each wrong press is scored on its own, so pressing again repeats the
+   /// deduction; a right press within 0.6 s of the last award earns nothing.
    /// </summary>
    public void jawabP3() {
+      if (this.jbenar.text == "" && this.tmyjP3.text == this.kunciLama) return;
       // The comparison is plain string equality on the two Text components: case, spaces and line
       // breaks all count. An answer of "Paris " does not match "Paris". Two empty texts count as a
       // match, so both fields must be filled before the button can be pressed.
@@ -17,6 +18,7 @@ public partial class PBh4p : MonoBehaviour {
          // first frame already sees the new value. With a score of 4, a correct press makes it 5
          // before the routine runs.
          this.theScoreBro4.tambahP3(1);
+         this.kunciLama = this.jbenar.text; this.jbenar.text = "";
          // The value of ws picks which routine runs for the current question. Each branch compares
          // against one fixed value and the branches do not depend on each other, so their order
          // has no effect. A value with no matching branch, including any negative value or one
@@ -27,11 +29,6 @@ public partial class PBh4p : MonoBehaviour {
             // animation starts.
             StartCoroutine(s0());
          }
-         // This branch uses the same condition as the one above, so both run in the same call when
-         // ws is 0.
-         if (ws == 0) {
-            StartCoroutine(s0());
-            }
          // From here each branch maps a value of ws to the routine with the same number. To add a
          // question, add a branch and a matching routine together. A routine with no branch is
          // never started from this handler.
@@ -232,6 +229,9 @@ public partial class PBh4p : MonoBehaviour {
             }
          if (ws == 65) {
             StartCoroutine(s65());
+            }
+         if (ws == 66) {
+            StartCoroutine(s66());
             }
          if (ws == 67) {
             StartCoroutine(s67());
@@ -532,6 +532,9 @@ public partial class PBh4p : MonoBehaviour {
          if (ws == 165) {
             StartCoroutine(s165());
             }
+         if (ws == 166) {
+            StartCoroutine(s166());
+            }
          if (ws == 167) {
             StartCoroutine(s167());
             }
@@ -828,6 +831,9 @@ public partial class PBh4p : MonoBehaviour {
             }
          if (ws == 265) {
             StartCoroutine(s265());
+            }
+         if (ws == 266) {
+            StartCoroutine(s266());
             }
          if (ws == 267) {
             StartCoroutine(s267());
