@@ -5,8 +5,9 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Drives one shared quiz question for two players. Each correct answer starts a coroutine that
-/// writes a new question, its expected answer and three choices into the player one Text fields.
+/// Drives one shared quiz question for two players. Each scored correct answer starts a coroutine
+/// that writes a new question, its expected answer and three choices into the player one Text
+/// fields.
 /// Update copies the question and choices to the player two fields every frame.
 /// </summary>
 public class PBm2p : MonoBehaviour
@@ -33,9 +34,12 @@ public class PBm2p : MonoBehaviour
     /// Update, so its value at answer time is whatever the latest frame rolled.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
 
     /// <summary>
-    /// Played on every correct answer by either player, and never on a wrong one.
+    /// Played on every scored correct answer by either player, and never on a wrong one.
     /// </summary>
     public Animation animasi;
 
@@ -321,6 +325,10 @@ public class PBm2p : MonoBehaviour
         if (ws == 65)
         {
             StartCoroutine(s65());
+        }
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
         }
         if (ws == 67)
         {
@@ -718,6 +726,10 @@ public class PBm2p : MonoBehaviour
         {
             StartCoroutine(s165());
         }
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1114,6 +1126,10 @@ public class PBm2p : MonoBehaviour
         {
             StartCoroutine(s265());
         }
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
+        }
         if (ws == 267)
         {
             StartCoroutine(s267());
@@ -1374,6 +1390,7 @@ public class PBm2p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is a plain string comparison, with no number parsing. "11" matches only "11", not "
         // 11" or "011". jbenar keeps the old answer for 0.6 seconds after a correct answer, so
         // during that gap answers are still checked against the previous question.
@@ -1383,10 +1400,11 @@ public class PBm2p : MonoBehaviour
             // Any code that reads the score here sees it already updated, with the old question
             // still on screen.
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
-            // This picks the next question from ws as the last Update left it. Each correct answer
-            // starts its own coroutine. If two are waiting, the one that resumes last decides
-            // which question stays visible.
+            // This picks the next question from ws as the last Update left it. Each scored correct
+            // answer starts its own coroutine. If two are waiting, the one that resumes last
+            // decides which question stays visible.
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -1650,6 +1668,10 @@ public class PBm2p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
             if (ws == 67)
             {
@@ -2047,6 +2069,10 @@ public class PBm2p : MonoBehaviour
             {
                 StartCoroutine(s165());
             }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -2442,6 +2468,10 @@ public class PBm2p : MonoBehaviour
             if (ws == 265)
             {
                 StartCoroutine(s265());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
             }
             if (ws == 267)
             {
@@ -2695,19 +2725,17 @@ public class PBm2p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // This has the same exact-text rule and the same 0.6 second window on the old answer as
         // player one.
         if (jbenar.text == tmyjP2.text)
         {
             // The player two score changes before the new question is queued, just as in jawab.
             theScoreBro.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // The next question comes from the same index-to-coroutine table as jawab, driven by
             // the shared ws.
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -2971,6 +2999,10 @@ public class PBm2p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
             if (ws == 67)
             {
@@ -3368,6 +3400,10 @@ public class PBm2p : MonoBehaviour
             {
                 StartCoroutine(s165());
             }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -3763,6 +3799,10 @@ public class PBm2p : MonoBehaviour
             if (ws == 265)
             {
                 StartCoroutine(s265());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
             }
             if (ws == 267)
             {
