@@ -9,6 +9,7 @@ public partial class PBm4p : MonoBehaviour {
 	/// hold the current question's strings before this can be called.
 	/// </summary>
 	public void jawabP2() {
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// The match is an exact, case-sensitive string comparison of the displayed texts. Extra
 		// spaces, different letter case or rich-text tags on either side make a correct answer
 		// count as wrong.
@@ -16,15 +17,12 @@ public partial class PBm4p : MonoBehaviour {
 			// The score is added before any sequence is started. Because of this, a coroutine's
 			// first synchronous step already sees the updated total.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// The value of ws selects which per-question sequence runs. StartCoroutine only
 			// schedules the sequence and returns after its first yield, so the chain below, the
 			// animation and the end of this method all happen in the same frame. A ws outside the
 			// values listed here still earns the point and plays the animation.
-			if (ws == 0) 
-			{
-				StartCoroutine (s0 ());
-			}
 			if (ws == 0) 
 			{
 				StartCoroutine (s0 ());
@@ -288,6 +286,10 @@ public partial class PBm4p : MonoBehaviour {
 			if (ws == 65) 
 			{
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) 
+			{
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) 
 			{
@@ -685,6 +687,10 @@ public partial class PBm4p : MonoBehaviour {
 			{
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) 
+			{
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) 
 			{
 				StartCoroutine (s167 ());
@@ -1080,6 +1086,10 @@ public partial class PBm4p : MonoBehaviour {
 			if (ws == 265) 
 			{
 				StartCoroutine (s265 ());
+			}
+			if (ws == 266) 
+			{
+				StartCoroutine (s266 ());
 			}
 			if (ws == 267) 
 			{
