@@ -5,21 +5,19 @@ using UnityEngine.UI;
 
 public partial class PBm4p : MonoBehaviour {
 	public void jawabP4() {
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// Comparison is an exact, case-sensitive string match between the correct answer text and
 		// tmyjP4's text, so a stray space or leading zero in either counts as wrong. Any score
 		// change happens here, before the delayed question swap.
 		if (jbenar.text==tmyjP4.text) {
 			// The score rises by exactly one per matching answer. The new question only appears
 			// after the coroutine's 0.6 second wait. Until then jbenar still holds the old answer,
-			// so each further matching tap in that window scores again and starts another
-			// coroutine.
+			// but a further matching tap in that window scores nothing and starts no coroutine.
 			theScoreBro4.tambahP4(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws selects which preset question comes next by starting coroutine s<ws>. A ws value
 			// matched by no branch starts no coroutine. The animation still plays and the score
 			// still rises, but the question, answer and choices keep their current texts.
-			if (ws==0) {
-				StartCoroutine(s0());
-			}
 			if (ws==0) {
 				StartCoroutine(s0());
 			}
@@ -217,6 +215,9 @@ public partial class PBm4p : MonoBehaviour {
 			}
 			if (ws==65) {
 				StartCoroutine(s65());
+			}
+			if (ws==66) {
+				StartCoroutine(s66());
 			}
 			if (ws==67) {
 				StartCoroutine(s67());
@@ -515,6 +516,9 @@ public partial class PBm4p : MonoBehaviour {
 			if (ws==165) {
 				StartCoroutine(s165());
 			}
+			if (ws==166) {
+				StartCoroutine(s166());
+			}
 			if (ws==167) {
 				StartCoroutine(s167());
 			}
@@ -811,6 +815,9 @@ public partial class PBm4p : MonoBehaviour {
 			}
 			if (ws==265) {
 				StartCoroutine(s265());
+			}
+			if (ws==266) {
+				StartCoroutine(s266());
 			}
 			if (ws==267) {
 				StartCoroutine(s267());
