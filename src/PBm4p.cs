@@ -41,6 +41,9 @@ public partial class  PBm4p : MonoBehaviour {
 	/// and other scripts can read it.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	/// <summary>
 	/// The Animation component the question routines play.
 	/// </summary>
@@ -341,6 +344,10 @@ public partial class  PBm4p : MonoBehaviour {
 		
 		if (ws == 65) {
 			StartCoroutine(s65());
+		}
+		
+		if (ws == 66) {
+			StartCoroutine(s66());
 		}
 		
 		if (ws == 67) {
@@ -739,6 +746,10 @@ public partial class  PBm4p : MonoBehaviour {
 			StartCoroutine(s165());
 		}
 		
+		if (ws == 166) {
+			StartCoroutine(s166());
+		}
+		
 		if (ws == 167) {
 			StartCoroutine(s167());
 		}
@@ -1133,6 +1144,10 @@ public partial class  PBm4p : MonoBehaviour {
 		
 		if (ws == 265) {
 			StartCoroutine(s265());
+		}
+		
+		if (ws == 266) {
+			StartCoroutine(s266());
 		}
 		
 		if (ws == 267) {
