@@ -10,7 +10,7 @@ using UnityEngine.UI;
 public class PMBe2p : MonoBehaviour {
 
 	/// <summary>
-	/// Score keeper. It receives +1 or -1 per press, with separate calls for each player.
+	/// Score keeper. It receives +1 or -1 per scored press, with separate calls for each player.
 	/// </summary>
 	public ScoreBro theScoreBro;
 	public Text ts;
@@ -29,6 +29,9 @@ public class PMBe2p : MonoBehaviour {
 	/// Update, so at the moment of an answer it holds the value picked in the latest frame.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 
 	/// <summary>
@@ -1047,13 +1050,15 @@ public class PMBe2p : MonoBehaviour {
 	/// picked.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Plain string comparison. jbenar keeps the previous question's answer until the started
 		// coroutine finishes its 0.6 s wait. A second matching press inside that window is
-		// therefore also counted as correct, and it starts another coroutine.
+		// therefore also correct, but it scores nothing and starts no coroutine.
 		if (jbenar.text == tmyj.text) {
 			// The point is awarded before the new question is requested, so the score updates
 			// immediately while the question changes 0.6 s later.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Same dispatch chain as in Start, driven by the ws value the latest Update produced.
 			if (ws == 0) {
@@ -2050,16 +2055,15 @@ public class PMBe2p : MonoBehaviour {
 	/// </summary>
 	public void jawabP2(){
 
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Player two is judged against the same jbenar as player one, because the question
 		// coroutines only ever write jbenar and player one's fields.
 		if (jbenar.text == tmyjP2.text) {
 			theScoreBro.tambahP2(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Dispatch chain for player two, the same mapping of ws to coroutines as for player
 			// one.
-			if (ws == 0) {
-				StartCoroutine(s0());
-			}
 			if (ws == 0) {
 				StartCoroutine(s0());
 			}
