@@ -11,6 +11,7 @@ public partial class PMBe4p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // This is an exact, ordinal string match on the two Text labels. Case, spacing and
         // trailing whitespace all count, so "Paris" and "paris " are scored as wrong.
         if (jbenar.text == tmyjP2.text)
@@ -18,12 +19,12 @@ public partial class PMBe4p : MonoBehaviour
             // The point is added before any coroutine starts. Code that runs synchronously inside
             // the started coroutine therefore already sees the updated player 2 score.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // These are independent ifs, not an else-if chain, so ws is read again for every test.
             // StartCoroutine runs the coroutine body up to its first yield before returning. If
             // that part of a coroutine changes ws, a later test in this list can also match and
             // start a second coroutine in the same call.
-            if (ws == 0) { StartCoroutine(s0()); }
             if (ws == 0) { StartCoroutine(s0()); }
             // Coroutine sN is started for ws == N. A value of ws with no matching test starts
             // nothing here, but the point above and the animation below still happen.
@@ -92,6 +93,7 @@ public partial class PMBe4p : MonoBehaviour
             if (ws == 63) { StartCoroutine(s63()); }
             if (ws == 64) { StartCoroutine(s64()); }
             if (ws == 65) { StartCoroutine(s65()); }
+            if (ws == 66) { StartCoroutine(s66()); }
             // Coroutines started here keep running on this MonoBehaviour after jawabP2 returns.
             // They stop if the object is disabled or destroyed, or if StopCoroutine is called on
             // them.
@@ -194,6 +196,7 @@ public partial class PMBe4p : MonoBehaviour
             if (ws == 163) { StartCoroutine(s163()); }
             if (ws == 164) { StartCoroutine(s164()); }
             if (ws == 165) { StartCoroutine(s165()); }
+            if (ws == 166) { StartCoroutine(s166()); }
             if (ws == 167) { StartCoroutine(s167()); }
             if (ws == 168) { StartCoroutine(s168()); }
             if (ws == 169) { StartCoroutine(s169()); }
@@ -293,6 +296,7 @@ public partial class PMBe4p : MonoBehaviour
             if (ws == 263) { StartCoroutine(s263()); }
             if (ws == 264) { StartCoroutine(s264()); }
             if (ws == 265) { StartCoroutine(s265()); }
+            if (ws == 266) { StartCoroutine(s266()); }
             if (ws == 267) { StartCoroutine(s267()); }
             if (ws == 268) { StartCoroutine(s268()); }
             if (ws == 269) { StartCoroutine(s269()); }
