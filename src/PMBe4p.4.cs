@@ -9,6 +9,7 @@ public partial class PMBe4p : MonoBehaviour {
 	/// away.
 	/// </summary>
 	public void jawabP3(){
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// This is ordinal string equality on the two Text components. Case, spacing and trailing
 		// whitespace all count, so "Paris" and "paris " are treated as a wrong answer. Both labels
 		// must hold exactly the same characters for the player to score.
@@ -17,6 +18,7 @@ public partial class PMBe4p : MonoBehaviour {
 			// therefore runs with the score already raised, and its first step runs synchronously
 			// inside StartCoroutine.
 			theScoreBro4.tambahP3(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// The value of ws picks which follow-up coroutine starts for the current question.
 			// Each branch compares against one literal, so reordering or removing a branch changes
@@ -28,10 +30,6 @@ public partial class PMBe4p : MonoBehaviour {
 
 			}
 
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-
-			}
 			// Each s-numbered coroutine is tied to the ws value with the same number. When a
 			// question is added, it needs both a coroutine and a branch here, or answering it
 			// correctly starts nothing.
@@ -293,6 +291,10 @@ public partial class PMBe4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 
 			}
 			// The number of a branch is its only link to a question. Check a value here against
@@ -696,6 +698,10 @@ public partial class PMBe4p : MonoBehaviour {
 				StartCoroutine (s165 ());
 
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 
@@ -1084,6 +1090,9 @@ public partial class PMBe4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine (s265 ());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
