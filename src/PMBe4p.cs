@@ -27,6 +27,9 @@ public partial class PMBe4p : MonoBehaviour
     /// the inspector does not affect which sequence runs.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     public Animation animasi;
 
     /// <summary>
@@ -343,7 +346,10 @@ public partial class PMBe4p : MonoBehaviour
         {
             StartCoroutine(s65());
         }
-
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
+        }
         if (ws == 67)
         {
             StartCoroutine(s67());
@@ -802,7 +808,10 @@ public partial class PMBe4p : MonoBehaviour
         {
             StartCoroutine(s165());
         }
-
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1247,6 +1256,10 @@ public partial class PMBe4p : MonoBehaviour
         if (ws == 265)
         {
             StartCoroutine(s265());
+        }
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
         }
         if (ws == 267)
         {
