@@ -42,6 +42,9 @@ public class PMBh2p : MonoBehaviour
     /// the value from the most recent frame.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     /// <summary>
     /// Plays only after a correct answer, once the next question has been started.
     /// </summary>
@@ -334,6 +337,10 @@ public class PMBh2p : MonoBehaviour
 		if (ws == 65)
 		{
 			StartCoroutine(s65());
+		}
+		if (ws == 66)
+		{
+			StartCoroutine(s66());
 		}
 		if (ws == 67)
 		{
@@ -731,6 +738,10 @@ public class PMBh2p : MonoBehaviour
 		{
 			StartCoroutine(s165());
 		}
+		if (ws == 166)
+		{
+			StartCoroutine(s166());
+		}
 		if (ws == 167)
 		{
 			StartCoroutine(s167());
@@ -1127,6 +1138,10 @@ public class PMBh2p : MonoBehaviour
 		{
 			StartCoroutine(s265());
 		}
+		if (ws == 266)
+		{
+			StartCoroutine(s266());
+		}
 		if (ws == 267)
 		{
 			StartCoroutine(s267());
@@ -1384,14 +1399,16 @@ public class PMBh2p : MonoBehaviour
 	/// </summary>
 	public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// String equality on the label texts. For 235+236, a pick of "471" matches jbenar "471";
 		// "410" goes to the else branch.
 		if(jbenar.text==tmyj.text)
 		{
 			// The point is added right away, but the new question appears only after the 0.6
-			// second wait. During that wait the old question and jbenar stay active, so a second
-			// correct answer scores again.
+			// second wait. During that wait the old question and jbenar stay active, but a second
+			// correct answer does not score again.
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Picks the next question from the ws value Update last wrote.
 			if (ws == 0)
@@ -1658,6 +1675,10 @@ public class PMBh2p : MonoBehaviour
 			{
 				StartCoroutine(s65());
 			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
+			}
 			if (ws == 67)
 			{
 				StartCoroutine(s67());
@@ -2053,6 +2074,10 @@ public class PMBh2p : MonoBehaviour
 			if (ws == 165)
 			{
 				StartCoroutine(s165());
+			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
 			}
 			if (ws == 167)
 			{
@@ -2450,6 +2475,10 @@ public class PMBh2p : MonoBehaviour
 			{
 				StartCoroutine(s265());
 			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
+			}
 			if (ws == 267)
 			{
 				StartCoroutine(s267());
@@ -2701,19 +2730,15 @@ public class PMBh2p : MonoBehaviour
 	/// </summary>
 	public void jawabP2()
     {
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Player 2 is judged against the same jbenar that player 1's questions set.
 		if (jbenar.text == tmyjP2.text)
 		{
 			// Either player's correct answer replaces the question for both players, because both
 			// handlers write the shared labels.
 			theScoreBro.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
-			// Two checks of ws == 0 in a row both start s0 when they match, so that case runs two
-			// s0 coroutines. Both write the same values after the same wait.
-			if (ws == 0)
-			{
-				StartCoroutine(s0());
-			}
 			if (ws == 0)
 			{
 				StartCoroutine(s0());
@@ -2978,6 +3003,10 @@ public class PMBh2p : MonoBehaviour
 			{
 				StartCoroutine(s65());
 			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
+			}
 			if (ws == 67)
 			{
 				StartCoroutine(s67());
@@ -3374,6 +3403,10 @@ public class PMBh2p : MonoBehaviour
 			{
 				StartCoroutine(s165());
 			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
 			if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -3769,6 +3802,10 @@ public class PMBh2p : MonoBehaviour
 			if (ws == 265)
 			{
 				StartCoroutine(s265());
+			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
 			}
 			if (ws == 267)
 			{
