@@ -14,6 +14,7 @@ public partial class PMBh4p : MonoBehaviour
     {
 		
 		
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This is a plain string comparison, so case, spacing and trailing whitespace must match
 		// exactly. Two labels that differ only in letter case count as a wrong answer.
 		if (jbenar.text == tmyjP2.text)
@@ -23,6 +24,7 @@ public partial class PMBh4p : MonoBehaviour
 	        // routine up to the first yield right away, so that code already sees the updated
 	        // score.
 	        theScoreBro4.tambahP2(1);
+	        kunciLama = jbenar.text; jbenar.text = "";
 			
 			
 			
@@ -38,10 +40,6 @@ public partial class PMBh4p : MonoBehaviour
 	    StartCoroutine(s0());	
 	}
 
-		if (ws == 0)
-			{
-	    StartCoroutine(s0());	
-	}
 
 		// A value of ws with no matching check starts no routine. The point is still awarded and
 		// the animation still plays, because those steps sit outside these checks.
@@ -368,6 +366,11 @@ public partial class PMBh4p : MonoBehaviour
 		if (ws == 65)
 			{
 	    StartCoroutine(s65());	
+	}
+
+		if (ws == 66)
+			{
+	    StartCoroutine(s66());	
 	}
 
 		if (ws == 67)
@@ -865,6 +868,11 @@ public partial class PMBh4p : MonoBehaviour
 	    StartCoroutine(s165());	
 	}
 
+		if (ws == 166)
+			{
+	    StartCoroutine(s166());	
+	}
+
 		if (ws == 167)
 			{
 	    StartCoroutine(s167());	
@@ -1358,6 +1366,11 @@ public partial class PMBh4p : MonoBehaviour
 		if (ws == 265)
 			{
 	    StartCoroutine(s265());	
+	}
+
+		if (ws == 266)
+			{
+	    StartCoroutine(s266());	
 	}
 
 		if (ws == 267)
