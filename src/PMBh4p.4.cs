@@ -2,10 +2,11 @@ using UnityEngine;
 using UnityEngine.UI;
 public partial class PMBh4p : MonoBehaviour {
 	/// <summary>
-	/// Runs the check once per call and keeps no state of its own, so calling it twice for the same
-	/// answer scores twice and starts a second sequence.
+	/// Runs the check once per call. A match within 0.6 s of the last scored one is ignored, so
+	/// calling it twice quickly for the same answer scores once and starts one sequence.
 	/// </summary>
 	public void jawabP3() {
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// The C# string == is ordinal: case, spacing and trailing whitespace must match exactly,
 		// or the answer counts as wrong and the else branch calls minusP3(1).
 		if (jbenar.text == tmyjP3.text) {
@@ -13,12 +14,12 @@ public partial class PMBh4p : MonoBehaviour {
 			// body synchronously up to its first yield, so a sequence that reads the score on its
 			// first step already sees this point.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each test is a separate if, not else-if, so every test is evaluated on each call.
 			// Only one matches as long as ws stays the same. A sequence that changes ws before its
 			// first yield would also make a later test in this chain match, starting a second
 			// sequence in the same call. A ws outside 0 to 324 starts no sequence, but the point
 			// above and the animation below still apply.
-			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 1) {StartCoroutine (s1 ());}
 			if (ws == 2) {StartCoroutine (s2 ());}
@@ -85,6 +86,7 @@ public partial class PMBh4p : MonoBehaviour {
 			if (ws == 63) {StartCoroutine (s63 ());}
 			if (ws == 64) {StartCoroutine (s64 ());}
 			if (ws == 65) {StartCoroutine (s65 ());}
+			if (ws == 66) {StartCoroutine (s66 ());}
 			if (ws == 67) {StartCoroutine (s67 ());}
 			if (ws == 68) {StartCoroutine (s68 ());}
 			if (ws == 69) {StartCoroutine (s69 ());}
@@ -184,6 +186,7 @@ public partial class PMBh4p : MonoBehaviour {
 			if (ws == 163) {StartCoroutine (s163 ());}
 			if (ws == 164) {StartCoroutine (s164 ());}
 			if (ws == 165) {StartCoroutine (s165 ());}
+			if (ws == 166) {StartCoroutine (s166 ());}
 			if (ws == 167) {StartCoroutine (s167 ());}
 			if (ws == 168) {StartCoroutine (s168 ());}
 			if (ws == 169) {StartCoroutine (s169 ());}
@@ -283,6 +286,7 @@ public partial class PMBh4p : MonoBehaviour {
 			if (ws == 263) {StartCoroutine (s263 ());}
 			if (ws == 264) {StartCoroutine (s264 ());}
 			if (ws == 265) {StartCoroutine (s265 ());}
+			if (ws == 266) {StartCoroutine (s266 ());}
 			if (ws == 267) {StartCoroutine (s267 ());}
 			if (ws == 268) {StartCoroutine (s268 ());}
 			if (ws == 269) {StartCoroutine (s269 ());}
