@@ -18,6 +18,9 @@ public partial class PMBh4p : MonoBehaviour {
 	/// frame, but that later value starts nothing.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 
 	public Text tj1P2, tj2P2, tj3P2, tmyjP2;
@@ -234,6 +237,9 @@ public partial class PMBh4p : MonoBehaviour {
 		}
 		if(ws == 65){
 			StartCoroutine (s65());
+		}
+		if(ws == 66){
+			StartCoroutine (s66());
 		}
 		if(ws == 67){
 			StartCoroutine (s67());
@@ -532,6 +538,9 @@ public partial class PMBh4p : MonoBehaviour {
 		if(ws == 165){
 			StartCoroutine (s165());
 		}
+		if(ws == 166){
+			StartCoroutine (s166());
+		}
 		if(ws == 167){
 			StartCoroutine (s167());
 		}
@@ -828,6 +837,9 @@ public partial class PMBh4p : MonoBehaviour {
 		}
 		if(ws == 265){
 			StartCoroutine (s265());
+		}
+		if(ws == 266){
+			StartCoroutine (s266());
 		}
 		if(ws == 267){
 			StartCoroutine (s267());
