@@ -43,9 +43,12 @@ public class PMBm2p : MonoBehaviour {
     /// value set in the Inspector has no effect.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     /// <summary>
-    /// Played on every correct answer by either player. It starts at the beginning of the 0.6 s
-    /// pause, before the next question's text appears.
+    /// Played on every scored correct answer by either player. It starts at the beginning of the
+    /// 0.6 s pause, before the next question's text appears.
     /// </summary>
     public Animation animasi;
     /// <summary>
@@ -1365,6 +1368,18 @@ public class PMBm2p : MonoBehaviour {
         {
             StartCoroutine(s324());
         }
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
+        }
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
+        }
     }
     /// <summary>
     /// Runs every frame after Start. It chooses the question that the next correct answer will
@@ -1390,14 +1405,16 @@ public class PMBm2p : MonoBehaviour {
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // jbenar keeps the previous answer for the 0.6 s before the new question is written, so a
-        // press in that window is judged against the old question. Each match starts another
-        // coroutine, and the last one to finish sets the labels.
+        // press in that window is judged against the old question. A match in that window is
+        // ignored.
         if (jbenar.text == tmyj.text)
         {
             // The point is added at once. The question only changes after the coroutine's 0.6 s
             // wait.
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // Same dispatch as in Start: each value of ws starts the coroutine with the same
             // number.
@@ -2692,6 +2709,18 @@ public class PMBm2p : MonoBehaviour {
             {
                 StartCoroutine(s324());
             }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
+            }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             // Started after the coroutine, but the coroutine yields first. The animation therefore
             // plays during the pause, while the old question is still on screen.
             animasi.Play();
@@ -2710,17 +2739,15 @@ public class PMBm2p : MonoBehaviour {
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // tmyjP2 is compared with the shared jbenar, which only the sN coroutines set. The
         // player-two choice labels are copies of the player-one labels, so their strings can match
         // jbenar exactly.
         if (jbenar.text == tmyjP2.text)
         {
             theScoreBro.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -4011,6 +4038,18 @@ public class PMBm2p : MonoBehaviour {
             if (ws == 324)
             {
                 StartCoroutine(s324());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
+            }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
             }
             // Same animasi as for player one; one Animation component serves both players.
             animasi.Play();
