@@ -6,10 +6,12 @@ public partial class PMBm4p : MonoBehaviour {
 	/// <summary>
 	/// Scores player two's answer to the current question. A right answer adds one point, starts
 	/// the follow-up sequence chosen by ws and plays animasi. A wrong answer only takes one point
-	/// away, with no sequence and no animation. Nothing here stops repeat calls, so each call
-	/// scores again. Calling twice on a right answer adds two points and starts the sequence twice.
+	/// away, with no sequence and no animation. Only a repeat right answer within 0.6 s is stopped,
+	/// so each other call scores again. Calling twice within 0.6 s on a right answer adds one point
+	/// and starts the sequence once.
 	/// </summary>
 	public void jawabP2() {
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// C# string == is an ordinal comparison, so it is case- and whitespace-sensitive. "Paris"
 		// against "paris", or "A" against "A ", counts as wrong. Both labels are read at call
 		// time, so jbenar must already hold the current question's answer and tmyjP2 the player's
@@ -18,6 +20,7 @@ public partial class PMBm4p : MonoBehaviour {
 			// The point is added before any sequence starts, so the score has already changed when
 			// the first step of the follow-up coroutine runs.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks which follow-up coroutine starts, for example ws 5 starts s5. The tests are
 			// separate ifs rather than an else chain. StartCoroutine runs the coroutine at once up
 			// to its first yield, so if that first part changes ws, a later test in this list can
@@ -26,10 +29,6 @@ public partial class PMBm4p : MonoBehaviour {
 			// plays. This method never changes ws itself. Each coroutine is started on this
 			// MonoBehaviour, so Unity stops it if this object is deactivated or destroyed, and the
 			// rest of that sequence will not run.
-			if (ws == 0) {
-				StartCoroutine (s0());
-			}
-
 			if (ws == 0) {
 				StartCoroutine (s0());
 			}
@@ -227,6 +226,9 @@ public partial class PMBm4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67());
@@ -525,6 +527,9 @@ public partial class PMBm4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167());
 			}
@@ -822,6 +827,9 @@ public partial class PMBm4p : MonoBehaviour {
 			if (ws == 265) {
 				StartCoroutine (s265());
 			}
+			if (ws == 266) {
+				StartCoroutine (s266());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267());
 			}
@@ -996,9 +1004,9 @@ public partial class PMBm4p : MonoBehaviour {
 			if (ws == 324) {
 				StartCoroutine (s324());
 			}
-			// Plays on every right answer, whatever ws is and whether or not a branch matched. It
-			// runs after the coroutine has reached its first yield, so anything that coroutine
-			// does before yielding happens before the animation starts.
+			// Plays on every scored right answer, whatever ws is and whether or not a branch
+			// matched. It runs after the coroutine has reached its first yield, so anything that
+			// coroutine does before yielding happens before the animation starts.
 			animasi.Play ();
 		} else
 			theScoreBro4.minusP2(1);
