@@ -9,6 +9,7 @@ public partial class PMBm4p : MonoBehaviour
     /// </summary>
     public void jawabP3()
     {
+        if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
         // This is a plain string equality on the two labels, so it is case-sensitive and counts
         // every space and line break. Two empty labels count as a match.
         if (jbenar.text == tmyjP3.text)
@@ -17,12 +18,12 @@ public partial class PMBm4p : MonoBehaviour
             // The point is added before any sequence starts, so the score is already updated when
             // the coroutine's first step runs.
             theScoreBro4.tambahP3(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             if (ws == 0)
             {
                 StartCoroutine(s0());
             }
-            if (ws == 0) { StartCoroutine(s0()); }
             // These are separate ifs, not an else-if chain, so ws is read again at every test.
             // StartCoroutine runs the chosen sequence right away up to its first yield. If that
             // first stretch changes ws to a higher number, a later branch in this list will also
@@ -92,7 +93,7 @@ public partial class PMBm4p : MonoBehaviour
             if (ws == 63) { StartCoroutine(s63()); }
             if (ws == 64) { StartCoroutine(s64()); }
             if (ws == 65) { StartCoroutine(s65()); }
-
+            if (ws == 66) { StartCoroutine(s66()); }
             if (ws == 67) { StartCoroutine(s67()); }
             if (ws == 68) { StartCoroutine(s68()); }
             if (ws == 69) { StartCoroutine(s69()); }
@@ -192,6 +193,7 @@ public partial class PMBm4p : MonoBehaviour
             if (ws == 163) { StartCoroutine(s163()); }
             if (ws == 164) { StartCoroutine(s164()); }
             if (ws == 165) { StartCoroutine(s165()); }
+            if (ws == 166) { StartCoroutine(s166()); }
             if (ws == 167) { StartCoroutine(s167()); }
             if (ws == 168) { StartCoroutine(s168()); }
             if (ws == 169) { StartCoroutine(s169()); }
@@ -291,7 +293,7 @@ public partial class PMBm4p : MonoBehaviour
             if (ws == 263) { StartCoroutine(s263()); }
             if (ws == 264) { StartCoroutine(s264()); }
             if (ws == 265) { StartCoroutine(s265()); }
-
+            if (ws == 266) { StartCoroutine(s266()); }
             if (ws == 267) { StartCoroutine(s267()); }
             if (ws == 268) { StartCoroutine(s268()); }
             if (ws == 269) { StartCoroutine(s269()); }
@@ -351,9 +353,9 @@ public partial class PMBm4p : MonoBehaviour
             if (ws == 323) { StartCoroutine(s323()); }
             if (ws == 324) { StartCoroutine(s324()); }
 
-            // The animation plays on every right answer, whatever ws is. It starts in the same
-            // frame as the sequence, so the two run side by side and this call does not wait for
-            // the coroutine.
+            // The animation plays on every scored right answer, whatever ws is. It starts in the
+            // same frame as the sequence, so the two run side by side and this call does not wait
+            // for the coroutine.
             animasi.Play();
 
 
