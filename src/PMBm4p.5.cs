@@ -12,17 +12,18 @@ public partial class PMBm4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP4()
 	{
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// jbenar is the answer the loaders below set for the problem on screen. Until the started
 		// coroutine finishes its 0.6 s wait, jbenar still holds the old answer. Submitting the
-		// same choice again in that window scores again and starts another loader.
+		// same choice again in that window scores nothing and starts no loader.
 		if (jbenar.text == tmyjP4.text) {
 			// The score is raised before any loader starts, so it changes immediately. The problem
 			// text only changes 0.6 s later.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks which loader runs. Nothing in this method changes ws, so the same loader is
 			// chosen each time until ws is set elsewhere. A ws value with no matching branch still
 			// scores and plays the animation, but the problem on screen stays the same.
-			if (ws == 0) {StartCoroutine(s0());}
 			if (ws == 0) {StartCoroutine(s0());}
 			if (ws == 1) {StartCoroutine(s1());}
 			if (ws == 2) {StartCoroutine(s2());}
@@ -89,6 +90,7 @@ public partial class PMBm4p : MonoBehaviour {
 			if (ws == 63) {StartCoroutine(s63());}
 			if (ws == 64) {StartCoroutine(s64());}
 			if (ws == 65) {StartCoroutine(s65());}
+			if (ws == 66) {StartCoroutine(s66());}
 			if (ws == 67) {StartCoroutine(s67());}
 			if (ws == 68) {StartCoroutine(s68());}
 			if (ws == 69) {StartCoroutine(s69());}
@@ -188,6 +190,7 @@ public partial class PMBm4p : MonoBehaviour {
 			if (ws == 163) {StartCoroutine(s163());}
 			if (ws == 164) {StartCoroutine(s164());}
 			if (ws == 165) {StartCoroutine(s165());}
+			if (ws == 166) {StartCoroutine(s166());}
 			if (ws == 167) {StartCoroutine(s167());}
 			if (ws == 168) {StartCoroutine(s168());}
 			if (ws == 169) {StartCoroutine(s169());}
@@ -287,6 +290,7 @@ public partial class PMBm4p : MonoBehaviour {
 			if (ws == 263) {StartCoroutine(s263());}
 			if (ws == 264) {StartCoroutine(s264());}
 			if (ws == 265) {StartCoroutine(s265());}
+			if (ws == 266) {StartCoroutine(s266());}
 			if (ws == 267) {StartCoroutine(s267());}
 			if (ws == 268) {StartCoroutine(s268());}
 			if (ws == 269) {StartCoroutine(s269());}
