@@ -34,6 +34,9 @@ public partial class PMBm4p : MonoBehaviour {
 	/// after the first frame it no longer tells which question is running.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 
 	public Text tj1P2;
@@ -322,6 +325,10 @@ public partial class PMBm4p : MonoBehaviour {
 		}
 		if (ws == 65) {
 			StartCoroutine (s65 ());
+
+		}
+		if (ws == 66) {
+			StartCoroutine (s66 ());
 
 		}
 		if (ws == 67) {
@@ -720,7 +727,10 @@ public partial class PMBm4p : MonoBehaviour {
 			StartCoroutine (s165 ());
 
 		}
+		if (ws == 166) {
+			StartCoroutine (s166 ());
 
+		}
 		if (ws == 167) {
 			StartCoroutine (s167 ());
 
@@ -1115,6 +1125,10 @@ public partial class PMBm4p : MonoBehaviour {
 		}
 		if (ws == 265) {
 			StartCoroutine (s265 ());
+
+		}
+		if (ws == 266) {
+			StartCoroutine (s266 ());
 
 		}
 		if (ws == 267) {
