@@ -5,15 +5,15 @@ using UnityEngine.UI;
 /// <summary>
 /// Runs the quiz screen. Each sN coroutine writes one fixed question after a 0.6 second delay: the
 /// sum into ts, the correct value into jbenar, and three choices into tj1 to tj3. ws picks which sN
-/// runs on start and after each correct answer. Player two's labels mirror player one's through
-/// Update.
+/// runs on start and after each scored correct answer. Player two's labels mirror player one's
+/// through Update.
 /// </summary>
 public class PMXe2p : MonoBehaviour
 {
 
     /// <summary>
-    /// Receives one point per correct answer and loses one per wrong answer, with separate calls
-    /// for each player.
+    /// Receives one point per scored correct answer and loses one per wrong answer, with separate
+    /// calls for each player.
     /// </summary>
     public ScoreBro theScoreBro;
     /// <summary>
@@ -38,8 +38,11 @@ public class PMXe2p : MonoBehaviour
     /// does not last past the first frame.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     /// <summary>
-    /// Played on every correct answer from either player.
+    /// Played on every scored correct answer from either player.
     /// </summary>
     public Animation animasi;
 
@@ -334,6 +337,10 @@ public class PMXe2p : MonoBehaviour
         if (ws == 65)
         {
             StartCoroutine(s65());
+        }
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
         }
         if (ws == 67)
         {
@@ -739,6 +746,10 @@ public class PMXe2p : MonoBehaviour
         {
             StartCoroutine(s165());
         }
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1136,6 +1147,10 @@ public class PMXe2p : MonoBehaviour
         {
             StartCoroutine(s265());
         }
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
+        }
         if (ws == 267)
         {
             StartCoroutine(s267());
@@ -1395,6 +1410,7 @@ public class PMXe2p : MonoBehaviour
     //check soal
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is an exact string comparison, so the chosen text must match jbenar character for
         // character. For example, "10" matches only "10", and a stray space makes it count as
         // wrong.
@@ -1403,6 +1419,7 @@ public class PMXe2p : MonoBehaviour
             // The point is added first, before the next question is chosen. The new question texts
             // only change after the coroutine's delay.
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
 
             // This chain reads ws as Update last set it and starts the coroutine with the same
@@ -2717,6 +2734,18 @@ public class PMXe2p : MonoBehaviour
             {
                 StartCoroutine(s324());
             }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
+            }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             // StartCoroutine runs the chosen question only up to its first yield, so the animation
             // starts at once. The new texts land 0.6 seconds later, and the old question stays on
             // screen while it plays.
@@ -2735,6 +2764,7 @@ public class PMXe2p : MonoBehaviour
     public void jawabP2()
     {
 
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // Player two is checked against the same jbenar as player one, so both sides answer one
         // shared question. A correct answer from either side starts the next question for both.
         if (jbenar.text == tmyjP2.text)
@@ -2742,15 +2772,12 @@ public class PMXe2p : MonoBehaviour
             // Player two's point goes through the P2 counter. Then the next question is started
             // from the same ws that player one would use.
             theScoreBro.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             if (ws == 0)
             {
                 StartCoroutine(s0());
             }
 
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
             if (ws == 1)
             {
                 StartCoroutine(s1());
@@ -4055,6 +4082,18 @@ public class PMXe2p : MonoBehaviour
             {
                 StartCoroutine(s324());
             }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
+            }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             // This plays the same animation component as player one's correct answer, so either
             // player's correct answer triggers it.
             animasi.Play();
@@ -4073,8 +4112,7 @@ public class PMXe2p : MonoBehaviour
     {
         // Until this wait ends, jbenar still holds the previous answer. Any jawab or jawabP2 call
         // in that window is compared against the old question. If two correct answers land within
-        // 0.6 seconds, two of these coroutines run, and the one started last writes last, so its
-        // question stays.
+        // 0.6 seconds, only the first starts one of these coroutines.
         yield return new WaitForSeconds(0.6f);
         // The sum is written before the answer and the choices, but all of it happens in the same
         // frame, so no partial question is ever compared.
