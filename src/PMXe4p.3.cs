@@ -8,6 +8,7 @@ public partial class PMXe4p : MonoBehaviour {
     /// chosen by ws and plays animasi. A wrong answer takes away a point and does nothing else.
     /// </summary>
     public void jawabP2(){
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // This is ordinal, case-sensitive string equality on the two labels, so extra spaces or
         // different letter case count as a wrong answer. Both Text components must be assigned, or
         // reading .text throws before any score change.
@@ -15,12 +16,10 @@ public partial class PMXe4p : MonoBehaviour {
         	// The point is added before any effect coroutine starts, so an effect that reads
         	// player two's score already sees the new value.
         	theScoreBro4.tambahP2(1);
+        	kunciLama = jbenar.text; jbenar.text = "";
         	// ws picks which single coroutine sN runs, so ws must be set for the current question
         	// before the button is pressed. A value with no matching branch starts no coroutine,
         	// but the point is still added and the animation still plays.
-        	if(ws==0){
-                StartCoroutine(s0());
-            }
         	if(ws==0){
                 StartCoroutine(s0());
             }
@@ -222,6 +221,9 @@ public partial class PMXe4p : MonoBehaviour {
             }
             if(ws==65){
                 StartCoroutine(s65());
+            }
+            if(ws==66){
+                StartCoroutine(s66());
             }
             if(ws==67){
                 StartCoroutine(s67());
@@ -520,6 +522,9 @@ public partial class PMXe4p : MonoBehaviour {
             if(ws==165){
                 StartCoroutine(s165());
             }
+            if(ws==166){
+                StartCoroutine(s166());
+            }
             if(ws==167){
                 StartCoroutine(s167());
             }
@@ -816,6 +821,9 @@ public partial class PMXe4p : MonoBehaviour {
             }
             if(ws==265){
                 StartCoroutine(s265());
+            }
+            if(ws==266){
+                StartCoroutine(s266());
             }
             if(ws==267){
                 StartCoroutine(s267());
