@@ -5,9 +5,10 @@ public partial class PMXe4p : MonoBehaviour {
     /// <summary>
     /// Handles one answer pick, usually wired to a Button's OnClick. A right answer adds one point,
     /// starts the sequence chosen by ws and plays the animation. A wrong answer only deducts one
-    /// point. Nothing here stops repeated calls, so every click scores again.
+    /// point. Nothing here stops repeated wrong calls, so every wrong click scores again.
     /// </summary>
     public void jawabP3() {
+        if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
         // Comparison is exact ordinal string equality: case, spacing and trailing whitespace all
         // count, so "Paris" and "paris " are treated as a wrong answer. Both Text references must
         // be assigned in the inspector, or reading .text throws before any score change happens.
@@ -16,6 +17,7 @@ public partial class PMXe4p : MonoBehaviour {
             // synchronously up to its first yield, so code at the start of a sequence already sees
             // the updated score.
             theScoreBro4.tambahP3(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // These checks are separate ifs, not an else-if chain. Every condition is evaluated on
             // each call, even after one has matched. The sequence is chosen from ws as it is at
             // the moment of the click, so changing ws later does not affect a sequence that has
@@ -25,12 +27,8 @@ public partial class PMXe4p : MonoBehaviour {
             }
             // If an index appears twice in this chain, its sequence is started once per matching
             // check. The copies then run side by side on the same object.
-            if (ws == 0) {
-                StartCoroutine(s0());
-            }
             // Each started sequence is owned by this MonoBehaviour. Disabling or destroying its
-            // GameObject stops every sequence still running. A second right answer while one is
-            // still running starts another without stopping the first.
+            // GameObject stops every sequence still running.
             if (ws == 1) {
                 StartCoroutine(s1());
             }
@@ -225,6 +223,9 @@ public partial class PMXe4p : MonoBehaviour {
             }
             if (ws == 65) {
                 StartCoroutine(s65());
+            }
+            if (ws == 66) {
+                StartCoroutine(s66());
             }
             if (ws == 67) {
                 StartCoroutine(s67());
@@ -523,6 +524,9 @@ public partial class PMXe4p : MonoBehaviour {
             if (ws == 165) {
                 StartCoroutine(s165());
             }
+            if (ws == 166) {
+                StartCoroutine(s166());
+            }
             if (ws == 167) {
                 StartCoroutine(s167());
             }
@@ -820,6 +824,9 @@ public partial class PMXe4p : MonoBehaviour {
             if (ws == 265) {
                 StartCoroutine(s265());
             }
+            if (ws == 266) {
+                StartCoroutine(s266());
+            }
             if (ws == 267) {
                 StartCoroutine(s267());
             }
@@ -994,7 +1001,8 @@ public partial class PMXe4p : MonoBehaviour {
             if (ws == 324) {
                 StartCoroutine(s324());
             }
-            // This runs for every right answer, including a ws value that no check above matches.
+            // This runs for every scored right answer, including a ws value that no check above
+            // matches.
             // In that case the player still gets the point and the animation, but no sequence
             // starts. It plays the component's default clip, so animasi needs one assigned or
             // nothing visible happens.
