@@ -21,6 +21,9 @@ public class PMXh2p : MonoBehaviour {
 	public Text jbenar;
 	//buat ke random
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	//buat animasi
 	public Animation animasi;
 	//buat y textP2
@@ -311,7 +314,10 @@ public class PMXh2p : MonoBehaviour {
 		{
 			StartCoroutine (s65());
 		}
-		//66
+		if (ws == 66) 
+		{
+			StartCoroutine (s66());
+		}
 		if (ws == 67) 
 		{
 			StartCoroutine (s67());
@@ -708,7 +714,10 @@ public class PMXh2p : MonoBehaviour {
 		{
 			StartCoroutine (s165());
 		}
-		//166
+		if (ws == 166) 
+		{
+			StartCoroutine (s166());
+		}
 		if (ws == 167) 
 		{
 			StartCoroutine (s167());
@@ -1105,7 +1114,10 @@ public class PMXh2p : MonoBehaviour {
 		{
 			StartCoroutine (s265());
 		}
-		//266
+		if (ws == 266) 
+		{
+			StartCoroutine (s266());
+		}
 		if (ws == 267) 
 		{
 			StartCoroutine (s267());
@@ -1371,6 +1383,7 @@ public class PMXh2p : MonoBehaviour {
 	public void jawab()
 	{
 		
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is plain string equality with no number parsing: "471" matches only "471", not "
 		// 471" or "0471". The texts written below must therefore use exactly the same digits as
 		// the choice texts.
@@ -1379,6 +1392,20 @@ public class PMXh2p : MonoBehaviour {
 			// The score changes before the next question is chosen. This order has no visible
 			// effect, since the texts only change after the wait.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
+
+			if (ws == 66) 
+			{
+				StartCoroutine (s66());
+			}
+			if (ws == 166) 
+			{
+				StartCoroutine (s166());
+			}
+			if (ws == 266) 
+			{
+				StartCoroutine (s266());
+			}
 
 			// ws here is the value from the most recent Update, not the one from Start. Each
 			// branch maps a value to the sN of the same number. Since ws holds a single value, at
@@ -1656,7 +1683,6 @@ public class PMXh2p : MonoBehaviour {
 			{
 				StartCoroutine (s65());
 			}
-			//66
 			if (ws == 67) 
 			{
 				StartCoroutine (s67());
@@ -2053,7 +2079,6 @@ public class PMXh2p : MonoBehaviour {
 			{
 				StartCoroutine (s165());
 			}
-			//166
 			if (ws == 167) 
 			{
 				StartCoroutine (s167());
@@ -2450,7 +2475,6 @@ public class PMXh2p : MonoBehaviour {
 			{
 				StartCoroutine (s265());
 			}
-			//266
 			if (ws == 267) 
 			{
 				StartCoroutine (s267());
@@ -2703,11 +2727,26 @@ public class PMXh2p : MonoBehaviour {
 	/// </summary>
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This is the same exact string check as in jawab, against the shared jbenar. A correct
 		// pick by either player replaces the question for both.
 		if (jbenar.text == tmyjP2.text) 
 		{
 			theScoreBro.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
+
+			if (ws == 66) 
+			{
+				StartCoroutine (s66());
+			}
+			if (ws == 166) 
+			{
+				StartCoroutine (s166());
+			}
+			if (ws == 266) 
+			{
+				StartCoroutine (s266());
+			}
 
 			// This is the same ws-to-sN mapping as in jawab, driven by the same per-frame roll, so
 			// the next question does not depend on which player answered.
@@ -2716,10 +2755,6 @@ public class PMXh2p : MonoBehaviour {
 				StartCoroutine (s0 ());
 			}
 
-			if (ws == 0) 
-			{
-				StartCoroutine (s0 ());
-			}
 
 			if (ws == 1) 
 			{
@@ -2989,7 +3024,6 @@ public class PMXh2p : MonoBehaviour {
 			{
 				StartCoroutine (s65());
 			}
-			//66
 			if (ws == 67) 
 			{
 				StartCoroutine (s67());
@@ -3386,7 +3420,6 @@ public class PMXh2p : MonoBehaviour {
 			{
 				StartCoroutine (s165());
 			}
-			//166
 			if (ws == 167) 
 			{
 				StartCoroutine (s167());
@@ -3783,7 +3816,6 @@ public class PMXh2p : MonoBehaviour {
 			{
 				StartCoroutine (s265());
 			}
-			//266
 			if (ws == 267) 
 			{
 				StartCoroutine (s267());
@@ -4040,7 +4072,7 @@ public class PMXh2p : MonoBehaviour {
 	{
 		// During this 0.6 s wait, jbenar still holds the previous key, so a press in that window
 		// is checked against the previous question. If two correct presses land inside the window,
-		// two coroutines run, and the one that finishes last decides the texts shown.
+		// only the first one scores and starts a coroutine.
 		yield return new WaitForSeconds (0.6f);
 		// 235 + 236 = 471. Units 5 + 6 = 11 carries 1, tens 3 + 3 + 1 = 7, hundreds 2 + 2 = 4.
 		ts.text = "235+236";
