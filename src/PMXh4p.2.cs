@@ -3,17 +3,19 @@ using UnityEngine.UI;
 
 public partial class PMXh4p : MonoBehaviour {
     /// <summary>
-    /// Handles one answer submission. Each call scores once: a point is added when the two texts
-    /// match exactly and taken away otherwise, so calling it twice for the same answer counts
-    /// twice.
+    /// Handles one answer submission. Each call scores at most once: a point is added when the two
+    /// texts match exactly and taken away otherwise, so calling it twice for the same wrong answer
+    /// counts twice. A second match within 0.6 s of a scored one counts nothing.
     /// </summary>
     public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// The match is plain string equality on the two Text contents. Case, spaces and line
 		// breaks must be the same, so "Paris" and "paris " count as a wrong answer.
 		if (jbenar.text == tmyj.text) {
             // The point is added before any follow-up routine starts. Anything those routines read
             // from theScoreBro4 on their first frame already includes this answer.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks which follow-up coroutine to start. Unity runs a started coroutine up to
 			// its first yield before StartCoroutine returns. Every later check below therefore
 			// reads ws after that first step has run.
@@ -83,6 +85,7 @@ public partial class PMXh4p : MonoBehaviour {
             if (ws == 63) { StartCoroutine(s63()); }
             if (ws == 64) { StartCoroutine(s64()); }
             if (ws == 65) { StartCoroutine(s65()); }
+            if (ws == 66) { StartCoroutine(s66()); }
             if (ws == 67) { StartCoroutine(s67()); }
             if (ws == 68) { StartCoroutine(s68()); }
             if (ws == 69) { StartCoroutine(s69()); }
@@ -182,6 +185,7 @@ public partial class PMXh4p : MonoBehaviour {
             if (ws == 163) { StartCoroutine(s163()); }
             if (ws == 164) { StartCoroutine(s164()); }
             if (ws == 165) { StartCoroutine(s165()); }
+            if (ws == 166) { StartCoroutine(s166()); }
             if (ws == 167) { StartCoroutine(s167()); }
             if (ws == 168) { StartCoroutine(s168()); }
             if (ws == 169) { StartCoroutine(s169()); }
@@ -281,6 +285,7 @@ public partial class PMXh4p : MonoBehaviour {
             if (ws == 263) { StartCoroutine(s263()); }
             if (ws == 264) { StartCoroutine(s264()); }
             if (ws == 265) { StartCoroutine(s265()); }
+            if (ws == 266) { StartCoroutine(s266()); }
             if (ws == 267) { StartCoroutine(s267()); }
             if (ws == 268) { StartCoroutine(s268()); }
             if (ws == 269) { StartCoroutine(s269()); }
