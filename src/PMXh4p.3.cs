@@ -8,18 +8,17 @@ public partial class PMXh4p : MonoBehaviour {
 /// answer texts decide between reward and penalty.
 /// </summary>
 public void jawabP2() {
+    if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
     // This is exact string equality, so case, spacing and any trailing whitespace must match the
     // correct answer's text for the answer to count as right.
     if (jbenar.text == tmyjP2.text) {
         // The point is added before any sequence starts, so a sequence that reads the score sees
         // the new value; with a score of 4, s-sequences see 5.
         theScoreBro4.tambahP2(1);
+        kunciLama = jbenar.text; jbenar.text = "";
         // Each check is a separate if with no else, and ws is read fresh each time; none of these
         // branches changes ws, so which sequences start depends only on ws at entry. A value with
         // no matching branch starts no sequence, but the point and the animation still apply.
-        if (ws == 0) {
-            StartCoroutine(s0());
-        }
         if (ws == 0) {
             StartCoroutine(s0());
         }
@@ -217,6 +216,9 @@ public void jawabP2() {
         }
         if (ws == 65) {
             StartCoroutine(s65());
+        }
+        if (ws == 66) {
+            StartCoroutine(s66());
         }
         if (ws == 67) {
             StartCoroutine(s67());
@@ -515,6 +517,9 @@ public void jawabP2() {
         if (ws == 165) {
             StartCoroutine(s165());
         }
+        if (ws == 166) {
+            StartCoroutine(s166());
+        }
         if (ws == 167) {
             StartCoroutine(s167());
         }
@@ -811,6 +816,9 @@ public void jawabP2() {
         }
         if (ws == 265) {
             StartCoroutine(s265());
+        }
+        if (ws == 266) {
+            StartCoroutine(s266());
         }
         if (ws == 267) {
             StartCoroutine(s267());
