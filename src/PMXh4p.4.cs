@@ -6,6 +6,7 @@ public partial class PMXh4p : MonoBehaviour {
     //buat jawaban benar
     public void jawabP3()
     {
+        if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
         // Runs once per answer choice. The two displayed strings are compared with C#'s ordinal ==
         // on string, so only an exact match counts: case, spaces and any trailing newline in
         // either Text all matter. A correct answer does three things in this order: score up by
@@ -16,22 +17,19 @@ public partial class PMXh4p : MonoBehaviour {
             // The score goes up before any sequence starts. It still goes up when ws matches none
             // of the checks below.
             theScoreBro4.tambahP3(1); //tambah score jawaban betul
+            kunciLama = jbenar.text; jbenar.text = "";
             // ws selects the sequence, and each branch starts the coroutine whose number equals
             // the value it tests. These are separate if statements, not else-if, so every check
-            // runs on each correct answer and reads ws fresh. StartCoroutine runs the started
-            // coroutine right away, up to its first yield, before it returns. So if a coroutine
-            // changes ws before yielding, a later check in this chain can start a second sequence
-            // in the same call.
+            // runs on each correct answer that scores and reads ws fresh. StartCoroutine runs the
+            // started coroutine right away, up to its first yield, before it returns. So if a
+            // coroutine changes ws before yielding, a later check in this chain can start a second
+            // sequence in the same call.
             if (ws == 0)
             {
-                // Each correct answer starts a new coroutine instance. Nothing here stops one
-                // started earlier, so a quick second correct answer leaves both running. The
+                // Each scored correct answer starts a new coroutine instance. Nothing here stops
+                // one started earlier, but a second correct answer within 0.6 s starts none. The
                 // coroutines belong to this component: Unity will not start them while its
                 // GameObject is inactive, and they stop when it is deactivated or destroyed.
-                StartCoroutine(s0());
-            }
-            if (ws == 0)
-            {
                 StartCoroutine(s0());
             }
             if (ws == 1)
@@ -293,6 +291,10 @@ public partial class PMXh4p : MonoBehaviour {
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
             if (ws == 67)
             {
@@ -690,6 +692,10 @@ public partial class PMXh4p : MonoBehaviour {
             {
                 StartCoroutine(s165());
             }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1085,6 +1091,10 @@ public partial class PMXh4p : MonoBehaviour {
             if (ws == 265)
             {
                 StartCoroutine(s265());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
             }
             if (ws == 267)
             {
