@@ -25,6 +25,9 @@ public class PMXm2p : MonoBehaviour {
 	/// holds when an answer arrives picks the next question.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 
 	/// <summary>
@@ -365,6 +368,9 @@ public class PMXm2p : MonoBehaviour {
 		if (ws == 322) {StartCoroutine (s322 ());}
 		if (ws == 323) {StartCoroutine (s323 ());}
 		if (ws == 324) {StartCoroutine (s324 ());}
+		if (ws == 66) {StartCoroutine (s66 ());}
+		if (ws == 166) {StartCoroutine (s166 ());}
+		if (ws == 266) {StartCoroutine (s266 ());}
 	}
 	
 	/// <summary>
@@ -390,12 +396,14 @@ public class PMXm2p : MonoBehaviour {
 	/// would not.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// jbenar is shared by both players. A question answered correctly by one player is
 		// replaced for both.
 		if (jbenar.text == tmyj.text) {
 			// Scores a point before the next question starts loading. The score changes at once,
 			// while the new question only appears after the 0.6 s wait.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Starts the question coroutine chosen by ws. ws was set by the most recent Update, so
 			// the roll happens before this click and not because of it.
@@ -721,6 +729,9 @@ public class PMXm2p : MonoBehaviour {
 			if (ws == 322) {StartCoroutine (s322 ());}
 			if (ws == 323) {StartCoroutine (s323 ());}
 			if (ws == 324) {StartCoroutine (s324 ());}
+			if (ws == 66) {StartCoroutine (s66 ());}
+			if (ws == 166) {StartCoroutine (s166 ());}
+			if (ws == 266) {StartCoroutine (s266 ());}
 
 			// Plays at once, during the 0.6 s wait in the question coroutine. The old question
 			// stays visible while the animation runs.
@@ -737,12 +748,11 @@ public class PMXm2p : MonoBehaviour {
 	/// score. A correct answer here also loads the next question for player one.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		if (jbenar.text == tmyjP2.text) {
 			theScoreBro.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
-			// ws == 0 is tested twice, so a 0 roll starts s0 twice. Both copies wait 0.6 s and
-			// then write the same texts.
-			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 1) {StartCoroutine (s1 ());}
 			if (ws == 2) {StartCoroutine (s2 ());}
@@ -1065,6 +1075,9 @@ public class PMXm2p : MonoBehaviour {
 			if (ws == 322) {StartCoroutine (s322 ());}
 			if (ws == 323) {StartCoroutine (s323 ());}
 			if (ws == 324) {StartCoroutine (s324 ());}
+			if (ws == 66) {StartCoroutine (s66 ());}
+			if (ws == 166) {StartCoroutine (s166 ());}
+			if (ws == 266) {StartCoroutine (s266 ());}
 
 			// Same animation as player one's, shared by both players.
 			animasi.Play ();
@@ -1076,8 +1089,7 @@ public class PMXm2p : MonoBehaviour {
 	
 	/// <summary>
 	/// Every question coroutine waits 0.6 s before writing, so the feedback animation can play over
-	/// the old question first. Several coroutines may be running at once if answers come faster
-	/// than 0.6 s. The one that finishes last decides the question shown.
+	/// the old question first.
 	/// </summary>
 	IEnumerator s0(){
 		yield return new WaitForSeconds (0.6f);
@@ -2513,9 +2525,8 @@ public class PMXm2p : MonoBehaviour {
 	IEnumerator s155(){
 		yield return new WaitForSeconds (0.6f);
 		
-		ts.text = "9x3";
-		// Scoring follows jbenar, so the choice equal to jbenar is the one that scores, whatever
-		// ts shows.
+		ts.text = "7x4";
+		// Scoring follows jbenar, so the choice equal to jbenar is the one that scores.
 		jbenar.text = "28";
 		tj1.text = "21";
 		tj2.text = "29";
@@ -2524,7 +2535,7 @@ public class PMXm2p : MonoBehaviour {
 	IEnumerator s156(){
 		yield return new WaitForSeconds (0.6f);
 		
-		ts.text = "9x3";
+		ts.text = "7x4";
 		jbenar.text = "28";
 		tj1.text = "23";
 		tj2.text = "28";
@@ -2533,7 +2544,7 @@ public class PMXm2p : MonoBehaviour {
 	IEnumerator s157(){
 		yield return new WaitForSeconds (0.6f);
 		
-		ts.text = "9x3";
+		ts.text = "7x4";
 		jbenar.text = "28";
 		tj1.text = "29";
 		tj2.text = "22";
@@ -2542,7 +2553,7 @@ public class PMXm2p : MonoBehaviour {
 	IEnumerator s158(){
 		yield return new WaitForSeconds (0.6f);
 		
-		ts.text = "9x3";
+		ts.text = "7x4";
 		jbenar.text = "28";
 		tj1.text = "21";
 		tj2.text = "28";
@@ -2551,7 +2562,7 @@ public class PMXm2p : MonoBehaviour {
 	IEnumerator s159(){
 		yield return new WaitForSeconds (0.6f);
 		
-		ts.text = "9x3";
+		ts.text = "7x4";
 		jbenar.text = "28";
 		tj1.text = "28";
 		tj2.text = "29";
@@ -2561,7 +2572,7 @@ public class PMXm2p : MonoBehaviour {
 	IEnumerator s160(){
 		yield return new WaitForSeconds (0.6f);
 		
-		ts.text = "9x7";
+		ts.text = "9x3";
 		// As above, the pick is scored only against jbenar.
 		jbenar.text = "27";
 		tj1.text = "21";
@@ -2571,7 +2582,7 @@ public class PMXm2p : MonoBehaviour {
 	IEnumerator s161(){
 		yield return new WaitForSeconds (0.6f);
 		
-		ts.text = "9x7";
+		ts.text = "9x3";
 		jbenar.text = "27";
 		tj1.text = "23";
 		tj2.text = "27";
@@ -2580,7 +2591,7 @@ public class PMXm2p : MonoBehaviour {
 	IEnumerator s162(){
 		yield return new WaitForSeconds (0.6f);
 		
-		ts.text = "9x7";
+		ts.text = "9x3";
 		jbenar.text = "27";
 		tj1.text = "26";
 		tj2.text = "27";
@@ -2589,7 +2600,7 @@ public class PMXm2p : MonoBehaviour {
 	IEnumerator s163(){
 		yield return new WaitForSeconds (0.6f);
 		
-		ts.text = "9x7";
+		ts.text = "9x3";
 		jbenar.text = "27";
 		tj1.text = "27";
 		tj2.text = "26";
@@ -2598,7 +2609,7 @@ public class PMXm2p : MonoBehaviour {
 	IEnumerator s164(){
 		yield return new WaitForSeconds (0.6f);
 		
-		ts.text = "9x7";
+		ts.text = "9x3";
 		jbenar.text = "27";
 		tj1.text = "27";
 		tj2.text = "21";
