@@ -13,6 +13,7 @@ public partial class PMXm4p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is plain C# string equality: ordinal, case-sensitive and exact, with no trimming.
         // "Paris" against "paris", or against "Paris " with a trailing space, goes to the
         // wrong-answer branch and costs a point. Both labels must hold text written the same way
@@ -20,10 +21,10 @@ public partial class PMXm4p : MonoBehaviour
         if (jbenar.text == tmyj.text) // kalo jawabannua bener
         {
             // The point is added before any sequence starts, so the part of a sequence that runs
-            // before its first yield already sees the raised score. Nothing in this method blocks
-            // a second call. Each correct call adds another point and starts another copy of the
-            // same sequence next to any copy still running.
+            // before its first yield already sees the raised score. A second correct call within
+            // 0.6 s is ignored: it adds no point and starts no other copy of the same sequence.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // ws picks which slide sequence to start, and this method only reads it, never changes
             // it. For example, ws = 5 starts s5() and ws = 0 starts s0(). A value with no matching
@@ -326,6 +327,11 @@ public partial class PMXm4p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
 
             if (ws == 67)
@@ -817,6 +823,11 @@ public partial class PMXm4p : MonoBehaviour
             if (ws == 165)
             {
                 StartCoroutine(s165());
+            }
+
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
             }
 
             if (ws == 167)
@@ -1316,6 +1327,11 @@ public partial class PMXm4p : MonoBehaviour
                 StartCoroutine(s265());
             }
 
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
+
             if (ws == 267)
             {
                 StartCoroutine(s267());
@@ -1616,9 +1632,9 @@ public partial class PMXm4p : MonoBehaviour
 
 
         
-            // This plays on every correct answer, whether or not a sequence was started. When a
-            // sequence was started, its part before the first yield has already run by this point.
-            // A wrong answer never reaches this line.
+            // This plays on every scored correct answer, whether or not a sequence was started.
+            // When a sequence was started, its part before the first yield has already run by this
+            // point. A wrong answer never reaches this line.
             animasi.Play();
         }
         else
