@@ -5,10 +5,11 @@ public partial class PMXm4p : MonoBehaviour {
 	/// <summary>
 	/// Handles player two's answer. It takes no arguments and reads everything from fields, so
 	/// tmyjP2.text and ws must already hold the current answer and question before it is called.
-	/// Each call changes the score exactly once, by +1 or -1.
+	/// Each call changes the score at most once, by +1 or -1.
 	/// </summary>
 	public void jawabP2()
     {
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// The answers are compared with plain string ==, which is ordinal and case-sensitive.
 		// "Paris" and "paris " count as different, so both Text fields must be filled with
 		// identical spelling, casing and spacing.
@@ -17,17 +18,13 @@ public partial class PMXm4p : MonoBehaviour {
 			// The score is raised before any follow-up coroutine starts. It goes up even when ws
 			// matches none of the checks below.
 			theScoreBro4.tambahP2(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// ws selects the follow-up coroutine for the current question, from s0 up to s324.
 			// Each check is a separate if rather than else-if, so every one is evaluated on each
 			// correct answer. ws is only read in this method, so it has to be advanced elsewhere
 			// between questions. A value below 0 or above 324 starts no coroutine, but the score
 			// change and the animation still happen.
-			if (ws == 0)
-			{
-				StartCoroutine(s0());
-			}
-
 			if (ws == 0)
 			{
 				StartCoroutine(s0());
@@ -356,6 +353,11 @@ public partial class PMXm4p : MonoBehaviour {
 			if (ws == 65)
 			{
 				StartCoroutine(s65());
+			}
+
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
 			}
 
 			if (ws == 67)
@@ -853,6 +855,11 @@ public partial class PMXm4p : MonoBehaviour {
 				StartCoroutine(s165());
 			}
 
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
+
 			if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -1346,6 +1353,11 @@ public partial class PMXm4p : MonoBehaviour {
 			if (ws == 265)
 			{
 				StartCoroutine(s265());
+			}
+
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
 			}
 
 			if (ws == 267)
