@@ -6,10 +6,11 @@ public partial class PMXm4p : MonoBehaviour {
 	/// <summary>
 	/// Handles one answer press for the current question. A correct answer raises the score, starts
 	/// the follow-up sequence chosen by ws, and plays the feedback animation. A wrong answer only
-	/// lowers the score. Nothing here stops a second press, so pressing again before a sequence
-	/// finishes starts another copy of it.
+	/// lowers the score. A second correct press within 0.6 s is ignored, so pressing again before a
+	/// sequence finishes starts no other copy of it.
 	/// </summary>
 	public void jawabP3(){
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// The two labels are compared as C# strings: ordinal, case-sensitive, and exact to every
 		// character. A stray space or a different letter case in either label counts as a wrong
 		// answer.
@@ -19,14 +20,12 @@ public partial class PMXm4p : MonoBehaviour {
 			// the new score. Moving this line below the dispatch would change what the sequence
 			// reads first.
 			theScoreBro4.tambahP3 (+1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks the sequence, with value N starting sN. Each check is a separate if, not
 			// else-if, so ws is read again at every check. If a sequence changes ws to a larger
 			// value before its first yield, the later matching check also starts that sequence in
 			// the same call. A ws below 0 or above 324 starts no sequence, but the score still
 			// rises and the animation still plays.
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
@@ -224,6 +223,9 @@ public partial class PMXm4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -522,6 +524,9 @@ public partial class PMXm4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -818,6 +823,9 @@ public partial class PMXm4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine (s265 ());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
