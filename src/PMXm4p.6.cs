@@ -1345,7 +1345,7 @@ yield return new WaitForSeconds(0.6f);
 yield return new WaitForSeconds(0.6f);
   // jbenar and the matching choice are written as they stand here; the one choice equal to jbenar
   // is 28.
-  ts.text = "9x3";
+  ts.text = "7x4";
   jbenar.text = "28";
 
   tj1.text = "21";
@@ -1356,7 +1356,7 @@ yield return new WaitForSeconds(0.6f);
    IEnumerator s156() {
 
 yield return new WaitForSeconds(0.6f);
-  ts.text = "9x3";
+  ts.text = "7x4";
   jbenar.text = "28";
 
   tj1.text = "23";
@@ -1367,7 +1367,7 @@ yield return new WaitForSeconds(0.6f);
    IEnumerator s157() {
 
 yield return new WaitForSeconds(0.6f);
-  ts.text = "9x3";
+  ts.text = "7x4";
   jbenar.text = "28";
 
   tj1.text = "29";
@@ -1378,7 +1378,7 @@ yield return new WaitForSeconds(0.6f);
    IEnumerator s158() {
 
 yield return new WaitForSeconds(0.6f);
-  ts.text = "9x3";
+  ts.text = "7x4";
   jbenar.text = "28";
 
   tj1.text = "21";
@@ -1389,7 +1389,7 @@ yield return new WaitForSeconds(0.6f);
    IEnumerator s159() {
 
 yield return new WaitForSeconds(0.6f);
-  ts.text = "9x3";
+  ts.text = "7x4";
   jbenar.text = "28";
 
   tj1.text = "28";
@@ -1400,8 +1400,8 @@ yield return new WaitForSeconds(0.6f);
    IEnumerator s160() {
 
 yield return new WaitForSeconds(0.6f);
-  // Only one routine, s160, uses this question, unlike the groups of five above.
-  ts.text = "9x7";
+  // s160 to s164 use this question, like the groups of five above.
+  ts.text = "9x3";
   jbenar.text = "27";
 
   tj1.text = "21";
