@@ -24,6 +24,9 @@ public class PMe2p : MonoBehaviour
     /// overwrites it every frame, so a value set in the Inspector does not last.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     /// <summary>
     /// tsP2 and tj1P2 to tj3P2 are overwritten from player 1's texts every frame, so edits to them
     /// do not last. tmyjP2 is read in jawabP2 and never written here.
@@ -1364,6 +1367,7 @@ public class PMe2p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is a plain string comparison, so "10" matches only "10". A space or a different
         // label in a choice counts as wrong. Until a started coroutine ends its wait, jbenar still
         // holds the previous result, so a press in that time is judged against the question still
@@ -1373,6 +1377,7 @@ public class PMe2p : MonoBehaviour
             // The point is added before the next question is queued and does not depend on the
             // coroutine.
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // ws was last set by Update, so this starts sN for the N rolled in the most recent
             // frame.
             if (ws == 0)
@@ -2692,15 +2697,13 @@ public class PMe2p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // tmyjP2 holds player 2's pick. The result text is shared with player 1.
         if (jbenar.text == tmyjP2.text)
         {
             // The point goes to player 2 only.
             theScoreBro.tambahP2(1);
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
+            kunciLama = jbenar.text; jbenar.text = "";
             if (ws == 0)
             {
                 StartCoroutine(s0());
