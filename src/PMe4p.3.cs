@@ -4,12 +4,12 @@ using UnityEngine.UI;
 public partial class PMe4p : MonoBehaviour {
 
       /// <summary>
-      /// Called when the second player submits an answer. Exactly one of two score changes happens
-      /// per call: a point is added for a match or taken away otherwise. The method keeps no state
-      /// of its own between calls, so each submission is judged on its own, and calling it again
-      /// for the same question scores again.
+      /// Called when the second player submits an answer. At most one of two score changes happens
+      /// per call: a point is added for a match or taken away otherwise. A match within 0.6 s of a
+      /// scored one is ignored, so calling it again for the same question does not score again.
       /// </summary>
       public void jawabP2(){
+      if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
       // The check is a plain, case-sensitive, ordinal string equality of the two labels' displayed
       // text. Extra spaces, different letter case or different punctuation make it count as wrong.
       // If both labels show the same text, including both being empty, it counts as right.
@@ -19,8 +19,8 @@ public partial class PMe4p : MonoBehaviour {
             // Score changes therefore take effect on this frame, even if a routine started below
             // waits before doing its work.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             if(ws == 0){ StartCoroutine(s0());}
-										if(ws == 0){ StartCoroutine(s0());}
 						// Each branch tests ws on its own instead of using else-if. Because ws
 						// holds a single value, at most one numbered routine runs per call under
 						// this chain. A negative ws, or one above 324, starts no routine, but the
@@ -92,6 +92,7 @@ public partial class PMe4p : MonoBehaviour {
 						if(ws == 63){ StartCoroutine(s63());}
 						if(ws == 64){ StartCoroutine(s64());}
 						if(ws == 65){ StartCoroutine(s65());}
+						if(ws == 66){ StartCoroutine(s66());}
 						if(ws == 67){ StartCoroutine(s67());}
 						if(ws == 68){ StartCoroutine(s68());}
 						if(ws == 69){ StartCoroutine(s69());}
@@ -191,6 +192,7 @@ public partial class PMe4p : MonoBehaviour {
 						if(ws == 163){ StartCoroutine(s163());}
 						if(ws == 164){ StartCoroutine(s164());}
 						if(ws == 165){ StartCoroutine(s165());}
+						if(ws == 166){ StartCoroutine(s166());}
 						if(ws == 167){ StartCoroutine(s167());}
 						if(ws == 168){ StartCoroutine(s168());}
 						if(ws == 169){ StartCoroutine(s169());}
@@ -290,6 +292,7 @@ public partial class PMe4p : MonoBehaviour {
 						if(ws == 263){ StartCoroutine(s263());}
 						if(ws == 264){ StartCoroutine(s264());}
 						if(ws == 265){ StartCoroutine(s265());}
+						if(ws == 266){ StartCoroutine(s266());}
 						if(ws == 267){ StartCoroutine(s267());}
 						if(ws == 268){ StartCoroutine(s268());}
 						if(ws == 269){ StartCoroutine(s269());}
