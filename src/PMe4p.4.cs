@@ -10,6 +10,7 @@ public partial class PMe4p : MonoBehaviour {
 		/// </summary>
 		public void jawabP3()
 	{
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// String == compares the two label texts exactly, by ordinal value and case. Any extra
 		// space, letter case difference or rich-text tag makes a right answer count as wrong. If
 		// both texts are empty, they count as equal and score as right.
@@ -17,17 +18,15 @@ public partial class PMe4p : MonoBehaviour {
       	// The score is raised before any coroutine starts. So whatever the started sequence does
       	// first already sees the new P3 score.
       	theScoreBro4.tambahP3(1);
-		// Only one sequence index is taken from ws per call. Calling this again while a sequence
-		// still runs starts another coroutine on top of it. Nothing here stops an earlier one.
+      	kunciLama = jbenar.text; jbenar.text = "";
+		// Only one sequence index is taken from ws per call. Calling this again with a right answer
+		// while a sequence still runs is ignored and starts no coroutine on top of it. Nothing here
+		// stops an earlier one.
 		if (ws == 0)
 			{
 				StartCoroutine(s0());
 			}
 
-		if (ws == 0)
-			{
-				StartCoroutine(s0());
-			}
 
 		// These are separate ifs, not an else-if chain, so ws is read again at each test.
 		// StartCoroutine runs the coroutine body up to its first yield before returning. If a
@@ -358,6 +357,11 @@ public partial class PMe4p : MonoBehaviour {
 		if (ws == 65)
 			{
 				StartCoroutine(s65());
+			}
+
+		if (ws == 66)
+			{
+				StartCoroutine(s66());
 			}
 
 		// A ws value with no matching test starts no sequence. The score change and the animation
@@ -857,6 +861,11 @@ public partial class PMe4p : MonoBehaviour {
 				StartCoroutine(s165());
 			}
 
+		if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
+
 		if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -1350,6 +1359,11 @@ public partial class PMe4p : MonoBehaviour {
 		if (ws == 265)
 			{
 				StartCoroutine(s265());
+			}
+
+		if (ws == 266)
+			{
+				StartCoroutine(s266());
 			}
 
 		if (ws == 267)
