@@ -17,6 +17,9 @@ public partial class PMe4p : MonoBehaviour
 	public Text tj1,tj2,tj3,tmyj,jbenar; //Text Players Score Equation
 
 	public int ws; //Show score list random (Default)
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 	public Animation animasi; //Animation System
 
@@ -309,6 +312,10 @@ public partial class PMe4p : MonoBehaviour
 		if(ws==65)
 		{
 			StartCoroutine(s65());
+		}
+		if(ws==66)
+		{
+			StartCoroutine(s66());
 		}
 		if(ws==67)
 		{
@@ -716,6 +723,10 @@ public partial class PMe4p : MonoBehaviour
 		{
 			StartCoroutine(s165());
 		}
+		if(ws==166)
+		{
+			StartCoroutine(s166());
+		}
 		if(ws==167)
 		{
 			StartCoroutine(s167());
@@ -1121,6 +1132,10 @@ public partial class PMe4p : MonoBehaviour
 		if(ws==265)
 		{
 			StartCoroutine(s265());
+		}
+		if(ws==266)
+		{
+			StartCoroutine(s266());
 		}
 		if(ws==267)
 		{
