@@ -26,9 +26,12 @@ public class PMh2p : MonoBehaviour {
 	/// frame, so a correct answer loads whatever index was drawn on the most recent frame.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 	/// <summary>
-	/// Played on every correct answer by either player, at the moment the answer is accepted, not
+	/// Played on every scoring answer by either player, at the moment the answer is accepted, not
 	/// when the new problem appears.
 	/// </summary>
 	public Animation animasi;
@@ -115,7 +118,7 @@ public class PMh2p : MonoBehaviour {
 		if (ws == 63) {StartCoroutine (s63 ());}
 		if (ws == 64) {StartCoroutine (s64 ());}
 		if (ws == 65) {StartCoroutine (s65 ());}
-		
+		if (ws == 66) {StartCoroutine (s66 ());}
 		if (ws == 67) {StartCoroutine (s67 ());}
 		if (ws == 68) {StartCoroutine (s68 ());}
 		if (ws == 69) {StartCoroutine (s69 ());}
@@ -216,6 +219,7 @@ public class PMh2p : MonoBehaviour {
 		if (ws==163) {StartCoroutine(s163 ()); }
 		if (ws==164) {StartCoroutine(s164 ()); }
 		if (ws==165) {StartCoroutine(s165 ()); }
+		if (ws==166) {StartCoroutine(s166 ()); }
 		if (ws==167) {StartCoroutine(s167 ()); }
 		if (ws==168) {StartCoroutine(s168 ()); }
 		if (ws==169) {StartCoroutine(s169 ()); }
@@ -315,7 +319,7 @@ public class PMh2p : MonoBehaviour {
 		if (ws==263) {StartCoroutine(s263 ()); }
 		if (ws==264) {StartCoroutine(s264 ()); }
 		if (ws==265) {StartCoroutine(s265 ()); }
-		
+		if (ws==266) {StartCoroutine(s266 ()); }
 		if (ws==267) {StartCoroutine(s267 ()); }
 		if (ws==268) {StartCoroutine(s268 ()); }
 		if (ws==269) {StartCoroutine(s269 ()); }
@@ -409,13 +413,15 @@ public class PMh2p : MonoBehaviour {
 	/// animation. A wrong answer only deducts and leaves the current problem on screen.
 	/// </summary>
 	public void jawab (){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is an exact string comparison, with no parsing. For "235+236", tmyj must read "471"
 		// exactly. Whitespace or a leading zero makes the answer count as wrong.
 		if (jbenar.text == tmyj.text) {
 			// The point is added before the new problem is queued. The new problem appears 0.6
 			// seconds later, so for that time jbenar still holds the old answer, and a second
-			// matching answer scores again.
+			// matching answer is ignored rather than scoring again.
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws was drawn in Update on an earlier frame. Only one of these branches matches it.
 			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 1) {StartCoroutine (s1 ());}
@@ -483,7 +489,7 @@ public class PMh2p : MonoBehaviour {
 			if (ws == 63) {StartCoroutine (s63 ());}
 			if (ws == 64) {StartCoroutine (s64 ());}
 			if (ws == 65) {StartCoroutine (s65 ());}
-			
+			if (ws == 66) {StartCoroutine (s66 ());}
 			if (ws == 67) {StartCoroutine (s67 ());}
 			if (ws == 68) {StartCoroutine (s68 ());}
 			if (ws == 69) {StartCoroutine (s69 ());}
@@ -583,6 +589,7 @@ public class PMh2p : MonoBehaviour {
 			if (ws==163) {StartCoroutine(s163 ()); }
 			if (ws==164) {StartCoroutine(s164 ()); }
 			if (ws==165) {StartCoroutine(s165 ()); }
+			if (ws==166) {StartCoroutine(s166 ()); }
 			if (ws==167) {StartCoroutine(s167 ()); }
 			if (ws==168) {StartCoroutine(s168 ()); }
 			if (ws==169) {StartCoroutine(s169 ()); }
@@ -682,7 +689,7 @@ public class PMh2p : MonoBehaviour {
 			if (ws==263) {StartCoroutine(s263 ()); }
 			if (ws==264) {StartCoroutine(s264 ()); }
 			if (ws==265) {StartCoroutine(s265 ()); }
-			
+			if (ws==266) {StartCoroutine(s266 ()); }
 			if (ws==267) {StartCoroutine(s267 ()); }
 			if (ws==268) {StartCoroutine(s268 ()); }
 			if (ws==269) {StartCoroutine(s269 ()); }
@@ -763,12 +770,13 @@ public class PMh2p : MonoBehaviour {
 	/// the next frame.
 	/// </summary>
 	public void jawabP2 (){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Checked against the shared jbenar, so whichever player answers correctly first replaces
 		// the problem for both of them.
 		if (jbenar.text == tmyjP2.text) {
 			// Only player 2's score changes here. Player 1's score is untouched.
 			theScoreBro.tambahP2(1);
-			if (ws == 0) {StartCoroutine (s0 ());}
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 1) {StartCoroutine (s1 ());}
 			if (ws == 2) {StartCoroutine (s2 ());}
@@ -835,7 +843,7 @@ public class PMh2p : MonoBehaviour {
 			if (ws == 63) {StartCoroutine (s63 ());}
 			if (ws == 64) {StartCoroutine (s64 ());}
 			if (ws == 65) {StartCoroutine (s65 ());}
-			
+			if (ws == 66) {StartCoroutine (s66 ());}
 			if (ws == 67) {StartCoroutine (s67 ());}
 			if (ws == 68) {StartCoroutine (s68 ());}
 			if (ws == 69) {StartCoroutine (s69 ());}
@@ -935,6 +943,7 @@ public class PMh2p : MonoBehaviour {
 			if (ws==163) {StartCoroutine(s163 ()); }
 			if (ws==164) {StartCoroutine(s164 ()); }
 			if (ws==165) {StartCoroutine(s165 ()); }
+			if (ws==166) {StartCoroutine(s166 ()); }
 			if (ws==167) {StartCoroutine(s167 ()); }
 			if (ws==168) {StartCoroutine(s168 ()); }
 			if (ws==169) {StartCoroutine(s169 ()); }
@@ -1034,7 +1043,7 @@ public class PMh2p : MonoBehaviour {
 			if (ws==263) {StartCoroutine(s263 ()); }
 			if (ws==264) {StartCoroutine(s264 ()); }
 			if (ws==265) {StartCoroutine(s265 ()); }
-			
+			if (ws==266) {StartCoroutine(s266 ()); }
 			if (ws==267) {StartCoroutine(s267 ()); }
 			if (ws==268) {StartCoroutine(s268 ()); }
 			if (ws==269) {StartCoroutine(s269 ()); }
