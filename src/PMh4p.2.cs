@@ -4,12 +4,12 @@ public partial class PMh4p : MonoBehaviour {
 
 /// <summary>
 /// Handles one answer submission by comparing the chosen answer's text with the correct answer's
-/// text. The method is public and takes no arguments, so it can be bound to a UI event. Nothing
-/// here stops a second call while an earlier sequence is still running. Each correct call adds
-/// another point and starts another coroutine, so repeated clicks stack both the score and the
-/// sequences.
+/// text. The method is public and takes no arguments, so it can be bound to a UI event. A correct
+/// call within 0.6 s of the last scored one is ignored, so repeated correct clicks in that time
+/// stack neither the score nor the sequences.
 /// </summary>
 public void jawab(){
+if (jbenar.text == "" && tmyj.text == kunciLama) return;
 // This is an exact, ordinal string comparison. Case, spaces and line breaks all count: "Paris" and
 // "Paris " do not match, and neither do "paris" and "Paris". Both texts must be set exactly the
 // same way, or a correct answer is scored as wrong.
@@ -17,6 +17,7 @@ if(jbenar.text == tmyj.text){
 // The point is added before any sequence starts. The score has already changed by the time the
 // coroutine's first step runs.
 theScoreBro4.tambah(1);
+kunciLama = jbenar.text; jbenar.text = "";
 				// Each check below is a separate if rather than an else-if. StartCoroutine runs a
 				// coroutine up to its first yield before it returns. If a sequence changes ws
 				// before its first yield, a later check in this chain can match the new value and
@@ -223,6 +224,9 @@ theScoreBro4.tambah(1);
 }
                 if(ws == 65){
             StartCoroutine(s65());
+}
+                if(ws == 66){
+            StartCoroutine(s66());
 }
                 if(ws == 67){
             StartCoroutine(s67());
@@ -521,6 +525,9 @@ theScoreBro4.tambah(1);
                 if(ws == 165){
             StartCoroutine(s165());
 }
+                if(ws == 166){
+            StartCoroutine(s166());
+}
                 if(ws == 167){
             StartCoroutine(s167());
 }
@@ -818,6 +825,9 @@ theScoreBro4.tambah(1);
                 if(ws == 265){
             StartCoroutine(s265());
 }
+                if(ws == 266){
+            StartCoroutine(s266());
+}
                 if(ws == 267){
             StartCoroutine(s267());
 }
@@ -992,7 +1002,7 @@ theScoreBro4.tambah(1);
                 if(ws == 324){
             StartCoroutine(s324());
 }
-// This runs for every correct answer, after the chain above has started its coroutine. Any work
+// This runs for every accepted answer, after the chain above has started its coroutine. Any work
 // the sequence does before its first yield therefore happens before this call.
 animasi.Play();
 }else{
