@@ -10,12 +10,14 @@ public partial class PMh4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP2 () {
 
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This is ordinal string equality on the two Text contents, so case, spacing and trailing
 		// newlines must match exactly. Two empty texts also count as a correct answer.
 		if (jbenar.text == tmyjP2.text) {
 			// The score is raised before any coroutine starts, so code in the started coroutine's
 			// first step already sees the new score.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Each ws check is a separate if rather than an else-if chain. Every test is
 			// evaluated, and a coroutine starts for each block whose value equals ws. A ws below 0
@@ -24,11 +26,6 @@ public partial class PMh4p : MonoBehaviour {
 			
 				// StartCoroutine runs the routine up to its first yield right away and then
 				// returns. jawabP2 does not wait for the sequence to finish.
-				StartCoroutine (s0());
-			}
-
-			if (ws == 0) {
-			
 				StartCoroutine (s0());
 			}
 
@@ -356,6 +353,11 @@ public partial class PMh4p : MonoBehaviour {
 			if (ws == 65) {
 
 				StartCoroutine (s65());
+			}
+
+			if (ws == 66) {
+
+				StartCoroutine (s66());
 			}
 
 			if (ws == 67) {
@@ -856,6 +858,11 @@ public partial class PMh4p : MonoBehaviour {
 				StartCoroutine (s165());
 			}
 
+			if (ws == 166) {
+
+				StartCoroutine (s166());
+			}
+
 			if (ws == 167) {
 
 				StartCoroutine (s167());
@@ -1349,6 +1356,11 @@ public partial class PMh4p : MonoBehaviour {
 			if (ws == 265) {
 
 				StartCoroutine (s265());
+			}
+
+			if (ws == 266) {
+
+				StartCoroutine (s266());
 			}
 
 			if (ws == 267) {
