@@ -7,11 +7,12 @@ public partial class PMh4p : MonoBehaviour
     /// <summary>
     /// Handles one answer for the P3 set. If the chosen text matches the expected text, the score
     /// rises by one, the routine for the current ws starts and animasi plays. Otherwise the score
-    /// drops by one. Nothing here blocks repeat calls, so a second call for the same question
-    /// scores again and starts its routine again.
+    /// drops by one. A match within 0.6 s of the last scored one is ignored, so a quick second
+    /// correct call for the same question neither scores nor starts its routine again.
     /// </summary>
     public void jawabP3 ()
     {
+        if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
         // String == in C# is ordinal, so case, spacing and trailing whitespace must all match. For
         // example, "Paris" and "paris " count as a wrong answer, and two empty texts count as a
         // match. If jbenar or tmyjP3 is unassigned, reading text throws and neither branch runs.
@@ -20,6 +21,7 @@ public partial class PMh4p : MonoBehaviour
             // The score is raised before any routine starts, so the point is already counted even
             // if starting the routine for ws fails.
             theScoreBro4.tambahP3(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Picks the routine sN whose number equals ws. These are separate if statements, not
             // else-if, so ws is read again at every test. StartCoroutine runs the new routine at
             // once up to its first yield. A routine that changes ws before yielding can therefore
@@ -294,6 +296,10 @@ public partial class PMh4p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
             if (ws == 67)
             {
@@ -691,6 +697,10 @@ public partial class PMh4p : MonoBehaviour
             {
                 StartCoroutine(s165());
             }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1087,6 +1097,10 @@ public partial class PMh4p : MonoBehaviour
             {
                 StartCoroutine(s265());
             }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             if (ws == 267)
             {
                 StartCoroutine(s267());
@@ -1319,8 +1333,8 @@ public partial class PMh4p : MonoBehaviour
             {
                 StartCoroutine(s324());
             }
-            // Runs on every match, whether or not a routine started. It runs after the started
-            // routine has already done its work up to its first yield.
+            // Runs on every accepted match, whether or not a routine started. It runs after the
+            // started routine has already done its work up to its first yield.
             animasi.Play();
         }
         else
