@@ -11,20 +11,19 @@ public partial class PMh4p : MonoBehaviour {
 	/// away, and nothing else changes on a wrong answer.
 	/// </summary>
 	public void jawabP4 (){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// jbenar still holds the current question's answer until the started coroutine runs 0.6
-		// seconds later. A second correct tap inside that window scores again and queues another
-		// coroutine.
+		// seconds later. A second correct tap inside that window is ignored: it neither scores
+		// nor queues another coroutine.
 		if (jbenar.text == tmyjP4.text) {
 			// The score rises at once, before the next question appears, so the score display runs
 			// ahead of the screen content by the coroutine delay.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks which prepared question comes next. It is read here but never changed in
 			// this method. Each checked value starts at most one question coroutine of the same
 			// number, and a value with no matching check starts none. In that case the score still
 			// rises and the animation still plays, but the question text stays as it is.
-			if (ws == 0){
-				StartCoroutine (s0 ());
-			}
 			if (ws == 0){
 				StartCoroutine (s0 ());
 			}
@@ -222,6 +221,9 @@ public partial class PMh4p : MonoBehaviour {
 			}
 			if (ws == 65){
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66){
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67){
 				StartCoroutine (s67 ());
@@ -520,6 +522,9 @@ public partial class PMh4p : MonoBehaviour {
 			if (ws == 165){
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166){
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167){
 				StartCoroutine (s167 ());
 			}
@@ -816,6 +821,9 @@ public partial class PMh4p : MonoBehaviour {
 			}
 			if (ws == 265){
 				StartCoroutine (s265 ());
+			}
+			if (ws == 266){
+				StartCoroutine (s266 ());
 			}
 			if (ws == 267){
 				StartCoroutine (s267 ());
