@@ -289,6 +289,10 @@ public partial class PMh4p : MonoBehaviour
         {
             base.StartCoroutine(this.s65());
         }
+        if (this.ws == 0x42)
+        {
+            base.StartCoroutine(this.s66());
+        }
         if (this.ws == 0x43)
         {
             base.StartCoroutine(this.s67());
@@ -684,6 +688,10 @@ public partial class PMh4p : MonoBehaviour
         if (this.ws == 0xa5)
         {
             base.StartCoroutine(this.s165());
+        }
+        if (this.ws == 0xa6)
+        {
+            base.StartCoroutine(this.s166());
         }
         if (this.ws == 0xa7)
         {
@@ -1081,6 +1089,10 @@ public partial class PMh4p : MonoBehaviour
         {
             base.StartCoroutine(this.s265());
         }
+        if (this.ws == 0x10a)
+        {
+            base.StartCoroutine(this.s266());
+        }
         if (this.ws == 0x10b)
         {
             base.StartCoroutine(this.s267());
@@ -1383,4 +1395,7 @@ public partial class PMh4p : MonoBehaviour
     /// reading it later gives a fresh random value, not the number of the question on screen.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
 }
