@@ -26,8 +26,12 @@ public class PMm2p : MonoBehaviour
 	/// reaches a question choice.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	/// <summary>
-	/// Played once for each correct answer from either player; a wrong answer does not play it.
+	/// Played once for each scored correct answer from either player; a wrong answer does not play
+	/// it.
 	/// </summary>
 	public Animation animasi;
 	/// <summary>
@@ -311,6 +315,10 @@ public class PMm2p : MonoBehaviour
 		if (ws == 65)
 		{
 			StartCoroutine(s65());
+		}
+		if (ws == 66)
+		{
+			StartCoroutine(s66());
 		}
 		if (ws == 67)
 		{
@@ -708,6 +716,10 @@ public class PMm2p : MonoBehaviour
 		{
 			StartCoroutine(s165());
 		}
+		if (ws == 166)
+		{
+			StartCoroutine(s166());
+		}
 		if (ws == 167)
 		{
 			StartCoroutine(s167());
@@ -1104,6 +1116,10 @@ public class PMm2p : MonoBehaviour
 		{
 			StartCoroutine(s265());
 		}
+		if (ws == 266)
+		{
+			StartCoroutine(s266());
+		}
 		if (ws == 267)
 		{
 			StartCoroutine(s267());
@@ -1365,6 +1381,7 @@ public class PMm2p : MonoBehaviour
 	/// </summary>
 	public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// String == in C# compares by value and ordinal, so "11" and "11 " count as different
 		// answers. Both sides must be written with the same plain digits the question coroutines
 		// use.
@@ -1372,10 +1389,11 @@ public class PMm2p : MonoBehaviour
 		{
 			// The point is awarded before the next question is scheduled. For the next 0.6 s
 			// jbenar still holds the answer just scored, so another matching answer in that window
-			// scores again and starts another question coroutine.
+			// still matches but scores nothing and starts no question coroutine.
 			theScoreBro.tambah(1);
-			// ws was last set by Update, not by Start. Each correct answer therefore picks an
-			// independent random question, and the same one can come up twice in a row.
+			kunciLama = jbenar.text; jbenar.text = "";
+			// ws was last set by Update, not by Start. Each scored correct answer therefore picks
+			// an independent random question, and the same one can come up twice in a row.
 			if (ws == 0)
 			{
 				StartCoroutine(s0());
@@ -1639,6 +1657,10 @@ public class PMm2p : MonoBehaviour
 			if (ws == 65)
 			{
 				StartCoroutine(s65());
+			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
 			}
 			if (ws == 67)
 			{
@@ -2036,6 +2058,10 @@ public class PMm2p : MonoBehaviour
 			{
 				StartCoroutine(s165());
 			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
 			if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -2431,6 +2457,10 @@ public class PMm2p : MonoBehaviour
 			if (ws == 265)
 			{
 				StartCoroutine(s265());
+			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
 			}
 			if (ws == 267)
 			{
@@ -2682,6 +2712,7 @@ public class PMm2p : MonoBehaviour
 	/// </summary>
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Player two is checked against the same jbenar as player one. jbenar is never mirrored
 		// because both screens share one answer key.
 		if (jbenar.text == tmyjP2.text)
@@ -2689,12 +2720,9 @@ public class PMm2p : MonoBehaviour
 			// A correct answer from player two also replaces the question on player one's screen,
 			// since the coroutines write only the shared ts, tj1, tj2 and tj3.
 			theScoreBro.tambahP2(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Same dispatch as in jawab. ws comes from the most recent Update, and at most one
 			// coroutine actually starts for any one value.
-			if (ws == 0)
-			{
-				StartCoroutine(s0());
-			}
 			if (ws == 0)
 			{
 				StartCoroutine(s0());
@@ -2958,6 +2986,10 @@ public class PMm2p : MonoBehaviour
 			if (ws == 65)
 			{
 				StartCoroutine(s65());
+			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
 			}
 			if (ws == 67)
 			{
@@ -3355,6 +3387,10 @@ public class PMm2p : MonoBehaviour
 			{
 				StartCoroutine(s165());
 			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
 			if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -3750,6 +3786,10 @@ public class PMm2p : MonoBehaviour
 			if (ws == 265)
 			{
 				StartCoroutine(s265());
+			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
 			}
 			if (ws == 267)
 			{
