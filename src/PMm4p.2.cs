@@ -5,10 +5,11 @@ public partial class PMm4p : MonoBehaviour {
 
 	/// <summary>
 	/// Handles one answer submission. A match adds one point, starts the follow-up coroutine chosen
-	/// by ws and plays animasi. A mismatch only takes one point away. Nothing here blocks repeat
-	/// calls, so every call changes the score again by one in the matching direction.
+	/// by ws and plays animasi. A mismatch only takes one point away. Only a repeat match within
+	/// 0.6 s is blocked; every other call changes the score again by one in the matching direction.
 	/// </summary>
 	public void jawab() {
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Comparison is ordinal string equality on the two labels' current text, so case, spacing
 		// or trailing whitespace differences count as a wrong answer. Two empty labels compare
 		// equal and score as correct.
@@ -16,12 +17,12 @@ public partial class PMm4p : MonoBehaviour {
 			// The score rises before any follow-up coroutine starts, so code that runs
 			// synchronously at the start of that coroutine already sees the new total.
 			theScoreBro4.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each branch starts only the coroutine whose number equals ws. The tests are
 			// independent ifs rather than else-ifs, but since ws is compared to distinct
 			// constants, at most one coroutine starts per call. A ws with no matching branch, such
 			// as a negative value or one above 324, starts nothing, while the score still rises
-			// and the animation still plays. Each call starts a new coroutine instance, so calling
-			// jawab twice for the same ws runs two copies of that sequence side by side.
+			// and the animation still plays.
 			if (ws == 0) {
 				StartCoroutine(s0());
 			}
@@ -219,6 +220,9 @@ public partial class PMm4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine(s65());
+			}
+			if (ws == 66) {
+				StartCoroutine(s66());
 			}
 			if (ws == 67) {
 				StartCoroutine(s67());
@@ -517,6 +521,9 @@ public partial class PMm4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine(s165());
 			}
+			if (ws == 166) {
+				StartCoroutine(s166());
+			}
 			if (ws == 167) {
 				StartCoroutine(s167());
 			}
@@ -814,6 +821,9 @@ public partial class PMm4p : MonoBehaviour {
 			if (ws == 265) {
 				StartCoroutine(s265());
 			}
+			if (ws == 266) {
+				StartCoroutine(s266());
+			}
 			if (ws == 267) {
 				StartCoroutine(s267());
 			}
@@ -990,7 +1000,8 @@ public partial class PMm4p : MonoBehaviour {
 			}
 			// The animation plays after the sequence for ws is started, but in the same frame,
 			// since StartCoroutine runs only up to the coroutine's first yield before returning.
-			// The animation always plays on a correct answer, even when ws matched no branch.
+			// The animation always plays on a scored correct answer, even when ws matched no
+			// branch.
 			animasi.Play();
 		}else{
 			// A wrong answer starts no coroutine and plays no animation; only the score changes.
