@@ -6,19 +6,18 @@ public partial class PMm4p : MonoBehaviour {
 	/// <summary>
 	/// Handles player two's answer. A match gives one point, starts the reveal coroutine chosen by
 	/// ws, then plays the animation. Any other answer takes one point away and does nothing else.
-	/// Nothing here stops repeated calls, so calling it again while a reveal is still running
-	/// starts another copy that runs alongside the first, and scores again each time.
+	/// Calling it again with a match while a reveal is still running starts no other copy and does
+	/// not score.
 	/// </summary>
 	public void jawabP2 () {
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This is C# string equality, which is ordinal: case, spacing and punctuation must match
 		// exactly. For example, "Paris" and "paris " count as wrong and cost a point.
 		if (jbenar.text == tmyjP2.text) {
 			// The point is added before any reveal starts. A reveal that fails or never yields
 			// does not undo it.
 			theScoreBro4.tambahP2 (1);
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
@@ -219,6 +218,9 @@ public partial class PMm4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -517,6 +519,9 @@ public partial class PMm4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -813,6 +818,9 @@ public partial class PMm4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine (s265 ());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
