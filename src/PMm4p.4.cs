@@ -10,20 +10,19 @@ public partial class PMm4p : MonoBehaviour {
 /// animasi. A wrong answer takes one point away and does nothing else.
 /// </summary>
 public void jawabP3(){
+if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 // This is a plain string equality on the two Text contents: ordinal and case-sensitive, with no
 // trimming. An extra space or a different letter case in either label counts as a wrong answer.
 if(jbenar.text==tmyjP3.text){
 // The point is added before any reward coroutine starts, so the score is already updated when the
 // sequence's first step runs in this same call.
 theScoreBro4.tambahP3(1);
+kunciLama = jbenar.text; jbenar.text = "";
 // ws picks which reward coroutine to start, one per question number. These are separate if
 // statements, not else-if, so every comparison is checked on each call. ws does not change inside
 // this method, so the checks that run do not depend on one another. Any ws value with no matching
 // check, such as a negative number or one above 324, starts no coroutine, but the score change and
 // animation still happen.
-if(ws==0){
-StartCoroutine(s0());
-}
 if(ws==0){
 StartCoroutine(s0());
 }
@@ -225,6 +224,9 @@ StartCoroutine(s64());
 }
 if(ws==65){
 StartCoroutine(s65());
+}
+if(ws==66){
+StartCoroutine(s66());
 }
 if(ws==67){
 StartCoroutine(s67());
@@ -523,6 +525,9 @@ StartCoroutine(s164());
 if(ws==165){
 StartCoroutine(s165());
 }
+if(ws==166){
+StartCoroutine(s166());
+}
 if(ws==167){
 StartCoroutine(s167());
 }
@@ -820,6 +825,9 @@ StartCoroutine(s264());
 if(ws==265){
 StartCoroutine(s265());
 }
+if(ws==266){
+StartCoroutine(s266());
+}
 if(ws==267){
 StartCoroutine(s267());
 }
@@ -994,8 +1002,8 @@ StartCoroutine(s323());
 if(ws==324){
 StartCoroutine(s324());
 }
-// This runs after the ws checks and on every right answer, whatever the value of ws. Playing it in
-// the same frame as the coroutine start means the animation and the first reward step begin
+// This runs after the ws checks and on every scored right answer, whatever the value of ws. Playing
+// it in the same frame as the coroutine start means the animation and the first reward step begin
 // together.
 animasi.Play();
 }
