@@ -14,6 +14,9 @@ public partial class PMm4p : MonoBehaviour {
   public Text tmyj;
   public Text jbenar;
   public int ws;
+  // The answer just scored. Until the next question writes jbenar again, a pick of it is
+  // ignored, so that it cannot score twice.
+  private string kunciLama;
   public Animation animasi;
   public Text tj1P2;
   public Text tj2P2;
@@ -235,6 +238,9 @@ StartCoroutine(s64());
 }
 if     (ws == 65){
 StartCoroutine(s65());
+}
+if     (ws == 66){
+StartCoroutine(s66());
 }
 if     (ws == 67){
 StartCoroutine(s67());
@@ -532,6 +538,9 @@ StartCoroutine(s164());
     if     (ws == 165){
 StartCoroutine(s165());
 }
+if     (ws == 166){
+StartCoroutine(s166());
+}
 if     (ws == 167){
 StartCoroutine(s167());
 }
@@ -827,6 +836,9 @@ StartCoroutine(s264());
 }
     if     (ws == 265){
 StartCoroutine(s265());
+}
+if     (ws == 266){
+StartCoroutine(s266());
 }
 if     (ws == 267){
 StartCoroutine(s267());
