@@ -14,6 +14,9 @@ public class PXBe2p : MonoBehaviour {
 	public Text ts,tj1,tj2,tj3,tmyj;
 	public Text jbenar;
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 	public Text tsP2,tj1P2,tj2P2,tj3P2,tmyjP2;
 
@@ -382,13 +385,15 @@ public class PXBe2p : MonoBehaviour {
 	/// </summary>
 	public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// tmyj must already hold the text of the choice player one picked before this runs.
 		// Otherwise the comparison uses whatever it held last.
 		if (jbenar.text == tmyj.text) {
 			// The point is awarded at once. The sum on screen stays the same for 0.6 seconds, so a
-			// second press inside that window still compares against the old jbenar and can score
-			// again.
+			// second press inside that window still compares against the old jbenar but cannot
+			// score again.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// ws is the value Update last rolled, so the next sum is random. It can repeat the one
 			// just answered, since several sN share a sum, such as s0..s4 for 1x1.
@@ -737,14 +742,13 @@ public class PXBe2p : MonoBehaviour {
 	/// </summary>
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Both players are checked against the same jbenar. Whoever answers first changes the sum
 		// for both once the wait ends.
 		if (jbenar.text == tmyjP2.text) {
 			theScoreBro.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
-			// This line and the one after it both test ws == 0. When ws is 0, s0 is started twice
-			// and writes the same texts twice after the wait.
-			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 1) {StartCoroutine (s1 ());}
 			if (ws == 2) {StartCoroutine (s2 ());}
