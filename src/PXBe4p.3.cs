@@ -11,6 +11,7 @@ public partial class PXBe4p : MonoBehaviour
 	/// </summary>
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// The match is an exact string comparison of the two Text contents. Case, spacing and any
 		// trailing characters must match exactly, so text that differs only in those counts as
 		// wrong. Two empty texts count as equal and give a point.
@@ -18,11 +19,9 @@ public partial class PXBe4p : MonoBehaviour
 			// The point is added before any coroutine starts. The coroutine's first step runs
 			// inside StartCoroutine, so it already sees the new score.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each branch tests ws on its own rather than through else-if. Any branch matching the
 			// current value of ws runs, and the tests keep going after a match.
-			if (ws == 0) {
-				StartCoroutine (s0());
-			}
 			if (ws == 0) {
 				StartCoroutine (s0());
 			}
@@ -225,6 +224,9 @@ public partial class PXBe4p : MonoBehaviour
 			}
 			if (ws == 65) {
 				StartCoroutine (s65());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67());
@@ -523,6 +525,9 @@ public partial class PXBe4p : MonoBehaviour
 			if (ws == 165) {
 				StartCoroutine (s165());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167());
 			}
@@ -819,6 +824,9 @@ public partial class PXBe4p : MonoBehaviour
 			}
 			if (ws == 265) {
 				StartCoroutine (s265());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267());
