@@ -13,18 +13,19 @@ public partial class PXBe4p : MonoBehaviour {
     /// question stays as it is.
     /// </summary>
     public void jawabP4(){
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // jbenar keeps the old answer until the started coroutine ends its wait. So a second pick
-        // of the same choice within that time also matches, scores again and starts another
+        // of the same choice within that time also matches, but scores nothing and starts no
         // coroutine.
         if (jbenar.text == tmyjP4.text){
             // The score rises before the next question is shown, so the player sees the new score
             // during the pause.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // ws is only read in this method and never changed here. The branches are plain if
             // statements rather than a switch, so every one whose value equals ws starts its
             // coroutine. A value of ws with no branch starts nothing: the score still rises and
             // the animation still plays, but the current question and choices stay on screen.
-            if(ws == 0) {StartCoroutine(s0());}
             if(ws == 0) {StartCoroutine(s0());}
             // Each sN shows a fixed question with its three choices. Five coroutines in a row
             // share one question and differ only in the choices. So sN asks 1 times (N / 5 + 1),
@@ -95,6 +96,7 @@ public partial class PXBe4p : MonoBehaviour {
             if(ws == 63) {StartCoroutine(s63());}
             if(ws == 64) {StartCoroutine(s64());}
             if(ws == 65) {StartCoroutine(s65());}
+            if(ws == 66) {StartCoroutine(s66());}
             if(ws == 67) {StartCoroutine(s67());}
             if(ws == 68) {StartCoroutine(s68());}
             if(ws == 69) {StartCoroutine(s69());}
@@ -194,6 +196,7 @@ public partial class PXBe4p : MonoBehaviour {
             if(ws == 163) {StartCoroutine(s163());}
             if(ws == 164) {StartCoroutine(s164());}
             if(ws == 165) {StartCoroutine(s165());}
+            if(ws == 166) {StartCoroutine(s166());}
             if(ws == 167) {StartCoroutine(s167());}
             if(ws == 168) {StartCoroutine(s168());}
             if(ws == 169) {StartCoroutine(s169());}
@@ -293,6 +296,7 @@ public partial class PXBe4p : MonoBehaviour {
             if(ws == 263) {StartCoroutine(s263());}
             if(ws == 264) {StartCoroutine(s264());}
             if(ws == 265) {StartCoroutine(s265());}
+            if(ws == 266) {StartCoroutine(s266());}
             if(ws == 267) {StartCoroutine(s267());}
             if(ws == 268) {StartCoroutine(s268());}
             if(ws == 269) {StartCoroutine(s269());}
