@@ -34,10 +34,13 @@ public class PXBh2p : MonoBehaviour {
 	/// bound, so a roll gives a value from 0 to 323.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 	/// <summary>
-	/// Played on every correct answer from either player. It starts right away, before the next
-	/// question appears.
+	/// Played on every correct answer that scores from either player. It starts right away, before
+	/// the next question appears.
 	/// </summary>
 	public Animation animasi;
 
@@ -1075,13 +1078,14 @@ public class PXBh2p : MonoBehaviour {
 		/// </summary>
 		public void jawab(){
 
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// jbenar still holds the current answer while the next question waits its 0.6 seconds. A
-		// second correct click in that window scores again and starts another coroutine. Whichever
-		// coroutine finishes last decides which question is shown.
+		// second correct click in that window neither scores nor starts another coroutine.
 		if (jbenar.text == tmyj.text) {
 			// The score is updated before the new question is queued. It is not tied to when the
 			// new question appears.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// ws holds the value from the latest Update, so this step picks a new random question.
 			// It does not move on to a next question in order.
@@ -2088,17 +2092,14 @@ public class PXBh2p : MonoBehaviour {
 	/// </summary>
 	public void jawabP2(){
 
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// tmyjP2 is compared with jbenar, not with a player-two copy, because Update only mirrors
 		// the question and the three choices.
 		if (jbenar.text == tmyjP2.text) {
 			// Player two's score goes up before the new question is queued, as in jawab.
 			theScoreBro.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
-			// The first two branches both test ws == 0. When ws is 0, s0 is started twice, and
-			// both write the same values after the same delay.
-			if (ws == 0) {
-				StartCoroutine(s0());
-			}
 			if (ws == 0) {
 				StartCoroutine(s0());
 			}
