@@ -19,6 +19,9 @@ public partial class PXBh4p : MonoBehaviour
 	public Text jbenar;
 
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 	public Animation animasi;
 
@@ -187,11 +190,12 @@ public partial class PXBh4p : MonoBehaviour
 			StartCoroutine (s64 ());
 		}		if (ws == 65) {
 			StartCoroutine (s65 ());
+		}		if (ws == 66) {
+			StartCoroutine (s66 ());
 		}
 
-		// The chain resumes here and starts no routine for the value just before this one. When a
-		// question is added or removed, keep the index in each condition matched to the routine it
-		// starts, because the random pick goes by index alone.
+		// When a question is added or removed, keep the index in each condition matched to the
+		// routine it starts, because the random pick goes by index alone.
 		if (ws == 67) {
 			StartCoroutine (s67 ());
 		}		if (ws == 68) {
@@ -390,6 +394,8 @@ public partial class PXBh4p : MonoBehaviour
 			StartCoroutine (s164 ());
 		}		if (ws == 165) {
 			StartCoroutine (s165 ());
+		}		if (ws == 166) {
+			StartCoroutine (s166 ());
 		}
 
 		if (ws == 167) {
@@ -590,6 +596,8 @@ public partial class PXBh4p : MonoBehaviour
 			StartCoroutine (s264 ());
 		}		if (ws == 265) {
 			StartCoroutine (s265 ());
+		}		if (ws == 266) {
+			StartCoroutine (s266 ());
 		}
 
 		if (ws == 267) {
