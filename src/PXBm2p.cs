@@ -44,9 +44,12 @@ public class PXBm2p : MonoBehaviour {
     /// overwrite it, so a value set there never lasts.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     /// <summary>
-    /// Played on every correct answer from either player. Animation.Play() with no argument plays
-    /// the component's default clip.
+    /// Played on every scored correct answer from either player. Animation.Play() with no argument
+    /// plays the component's default clip.
     /// </summary>
     public Animation animasi;
     /// <summary>
@@ -341,7 +344,10 @@ public class PXBm2p : MonoBehaviour {
       {
           StartCoroutine(s65());
       }
-
+      if(ws == 66)
+      {
+          StartCoroutine(s66());
+      }
       if(ws == 67)
       {
           StartCoroutine(s67());
@@ -745,7 +751,10 @@ public class PXBm2p : MonoBehaviour {
       {
           StartCoroutine(s165());
       }
-
+      if (ws == 166)
+      {
+          StartCoroutine(s166());
+      }
       if (ws == 167)
       {
           StartCoroutine(s167());
@@ -1168,6 +1177,10 @@ public class PXBm2p : MonoBehaviour {
     {
         StartCoroutine(s265());
     }
+    if (ws == 266)
+    {
+        StartCoroutine(s266());
+    }
     if (ws == 267)
     {
         StartCoroutine(s267());
@@ -1429,14 +1442,15 @@ public class PXBm2p : MonoBehaviour {
     /// a new question after 0.6 s. A mismatch subtracts 1 and keeps the current question.
     /// </summary>
     public void jawab(){
+      if (jbenar.text == "" && tmyj.text == kunciLama) return;
       // Plain string equality, so "11" matches only "11", not " 11" or "11.0". The answer is
       // judged at once, but the next question arrives 0.6 s later. A second correct press inside
-      // that window is compared with the old jbenar again, scores again and starts another
-      // coroutine.
+      // that window is compared with the old jbenar again but is ignored.
       if(jbenar.text == tmyj.text){
           // Scored while the answered question is still on screen. The new question is only queued
           // below, so ts and jbenar are unchanged at this point.
           theScoreBro.tambah(1);
+          kunciLama = jbenar.text; jbenar.text = "";
 
         // Dispatches on the current ws, exactly as in Start. Each coroutine started waits 0.6 s
         // before writing. If two have been started, the one that resumes last decides which
@@ -1712,7 +1726,10 @@ public class PXBm2p : MonoBehaviour {
       {
           StartCoroutine(s65());
       }
-
+      if(ws == 66)
+      {
+          StartCoroutine(s66());
+      }
       if(ws == 67)
       {
           StartCoroutine(s67());
@@ -2116,7 +2133,10 @@ public class PXBm2p : MonoBehaviour {
       {
           StartCoroutine(s165());
       }
-
+      if (ws == 166)
+      {
+          StartCoroutine(s166());
+      }
       if (ws == 167)
       {
           StartCoroutine(s167());
@@ -2539,6 +2559,10 @@ public class PXBm2p : MonoBehaviour {
     {
         StartCoroutine(s265());
     }
+    if (ws == 266)
+    {
+        StartCoroutine(s266());
+    }
     if (ws == 267)
     {
         StartCoroutine(s267());
@@ -2799,12 +2823,14 @@ public class PXBm2p : MonoBehaviour {
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // The same plain string comparison as for player 1. Presses within 0.6 s of a correct
         // answer are still judged against the previous question.
         if (jbenar.text == tmyjP2.text)
         {
             // Changes only player 2's score; player 1's is untouched.
             theScoreBro.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Dispatches on the latest ws, as in jawab. The question player 2 loads is drawn from
             // the same pool as player 1's.
             if (ws == 0)
@@ -2812,10 +2838,6 @@ public class PXBm2p : MonoBehaviour {
                 StartCoroutine(s0());
             }
 
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
             if (ws == 1)
             {
                 StartCoroutine(s1());
@@ -3083,7 +3105,10 @@ public class PXBm2p : MonoBehaviour {
             {
                 StartCoroutine(s65());
             }
-
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
+            }
             if (ws == 67)
             {
                 StartCoroutine(s67());
@@ -3487,7 +3512,10 @@ public class PXBm2p : MonoBehaviour {
             {
                 StartCoroutine(s165());
             }
-
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -3909,6 +3937,10 @@ public class PXBm2p : MonoBehaviour {
             if (ws == 265)
             {
                 StartCoroutine(s265());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
             }
             if (ws == 267)
             {
