@@ -5,13 +5,14 @@ public partial class PXBm4p : MonoBehaviour
 {
 	/// <summary>
 	/// Handles one answer attempt. A match adds one point, starts the sequence picked by ws and
-	/// plays animasi. A mismatch only subtracts one point and starts nothing. Nothing here stops
-	/// repeated calls, so each call with matching texts adds another point and starts another copy
-	/// of the sequence. Three calls that go right, wrong, right leave the score one point higher
+	/// plays animasi. A mismatch only subtracts one point and starts nothing. A match within 0.6 s
+	/// of the last scored one is ignored, so it adds no point and starts no other copy of the
+	/// sequence. Three calls within 0.6 s that go right, wrong, right leave the score unchanged
 	/// overall.
 	/// </summary>
 	public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is C# string equality, which compares the two texts character by character. Case,
 		// spaces and line breaks all count, so "Paris" and "paris " do not match and the answer is
 		// scored as wrong. Anything that fills either text must produce exactly the same
@@ -20,6 +21,7 @@ public partial class PXBm4p : MonoBehaviour
 			// The point is added before any sequence starts. Whatever the sequence reads from the
 			// score during its first frame already includes this answer.
 			theScoreBro4.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each check below is a separate if rather than an else-if, so ws is read again before
 			// every one. StartCoroutine runs a coroutine up to its first yield before it returns.
 			// Any change a sequence makes to ws before that yield is therefore seen by the checks
@@ -226,6 +228,9 @@ public partial class PXBm4p : MonoBehaviour
 			}
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -524,6 +529,9 @@ public partial class PXBm4p : MonoBehaviour
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -821,6 +829,9 @@ public partial class PXBm4p : MonoBehaviour
 			if (ws == 265) {
 				StartCoroutine (s265 ());
 			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -995,9 +1006,9 @@ public partial class PXBm4p : MonoBehaviour
 			if (ws == 324) {
 				StartCoroutine (s324 ());
 			}
-			// This runs for every correct answer, whatever ws holds and whether or not a sequence
-			// was started. It comes after the coroutine's first step, so anything that step sets
-			// up before its first yield is already in place when the animation begins.
+			// This runs for every scored correct answer, whatever ws holds and whether or not a
+			// sequence was started. It comes after the coroutine's first step, so anything that
+			// step sets up before its first yield is already in place when the animation begins.
 			animasi.Play ();
 		} else {
 			// A wrong answer never starts a sequence or plays animasi. It only changes the score,
