@@ -9,20 +9,18 @@ public partial class PXBm4p : MonoBehaviour {
 	/// no routine starts and no animation plays.
 	/// </summary>
 	public void jawabP2 () {
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Compares the two label texts as exact strings, so case, spacing and punctuation must be
 		// identical for a match. Two empty labels also count as a match.
 		if (jbenar.text == tmyjP2.text) {
 			// The point is added before the routine starts. Anything the routine reads from the
 			// score will already see the new value.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// The routine for the current question is chosen only from the value of ws at the
 			// moment of the answer. Changing ws later does not affect a routine that has already
 			// started.
-			if (ws == 0) {
-				StartCoroutine(s0());
-
-			}
 			if (ws == 0) {
 				StartCoroutine(s0());
 
@@ -290,6 +288,10 @@ public partial class PXBm4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine(s65());
+
+			}
+			if (ws == 66) {
+				StartCoroutine(s66());
 
 			}
 			// If ws has a value with no branch here, no routine starts, but the point is still
@@ -690,6 +692,10 @@ public partial class PXBm4p : MonoBehaviour {
 				StartCoroutine(s165());
 
 			}
+			if (ws == 166) {
+				StartCoroutine(s166());
+
+			}
 			if (ws == 167) {
 				StartCoroutine(s167());
 
@@ -1084,6 +1090,10 @@ public partial class PXBm4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine(s265());
+
+			}
+			if (ws == 266) {
+				StartCoroutine(s266());
 
 			}
 			if (ws == 267) {
