@@ -10,6 +10,7 @@ public partial class PXBm4p : MonoBehaviour
     /// </summary>
     public void jawabP3()
     {
+        if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
         // This compares the displayed text of the two fields as exact, ordinal string equality.
         // Case, spacing and trailing whitespace all count, so "A" and "A " are treated as
         // different answers. If both fields hold the same text, including both being empty, the
@@ -19,12 +20,12 @@ public partial class PXBm4p : MonoBehaviour
             // The score rises before any sequence is started. Anything in a sequence that reads
             // the score will already see the new value.
             theScoreBro4.tambahP3(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // ws picks which coroutine runs for the current question. Each test stands alone
             // rather than being chained with else, so every comparison below is evaluated on each
             // correct answer. A value of ws that matches none of them starts no sequence, but the
             // score rise and the animation still happen.
-            if (ws == 0) { StartCoroutine(s0()); }
             if (ws == 0) { StartCoroutine(s0()); }
 
             // Each value of ws is paired with the coroutine carrying the same number. Renumbering
@@ -158,6 +159,8 @@ public partial class PXBm4p : MonoBehaviour
             if (ws == 64) { StartCoroutine(s64()); }
 
             if (ws == 65) { StartCoroutine(s65()); }
+
+            if (ws == 66) { StartCoroutine(s66()); }
 
             if (ws == 67) { StartCoroutine(s67()); }
 
@@ -357,6 +360,8 @@ public partial class PXBm4p : MonoBehaviour
 
             if (ws == 165) { StartCoroutine(s165()); }
 
+            if (ws == 166) { StartCoroutine(s166()); }
+
             if (ws == 167) { StartCoroutine(s167()); }
 
             if (ws == 168) { StartCoroutine(s168()); }
@@ -554,6 +559,8 @@ public partial class PXBm4p : MonoBehaviour
             if (ws == 264) { StartCoroutine(s264()); }
 
             if (ws == 265) { StartCoroutine(s265()); }
+
+            if (ws == 266) { StartCoroutine(s266()); }
 
             if (ws == 267) { StartCoroutine(s267()); }
 
