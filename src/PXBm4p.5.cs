@@ -10,19 +10,17 @@ public partial class PXBm4p : MonoBehaviour {
 	/// a leading zero would count as wrong.
 	/// </summary>
 	public void jawabP4 () {
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// jbenar keeps the current answer until the started coroutine replaces it 0.6 s later. A
-		// second matching tap inside that pause is therefore also scored and starts another
-		// coroutine.
+		// second matching tap inside that pause therefore still matches, but it is ignored.
 		if (jbenar.text == tmyjP4.text) {
 			// Scoring happens at once, before the delayed question change, so the score updates
 			// while the old sum is still visible.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
             // ws selects which prepared question comes next. Each sN shown sets the sum, its
             // answer and the three choices. If ws matches no branch, only the score and the
             // animation happen and the current question stays on screen.
-            if(ws == 0){
-				StartCoroutine(s0());
-			}
             if(ws == 0){
 				StartCoroutine(s0());
 			}
@@ -220,6 +218,9 @@ public partial class PXBm4p : MonoBehaviour {
 			}
 			if(ws == 65){
 				StartCoroutine(s65());
+			}
+			if(ws == 66){
+				StartCoroutine(s66());
 			}
 			if(ws == 67){
 				StartCoroutine(s67());
@@ -518,6 +519,9 @@ public partial class PXBm4p : MonoBehaviour {
 			if(ws == 165){
 				StartCoroutine(s165());
 			}
+			if(ws == 166){
+				StartCoroutine(s166());
+			}
 			if(ws == 167){
 				StartCoroutine(s167());
 			}
@@ -814,6 +818,9 @@ public partial class PXBm4p : MonoBehaviour {
 			}
 			if(ws == 265){
 				StartCoroutine(s265());
+			}
+			if(ws == 266){
+				StartCoroutine(s266());
 			}
 			if(ws == 267){
 				StartCoroutine(s267());
