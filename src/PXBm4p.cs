@@ -29,6 +29,9 @@ public partial class PXBm4p : MonoBehaviour
     /// with the matching number.
     /// </summary>
     public int ws; 
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     public Animation animasi;
     
 
@@ -390,7 +393,11 @@ public partial class PXBm4p : MonoBehaviour
           
            StartCoroutine(s65());
        }
-       
+         if (ws == 66)
+       {
+          
+           StartCoroutine(s66());
+       }
          if (ws == 67)
        {
            
@@ -886,7 +893,11 @@ public partial class PXBm4p : MonoBehaviour
          
            StartCoroutine(s165());
        }
-        
+         if (ws == 166)
+       {
+         
+           StartCoroutine(s166());
+       }
          if (ws == 167)
        {
          
@@ -1379,6 +1390,11 @@ public partial class PXBm4p : MonoBehaviour
        {
           
            StartCoroutine(s265());
+       }
+         if (ws == 266)
+       {
+          
+           StartCoroutine(s266());
        }
          if (ws == 267)
        {
