@@ -4,12 +4,13 @@ using UnityEngine.UI;
 public partial class PXe4p : MonoBehaviour
 {
     /// <summary>
-    /// Each call scores exactly once, either up or down, because nothing in this method blocks
-    /// repeat calls. Two calls in a row for the same question score twice and start its coroutine
-    /// twice.
+    /// Each call scores at most once, either up or down. A right call within 0.6 s of a scored one
+    /// is blocked, so two right calls in a row for the same question do not score twice or start
+    /// its coroutine twice.
     /// </summary>
     public void jawabP3()
     {
+        if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
         // This compares the two strings with C# string equality, which is ordinal. Case, spacing
         // and any trailing characters must match exactly for the answer to count as correct.
         if (jbenar.text == tmyjP3.text)
@@ -18,12 +19,12 @@ public partial class PXe4p : MonoBehaviour
             // body at once, up to its first yield, so code before that yield already sees the new
             // score.
             theScoreBro4.tambahP3(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             {
                 // The ws value picks which follow-up coroutine runs. These are independent if
                 // statements rather than else-if, so every check is evaluated on each call. A ws
                 // value with no matching check starts no coroutine, and the animation below still
                 // plays.
-                if(ws == 0){ StartCoroutine (s0());}
                 if(ws == 0){ StartCoroutine (s0());}
                 if(ws == 1){ StartCoroutine (s1());}
                 if(ws == 2){ StartCoroutine (s2());}
@@ -90,6 +91,7 @@ public partial class PXe4p : MonoBehaviour
                 if(ws == 63){ StartCoroutine (s63());}
                 if(ws == 64){ StartCoroutine (s64());}
                 if(ws == 65){ StartCoroutine (s65());}
+                if(ws == 66){ StartCoroutine (s66());}
                 if(ws == 67){ StartCoroutine (s67());}
                 if(ws == 68){ StartCoroutine (s68());}
                 if(ws == 69){ StartCoroutine (s69());}
@@ -189,6 +191,7 @@ public partial class PXe4p : MonoBehaviour
                 if(ws == 163){ StartCoroutine (s163());}
                 if(ws == 164){ StartCoroutine (s164());}
                 if(ws == 165){ StartCoroutine (s165());}
+                if(ws == 166){ StartCoroutine (s166());}
                 if(ws == 167){ StartCoroutine (s167());}
                 if(ws == 168){ StartCoroutine (s168());}
                 if(ws == 169){ StartCoroutine (s169());}
@@ -288,6 +291,7 @@ public partial class PXe4p : MonoBehaviour
                 if(ws == 263){ StartCoroutine (s263());}
                 if(ws == 264){ StartCoroutine (s264());}
                 if(ws == 265){ StartCoroutine (s265());}
+                if(ws == 266){ StartCoroutine (s266());}
                 if(ws == 267){ StartCoroutine (s267());}
                 if(ws == 268){ StartCoroutine (s268());}
                 if(ws == 269){ StartCoroutine (s269());}
