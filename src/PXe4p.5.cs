@@ -10,17 +10,18 @@ public partial class PXe4p : MonoBehaviour {
 	/// question loads next depends on whatever sets ws elsewhere.
 	/// </summary>
 	public void jawabP4(){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// The comparison is exact, case-sensitive string equality. "6" and " 6" or "06" do not
 		// match, so choice texts must be written exactly as jbenar is.
 		if (jbenar.text == tmyjP4.text){
             // The score changes right away, before the next question appears. Until the
-            // coroutine's delay ends, jbenar still holds the old answer, so another matching pick
-            // in that window scores again and starts another coroutine.
+            // coroutine's delay ends, jbenar still holds the old answer, but another matching pick
+            // in that window is ignored: it neither scores again nor starts another coroutine.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks one coroutine that loads a fixed question. Each comparison uses a different
 			// value, so one of these calls at most runs for a given ws. If ws matches none of the
 			// listed values, no new question loads, but the score and the animation still run.
-			if(ws==0){StartCoroutine(s0());}
 			if(ws==0){StartCoroutine(s0());}
 // The coroutine only starts here; its first step is a 0.6 second wait. Execution goes on to
 // animasi.Play() in the same frame without waiting for it.
@@ -45,7 +46,7 @@ if(ws==52){StartCoroutine(s52());}if(ws==53){StartCoroutine(s53());}if(ws==54){S
 if(ws==55){StartCoroutine(s55());}if(ws==56){StartCoroutine(s56());}if(ws==57){StartCoroutine(s57());}
 if(ws==58){StartCoroutine(s58());}if(ws==59){StartCoroutine(s59());}if(ws==60){StartCoroutine(s60());}
 if(ws==61){StartCoroutine(s61());}if(ws==62){StartCoroutine(s62());}if(ws==63){StartCoroutine(s63());}
-if(ws==64){StartCoroutine(s64());}if(ws==65){StartCoroutine(s65());}if(ws==67){StartCoroutine(s67());}
+if(ws==64){StartCoroutine(s64());}if(ws==65){StartCoroutine(s65());}if(ws==66){StartCoroutine(s66());}if(ws==67){StartCoroutine(s67());}
 if(ws==68){StartCoroutine(s68());}if(ws==69){StartCoroutine(s69());}if(ws==70){StartCoroutine(s70());}
 if(ws==71){StartCoroutine(s71());}if(ws==72){StartCoroutine(s72());}if(ws==73){StartCoroutine(s73());}
 if(ws==74){StartCoroutine(s74());}if(ws==75){StartCoroutine(s75());}if(ws==76){StartCoroutine(s76());}
@@ -78,7 +79,7 @@ if(ws==152){StartCoroutine(s152());}if(ws==153){StartCoroutine(s153());}if(ws==1
 if(ws==155){StartCoroutine(s155());}if(ws==156){StartCoroutine(s156());}if(ws==157){StartCoroutine(s157());}
 if(ws==158){StartCoroutine(s158());}if(ws==159){StartCoroutine(s159());}if(ws==160){StartCoroutine(s160());}
 if(ws==161){StartCoroutine(s161());}if(ws==162){StartCoroutine(s162());}if(ws==163){StartCoroutine(s163());}
-if(ws==164){StartCoroutine(s164());}if(ws==165){StartCoroutine(s165());}if(ws==167){StartCoroutine(s167());}
+if(ws==164){StartCoroutine(s164());}if(ws==165){StartCoroutine(s165());}if(ws==166){StartCoroutine(s166());}if(ws==167){StartCoroutine(s167());}
 if(ws==168){StartCoroutine(s168());}if(ws==169){StartCoroutine(s169());}if(ws==170){StartCoroutine(s170());}
 if(ws==171){StartCoroutine(s171());}if(ws==172){StartCoroutine(s172());}if(ws==173){StartCoroutine(s173());}
 if(ws==174){StartCoroutine(s174());}if(ws==175){StartCoroutine(s175());}if(ws==176){StartCoroutine(s176());}
@@ -111,7 +112,7 @@ if(ws==252){StartCoroutine(s252());}if(ws==253){StartCoroutine(s253());}if(ws==2
 if(ws==255){StartCoroutine(s255());}if(ws==256){StartCoroutine(s256());}if(ws==257){StartCoroutine(s257());}
 if(ws==258){StartCoroutine(s258());}if(ws==259){StartCoroutine(s259());}if(ws==260){StartCoroutine(s260());}
 if(ws==261){StartCoroutine(s261());}if(ws==262){StartCoroutine(s262());}if(ws==263){StartCoroutine(s263());}
-if(ws==264){StartCoroutine(s264());}if(ws==265){StartCoroutine(s265());}if(ws==267){StartCoroutine(s267());}
+if(ws==264){StartCoroutine(s264());}if(ws==265){StartCoroutine(s265());}if(ws==266){StartCoroutine(s266());}if(ws==267){StartCoroutine(s267());}
 if(ws==268){StartCoroutine(s268());}if(ws==269){StartCoroutine(s269());}if(ws==270){StartCoroutine(s270());}
 if(ws==271){StartCoroutine(s271());}if(ws==272){StartCoroutine(s272());}if(ws==273){StartCoroutine(s273());}
 if(ws==274){StartCoroutine(s274());}if(ws==275){StartCoroutine(s275());}if(ws==276){StartCoroutine(s276());}
