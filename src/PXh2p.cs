@@ -40,6 +40,9 @@ public class PXh2p : MonoBehaviour {
 	/// loaded after a correct answer is whatever value ws held when that answer came in.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 	/// <summary>
 	/// Feedback animation, played only on a correct answer.
@@ -261,7 +264,9 @@ public class PXh2p : MonoBehaviour {
 			if(ws == 65){
 			StartCoroutine(s65());
 		}
-		
+			if(ws == 66){
+			StartCoroutine(s66());
+		}
 		if(ws == 67){
 			StartCoroutine(s67());
 		}
@@ -558,6 +563,9 @@ public class PXh2p : MonoBehaviour {
 		}
 			if(ws == 165){
 			StartCoroutine(s165());
+		}
+			if(ws == 166){
+			StartCoroutine(s166());
 		}
 		if(ws == 167){
 			StartCoroutine(s167());
@@ -856,6 +864,9 @@ public class PXh2p : MonoBehaviour {
 			if(ws == 265){
 			StartCoroutine(s265());
 		}
+			if(ws == 266){
+			StartCoroutine(s266());
+		}
 		if(ws == 267){
 			StartCoroutine(s267());
 		}
@@ -1052,13 +1063,15 @@ public class PXh2p : MonoBehaviour {
 	/// ws and plays the animation; a mismatch takes a point away.
 	/// </summary>
 	public void jawab () {
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is a plain string equality check, so "471" matches only "471" and not, for example,
 		// "0471".
 		if (jbenar.text == tmyj.text) {
 			// The point is added at once, while the new question loads 0.6 seconds later. Until
 			// then jbenar still holds the old answer, so answering the same question again in that
-			// window scores again and starts another coroutine.
+			// window still matches but is ignored: it scores nothing and starts no coroutine.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Only the branch matching ws runs. Because ws comes from Update, which variant loads
 			// depends on the frame in which the answer arrived.
 			if (ws == 0) {
@@ -1259,6 +1272,9 @@ public class PXh2p : MonoBehaviour {
 			if (ws == 65) {
 				StartCoroutine (s65 ());
 			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
+			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
 			}
@@ -1555,6 +1571,9 @@ public class PXh2p : MonoBehaviour {
 			}
 			if (ws == 165) {
 				StartCoroutine (s165 ());
+			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
 			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
@@ -1853,6 +1872,9 @@ public class PXh2p : MonoBehaviour {
 			if (ws == 265) {
 				StartCoroutine (s265 ());
 			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -2041,14 +2063,13 @@ public class PXh2p : MonoBehaviour {
 		/// answer it loads a new question that both players share.
 		/// </summary>
 		public void jawabP2 () {
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// tmyjP2 is compared with player one's jbenar; there is no separate correct answer for
 		// player two.
 		if (jbenar.text == tmyjP2.text) {
 			// On a match, player two gains a point through tambahP2.
 			theScoreBro.tambahP2 (1);
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
@@ -2247,6 +2268,9 @@ public class PXh2p : MonoBehaviour {
 			if (ws == 65) {
 				StartCoroutine (s65 ());
 			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
+			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
 			}
@@ -2544,6 +2568,9 @@ public class PXh2p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -2840,6 +2867,9 @@ public class PXh2p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine (s265 ());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
