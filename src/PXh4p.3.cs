@@ -4,11 +4,13 @@ using UnityEngine.UI;
 public partial class PXh4p : MonoBehaviour {
 
 	/// <summary>
-	/// Handles the second player's answer. Each call scores exactly once, as a gain or a loss, so
-	/// calling it twice for one pick changes the score twice. It does not change ws, so repeated
-	/// calls for the same question start the same feedback routine again.
+	/// Handles the second player's answer. Each call scores at most once, as a gain or a loss. A
+	/// match within 0.6 s of the last scored one is ignored, so calling it twice quickly for one
+	/// right pick changes the score once and does not start the feedback routine again. It does
+	/// not change ws.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This is an ordinal string equality, so case, spaces and trailing newlines in either Text
 		// must match exactly for the answer to count as correct. Two empty texts compare equal and
 		// score as a correct answer.
@@ -17,16 +19,13 @@ public partial class PXh4p : MonoBehaviour {
 			// routine up to its first yield straight away, so code in that routine already sees
 			// the updated score.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws selects the feedback routine for the current question: the value n starts sN, for
 			// example ws 42 starts s42. The checks are separate ifs rather than an else-if chain,
 			// so every condition is tested. Since ws is not changed inside this block, a value
 			// normally matches only one of them. A ws value that matches none of the checks starts
 			// no routine, but the point and the animation below still apply. Adding a question
 			// means adding a routine and a matching check here.
-			if (ws == 0)
-			{
-				StartCoroutine(s0());
-			}
 			if (ws == 0)
 			{
 				StartCoroutine(s0());
@@ -290,6 +289,10 @@ public partial class PXh4p : MonoBehaviour {
 			if (ws == 65)
 			{
 				StartCoroutine(s65());
+			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
 			}
 			if (ws == 67)
 			{
@@ -687,6 +690,10 @@ public partial class PXh4p : MonoBehaviour {
 			{
 				StartCoroutine(s165());
 			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
 			if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -1083,6 +1090,10 @@ public partial class PXh4p : MonoBehaviour {
 			{
 				StartCoroutine(s265());
 			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
+			}
 			if (ws == 267)
 			{
 				StartCoroutine(s267());
@@ -1316,7 +1327,7 @@ public partial class PXh4p : MonoBehaviour {
 				StartCoroutine(s324());
 			}
 
-			// The animation plays on every correct answer, whether or not ws matched one of the
+			// The animation plays on every accepted answer, whether or not ws matched one of the
 			// checks above. It is called after the routines start, so any code a routine runs
 			// before its first yield happens before Play.
 			animasi.Play();
