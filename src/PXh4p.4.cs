@@ -11,6 +11,7 @@ public partial class PXh4p : MonoBehaviour {
 	/// on an inactive one. The score change that comes first still takes effect in that case.
 	/// </summary>
 	public void jawabP3(){
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// This is plain string equality, which is ordinal and case-sensitive. "A" does not match
 		// "a", and a trailing space makes two texts differ. Two empty texts count as a right
 		// answer. Both texts are read at the moment of the call, so anything that changes either
@@ -20,15 +21,13 @@ public partial class PXh4p : MonoBehaviour {
 			// chosen coroutine already sees the raised score. If a step that reads the score is
 			// moved below the StartCoroutine calls, it would see the score one point lower.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// The checks on ws are separate ifs, not an else-if chain, so every one is tested in
 			// turn. StartCoroutine runs a coroutine's body up to its first yield before it
 			// returns. If that first part changes ws, a later check in this list can match and
 			// start a second sequence in the same call. For example, with ws = 5 and s5 leaving ws
 			// alone, only s5() starts. A value of ws that no check matches starts no sequence at
 			// all.
-			if (ws==0){
-				StartCoroutine(s0());
-			}
 			if (ws==0){
 				StartCoroutine(s0());
 			}
@@ -226,6 +225,9 @@ public partial class PXh4p : MonoBehaviour {
 			}
 			if (ws==65){
 				StartCoroutine(s65());
+			}
+			if (ws==66){
+				StartCoroutine(s66());
 			}
 			if (ws==67){
 				StartCoroutine(s67());
@@ -524,6 +526,9 @@ public partial class PXh4p : MonoBehaviour {
 			if (ws==165){
 				StartCoroutine(s165());
 			}
+			if (ws==166){
+				StartCoroutine(s166());
+			}
 			if (ws==167){
 				StartCoroutine(s167());
 			}
@@ -820,6 +825,9 @@ public partial class PXh4p : MonoBehaviour {
 			}
 			if (ws==265){
 				StartCoroutine(s265());
+			}
+			if (ws==266){
+				StartCoroutine(s266());
 			}
 			if (ws==267){
 				StartCoroutine(s267());
