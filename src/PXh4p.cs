@@ -35,6 +35,9 @@ public partial class PXh4p : MonoBehaviour
 	public Text jbenar;
 
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 
 	public Animation animasi;
 	
@@ -327,6 +330,10 @@ public partial class PXh4p : MonoBehaviour
 		if (ws == 65)
 		{
 			StartCoroutine(s65());
+		}
+		if (ws == 66)
+		{
+			StartCoroutine(s66());
 		}
 		if (ws == 67)
 		{
@@ -724,6 +731,10 @@ public partial class PXh4p : MonoBehaviour
 		{
 			StartCoroutine(s165());
 		}
+		if (ws == 166)
+		{
+			StartCoroutine(s166());
+		}
 		if (ws == 167)
 		{
 			StartCoroutine(s167());
@@ -1119,6 +1130,10 @@ public partial class PXh4p : MonoBehaviour
 		if (ws == 265)
 		{
 			StartCoroutine(s265());
+		}
+		if (ws == 266)
+		{
+			StartCoroutine(s266());
 		}
 		if (ws == 267)
 		{
