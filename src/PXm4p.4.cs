@@ -5,14 +5,15 @@ using UnityEngine.UI;
 public partial class PXm4p : MonoBehaviour {
 
 	/// <summary>
-	/// Handles one answer submission for the P3 question set. Each call scores exactly once, so
-	/// calling it twice for the same question changes the score twice. On a match, a second call
-	/// also starts another feedback coroutine that runs alongside the first.
+	/// Handles one answer submission for the P3 question set. Each call scores at most once:
+	/// calling it twice for the same question with a wrong answer changes the score twice, but on a
+	/// match a second call within 0.6 s scores nothing and starts no other feedback coroutine.
 	/// </summary>
 	public void jawabP3() {
 
 
 
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// This is C# string equality on the two labels' text, which is ordinal and case-sensitive
 		// with no trimming, so "Cat" and "cat " count as different answers. Two labels that both
 		// hold an empty string compare equal and take the correct-answer branch. Whatever fills
@@ -21,6 +22,7 @@ public partial class PXm4p : MonoBehaviour {
 			// The score is raised before any coroutine starts, so any code a feedback coroutine
 			// runs before its first yield already sees the new score.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 
 			// ws picks which numbered feedback coroutine runs for the current question. A value
@@ -32,10 +34,6 @@ public partial class PXm4p : MonoBehaviour {
 			// checks would change which one that is. The coroutines belong to this component:
 			// deactivating its GameObject stops them, and none can be started while it is
 			// inactive.
-			if (ws == 0) {
-				StartCoroutine (s0());
-			}
-
 			if (ws == 0) {
 				StartCoroutine (s0());
 			}
@@ -298,6 +296,10 @@ public partial class PXm4p : MonoBehaviour {
 
 			if (ws == 65) {
 				StartCoroutine (s65());
+			}
+
+			if (ws == 66) {
+				StartCoroutine (s66());
 			}
 
 			if (ws == 67) {
@@ -696,6 +698,10 @@ public partial class PXm4p : MonoBehaviour {
 				StartCoroutine (s165());
 			}
 
+			if (ws == 166) {
+				StartCoroutine (s166());
+			}
+
 			if (ws == 167) {
 				StartCoroutine (s167());
 			}
@@ -1090,6 +1096,10 @@ public partial class PXm4p : MonoBehaviour {
 
 			if (ws == 265) {
 				StartCoroutine (s265());
+			}
+
+			if (ws == 266) {
+				StartCoroutine (s266());
 			}
 
 			if (ws == 267) {
