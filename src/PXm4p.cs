@@ -37,6 +37,9 @@ public partial class PXm4p : MonoBehaviour
 	/// Inspector.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 	/// <summary>
 	/// Answer options for player two. They are refreshed from tj1 to tj3 on every frame.
@@ -329,6 +332,10 @@ public partial class PXm4p : MonoBehaviour
 		if (this.ws == 65)
 		{
 			base.StartCoroutine(this.s65());
+		}
+		if (this.ws == 66)
+		{
+			base.StartCoroutine(this.s66());
 		}
 		if (this.ws == 67)
 		{
@@ -726,6 +733,10 @@ public partial class PXm4p : MonoBehaviour
 		{
 			base.StartCoroutine(this.s165());
 		}
+		if (this.ws == 166)
+		{
+			base.StartCoroutine(this.s166());
+		}
 		if (this.ws == 167)
 		{
 			base.StartCoroutine(this.s167());
@@ -1121,6 +1132,10 @@ public partial class PXm4p : MonoBehaviour
 		if (this.ws == 265)
 		{
 			base.StartCoroutine(this.s265());
+		}
+		if (this.ws == 266)
+		{
+			base.StartCoroutine(this.s266());
 		}
 		if (this.ws == 267)
 		{
