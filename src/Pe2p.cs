@@ -25,6 +25,9 @@ public class Pe2p : MonoBehaviour {
 	/// Update, so an answer handler uses whatever value the last frame left.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	//animation
 	public Animation animasi;
 	/// <summary>
@@ -301,6 +304,10 @@ public class Pe2p : MonoBehaviour {
 						if(ws == 65)
 				{
 					StartCoroutine (s65());
+				}
+						if(ws == 66)
+				{
+					StartCoroutine (s66());
 				}
 						if(ws == 67)
 				{
@@ -701,6 +708,10 @@ public class Pe2p : MonoBehaviour {
 				{
 					StartCoroutine (s165());
 				}
+						if(ws == 166)
+				{
+					StartCoroutine (s166());
+				}
 						if(ws == 167)
 				{
 					StartCoroutine (s167());
@@ -1098,6 +1109,10 @@ public class Pe2p : MonoBehaviour {
 				{
 					StartCoroutine (s265());
 				}
+						if(ws == 266)
+				{
+					StartCoroutine (s266());
+				}
 						if(ws == 267)
 				{
 					StartCoroutine (s267());
@@ -1342,9 +1357,23 @@ public class Pe2p : MonoBehaviour {
 	}
 	public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		if(jbenar.text == tmyj.text)
 		{
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
+			if(ws == 66)
+			{
+				StartCoroutine (s66());
+			}
+			if(ws == 166)
+			{
+				StartCoroutine (s166());
+			}
+			if(ws == 266)
+			{
+				StartCoroutine (s266());
+			}
 			if(ws == 0)
 			{
 				StartCoroutine (s0());
@@ -2652,15 +2681,25 @@ public class Pe2p : MonoBehaviour {
 	/// </summary>
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// jbenar is shared by both players, so whoever matches first scores, and the other still
-		// matches until the coroutine replaces the answer 0.6 s later.
+		// matches, without scoring, until the coroutine replaces the answer 0.6 s later.
 		if(jbenar.text == tmyjP2.text)
 		{
 			// Credited before the next question is scheduled, the same order as in jawab.
 			theScoreBro.tambahP2(1);
-			if(ws == 0)
+			kunciLama = jbenar.text; jbenar.text = "";
+			if(ws == 66)
 			{
-				StartCoroutine (s0());
+				StartCoroutine (s66());
+			}
+			if(ws == 166)
+			{
+				StartCoroutine (s166());
+			}
+			if(ws == 266)
+			{
+				StartCoroutine (s266());
 			}
 			if(ws == 0)
 			{
