@@ -7,11 +7,12 @@ public partial class Be4p : MonoBehaviour {
 	/// Called once per answer attempt, with no parameters, so it can be bound directly as a UI
 	/// Button click target. The correct path runs three steps in order: the score call, at most one
 	/// follow-up coroutine chosen by ws, then the feedback animation. The wrong path only calls
-	/// minus. Nothing here blocks repeated calls, so each correct click starts another coroutine
-	/// even if an earlier one from the same question is still running.
+	/// minus. Repeated correct calls within 0.6 s are ignored, so a correct click starts no second
+	/// coroutine while an earlier one from the same question is still running.
 	/// </summary>
 	public void jawab () {
       
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Uses C# string ==, an ordinal comparison: case, spaces and any trailing newline in
 		// either Text must match exactly. Both texts are read at the moment of the call, so
 		// whatever is shown then decides the result.
@@ -19,6 +20,7 @@ public partial class Be4p : MonoBehaviour {
 			// The score changes before any sequence starts. A coroutine that reads the score in
 			// its first step therefore already sees the increased value.
 			theScoreBro4.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws selects the follow-up sequence. The value N starts the coroutine sN with the same
 			// number. These are independent ifs, not else-if or a switch, so every check below
 			// runs on each correct answer. StartCoroutine runs the coroutine body at once, up to
@@ -272,7 +274,9 @@ public partial class Be4p : MonoBehaviour {
             if (ws == 65) {
                 StartCoroutine(s65());
             }
-            
+            if (ws == 66) {
+                StartCoroutine(s66());
+            }
             if (ws == 67) {
                 StartCoroutine(s67());
             }
@@ -591,7 +595,9 @@ public partial class Be4p : MonoBehaviour {
             if (ws == 165) {
                 StartCoroutine(s165());
             }
-            
+            if (ws == 166) {
+                StartCoroutine(s166());
+            }
             if (ws == 167) {
                 StartCoroutine(s167());
             }
@@ -911,7 +917,9 @@ public partial class Be4p : MonoBehaviour {
             if (ws == 265) {
                 StartCoroutine(s265());
             }
-            
+            if (ws == 266) {
+                StartCoroutine(s266());
+            }
             if (ws == 267) {
                 StartCoroutine(s267());
             }
