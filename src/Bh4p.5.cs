@@ -13,6 +13,7 @@ public partial class Bh4p : MonoBehaviour
     /// </summary>
     public void jawabP4()
     {
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // tmyjP4 holds the picked choice and jbenar holds the answer to the problem on screen.
         // jbenar keeps its old value until the started coroutine overwrites it 0.6 seconds later.
         // A second answer in that window is still checked against the problem the player just
@@ -22,11 +23,11 @@ public partial class Bh4p : MonoBehaviour
             // The score goes up before the next problem is scheduled. The reward does not depend
             // on whether ws selects a coroutine.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // ws picks which problem comes next. The branches are separate ifs, so every ws value
             // that matches starts its coroutine. A ws value with no matching branch starts
             // nothing, and the current problem stays on screen while the score and animation still
             // change.
-            if (ws == 0) { StartCoroutine(s0()); }
             if (ws == 0) { StartCoroutine(s0()); }
             if (ws == 1) { StartCoroutine(s1()); }
             if (ws == 2) { StartCoroutine(s2()); }
@@ -93,6 +94,7 @@ public partial class Bh4p : MonoBehaviour
             if (ws == 63) { StartCoroutine(s63()); }
             if (ws == 64) { StartCoroutine(s64()); }
             if (ws == 65) { StartCoroutine(s65()); }
+            if (ws == 66) { StartCoroutine(s66()); }
             if (ws == 67) { StartCoroutine(s67()); }
             if (ws == 68) { StartCoroutine(s68()); }
             if (ws == 69) { StartCoroutine(s69()); }
@@ -192,6 +194,7 @@ public partial class Bh4p : MonoBehaviour
             if (ws == 163) { StartCoroutine(s163()); }
             if (ws == 164) { StartCoroutine(s164()); }
             if (ws == 165) { StartCoroutine(s165()); }
+            if (ws == 166) { StartCoroutine(s166()); }
             if (ws == 167) { StartCoroutine(s167()); }
             if (ws == 168) { StartCoroutine(s168()); }
             if (ws == 169) { StartCoroutine(s169()); }
@@ -291,6 +294,7 @@ public partial class Bh4p : MonoBehaviour
             if (ws == 263) { StartCoroutine(s263()); }
             if (ws == 264) { StartCoroutine(s264()); }
             if (ws == 265) { StartCoroutine(s265()); }
+            if (ws == 266) { StartCoroutine(s266()); }
             if (ws == 267) { StartCoroutine(s267()); }
             if (ws == 268) { StartCoroutine(s268()); }
             if (ws == 269) { StartCoroutine(s269()); }
