@@ -7,19 +7,21 @@ public partial class MXBh4p : MonoBehaviour
 
 /// <summary>
 /// Scores the second player's answer. On an exact text match it adds one point, starts the routine
-/// chosen by ws and plays animasi; on any mismatch it takes one point away. Every call scores
-/// again, so two calls for the same question count twice. On a match, the second call also starts
-/// another copy of the same routine, which runs alongside the first. The started routines belong to
-/// this component and stop if its GameObject is deactivated or it is destroyed.
+/// chosen by ws and plays animasi; on any mismatch it takes one point away. A match within 0.6 s
+/// of the last scored one is ignored, so two quick matching calls for the same question count once
+/// and start only one copy of the routine. The started routines belong to this component and stop
+/// if its GameObject is deactivated or it is destroyed.
 /// </summary>
 public void jawabP2(){
 
+if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 // This is exact string equality: case, spaces and trailing newlines all count, so "Paris" does not
 // match "paris ". Two empty texts compare equal and take the scoring branch.
 if (jbenar.text == tmyjP2.text) { // is the current question text same as correct answer text
     // The point is added before any routine starts. Whatever a routine does before its first yield
     // therefore already runs with the raised score.
     theScoreBro4.tambahP2(1);// true -> give point
+    kunciLama = jbenar.text; jbenar.text = "";
     // These checks are separate ifs, not else-if, so each one reads ws again. StartCoroutine runs
     // a routine up to its first yield before returning. If that part raises ws, a later branch can
     // match too and start in the same call. For example, if s3 set ws to 4 before yielding, both
@@ -222,6 +224,9 @@ if (jbenar.text == tmyjP2.text) { // is the current question text same as correc
     }
     if (ws == 65) {
         StartCoroutine(s65());
+    }
+    if (ws == 66) {
+        StartCoroutine(s66());
     }
     if (ws == 67) {
         StartCoroutine(s67());
@@ -520,6 +525,9 @@ if (jbenar.text == tmyjP2.text) { // is the current question text same as correc
     if (ws == 165) {
         StartCoroutine(s165());
     }
+    if (ws == 166) {
+        StartCoroutine(s166());
+    }
     if (ws == 167) {
         StartCoroutine(s167());
     }
@@ -817,6 +825,9 @@ if (jbenar.text == tmyjP2.text) { // is the current question text same as correc
     if (ws == 265) {
         StartCoroutine(s265());
     }
+    if (ws == 266) {
+        StartCoroutine(s266());
+    }
     if (ws == 267) {
         StartCoroutine(s267());
     }
@@ -991,7 +1002,7 @@ if (jbenar.text == tmyjP2.text) { // is the current question text same as correc
     if (ws == 324) {
         StartCoroutine(s324());
     }
-// This runs once per correct answer, after all the checks, whether or not a routine started. It is
+// This runs once per accepted answer, after all the checks, whether or not a routine started. It is
 // called in the same frame, before any started routine resumes past its first yield.
 animasi.Play();
 } else {
