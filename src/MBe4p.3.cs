@@ -5,11 +5,12 @@ public partial class MBe4p : MonoBehaviour {
 	/// <summary>
 	/// Handles one submission from the second player. It compares the two texts, then takes one of
 	/// two paths. On a match it calls tambahP2(1), starts at most one of the sN coroutines chosen
-	/// by ws, and plays animasi. On a mismatch it only calls minusP2(1). Every call is scored, so
-	/// calling it twice on the same question applies the score change twice. It is public and
-	/// parameterless, so it can be bound to a Button's OnClick list in the Inspector.
+	/// by ws, and plays animasi. On a mismatch it only calls minusP2(1). Every wrong call is
+	/// scored, so calling it twice on the same question applies the score change twice. It is
+	/// public and parameterless, so it can be bound to a Button's OnClick list in the Inspector.
 	/// </summary>
 	public void jawabP2 () {
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// String == in C# is an ordinal, case-sensitive comparison with no trimming. For example,
 		// "Paris" against "paris", "Paris " or "Paris\n" is a mismatch, and so is "12" against
 		// "12.0"; each of these goes to the minusP2 branch. If jbenar or tmyjP2 is not assigned,
@@ -20,6 +21,7 @@ public partial class MBe4p : MonoBehaviour {
 			// sees whatever this call changed. Moving this line below the chain would change that
 			// ordering.
 			theScoreBro4.tambahP2(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			
             // Each branch maps one value of ws to the coroutine with the same number; for example,
             // ws == 42 starts s42(). These are separate ifs, not else-if. Each compares ws against
@@ -31,9 +33,7 @@ public partial class MBe4p : MonoBehaviour {
             // coroutine, but the point is still scored and the animation still plays.
             if(ws == 0){
                 // Coroutines started here belong to this component. They run until they finish, or
-                // until its GameObject is deactivated or the component is destroyed. A second
-                // matching answer while one is still running starts another alongside it rather
-                // than replacing it.
+                // until its GameObject is deactivated or the component is destroyed.
                 StartCoroutine(s0());
             }
             if(ws == 1){
@@ -231,7 +231,9 @@ public partial class MBe4p : MonoBehaviour {
             if(ws == 65){
                 StartCoroutine(s65());				
             }
-
+            if(ws == 66){
+                StartCoroutine(s66());				
+            }
 			if(ws == 67){
                 StartCoroutine(s67());				
             }
@@ -529,7 +531,9 @@ public partial class MBe4p : MonoBehaviour {
             if(ws == 165){
                 StartCoroutine(s165());				
             }
-
+            if(ws == 166){
+                StartCoroutine(s166());				
+            }
 			if(ws == 167){
                 StartCoroutine(s167());				
             }
@@ -827,6 +831,9 @@ public partial class MBe4p : MonoBehaviour {
             if(ws == 265){
                 StartCoroutine(s265());				
             }
+            if(ws == 266){
+                StartCoroutine(s266());				
+            }
 			if(ws == 267){
                 StartCoroutine(s267());				
             }
@@ -1005,8 +1012,8 @@ public partial class MBe4p : MonoBehaviour {
                 StartCoroutine(s324());				
             }
             
-						// Plays on every matching answer, whether or not a branch matched ws. It
-						// runs after the started coroutine has reached its first yield, so
+						// Plays on every scored matching answer, whether or not a branch matched
+						// ws. It runs after the started coroutine has reached its first yield, so
 						// anything that coroutine did before yielding is already in place.
 						animasi.Play();	
 
