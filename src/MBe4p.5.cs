@@ -9,16 +9,15 @@ public partial class MBe4p : MonoBehaviour {
 	/// and " 3" count as different answers.
 	/// </summary>
 	public void jawabP4(){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		if (jbenar.text == tmyjP4.text) {
 			// On a match the score goes up by one before the next question is scheduled. The score
 			// and the question change therefore happen on different frames.
 			theScoreBro4.tambahP4 (1);
-			// ws picks which question comes next. Each value starts at most one coroutine, apart
-			// from the 0 case, which appears twice. A value with no branch, such as 66, starts
-			// none, and the current question stays up after the animation.
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
+			kunciLama = jbenar.text; jbenar.text = "";
+			// ws picks which question comes next. Each value starts at most one coroutine. A value
+			// with no branch, such as 325, starts none, and the current question stays up after the
+			// animation.
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
@@ -216,6 +215,9 @@ public partial class MBe4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -515,7 +517,9 @@ public partial class MBe4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
-
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -813,7 +817,9 @@ public partial class MBe4p : MonoBehaviour {
 			if (ws == 265) {
 				StartCoroutine (s265 ());
 			}
-
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
