@@ -13,6 +13,7 @@ public partial class MBh4p : MonoBehaviour {
     /// </summary>
     public void jawabP4()
     {
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // This is plain string equality, so "471" and " 471" do not match. jbenar must hold
         // exactly the same text as the matching choice, and tmyjP4 must already hold the picked
         // choice's text when this runs.
@@ -21,10 +22,10 @@ public partial class MBh4p : MonoBehaviour {
             // The point is added before any coroutine starts, so the score changes at once while
             // the next problem appears only after the delay.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // ws is only read in this method, never changed, so the problem that follows depends
             // on ws already holding the wanted index. A value with no matching test starts no
             // coroutine; the point and the animation still happen and the current problem stays.
-            if(ws==0){StartCoroutine(s0());}
             if(ws==0){StartCoroutine(s0());}
             if(ws==1){StartCoroutine(s1());}
             if(ws==2){StartCoroutine(s2());}
@@ -91,6 +92,7 @@ public partial class MBh4p : MonoBehaviour {
             if(ws==63){StartCoroutine(s63());}
             if(ws==64){StartCoroutine(s64());}
             if(ws==65){StartCoroutine(s65());}
+            if(ws==66){StartCoroutine(s66());}
             if(ws==67){StartCoroutine(s67());}
             if(ws==68){StartCoroutine(s68());}
             if(ws==69){StartCoroutine(s69());}
@@ -190,6 +192,7 @@ public partial class MBh4p : MonoBehaviour {
             if(ws==163){StartCoroutine(s163());}
             if(ws==164){StartCoroutine(s164());}
             if(ws==165){StartCoroutine(s165());}
+            if(ws==166){StartCoroutine(s166());}
             if(ws==167){StartCoroutine(s167());}
             if(ws==168){StartCoroutine(s168());}
             if(ws==169){StartCoroutine(s169());}
@@ -289,6 +292,7 @@ public partial class MBh4p : MonoBehaviour {
             if(ws==263){StartCoroutine(s263());}
             if(ws==264){StartCoroutine(s264());}
             if(ws==265){StartCoroutine(s265());}
+            if(ws==266){StartCoroutine(s266());}
             if(ws==267){StartCoroutine(s267());}
             if(ws==268){StartCoroutine(s268());}
             if(ws==269){StartCoroutine(s269());}
@@ -365,8 +369,8 @@ public partial class MBh4p : MonoBehaviour {
 
         // The 0.6 second wait lets the animation play before the texts change. WaitForSeconds
         // counts scaled time, so with Time.timeScale at 0 the next problem never appears. During
-        // the wait jbenar still holds the previous answer, so another matching pick scores again
-        // and schedules one more coroutine.
+        // the wait jbenar still holds the previous answer, but another matching pick neither
+        // scores again nor schedules one more coroutine.
         yield return new WaitForSeconds(0.6f);
 
         // Each run of five coroutines shows the same problem; only the wrong choices and the slot
