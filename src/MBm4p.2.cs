@@ -6,6 +6,7 @@ using UnityEngine.SceneManagement;
 public partial class MBm4p : MonoBehaviour {
 
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// The match is an exact, case-sensitive string comparison of the two texts. Extra spaces,
 		// a different case or a trailing newline in either one counts as a wrong answer and takes
 		// a point away.
@@ -13,6 +14,7 @@ public partial class MBm4p : MonoBehaviour {
 			// The point is added before the sequence coroutine starts and before the animation
 			// plays. Anything those read from the score already sees the new total.
 			theScoreBro4.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each branch below starts the sequence coroutine whose number equals ws. Valid values
 			// run from 0 to 324. Because every check is a separate if rather than an else-if, all
 			// of them are tested on each right answer, but at most one can match.
@@ -211,11 +213,11 @@ public partial class MBm4p : MonoBehaviour {
 			if (ws == 64) {
 				StartCoroutine (s64 ());
 			}
-			// No branch exists for 66, 166 or 266, so the numbering jumps from 65 to 67 here. With
-			// any of those values, a right answer still adds the point and plays the animation,
-			// but no sequence starts.
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -511,10 +513,11 @@ public partial class MBm4p : MonoBehaviour {
 			if (ws == 164) {
 				StartCoroutine (s164 ());
 			}
-			// The numbering jumps from 165 to 167 here. When ws is 166, no sequence runs, but the
-			// point and the animation still happen.
 			if (ws == 165) {
 				StartCoroutine (s165 ());
+			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
 			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
@@ -810,10 +813,11 @@ public partial class MBm4p : MonoBehaviour {
 			if (ws == 264) {
 				StartCoroutine (s264 ());
 			}
-			// The numbering jumps from 265 to 267 here. When ws is 266, no sequence runs, but the
-			// point and the animation still happen.
 			if (ws == 265) {
 				StartCoroutine (s265 ());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
@@ -986,13 +990,12 @@ public partial class MBm4p : MonoBehaviour {
 			if (ws == 323) {
 				StartCoroutine (s323 ());
 			}
-			// This is the highest value that gets a sequence. When ws is above 324, below 0, or
-			// one of the skipped numbers, a right answer only adds the point and plays the
-			// animation.
+			// This is the highest value that gets a sequence. When ws is above 324 or below 0, a
+			// right answer only adds the point and plays the animation.
 			if (ws == 324) {
 				StartCoroutine (s324 ());
 			}
-			// The animation plays on every right answer, whether or not a sequence started.
+			// The animation plays on every scored right answer, whether or not a sequence started.
 			// StartCoroutine runs the chosen sequence until its first yield and then returns, so
 			// the animation starts alongside the sequence rather than after it.
 			animasi.Play ();
