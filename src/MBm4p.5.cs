@@ -11,18 +11,17 @@ public partial class MBm4p : MonoBehaviour {
 	/// one point and leaves the current problem on screen.
 	/// </summary>
 	public void jawabP4 () {	
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// jbenar is not replaced until 0.6 seconds after a right answer. Another tap in that
-		// window is checked against the old answer, so it scores again and starts one more
+		// window is checked against the old answer; if it matches, it scores nothing and starts no
 		// coroutine.
 		if (jbenar.text==tmyjP4.text) {
 			// The score goes up before the coroutine is started, so the point appears at once
 			// while the new problem shows up later.
 			theScoreBro4.tambahP4(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks which preset problem comes next. Each value starts at most the one
 			// coroutine with the same number.
-			if (ws==0) {
-				StartCoroutine(s0());
-			}
 			if (ws==0) {
 				StartCoroutine(s0());
 			}
@@ -226,7 +225,9 @@ public partial class MBm4p : MonoBehaviour {
 			if (ws==65) {
 				StartCoroutine(s65());
 			}
-			
+			if (ws==66) {
+				StartCoroutine(s66());
+			}
 			if (ws==67) {
 				StartCoroutine(s67());
 			}
@@ -524,7 +525,9 @@ public partial class MBm4p : MonoBehaviour {
 			if (ws==165) {
 				StartCoroutine(s165());
 			}
-
+			if (ws==166) {
+				StartCoroutine(s166());
+			}
 			if (ws==167) {
 				StartCoroutine(s167());
 			}
@@ -822,7 +825,9 @@ public partial class MBm4p : MonoBehaviour {
 			if (ws==265) {
 				StartCoroutine(s265());
 			}
-
+			if (ws==266) {
+				StartCoroutine(s266());
+			}
 			if (ws==267) {
 				StartCoroutine(s267());
 			}
