@@ -9,6 +9,7 @@ public partial class MXBe4p : MonoBehaviour {
 	/// with no coroutine and no animation.
 	/// </summary>
 	public void jawab(){
+	if (jbenar.text == "" && tmyj.text == kunciLama) return;
 	// This is plain string equality on the two labels. It is case-sensitive and counts every
 	// character, so "Paris" and "paris " do not match. Two empty labels do count as a match and
 	// award the point.
@@ -16,6 +17,7 @@ public partial class MXBe4p : MonoBehaviour {
 				// The point is added before any coroutine starts. Every started coroutine
 				// therefore begins with the score already raised.
 				theScoreBro4.tambah (1);
+				kunciLama = jbenar.text; jbenar.text = "";
 				// Each test is a separate if, not an else-if chain. ws holds a single value, so at
 				// most one coroutine starts per call. Out-of-range values start none: anything
 				// below 0 or above 324 falls through every test.
@@ -214,11 +216,11 @@ public partial class MXBe4p : MonoBehaviour {
 				if (ws == 64) {
 						StartCoroutine (s64 ());
 				}
-				// The values 66, 166 and 266 have no branch here. A correct answer on one of those
-				// indices still scores and plays the animation but starts no coroutine. To give
-				// one of them an effect, add a branch here for it.
 				if (ws == 65) {
 						StartCoroutine (s65 ());
+				}
+				if (ws == 66) {
+						StartCoroutine (s66 ());
 				}
 				// Every case passes the same ws value to the coroutine with the matching suffix.
 				// To add a question, add both a new sN coroutine and a branch here for it.
@@ -519,6 +521,9 @@ public partial class MXBe4p : MonoBehaviour {
 				if (ws == 165) {
 					StartCoroutine (s165 ());
 				}
+				if (ws == 166) {
+					StartCoroutine (s166 ());
+				}
 				if (ws == 167) {
 					StartCoroutine (s167 ());
 				}
@@ -815,6 +820,9 @@ public partial class MXBe4p : MonoBehaviour {
 				}
 				if (ws == 265) {
 					StartCoroutine (s265 ());
+				}
+				if (ws == 266) {
+					StartCoroutine (s266 ());
 				}
 				if (ws == 267) {
 					StartCoroutine (s267 ());
