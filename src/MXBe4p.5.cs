@@ -11,18 +11,17 @@ public partial class MXBe4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP4(){
 		
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is plain string equality, so the two texts must match character for character; "1"
 		// and " 1" count as different. jbenar is written only by the question coroutines below.
 		if (jbenar.text == tmyjP4.text) {
 			// The score changes at once. The question text keeps showing the old sum for another
 			// 0.6 seconds, until the started coroutine finishes its wait.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			} 
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
 
 			// These are separate ifs rather than else-if chains. Each branch from here on matches
 			// only its own value of ws. This method reads ws but never changes it, so whatever
@@ -231,6 +230,8 @@ public partial class MXBe4p : MonoBehaviour {
 				StartCoroutine (s64 ());
 			}if (ws == 65) {
 				StartCoroutine (s65 ());
+			}if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 
 			if (ws == 67) {
@@ -463,6 +464,8 @@ public partial class MXBe4p : MonoBehaviour {
 				StartCoroutine (s164 ());
 			}if (ws == 165) {
 				StartCoroutine (s165 ());
+			}if (ws == 166) {
+				StartCoroutine (s166 ());
 			}
 
 			if (ws == 167) {
@@ -695,6 +698,8 @@ public partial class MXBe4p : MonoBehaviour {
 				StartCoroutine (s264 ());
 			}if (ws == 265) {
 				StartCoroutine (s265 ());
+			}if (ws == 266) {
+				StartCoroutine (s266 ());
 			}
 
 			if (ws == 267) {
