@@ -8,13 +8,14 @@ public partial class MXBm4p : MonoBehaviour
     /// <summary>
     /// Called when the player submits an answer. A match adds 1 to the score, starts the follow-up
     /// sequence for question number ws and plays the animation. A mismatch subtracts 1 and does
-    /// nothing else. Nothing here stops repeated calls, so each press changes the score again and
-    /// may start another copy of the same sequence.
+    /// nothing else. Repeated matches within 0.6 s are ignored, so they neither change the score
+    /// again nor start another copy of the same sequence.
     /// </summary>
     public void jawab()
     {
      
      
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is an exact string comparison: case, spaces and trailing line breaks all count. For
         // example, "Paris" and "paris " do not match and are scored as wrong. Two empty texts
         // match and are scored as right.
@@ -24,6 +25,7 @@ public partial class MXBm4p : MonoBehaviour
                 // The score is raised before any sequence starts. A sequence that reads the score
                 // on its first frame therefore already sees the new value.
                 theScoreBro4.tambah(1);
+                kunciLama = jbenar.text; jbenar.text = "";
      // Each test is a separate if rather than an else-if chain, so every test below is checked
      // against ws as it stands at that moment. StartCoroutine runs a coroutine's body at once, up
      // to its first yield. If a sequence changes ws before its first yield, a later test here can
@@ -226,10 +228,12 @@ public partial class MXBm4p : MonoBehaviour
         if( ws == 64){
 
         StartCoroutine(s64());}
-        // The branch after this one tests 67, so 66 starts nothing.
         if( ws == 65){
 
         StartCoroutine(s65());}
+        if( ws == 66){
+
+        StartCoroutine(s66());}
         if( ws == 67){
 
         StartCoroutine(s67());}
@@ -524,10 +528,12 @@ public partial class MXBm4p : MonoBehaviour
         if( ws == 164){
 
         StartCoroutine(s164());}
-        // The branch after this one tests 167, so 166 starts nothing.
         if( ws == 165){
 
         StartCoroutine(s165());}
+        if( ws == 166){
+
+        StartCoroutine(s166());}
         if( ws == 167){
 
         StartCoroutine(s167());}
@@ -822,10 +828,12 @@ public partial class MXBm4p : MonoBehaviour
         if( ws == 264){
 
         StartCoroutine(s264());}
-        // The branch after this one tests 267, so 266 starts nothing.
         if( ws == 265){
 
         StartCoroutine(s265());}
+        if( ws == 266){
+
+        StartCoroutine(s266());}
         if( ws == 267){
 
         StartCoroutine(s267());}
@@ -1003,7 +1011,7 @@ public partial class MXBm4p : MonoBehaviour
         StartCoroutine(s324());}
 
             // This plays after the sequence has started, not after it finishes, because
-            // StartCoroutine returns at the sequence's first yield. It plays for every right
+            // StartCoroutine returns at the sequence's first yield. It plays for every scored right
             // answer, whether or not ws matched a branch. Calling Play while the animation is
             // already running restarts it.
             animasi.Play();
