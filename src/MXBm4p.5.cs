@@ -12,17 +12,16 @@ public partial class MXBm4p : MonoBehaviour {
 	/// exactly the same text as jbenar, so "11" and " 11" differ.
 	/// </summary>
 	public void jawabP4(){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// The comparison reads jbenar before any coroutine runs, so it is always checked against
 		// the problem now on screen, not the one queued below.
 		if (jbenar.text == tmyjP4.text) {
 		// The score is raised at once, before the 0.6 second pause, so the new total shows while
 		// the old problem is still visible.
 		theScoreBro4.tambahP4(1);
+		kunciLama = jbenar.text; jbenar.text = "";
 		// ws picks which problem comes next. This method only reads ws and never changes it, so
 		// the value must be set elsewhere before the next answer.
-		if (ws == 0) {
-			StartCoroutine ("s0");
-		}
 		if (ws == 0) {
 			StartCoroutine ("s0");
 		}
@@ -223,6 +222,9 @@ public partial class MXBm4p : MonoBehaviour {
 		}
 		if (ws == 65) {
 			StartCoroutine ("s65");
+		}
+		if (ws == 66) {
+			StartCoroutine ("s66");
 		}
 		if (ws == 67) {
 			StartCoroutine ("s67");
@@ -521,6 +523,9 @@ public partial class MXBm4p : MonoBehaviour {
 		if (ws == 165) {
 			StartCoroutine ("s165");
 		}
+		if (ws == 166) {
+			StartCoroutine ("s166");
+		}
 		if (ws == 167) {
 			StartCoroutine ("s167");
 		}
@@ -817,6 +822,9 @@ public partial class MXBm4p : MonoBehaviour {
 		}
 		if (ws == 265) {
 			StartCoroutine ("s265");
+		}
+		if (ws == 266) {
+			StartCoroutine ("s266");
 		}
 		if (ws == 267) {
 			StartCoroutine ("s267");
