@@ -11,6 +11,9 @@ public class MXe2p: MonoBehaviour
 	/// is overwritten in Start before it is read.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	/// <summary>
 	/// Played at the end of jawab and jawabP2 on a correct answer. It starts at once, while the new
 	/// question is still held back by its 0.6 second wait.
@@ -1681,17 +1684,20 @@ public class MXe2p: MonoBehaviour
 
 	public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is exact string equality. The sets write every answer as a bare numeral, so "10"
 		// matches only "10". Any other text, even with extra spacing, counts as wrong. While a new
 		// question waits out its 0.6 seconds, jbenar still holds the previous answer, so another
-		// matching answer in that window also counts as correct.
+		// matching answer in that window also counts as correct, but it scores nothing.
 		if (jbenar.text == tmyj.text)
 		{
 			// The point is added before the next question is loaded, so the score changes at once
 			// and the question changes 0.6 seconds later.
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Same dispatch as in Start, but keyed on the ws drawn in the last Update rather than
-			// a fresh draw. Only one branch matches, so one coroutine starts per correct answer.
+			// a fresh draw. Only one branch matches, so one coroutine starts per scored correct
+			// answer.
 			if (ws == 0)
 			{
 				StartCoroutine(s0());
@@ -3331,6 +3337,7 @@ public class MXe2p: MonoBehaviour
 	
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Player two is judged against the same jbenar as player one. A correct answer from either
 		// player replaces the question for both screens.
 		if (jbenar.text == tmyjP2.text)
@@ -3338,6 +3345,7 @@ public class MXe2p: MonoBehaviour
 			// Player two's point goes through tambahP2 so the two scores stay separate. The new
 			// question it loads is shared by both players.
 			theScoreBro.tambahP2(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws is the value drawn in the last Update, exactly as in jawab. Both players
 			// therefore draw from the same sequence of sets.
 			if (ws == 0)
@@ -3345,10 +3353,6 @@ public class MXe2p: MonoBehaviour
 				StartCoroutine(s0());
 			}
 
-			if (ws == 0)
-			{
-				StartCoroutine(s0());
-			}
 
 			if (ws == 1)
 			{
@@ -4993,8 +4997,8 @@ public class MXe2p: MonoBehaviour
 	IEnumerator s0()
 	{
 		// The wait lets the animation started by jawab or jawabP2 begin before the question
-		// changes. If two correct answers land within 0.6 seconds, both coroutines run, and the
-		// one that finishes last decides the question on screen.
+		// changes. If two correct answers land within 0.6 seconds, only the first one starts a
+		// coroutine.
 		yield return new WaitForSeconds(0.6f);
 		ts.text = "2-1";
 		jbenar.text = "1";
