@@ -6,16 +6,18 @@ public partial class MXe4p : MonoBehaviour {
 	/// <summary>
 	/// Handles one answer attempt. A correct answer adds a point, starts the reveal coroutine
 	/// chosen by ws and plays animasi. Any other answer takes a point away and starts nothing.
-	/// Nothing here stops repeated calls, so each correct call scores again and starts another
-	/// instance of the same coroutine alongside any still running.
+	/// A correct call within 0.6 s of the last scored one is ignored, so it does not score again or
+	/// start another instance of the same coroutine.
 	/// </summary>
 	public void jawab() {
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// The match is an exact string comparison of the two Text contents: case, spaces and
 		// punctuation must all agree. Two empty labels also count as a match and score a point.
 		if (jbenar.text == tmyj.text) {
 			// The point is added before any coroutine starts. Code in the coroutine's first step
 			// therefore already sees the new score.
 			theScoreBro4.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// These checks are separate ifs, not an else-if chain, so every one is tested on each
 			// correct answer. StartCoroutine runs a coroutine up to its first yield before
 			// returning. If that first step changes ws, a later check in this list can match as
@@ -224,14 +226,11 @@ public partial class MXe4p : MonoBehaviour {
 				StartCoroutine (s64 ());
 			}
 			if (ws == 65) {
-				// No branch exists for ws == 66. For that value a correct answer still scores and
-				// plays animasi, but starts no sequence.
 				StartCoroutine (s65 ());
 			}
-
-
-
-
+			if (ws == 66) {
+				StartCoroutine (s66 ());
+			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
 			}
@@ -542,10 +541,9 @@ public partial class MXe4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
-
-
-			// No branch exists for ws == 166. It behaves like 66: the point and animation happen,
-			// but no sequence starts.
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -848,14 +846,11 @@ public partial class MXe4p : MonoBehaviour {
 				StartCoroutine (s264 ());
 			}
 			if (ws == 265) {
-				// No branch exists for ws == 266. It behaves like 66 and 166: the point and
-				// animation happen, but no sequence starts.
 				StartCoroutine (s265 ());
 			}
-
-
-
-
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -1041,9 +1036,9 @@ public partial class MXe4p : MonoBehaviour {
 
 
 
-			// This runs on every correct answer, whether or not a sequence started. It comes after
-			// StartCoroutine, so each coroutine's first synchronous step has already run when the
-			// animation begins.
+			// This runs on every scored correct answer, whether or not a sequence started. It comes
+			// after StartCoroutine, so each coroutine's first synchronous step has already run when
+			// the animation begins.
 			animasi.Play ();
 
 
