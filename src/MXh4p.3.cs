@@ -7,6 +7,7 @@ public partial class MXh4p : MonoBehaviour {
     /// stored answer data, so the label contents alone decide right or wrong.
     /// </summary>
     public void jawabP2() {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // String equality here is exact and ordinal: case, spaces and punctuation must match
         // character for character. Two empty labels count as equal and take the correct-answer
         // branch.
@@ -14,6 +15,7 @@ public partial class MXh4p : MonoBehaviour {
             // The point is added before any step coroutine starts, so the first frame of a step
             // coroutine already sees the raised score.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // The ws checks are separate ifs, not else-ifs, but each compares against a different
             // constant, so at most one coroutine starts per call. StartCoroutine runs the chosen
             // coroutine at once up to its first yield, before the next check and before the
@@ -70,9 +72,9 @@ public partial class MXh4p : MonoBehaviour {
             if (ws == 49) { StartCoroutine(s49()); }
             if (ws == 50) { StartCoroutine(s50()); }
             if (ws == 51) { StartCoroutine(s51()); }
-            // The branches cover each ws value from 0 to 324 except 66, 166 and 266. A value with
-            // no branch, including a negative one or one above 324, starts no step coroutine, but
-            // the point is still given and the animation still plays.
+            // The branches cover each ws value from 0 to 324. A value with no branch, including a
+            // negative one or one above 324, starts no step coroutine, but the point is still
+            // given and the animation still plays.
             if (ws == 52) { StartCoroutine(s52()); }
             if (ws == 53) { StartCoroutine(s53()); }
             if (ws == 54) { StartCoroutine(s54()); }
@@ -87,6 +89,7 @@ public partial class MXh4p : MonoBehaviour {
             if (ws == 63) { StartCoroutine(s63()); }
             if (ws == 64) { StartCoroutine(s64()); }
             if (ws == 65) { StartCoroutine(s65()); }
+            if (ws == 66) { StartCoroutine(s66()); }
             if (ws == 67) { StartCoroutine(s67()); }
             if (ws == 68) { StartCoroutine(s68()); }
             if (ws == 69) { StartCoroutine(s69()); }
@@ -186,6 +189,7 @@ public partial class MXh4p : MonoBehaviour {
             if (ws == 163) { StartCoroutine(s163()); }
             if (ws == 164) { StartCoroutine(s164()); }
             if (ws == 165) { StartCoroutine(s165()); }
+            if (ws == 166) { StartCoroutine(s166()); }
             if (ws == 167) { StartCoroutine(s167()); }
             if (ws == 168) { StartCoroutine(s168()); }
             if (ws == 169) { StartCoroutine(s169()); }
@@ -285,6 +289,7 @@ public partial class MXh4p : MonoBehaviour {
             if (ws == 263) { StartCoroutine(s263()); }
             if (ws == 264) { StartCoroutine(s264()); }
             if (ws == 265) { StartCoroutine(s265()); }
+            if (ws == 266) { StartCoroutine(s266()); }
             if (ws == 267) { StartCoroutine(s267()); }
             if (ws == 268) { StartCoroutine(s268()); }
             if (ws == 269) { StartCoroutine(s269()); }
@@ -345,7 +350,7 @@ public partial class MXh4p : MonoBehaviour {
             if (ws == 324) { StartCoroutine(s324()); }
             // This runs after the step coroutine has begun, so anything that coroutine changes
             // before its first yield is already in place when the animation starts. It plays on
-            // every correct answer, whatever the value of ws.
+            // every correct answer that scores, whatever the value of ws.
             animasi.Play();
         } else {
             // A wrong answer only lowers the score. No step coroutine starts and no animation
