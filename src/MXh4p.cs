@@ -43,6 +43,9 @@ public partial class MXh4p : MonoBehaviour
     /// it against the values 0 to 324.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
 
     public Animation animasi;
 
@@ -412,6 +415,11 @@ public partial class MXh4p : MonoBehaviour
         if (ws == 65)
         {
             StartCoroutine(s65());
+        }
+
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
         }
 
         if (ws == 67)
@@ -909,6 +917,11 @@ public partial class MXh4p : MonoBehaviour
             StartCoroutine(s165());
         }
 
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
+
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1402,6 +1415,11 @@ public partial class MXh4p : MonoBehaviour
         if (ws == 265)
         {
             StartCoroutine(s265());
+        }
+
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
         }
 
         if (ws == 267)
