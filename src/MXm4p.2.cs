@@ -7,10 +7,10 @@ public partial class MXm4p : MonoBehaviour {
 	/// <summary>
 	/// Runs on each answer press. The check is plain string equality of the two texts, so it is
 	/// exact and case-sensitive, and a stray space or line break in either text counts as a wrong
-	/// answer. The point is added before any follow-up routine starts. Nothing here stops a second
-	/// press from adding another point or starting the same routine again.
+	/// answer. The point is added before any follow-up routine starts. Until the next question, kunciLama
+	/// stops a second press from adding another point or starting the same routine again.
 	/// </summary>
-	public void jawab(){ if(jbenar.text == tmyj.text){theScoreBro4.tambah(1);
+	public void jawab(){ if (jbenar.text == "" && tmyj.text == kunciLama) return; if(jbenar.text == tmyj.text){theScoreBro4.tambah(1); kunciLama = jbenar.text; jbenar.text = "";
 			// Picks the follow-up routine by the current question number ws: value n starts sn.
 			// The tests are separate ifs, not an else-if chain, so every test is evaluated on each
 			// correct answer. Since ws is read once per test and nothing in between changes it, at
@@ -82,10 +82,10 @@ public partial class MXm4p : MonoBehaviour {
 			if (ws == 63){StartCoroutine(s63());}
 			if (ws == 64){StartCoroutine(s64());}
 			if (ws == 65){StartCoroutine(s65());}
-			// The list skips 66, 166 and 266. For those values, and for any ws below 0 or above
-			// 324, a correct answer still adds the point and plays the animation, but starts no
-			// follow-up routine. Adding a routine for a new number means adding a matching line
-			// here.
+			if (ws == 66){StartCoroutine(s66());}
+			// For any ws below 0 or above 324, a correct answer still adds the point and plays
+			// the animation, but starts no follow-up routine. Adding a routine for a new number
+			// means adding a matching line here.
 			if (ws == 67){StartCoroutine(s67());}
 			if (ws == 68){StartCoroutine(s68());}
 			if (ws == 69){StartCoroutine(s69());}
@@ -185,6 +185,7 @@ public partial class MXm4p : MonoBehaviour {
 			if (ws == 163){StartCoroutine(s163());}
 			if (ws == 164){StartCoroutine(s164());}
 			if (ws == 165){StartCoroutine(s165());}
+			if (ws == 166){StartCoroutine(s166());}
 			if (ws == 167){StartCoroutine(s167());}
 			if (ws == 168){StartCoroutine(s168());}
 			if (ws == 169){StartCoroutine(s169());}
@@ -284,6 +285,7 @@ public partial class MXm4p : MonoBehaviour {
 			if (ws == 263){StartCoroutine(s263());}
 			if (ws == 264){StartCoroutine(s264());}
 			if (ws == 265){StartCoroutine(s265());}
+			if (ws == 266){StartCoroutine(s266());}
 			if (ws == 267){StartCoroutine(s267());}
 			if (ws == 268){StartCoroutine(s268());}
 			if (ws == 269){StartCoroutine(s269());}
@@ -344,8 +346,8 @@ public partial class MXm4p : MonoBehaviour {
 			if (ws == 324){StartCoroutine(s324());}
 			// StartCoroutine only runs each routine up to its first yield and then returns, so the
 			// animation starts in the same frame. It runs alongside the follow-up routine rather
-			// than after it. The animation plays on every correct answer, whatever the value of
-			// ws.
+			// than after it. The animation plays on every scored correct answer, whatever the
+			// value of ws.
 			animasi.Play();
 	} else {
 		// A wrong answer only removes one point. It starts no routine and plays no animation, so
