@@ -10,6 +10,7 @@ public partial class MXm4p : MonoBehaviour {
 	/// question shown next depends on whatever value ws holds when this runs.
 	/// </summary>
 	public void jawabP4(){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// The match is an ordinal string comparison of the two labels' text, not a numeric one.
 		// The correct answer and the choices must therefore be written in the same form, such as
 		// "11", for a correct pick to score.
@@ -18,12 +19,10 @@ public partial class MXm4p : MonoBehaviour {
 			// even if the object is disabled during the 0.6 second wait and the coroutine never
 			// finishes.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each ws value has its own if, not an else-if chain, so every test runs on every
 			// call. The starts do not stop each other, and any ws value with no matching branch
 			// starts no coroutine at all. The score and the animation still happen in that case.
-			if(ws==0){
-				StartCoroutine (s0 ());
-			}
 			if(ws==0){
 				StartCoroutine (s0 ());
 			}
@@ -221,6 +220,9 @@ public partial class MXm4p : MonoBehaviour {
 			}
 			if(ws==65){
 				StartCoroutine (s65 ());
+			}
+			if(ws==66){
+				StartCoroutine (s66 ());
 			}
 			if(ws==67){
 				StartCoroutine (s67 ());
@@ -519,6 +521,9 @@ public partial class MXm4p : MonoBehaviour {
 			if(ws==165){
 				StartCoroutine (s165 ());
 			}
+			if(ws==166){
+				StartCoroutine (s166 ());
+			}
 			if(ws==167){
 				StartCoroutine (s167 ());
 			}
@@ -815,6 +820,9 @@ public partial class MXm4p : MonoBehaviour {
 			}
 			if(ws==265){
 				StartCoroutine (s265 ());
+			}
+			if(ws==266){
+				StartCoroutine (s266 ());
 			}
 			if(ws==267){
 				StartCoroutine (s267 ());
