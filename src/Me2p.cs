@@ -14,7 +14,8 @@ public class Me2p : MonoBehaviour
 {
     /// <summary>
     /// Receives every score change. Player one goes through tambah and minus, player two through
-    /// tambahP2 and minusP2, and each call passes 1, so one answer moves a score by one point.
+    /// tambahP2 and minusP2, and each call passes 1, so one scored answer moves a score by one
+    /// point.
     /// </summary>
     public ScoreBro theScoreBro;
     /// <summary>
@@ -47,10 +48,13 @@ public class Me2p : MonoBehaviour
     /// the next Update.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     /// <summary>
-    /// Played on every correct answer from either player, right after the next set is scheduled.
-    /// The new question only appears after the 0.6 s wait, so the animation starts while the
-    /// answered question is still shown.
+    /// Played on every scored correct answer from either player, right after the next set is
+    /// scheduled. The new question only appears after the 0.6 s wait, so the animation starts
+    /// while the answered question is still shown.
     /// </summary>
     public Animation animasi;
 
@@ -1406,14 +1410,16 @@ public class Me2p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // Until a scheduled set finishes its 0.6 s wait, jbenar still holds the answer just given.
-        // Another matching answer in that window therefore scores again and schedules one more
-        // coroutine. The coroutine that finishes last decides the question left on screen.
+        // Another matching answer in that window is therefore still correct, but it neither
+        // scores nor schedules one more coroutine.
         if (jbenar.text == tmyj.text)
         {
             // The score changes before the coroutine starts. The order does not affect the texts,
             // because every s coroutine yields before it writes anything.
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Same dispatch as in Start, but on the ws of the latest frame. Only one branch
             // matches for a ws from 0 to 324.
             if (ws == 0)
@@ -2733,6 +2739,7 @@ public class Me2p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // Player two is checked against jbenar directly, while player two's visible texts only
         // catch up in the next Update. For up to one frame after a new set is written, player two
         // can see the previous question while jbenar already holds the new answer.
@@ -2740,10 +2747,7 @@ public class Me2p : MonoBehaviour
         {
             // Only player two's score changes here; player one's score is untouched.
             theScoreBro.tambahP2(1);
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
+            kunciLama = jbenar.text; jbenar.text = "";
             if (ws == 0)
             {
                 StartCoroutine(s0());
