@@ -10,6 +10,7 @@ public partial class Mh4p : MonoBehaviour
 	/// </summary>
 	public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// String == compares the text contents exactly, so case, spacing and any trailing
 		// whitespace in either Text must match. If either Text reference is unassigned, this line
 		// throws before the score is touched.
@@ -18,6 +19,7 @@ public partial class Mh4p : MonoBehaviour
 			// The point is added before the follow-up coroutine starts, so any code in that
 			// coroutine already sees the raised score.
 			theScoreBro4.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws selects which follow-up coroutine runs for the current question. Every branch
 			// compares ws with a different constant, so at most one coroutine starts per call.
 			// Changing ws while a coroutine is running does not stop it; coroutines started here
@@ -288,6 +290,10 @@ public partial class Mh4p : MonoBehaviour
 			if (ws == 65)
 			{
 				StartCoroutine(s65());
+			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
 			}
 			if (ws == 67)
 			{
@@ -685,6 +691,10 @@ public partial class Mh4p : MonoBehaviour
 			{
 				StartCoroutine(s165());
 			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
 			if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -1081,6 +1091,10 @@ public partial class Mh4p : MonoBehaviour
 			{
 				StartCoroutine(s265());
 			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
+			}
 			if (ws == 267)
 			{
 				StartCoroutine(s267());
@@ -1313,7 +1327,7 @@ public partial class Mh4p : MonoBehaviour
 			{
 				StartCoroutine(s324());
 			}
-			// The animation plays on every correct answer, after the follow-up coroutine has
+			// The animation plays on every accepted answer, after the follow-up coroutine has
 			// already run up to its first yield. It plays even when no branch above matched ws.
 			animasi.Play();
 		}
