@@ -6,6 +6,7 @@ public partial class PBe4p : MonoBehaviour
 {
 	public void jawab (){
 
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// The answer check is an exact, case-sensitive string comparison of the two Text contents.
 		// Trailing spaces, different letter case or a line break on one side make it count as
 		// wrong, so both texts need to be written in the same form. Two empty texts compare equal
@@ -15,6 +16,7 @@ public partial class PBe4p : MonoBehaviour
 			// The point is added before any follow-up sequence starts. Code inside a coroutine
 			// that runs before its first yield therefore already sees the raised score.
 			theScoreBro4.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Picks the follow-up sequence for the current question number held in ws. Each test
 			// is separate rather than an else-if chain, but ws holds one value, so at most one
@@ -223,7 +225,9 @@ public partial class PBe4p : MonoBehaviour
 			if (ws == 65) {
 				StartCoroutine (s65());
 			}
-			// ws 66 is not in the list, so this test follows straight on from 65.
+			if (ws == 66) {
+				StartCoroutine (s66());
+			}
 			if (ws == 67) {
 				StartCoroutine (s67());
 			}
@@ -531,8 +535,9 @@ public partial class PBe4p : MonoBehaviour
 			if (ws == 165) {
 				StartCoroutine (s165());
 			}
-
-			// ws 166 is not in the list, so this test follows straight on from 165.
+			if (ws == 166) {
+				StartCoroutine (s166());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167());
 			}
@@ -840,7 +845,9 @@ public partial class PBe4p : MonoBehaviour
 			if (ws == 265) {
 				StartCoroutine (s265());
 			}
-			// ws 266 is not in the list, so this test follows straight on from 265.
+			if (ws == 266) {
+				StartCoroutine (s266());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267());
 			}
@@ -1022,9 +1029,9 @@ public partial class PBe4p : MonoBehaviour
 				StartCoroutine (s324());
 			}
 
-			// Played on every right answer, whether or not a sequence was started for ws. It runs
-			// after the chosen coroutine has reached its first yield, so anything that coroutine
-			// sets up before yielding is in place when the animation starts.
+			// Played on every scored right answer, whether or not a sequence was started for ws. It
+			// runs after the chosen coroutine has reached its first yield, so anything that
+			// coroutine sets up before yielding is in place when the animation starts.
 			animasi.Play ();
 
 		} else {
