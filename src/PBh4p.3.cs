@@ -7,11 +7,12 @@ public partial class PBh4p : MonoBehaviour {
 	/// <summary>
 	/// Handles player two's answer. The text of tmyjP2 is compared with jbenar, and the result
 	/// either scores a point and starts the follow-up sequence for the current question, or takes a
-	/// point away. Nothing here stops a repeat call, so each call scores again.
+	/// point away. A repeat right call within 0.6 s is ignored, but each wrong call scores again.
 	/// </summary>
 	public void jawabP2(){
 	
 	
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This is C# string equality, which is ordinal and exact. Case, spaces and invisible
 		// characters must match, so "Paris" and "paris " count as a wrong answer. Two empty texts
 		// count as equal.
@@ -20,15 +21,15 @@ public partial class PBh4p : MonoBehaviour {
 			// The point is added before any sequence starts, so the score is already updated when
 			// the first step of that sequence runs.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 		
 			// Each test below stands alone rather than being an else-if, and ws is read again at
 			// every test. StartCoroutine runs the sequence at once up to its first yield. If a
 			// sequence changes ws before yielding, a later test in this list could start a second
-			// sequence in the same call. Only values 0 to 324 have a test. The values 66, 166 and
-			// 266 have no test, and neither do negative values or values above 324. For any of
-			// these, no sequence starts, but the point is still added and the animation still
-			// plays.
+			// sequence in the same call. Only values 0 to 324 have a test. Negative values and
+			// values above 324 have no test. For any of these, no sequence starts, but the point
+			// is still added and the animation still plays.
 			if (ws == 0 ) {
 				StartCoroutine (s0 ());
 			}
@@ -227,8 +228,9 @@ public partial class PBh4p : MonoBehaviour {
 			if(ws == 65){
 					StartCoroutine (s65 ());
 			}
-			// There is no test for 66 between the test for 65 and this one, so ws == 66 starts
-			// nothing.
+			if(ws == 66){
+					StartCoroutine (s66 ());
+			}
 			if(ws == 67){
 					StartCoroutine (s67 ());
 			}
@@ -526,8 +528,9 @@ public partial class PBh4p : MonoBehaviour {
 			if(ws == 165){
 					StartCoroutine (s165 ());
 			}
-			// There is no test for 166 between the test for 165 and this one, so ws == 166 starts
-			// nothing.
+			if(ws == 166){
+					StartCoroutine (s166 ());
+			}
 			if(ws == 167){
 					StartCoroutine (s167 ());
 			}
@@ -825,8 +828,9 @@ public partial class PBh4p : MonoBehaviour {
 			if(ws == 265){
 					StartCoroutine (s265 ());
 			}
-			// There is no test for 266 between the test for 265 and this one, so ws == 266 starts
-			// nothing.
+			if(ws == 266){
+					StartCoroutine (s266 ());
+			}
 			if(ws == 267){
 					StartCoroutine (s267 ());
 			}
@@ -1001,9 +1005,9 @@ public partial class PBh4p : MonoBehaviour {
 			if(ws == 324){
 					StartCoroutine (s324 ());
 			}
-			// This runs after every correct answer, whether or not a sequence matched ws. It runs
-			// in the same frame the sequence was started, so it does not wait for the sequence to
-			// finish.
+			// This runs after every correct answer that scores, whether or not a sequence matched
+			// ws. It runs in the same frame the sequence was started, so it does not wait for the
+			// sequence to finish.
 			animasi.Play ();
 	}else{
 			// A wrong answer always costs exactly one point, including when the answer text is
