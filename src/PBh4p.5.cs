@@ -11,6 +11,7 @@ public partial class PBh4p : MonoBehaviour
 	public void jawabP4()
 
     {
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // This is an exact string comparison, so "471" and " 471" count as different answers. Both
         // texts must be written in the same form.
         if ( jbenar.text == tmyjP4.text)
@@ -18,6 +19,7 @@ public partial class PBh4p : MonoBehaviour
              // The score goes up before the next problem is chosen. On a wrong answer the score
              // goes down by one instead, and the same problem stays on screen.
              theScoreBro4.tambahP4(1);
+             kunciLama = jbenar.text; jbenar.text = "";
              
              
              // ws picks which problem comes next. Each value starts the coroutine with the same
@@ -28,10 +30,6 @@ public partial class PBh4p : MonoBehaviour
                  StartCoroutine(s0());
              }
              
-                 if (ws == 0)
-             {
-                 StartCoroutine(s0());
-             }
               if (ws == 1)
              {
                  StartCoroutine(s1());
@@ -291,6 +289,10 @@ public partial class PBh4p : MonoBehaviour
               if (ws == 65)
              {
                  StartCoroutine(s65());
+             }
+              if (ws == 66)
+             {
+                 StartCoroutine(s66());
              }
               if (ws == 67)
              {
@@ -688,6 +690,10 @@ public partial class PBh4p : MonoBehaviour
              {
                  StartCoroutine(s165());
              }
+             if (ws == 166)
+             {
+                 StartCoroutine(s166());
+             }
              if (ws == 167)
              {
                  StartCoroutine(s167());
@@ -1084,6 +1090,10 @@ public partial class PBh4p : MonoBehaviour
              {
                  StartCoroutine(s265());
              }
+             if (ws == 266)
+             {
+                 StartCoroutine(s266());
+             }
              if (ws == 267)
              {
                  StartCoroutine(s267());
@@ -1350,8 +1360,8 @@ public partial class PBh4p : MonoBehaviour
      {
                   // The wait runs on this MonoBehaviour. If its GameObject is deactivated during
                   // the wait, Unity stops the coroutine and the texts are never replaced. During
-                  // the wait jbenar still holds the old answer, so picking the same choice again
-                  // raises the score again and starts another coroutine.
+                  // the wait jbenar still holds the old answer, but picking the same choice again
+                  // neither raises the score nor starts another coroutine.
                   yield return new WaitForSeconds(0.6f);
                   ts.text = "235+236";
                   // jbenar must hold exactly the same string as one of tj1, tj2 or tj3. Otherwise
