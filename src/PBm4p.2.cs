@@ -6,9 +6,10 @@ public partial class PBm4p : MonoBehaviour {
 	/// <summary>
 	/// Handles one submitted answer. A right answer calls tambah(1), starts at most the one
 	/// numbered routine matching ws, then calls animasi.Play. A wrong answer only calls minus(1).
-	/// Nothing in this method stops a second call on the same question from scoring again.
+	/// kunciLama stops a second call on the same question from scoring again.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This compares string content exactly, ordinal and case sensitive, so a stray space or a
 		// different capital letter turns a right answer into a wrong one. Two empty texts compare
 		// equal and take the right-answer branch.
@@ -16,10 +17,10 @@ public partial class PBm4p : MonoBehaviour {
 			// The point is added before the routine lookup, so it is counted even when no branch
 			// below matches ws.
 			theScoreBro4.tambah(1);
-			// Each value of ws from 0 to 324 has its own branch, except 66, 166 and 266, which
-			// have none. For those values, and for any value outside 0 to 324, the point is still
-			// added and the animation still plays, but no routine starts. A new numbered routine
-			// needs its own branch here.
+			kunciLama = jbenar.text; jbenar.text = "";
+			// Each value of ws from 0 to 324 has its own branch. For any value outside 0 to 324,
+			// the point is still added and the animation still plays, but no routine starts. A new
+			// numbered routine needs its own branch here.
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
@@ -220,6 +221,9 @@ public partial class PBm4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -518,6 +522,9 @@ public partial class PBm4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -814,6 +821,9 @@ public partial class PBm4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine (s265 ());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
