@@ -6,11 +6,12 @@ public partial class PBm4p : MonoBehaviour {
 	/// <summary>
 	/// Called when the player submits an answer. A correct answer adds a point, starts the sequence
 	/// matching the question index ws, then plays animasi. A wrong answer only calls minusP3.
-	/// Nothing here stops repeated calls, so each press scores again and can start another copy of
-	/// the same sequence while an earlier one is still running.
+	/// A correct press within 0.6 s of the last scored one is ignored, so it cannot score again or
+	/// start another copy of the same sequence while an earlier one is still running.
 	/// </summary>
 	public void jawabP3(){
 
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// This is a plain C# string equality on the two labels' current text. It is ordinal, so
 		// case, spaces and line breaks must match exactly. Two empty labels compare equal and
 		// count as a correct answer.
@@ -19,6 +20,7 @@ public partial class PBm4p : MonoBehaviour {
 			// The point is added before any sequence starts. Code in the started coroutine that
 			// reads the score before its first yield already sees the new value.
 			theScoreBro4.tambahP3(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			//soal index 0
 			if(ws == 0){
 				// StartCoroutine runs the iterator up to its first yield immediately, inside this
@@ -27,11 +29,8 @@ public partial class PBm4p : MonoBehaviour {
 				StartCoroutine (s0 ());
 			}
 
-			// Every check below tests the same unchanged ws against a distinct literal. Apart from
-			// index 0, at most one later block can match on a given call.
-			if(ws == 0){
-				StartCoroutine (s0 ());
-			}
+			// Every check below tests the same unchanged ws against a distinct literal. At most one
+			// later block can match on a given call.
 
 			//soal index 1
 			if(ws == 1){
@@ -360,10 +359,14 @@ public partial class PBm4p : MonoBehaviour {
 
 			//soal index 65
 			if(ws == 65){
-				// The checks do not cover every integer in the range. An index that has no
-				// matching block still gets the point and the animation, but no sequence is
-				// started.
+				// An index that has no matching block still gets the point and the animation, but
+				// no sequence is started.
 				StartCoroutine (s65 ());
+			}
+
+			//soal index 66
+			if(ws == 66){
+				StartCoroutine (s66 ());
 			}
 
 			//soal index 67
@@ -861,6 +864,11 @@ public partial class PBm4p : MonoBehaviour {
 				StartCoroutine (s165 ());
 			}
 
+			//soal index 166
+			if(ws == 166){
+				StartCoroutine (s166 ());
+			}
+
 			//soal index 167
 			if(ws == 167){
 				StartCoroutine (s167 ());
@@ -1356,6 +1364,11 @@ public partial class PBm4p : MonoBehaviour {
 				StartCoroutine (s265 ());
 			}
 
+			//soal index 266
+			if(ws == 266){
+				StartCoroutine (s266 ());
+			}
+
 			//soal index 267
 			if(ws == 267){
 				StartCoroutine (s267 ());
@@ -1648,9 +1661,9 @@ public partial class PBm4p : MonoBehaviour {
 				StartCoroutine (s324 ());
 			}
 
-			// The animation plays on every correct answer, whatever ws is, and only after the
-			// sequence for this question has been started. Because it is called on the same frame,
-			// it runs alongside that sequence rather than waiting for it to finish.
+			// The animation plays on every scored correct answer, whatever ws is, and only after
+			// the sequence for this question has been started. Because it is called on the same
+			// frame, it runs alongside that sequence rather than waiting for it to finish.
 			animasi.Play();
 
 
