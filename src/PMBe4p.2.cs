@@ -9,6 +9,7 @@ public partial class PMBe4p : MonoBehaviour {
 	/// left alone.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Plain string equality, so case, spacing and punctuation must match exactly between
 		// jbenar.text and tmyj.text. For example, "Paris" and "paris " count as a wrong answer and
 		// cost a point.
@@ -16,14 +17,15 @@ public partial class PMBe4p : MonoBehaviour {
 			// The point is added before any coroutine starts. Code that a coroutine runs before
 			// its first yield therefore already sees the raised score.
 			theScoreBro4.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// These are separate if statements, not an else-if chain, so every check is evaluated
 			// in turn. Unity runs a started coroutine at once up to its first yield. If that part
 			// changes ws, a later check further down can match and start a second coroutine in the
 			// same call.
 			if (ws == 0) {
-				// Each StartCoroutine call creates a new, independent run. Calling jawab again
-				// while ws is unchanged starts another copy of the same coroutine next to any
-				// still running.
+				// Each StartCoroutine call creates a new, independent run. Calling jawab again with
+				// a right answer within 0.6 s is ignored, so it starts no other copy of the same
+				// coroutine next to one still running.
 				StartCoroutine (s0());
 			}
 			if (ws == 1) {
@@ -220,6 +222,9 @@ public partial class PMBe4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66());
 			}
 			// Further checks continue in ascending order of ws. Any ws value with no matching
 			// check starts no coroutine, but the point is still added and animasi still plays.
@@ -520,6 +525,9 @@ public partial class PMBe4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167());
 			}
@@ -816,6 +824,9 @@ public partial class PMBe4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine (s265());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267());
