@@ -11,20 +11,19 @@ public partial class PMBe4p : MonoBehaviour {
 	/// animation. A wrong pick takes a point away and leaves the question on screen.
 	/// </summary>
 	public void jawabP4 () {
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is an exact, case-sensitive string comparison of two Text labels, not a numeric
 		// one. The correct-answer label must hold exactly the same characters as the picked
 		// choice, so "1" and " 1" do not match.
 		if (jbenar.text == tmyjP4.text) {
 			// The point is added at once, before the new question loads. The new texts are only
-			// written after the 0.6 second wait in the coroutine. Until then jbenar still holds
-			// the old answer, so another matching pick during the pause is scored again.
+			// written after the 0.6 second wait in the coroutine. Until then jbenar still holds the
+			// old answer, but another matching pick during the pause is ignored, not scored again.
 			theScoreBro4.tambahP4(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks which s coroutine loads the next question. The checks are separate ifs, not
 			// else-ifs, so every check whose value equals ws starts its coroutine. If ws matches
 			// none of them, no new question loads, but the point and the animation still happen.
-			if (ws == 0) {
-            StartCoroutine(s0());
-			}
 			if (ws == 0) {
             StartCoroutine(s0());
 			}
@@ -222,6 +221,9 @@ public partial class PMBe4p : MonoBehaviour {
 			}
 			if (ws == 65) {
             StartCoroutine(s65());
+			}
+			if (ws == 66) {
+            StartCoroutine(s66());
 			}
 			if (ws == 67) {
             StartCoroutine(s67());
@@ -520,6 +522,9 @@ public partial class PMBe4p : MonoBehaviour {
 			if (ws == 165) {
             StartCoroutine(s165());
 			}
+			if (ws == 166) {
+            StartCoroutine(s166());
+			}
 			if (ws == 167) {
             StartCoroutine(s167());
 			}
@@ -816,6 +821,9 @@ public partial class PMBe4p : MonoBehaviour {
 			}
 			if (ws == 265) {
             StartCoroutine(s265());
+			}
+			if (ws == 266) {
+            StartCoroutine(s266());
 			}
 			if (ws == 267) {
             StartCoroutine(s267());
