@@ -7,18 +7,20 @@ public partial class PMBh4p : MonoBehaviour {
 	/// <summary>
 	/// Called when the player commits an answer. A match adds one point, starts the follow-up
 	/// coroutine for the current question index ws, then plays the animation. A mismatch only takes
-	/// one point away. Nothing here stops repeated calls, so each call scores again and starts
-	/// another coroutine.
+	/// one point away. A match within 0.6 s of the last scored one is ignored, so it neither scores
+	/// again nor starts another coroutine.
 	/// </summary>
 	public void jawab () {
 
 
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is an exact string equality on the two Text contents: case, spacing and trailing
 		// whitespace all count. Two empty texts count as a match and score a point.
 		if (jbenar.text == tmyj.text) {
 			// The score is raised before any follow-up coroutine starts, so code inside that
 			// coroutine already sees the increased score.
 			theScoreBro4.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// These are separate if statements, not else-if, so every later test is still checked
 			// after one matches. Unity runs a started coroutine at once up to its first yield. If
 			// that part of sN changes ws to another listed value, the coroutine for that value is
@@ -221,9 +223,11 @@ public partial class PMBh4p : MonoBehaviour {
 			if (ws == 65) {
 				StartCoroutine(s65());
 			}
-			// There is no test for ws equal to 66, 166 or 266. For those values, and for any ws
-			// below 0 or above 324, no coroutine starts, but the point is still added and the
-			// animation still plays.
+			if (ws == 66) {
+				StartCoroutine(s66());
+			}
+			// For any ws below 0 or above 324, no coroutine starts, but the point is still added
+			// and the animation still plays.
 			if (ws == 67) {
 				StartCoroutine(s67());
 			}
@@ -520,6 +524,9 @@ public partial class PMBh4p : MonoBehaviour {
 			}
 			if (ws == 165) {
 				StartCoroutine(s165());
+			}
+			if (ws == 166) {
+				StartCoroutine(s166());
 			}
 			if (ws == 167) {
 				StartCoroutine(s167());
@@ -818,6 +825,9 @@ public partial class PMBh4p : MonoBehaviour {
 			if (ws == 265) {
 				StartCoroutine(s265());
 			}
+			if (ws == 266) {
+				StartCoroutine(s266());
+			}
 			if (ws == 267) {
 				StartCoroutine(s267());
 			}
@@ -993,7 +1003,7 @@ public partial class PMBh4p : MonoBehaviour {
 				StartCoroutine(s324());
 			}
 
-			// This plays on every correct answer, whether or not a coroutine was started. It runs
+			// This plays on every accepted answer, whether or not a coroutine was started. It runs
 			// after the chosen coroutine has reached its first yield, so anything that coroutine
 			// does before yielding happens before the animation starts.
 			animasi.Play ();
