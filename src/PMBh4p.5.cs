@@ -11,6 +11,7 @@ public partial class PMBh4p : MonoBehaviour {
     /// </summary>
     public void jawabP4()
     {
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // C# string == compares characters ordinally, so both texts must match exactly. "471 " or
         // "0471" does not equal "471" and takes the wrong-answer branch.
         if (jbenar.text == tmyjP4.text)
@@ -18,12 +19,12 @@ public partial class PMBh4p : MonoBehaviour {
             // The score changes at once, while the new sum only appears after the coroutine's
             // pause.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // The value of ws picks which coroutine loads the next screen, one coroutine per
             // value. These are separate if statements, not else-if, so every test is evaluated on
-            // each right answer. If ws matches none of the values, no coroutine starts and the
+            // each accepted answer. If ws matches none of the values, no coroutine starts and the
             // current sum stays on screen while the animation still plays.
             if (ws == 0) { StartCoroutine(s0()); }            
-			if (ws == 0) { StartCoroutine(s0()); }
 			if (ws == 1) { StartCoroutine(s1()); }
 			if (ws == 2) { StartCoroutine(s2()); }
 			if (ws == 3) { StartCoroutine(s3()); }
@@ -89,6 +90,7 @@ public partial class PMBh4p : MonoBehaviour {
 			if (ws == 63) { StartCoroutine(s63()); }
 			if (ws == 64) { StartCoroutine(s64()); }
 			if (ws == 65) { StartCoroutine(s65()); }
+			if (ws == 66) { StartCoroutine(s66()); }
 			if (ws == 67) { StartCoroutine(s67()); }
 			if (ws == 68) { StartCoroutine(s68()); }
 			if (ws == 69) { StartCoroutine(s69()); }
@@ -188,6 +190,7 @@ public partial class PMBh4p : MonoBehaviour {
 			if (ws == 163) { StartCoroutine(s163()); }
 			if (ws == 164) { StartCoroutine(s164()); }
 			if (ws == 165) { StartCoroutine(s165()); }
+			if (ws == 166) { StartCoroutine(s166()); }
 			if (ws == 167) { StartCoroutine(s167()); }
 			if (ws == 168) { StartCoroutine(s168()); }
 			if (ws == 169) { StartCoroutine(s169()); }
@@ -287,6 +290,7 @@ public partial class PMBh4p : MonoBehaviour {
 			if (ws == 263) { StartCoroutine(s263()); }
 			if (ws == 264) { StartCoroutine(s264()); }
 			if (ws == 265) { StartCoroutine(s265()); }
+			if (ws == 266) { StartCoroutine(s266()); }
 			if (ws == 267) { StartCoroutine(s267()); }
 			if (ws == 268) { StartCoroutine(s268()); }
 			if (ws == 269) { StartCoroutine(s269()); }
@@ -348,7 +352,7 @@ public partial class PMBh4p : MonoBehaviour {
 			// This runs in the same frame the coroutine is started. The coroutine's first step is
 			// a 0.6 s wait, so the animation plays that long before the texts change. Until then
 			// ts, jbenar and the choices still hold the old screen, so another matching answer in
-			// that window scores again and starts another coroutine.
+			// that window still matches but is ignored: it scores nothing and starts no coroutine.
 			animasi.Play();
         }
         else
