@@ -10,6 +10,7 @@ public partial class PMBm4p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is a plain string equality on the two Text contents, so it is exact and ordinal.
         // Case, spacing and trailing whitespace must match, so "A " does not equal "A". The branch
         // taken depends only on this comparison.
@@ -18,6 +19,7 @@ public partial class PMBm4p : MonoBehaviour
             // The point is added before any reaction starts, so whatever s0 to s324 read from the
             // score already sees the increased value.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Each value of ws is tested with its own if, not else-if. StartCoroutine runs a
             // coroutine's body up to its first yield at once, inside this call. If that first part
             // changes ws, a later test in this chain can also match and start a second reaction in
@@ -301,9 +303,10 @@ public partial class PMBm4p : MonoBehaviour
             {
                 StartCoroutine(s65());
             }
-
-            // There is no branch for ws equal to 66. With that value, a correct answer still
-            // scores and plays the animation, but no reaction coroutine starts.
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
+            }
             if (ws == 67)
             {
                 StartCoroutine(s67());
@@ -720,9 +723,10 @@ public partial class PMBm4p : MonoBehaviour
             {
                 StartCoroutine(s165());
             }
-
-            // There is no branch for ws equal to 166. As with 66, a correct answer at that value
-            // only scores and plays the animation.
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1139,9 +1143,10 @@ public partial class PMBm4p : MonoBehaviour
             {
                 StartCoroutine(s265());
             }
-
-            // There is no branch for ws equal to 266. A correct answer here starts no coroutine
-            // but still adds the point and plays the animation.
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             if (ws == 267)
             {
                 StartCoroutine(s267());
@@ -1389,7 +1394,7 @@ public partial class PMBm4p : MonoBehaviour
                 StartCoroutine(s324());
             }
             // Play runs after every matching coroutine has started and run to its first yield. It
-            // is reached on every correct answer, whether or not a reaction branch matched.
+            // is reached on every scored correct answer, whether or not a reaction branch matched.
             animasi.Play();
         }
         else
