@@ -5,12 +5,12 @@ public partial class PMXe4p : MonoBehaviour
 {
     /// <summary>
     /// Handles one answer. On a match it adds one point, may start a single follow-up coroutine
-    /// chosen by ws, and plays animasi. On a mismatch it only subtracts one point. Nothing here
-    /// stops a second call before an earlier coroutine ends, so repeated calls can run several
-    /// sequences at once.
+    /// chosen by ws, and plays animasi. On a mismatch it only subtracts one point. A right answer
+    /// within 0.6 s of the last scored one is ignored, so it starts no second sequence.
     /// </summary>
     public void jawab()
     {
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// The check is an exact, ordinal string comparison of the two Text contents. Case, spacing
 		// and trailing whitespace all count, so "A" and "a " do not match. Two empty texts compare
 		// equal and count as a right answer.
@@ -19,6 +19,7 @@ public partial class PMXe4p : MonoBehaviour
 			// The point is added before the sequence starts and the animation plays, so the score
 			// has already changed by the time either of them runs.
 			theScoreBro4.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks at most one sequence, because each test checks a different exact value. The
 			// tests are separate ifs rather than else-ifs, so every comparison runs even after a
 			// match. Only one coroutine starts per call, since ws is not changed inside this
@@ -290,9 +291,12 @@ public partial class PMXe4p : MonoBehaviour
 			{
 				StartCoroutine(s65());
 			}
-			// Values 66, 166 and 266 have no branch. For those values, and for any value below 0
-			// or above 324, a right answer still scores and plays the animation but starts no
-			// sequence.
+			if(ws==66)
+			{
+				StartCoroutine(s66());
+			}
+			// For any value below 0 or above 324, a right answer still scores and plays the
+			// animation but starts no sequence.
 			if(ws==67)
 			{
 				StartCoroutine(s67());
@@ -689,8 +693,10 @@ public partial class PMXe4p : MonoBehaviour
 			{
 				StartCoroutine(s165());
 			}
-			// No branch exists for 166. Adding one means writing a matching s166 coroutine; the
-			// same applies to 66 and 266.
+			if(ws==166)
+			{
+				StartCoroutine(s166());
+			}
 			if(ws==167)
 			{
 				StartCoroutine(s167());
@@ -1087,6 +1093,10 @@ public partial class PMXe4p : MonoBehaviour
 			{
 				StartCoroutine(s265());
 			}
+			if(ws==266)
+			{
+				StartCoroutine(s266());
+			}
 			if(ws==267)
 			{
 				StartCoroutine(s267());
@@ -1321,9 +1331,9 @@ public partial class PMXe4p : MonoBehaviour
 			{
 				StartCoroutine(s324());
 			}
-			// This plays for every right answer, whether or not a sequence started. It is called
-			// after StartCoroutine, so any part of a sequence that runs before its first yield
-			// happens before the animation begins.
+			// This plays for every scored right answer, whether or not a sequence started. It is
+			// called after StartCoroutine, so any part of a sequence that runs before its first
+			// yield happens before the animation begins.
 			animasi.Play();
 		}
 		else
