@@ -12,12 +12,14 @@ public partial class PMXe4p : MonoBehaviour {
 	/// the question shown next depends only on whatever value ws already holds.
 	/// </summary>
 	public void jawabP4(){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// jbenar is read at the moment of the tap. During the 0.6 s pause before the next question
-		// it still holds the previous answer, so another tap with that text in the pause is scored
-		// as correct again.
+		// it still holds the previous answer, so another tap with that text in the pause still
+		// matches, but it is not scored again.
 		if (jbenar.text == tmyjP4.text) {
 			// The point is added at once, before the pause and before the next question appears.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each ws value starts at most the coroutine with the same number. A ws value with no
 			// matching branch starts no coroutine and leaves the current question on screen, but
 			// the score and animation still happen.
@@ -25,9 +27,6 @@ public partial class PMXe4p : MonoBehaviour {
 			StartCoroutine (s0 ());
 		}
 			
-			if (ws == 0) {
-			StartCoroutine (s0 ());
-		}
 			
 			if (ws == 1) {
 			StartCoroutine (s1 ());
@@ -287,6 +286,10 @@ public partial class PMXe4p : MonoBehaviour {
 			
 			if (ws == 65) {
 			StartCoroutine (s65 ());
+		}
+			
+			if (ws == 66) {
+			StartCoroutine (s66 ());
 		}
 			
 			if (ws == 67) {
@@ -685,6 +688,10 @@ public partial class PMXe4p : MonoBehaviour {
 			StartCoroutine (s165 ());
 		}
 			
+			if (ws == 166) {
+			StartCoroutine (s166 ());
+		}
+			
 			if (ws == 167) {
 			StartCoroutine (s167 ());
 		}
@@ -1081,6 +1088,10 @@ public partial class PMXe4p : MonoBehaviour {
 			StartCoroutine (s265 ());
 		}
 			
+			if (ws == 266) {
+			StartCoroutine (s266 ());
+		}
+			
 			if (ws == 267) {
 			StartCoroutine (s267 ());
 		}
@@ -1314,8 +1325,8 @@ public partial class PMXe4p : MonoBehaviour {
 		}
 			
 			
-			// This runs on every correct answer, whatever ws is, and it starts straight away while
-			// the question swap waits 0.6 s.
+			// This runs on every scored correct answer, whatever ws is, and it starts straight away
+			// while the question swap waits 0.6 s.
 			animasi.Play ();
 		} else {
 			// A wrong answer only takes a point away. The question and choices stay as they are,
