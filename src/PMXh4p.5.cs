@@ -12,6 +12,7 @@ public partial class PMXh4p : MonoBehaviour
     /// </summary>
     public void jawabP4()
     {
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // This is an exact, ordinal string comparison, so " 471" or "471 " would not match "471".
         // The texts written into jbenar and the choice labels must be spelled identically for a
         // correct pick to count.
@@ -20,15 +21,12 @@ public partial class PMXh4p : MonoBehaviour
             // The score rises before the next question is queued, so it is already updated when
             // the animation starts.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // ws picks which coroutine fills in the next question. ws is only read here, so
             // whatever sets it decides the order of questions. When no branch matches ws, the
             // score still rises and the animation still plays, but the question texts stay as they
             // are.
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -293,7 +291,10 @@ public partial class PMXh4p : MonoBehaviour
             {
                 StartCoroutine(s65());
             }
-
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
+            }
             if (ws == 67)
             {
                 StartCoroutine(s67());
@@ -691,7 +692,10 @@ public partial class PMXh4p : MonoBehaviour
             {
                 StartCoroutine(s165());
             }
-
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1088,7 +1092,10 @@ public partial class PMXh4p : MonoBehaviour
             {
                 StartCoroutine(s265());
             }
-
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             if (ws == 267)
             {
                 StartCoroutine(s267());
