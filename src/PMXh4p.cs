@@ -35,6 +35,9 @@ public partial class PMXh4p : MonoBehaviour
     /// value lies between 0 and 323 inclusive.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     public Animation animasi;
 
     /// <summary>
@@ -339,6 +342,10 @@ public partial class PMXh4p : MonoBehaviour
         if (ws == 65)
         {
             StartCoroutine(s65());
+        }
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
         }
         if (ws == 67)
         {
@@ -736,6 +743,10 @@ public partial class PMXh4p : MonoBehaviour
         {
             StartCoroutine(s165());
         }
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1131,6 +1142,10 @@ public partial class PMXh4p : MonoBehaviour
         if (ws == 265)
         {
             StartCoroutine(s265());
+        }
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
         }
         if (ws == 267)
         {
