@@ -13,6 +13,7 @@ public partial class PMXm4p : MonoBehaviour {
 	public void jawabP4()
 	{
 		
+			if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 			// Plain string equality on the two Text contents, so the comparison is exact: "11", "
 			// 11" and "011" all count as different. The choices and jbenar must be written in the
 			// same form, as every routine below does.
@@ -22,13 +23,11 @@ public partial class PMXm4p : MonoBehaviour {
 				// stands even if the coroutine never finishes, for example when this object is
 				// disabled during the pause.
 				theScoreBro4.tambahP4 (1);
+				kunciLama = jbenar.text; jbenar.text = "";
 
 		// ws selects which question routine runs next. A value that matches no branch starts no
 		// coroutine, so the old question stays on screen while the score and animation still
 		// change.
-		if (ws == 0) {
-			StartCoroutine(s0());
-		}
 		if (ws == 0) {
 			StartCoroutine(s0());
 		}
@@ -226,6 +225,9 @@ public partial class PMXm4p : MonoBehaviour {
 		}
 		if (ws == 65) {
 			StartCoroutine(s65());
+		}
+		if (ws == 66) {
+			StartCoroutine(s66());
 		}
 		if (ws == 67) {
 			StartCoroutine(s67());
@@ -524,6 +526,9 @@ public partial class PMXm4p : MonoBehaviour {
 		if (ws == 165) {
 			StartCoroutine(s165());
 		}
+		if (ws == 166) {
+			StartCoroutine(s166());
+		}
 		if (ws == 167) {
 			StartCoroutine(s167());
 		}
@@ -820,6 +825,9 @@ public partial class PMXm4p : MonoBehaviour {
 		}
 		if (ws == 265) {
 			StartCoroutine(s265());
+		}
+		if (ws == 266) {
+			StartCoroutine(s266());
 		}
 		if (ws == 267) {
 			StartCoroutine(s267());
