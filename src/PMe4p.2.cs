@@ -9,6 +9,7 @@ public partial class PMe4p : MonoBehaviour {
 	/// the sequences and animasi are left alone.
 	/// </summary>
 	public void jawab () {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // String == compares ordinally and case-sensitively. "Paris" and "paris " (trailing space)
         // do not match and count as wrong. Two empty texts match and count as right.
         if(jbenar.text==tmyj.text)
@@ -16,6 +17,7 @@ public partial class PMe4p : MonoBehaviour {
                // The score is raised before any sequence starts. It rises even when ws selects no
                // branch below.
                theScoreBro4.tambah(1);
+               kunciLama = jbenar.text; jbenar.text = "";
             // These are separate ifs, not else-ifs, so ws is read again at every test. Unity runs
             // a started coroutine at once up to its first yield. If that first stretch changes ws,
             // a later test can also match and start a second sequence in the same call. If ws
@@ -86,9 +88,10 @@ public partial class PMe4p : MonoBehaviour {
             if(ws==63){ StartCoroutine(s63()); }
             if(ws==64){ StartCoroutine(s64()); }
             if(ws==65){ StartCoroutine(s65()); }
-            // No branch exists for every integer in 0..324. A ws with no branch, any negative
-            // value, or anything above 324 starts no sequence. The score still rises and animasi
-            // still plays. Check this list when adding a question number.
+            if(ws==66){ StartCoroutine(s66()); }
+            // A branch exists for every integer in 0..324. Any negative value, or anything above
+            // 324, starts no sequence. The score still rises and animasi still plays. Check this
+            // list when adding a question number.
             if(ws==67){ StartCoroutine(s67()); }
             if(ws==68){ StartCoroutine(s68()); }
             if(ws==69){ StartCoroutine(s69()); }
@@ -188,6 +191,7 @@ public partial class PMe4p : MonoBehaviour {
             if(ws==163){ StartCoroutine(s163()); }
             if(ws==164){ StartCoroutine(s164()); }
             if(ws==165){ StartCoroutine(s165()); }
+            if(ws==166){ StartCoroutine(s166()); }
             if(ws==167){ StartCoroutine(s167()); }
             if(ws==168){ StartCoroutine(s168()); }
             if(ws==169){ StartCoroutine(s169()); }
@@ -287,6 +291,7 @@ public partial class PMe4p : MonoBehaviour {
             if(ws==263){ StartCoroutine(s263()); }
             if(ws==264){ StartCoroutine(s264()); }
             if(ws==265){ StartCoroutine(s265()); }
+            if(ws==266){ StartCoroutine(s266()); }
             if(ws==267){ StartCoroutine(s267()); }
             if(ws==268){ StartCoroutine(s268()); }
             if(ws==269){ StartCoroutine(s269()); }
