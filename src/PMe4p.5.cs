@@ -12,6 +12,7 @@ public partial class PMe4p : MonoBehaviour {
 	/// coroutine that matches ws. A wrong answer changes the score and nothing else.
 	/// </summary>
 	public void jawabP4(){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is a plain string comparison, not a numeric one, so the choice labels and jbenar
 		// must be written in exactly the same form. A label of "03" or " 3" would not match "3".
 		// Both texts are read at the moment of the tap.
@@ -20,6 +21,7 @@ public partial class PMe4p : MonoBehaviour {
 			// The point is added before any coroutine is started, so the score updates at once
 			// while the next question appears only after the coroutine's delay.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 
 
@@ -30,10 +32,6 @@ public partial class PMe4p : MonoBehaviour {
 				StartCoroutine (s0());
 			}
 
-			//2
-			if (ws == 0){
-				StartCoroutine (s0());
-			}
 			// Questions come in groups of five per minuend: ws 0 to 4 show "2-1", ws 5 to 9 show
 			// "3-1", ws 10 to 14 show "4-1", and so on. For example, ws 12 leads to s12, which
 			// shows "4-1" with answer "3".
@@ -253,6 +251,10 @@ public partial class PMe4p : MonoBehaviour {
 
 			if (ws == 65) {
 				StartCoroutine (s65());
+			}
+
+			if (ws == 66) {
+				StartCoroutine (s66());
 			}
 
 			if (ws == 67) {
@@ -571,7 +573,9 @@ public partial class PMe4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165());
 			}
-
+			if (ws == 166) {
+				StartCoroutine (s166());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167());
 			}
@@ -887,6 +891,9 @@ public partial class PMe4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine (s265());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267());
