@@ -10,6 +10,7 @@ public partial class PMm4p : MonoBehaviour
 	/// choices as they are, so the same question can be tried again.
 	/// </summary>
 	public void jawabP4 () {
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is plain string equality, so "11" does not match " 11" or "011". jbenar holds the
 		// right answer written by the last s coroutine, and its text must be spelled exactly like
 		// the choice compared against it.
@@ -17,16 +18,14 @@ public partial class PMm4p : MonoBehaviour
 			// The point is added in this frame, while the next question appears only after the
 			// coroutine's 0.6 second wait.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// ws is only read in this method, never changed, so which question comes next depends
 			// on ws being moved elsewhere. The checks are separate ifs rather than else-if, so
-			// each one is tested on every correct answer. A ws value with no case here starts no
-			// coroutine, but the point is still added and the animation still plays.
+			// each one is tested on every scored correct answer. A ws value with no case here
+			// starts no coroutine, but the point is still added and the animation still plays.
 			if (ws == 0) {
 				StartCoroutine (s0 ());
-			} 
-			if (ws == 0) {
-				StartCoroutine(s0());
 			} 
 			if (ws == 1) {
 				StartCoroutine(s1());
@@ -262,6 +261,10 @@ public partial class PMm4p : MonoBehaviour
 
 			if (ws == 65) {
 				StartCoroutine(s65());
+			} 
+
+			if (ws == 66) {
+				StartCoroutine(s66());
 			} 
 
 			if (ws == 67) {
@@ -620,6 +623,9 @@ public partial class PMm4p : MonoBehaviour
 			if (ws == 165) {
 				StartCoroutine(s165());
 			} 
+			if (ws == 166) {
+				StartCoroutine(s166());
+			} 
 			if (ws == 167) {
 				StartCoroutine(s167());
 			} 
@@ -975,6 +981,10 @@ public partial class PMm4p : MonoBehaviour
 
 			if (ws == 265) {
 				StartCoroutine(s265());
+			} 
+
+			if (ws == 266) {
+				StartCoroutine(s266());
 			} 
 
 			if (ws == 267) {
