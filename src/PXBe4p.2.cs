@@ -11,6 +11,7 @@ public partial class PXBe4p : MonoBehaviour
 	/// </summary>
 	public void jawab()
 	{
+		if (this.jbenar.text == "" && this.tmyj.text == this.kunciLama) return;
 		// This is plain string equality, so it is exact and case-sensitive. Spaces and line breaks
 		// count, so "A" and "A " do not match. Two empty texts compare equal and count as a
 		// correct answer.
@@ -19,6 +20,7 @@ public partial class PXBe4p : MonoBehaviour
 			// The score goes up before any feedback routine starts, so a routine can already read
 			// the raised score.
 			this.theScoreBro4.tambah(1);
+			this.kunciLama = this.jbenar.text; this.jbenar.text = "";
 			// These checks are separate ifs, not an else-if chain, so every comparison runs on
 			// each correct answer. StartCoroutine runs a routine synchronously up to its first
 			// yield. If that part of a routine changes ws, a later check in this list can match
@@ -287,6 +289,10 @@ public partial class PXBe4p : MonoBehaviour
 			if (this.ws == 65)
 			{
 				base.StartCoroutine(this.s65());
+			}
+			if (this.ws == 66)
+			{
+				base.StartCoroutine(this.s66());
 			}
 			if (this.ws == 67)
 			{
@@ -684,6 +690,10 @@ public partial class PXBe4p : MonoBehaviour
 			{
 				base.StartCoroutine(this.s165());
 			}
+			if (this.ws == 166)
+			{
+				base.StartCoroutine(this.s166());
+			}
 			if (this.ws == 167)
 			{
 				base.StartCoroutine(this.s167());
@@ -1079,6 +1089,10 @@ public partial class PXBe4p : MonoBehaviour
 			if (this.ws == 265)
 			{
 				base.StartCoroutine(this.s265());
+			}
+			if (this.ws == 266)
+			{
+				base.StartCoroutine(this.s266());
 			}
 			if (this.ws == 267)
 			{
