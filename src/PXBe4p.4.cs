@@ -6,10 +6,11 @@ public partial class PXBe4p : MonoBehaviour
     /// <summary>
     /// Grades one answer. The text in jbenar is compared with the text in tmyjP3. A match adds a
     /// point, starts the coroutine chosen by ws and plays animasi. Anything else takes a point off.
-    /// Every call changes the score, so this should run once per answer.
+    /// Every wrong call changes the score, so this should run once per answer.
     /// </summary>
     public void jawabP3()
     {
+        if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
         // This is string equality: ordinal, case-sensitive, and counting whitespace and invisible
         // characters. "A" and "A " differ, so a stray trailing space in either text turns a right
         // answer into a wrong one. Both texts are read when the method is called, so whatever
@@ -18,10 +19,11 @@ public partial class PXBe4p : MonoBehaviour
             tmyjP3.text)
         {
             // The score call finishes before any coroutine starts, so anything it changes is
-            // already visible to the coroutine's first step. Nothing here blocks a repeated call
-            // for the same question. Two correct calls add two points and start the same coroutine
-            // twice, and both copies then run side by side.
+            // already visible to the coroutine's first step. The check above blocks a repeated
+            // correct call within 0.6 s, so two correct calls in that time add one point and start
+            // the coroutine once.
             theScoreBro4.tambahP3 (1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // These are separate ifs, not else-if, so every comparison below runs on each correct
             // answer. Each one tests ws against a different constant, so at most one coroutine
             // starts per call. If ws has no matching branch, no coroutine starts. The point added
@@ -228,6 +230,9 @@ public partial class PXBe4p : MonoBehaviour
             }
             if (ws == 65) {
                 StartCoroutine (s65 ());
+            }
+            if (ws == 66) {
+                StartCoroutine (s66 ());
             }
             if (ws == 67) {
                 StartCoroutine (s67 ());
@@ -526,6 +531,9 @@ public partial class PXBe4p : MonoBehaviour
             if (ws == 165) {
                 StartCoroutine (s165 ());
             }
+            if (ws == 166) {
+                StartCoroutine (s166 ());
+            }
             if (ws == 167) {
                 StartCoroutine (s167 ());
             }
@@ -822,6 +830,9 @@ public partial class PXBe4p : MonoBehaviour
             }
             if (ws == 265) {
                 StartCoroutine (s265 ());
+            }
+            if (ws == 266) {
+                StartCoroutine (s266 ());
             }
             if (ws == 267) {
                 StartCoroutine (s267 ());
