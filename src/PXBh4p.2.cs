@@ -7,12 +7,13 @@ public partial class PXBh4p : MonoBehaviour
 	/// <summary>
 	/// Handles one answer attempt. It checks the chosen text against the correct text. A match
 	/// calls tambah with 1, starts the sequence picked by ws and plays the animation. A mismatch
-	/// only calls minus with 1. Nothing here prevents repeat calls, so each call scores again. Each
-	/// matching call also starts another sequence, and StartCoroutine does not stop one that is
-	/// already running, so two presses on the same question leave two copies running side by side.
+	/// only calls minus with 1. Nothing here prevents repeat wrong calls, so each one scores again.
+	/// A matching call within 0.6 s of the last scored one is ignored, so two quick presses on the
+	/// same question start only one sequence.
 	/// </summary>
 	public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is C# string equality, so it is ordinal and case-sensitive, and every character
 		// counts. "Apple" and "apple " do not match, so leading or trailing spaces or a different
 		// case in either label count as a wrong answer. Both values are read from the on-screen
@@ -22,6 +23,7 @@ public partial class PXBh4p : MonoBehaviour
 			// The score changes before any sequence starts. A sequence that reads the score on its
 			// first step therefore already sees the point from this answer.
 			theScoreBro4.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// These checks are separate ifs, not an else-if chain, and ws is read again for every
 			// check. StartCoroutine runs a sequence up to its first yield before returning. If
 			// that first step changes ws, a later check in this list can match too and start a
@@ -226,6 +228,9 @@ public partial class PXBh4p : MonoBehaviour
 			}
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -524,6 +529,9 @@ public partial class PXBh4p : MonoBehaviour
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -821,6 +829,9 @@ public partial class PXBh4p : MonoBehaviour
 			if (ws == 265) {
 				StartCoroutine (s265 ());
 			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -995,8 +1006,8 @@ public partial class PXBh4p : MonoBehaviour
 			if (ws == 324) {
 				StartCoroutine (s324 ());
 			}
-			// The animation plays on every correct answer, whether or not a sequence matched ws.
-			// It starts after the chosen sequence has already run up to its first yield.
+			// The animation plays on every correct answer that scores, whether or not a sequence
+			// matched ws. It starts after the chosen sequence has already run up to its first yield.
 			animasi.Play ();
 		} else {
 			// A wrong answer calls minus with 1 and does nothing else. No sequence starts, no
