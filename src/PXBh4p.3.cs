@@ -6,10 +6,12 @@ public partial class PXBh4p : MonoBehaviour {
 	/// <summary>
 	/// This handles the second player's answer. A correct answer gives one point, starts the
 	/// reaction coroutine chosen by ws and plays the animation. A wrong answer removes one point.
-	/// Every call changes the score, so calling it twice for the same answer counts twice.
+	/// Every wrong call changes the score, so calling it twice for the same wrong answer counts
+	/// twice. A second right answer within 0.6 s changes nothing.
 	/// </summary>
 	public void jawabP2(){
 
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// The match is an exact ordinal string comparison of the two labels' displayed text, so
 		// case, spacing and trailing whitespace all count. Two empty labels compare equal and are
 		// scored as a correct answer.
@@ -18,15 +20,13 @@ public partial class PXBh4p : MonoBehaviour {
 			// The score is added before any reaction starts. A coroutine that reads the score on
 			// its first frame therefore already sees the point from this answer.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Each branch starts at most one coroutine, chosen by the current value of ws. The
 			// coroutines are only started here, not awaited, so they begin running and this method
 			// carries on at once. A ws value with no branch below, including any negative value or
 			// any value above 324, starts no reaction but still keeps the score change and the
 			// animation.
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
@@ -422,6 +422,12 @@ public partial class PXBh4p : MonoBehaviour {
 
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+
+
+
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 
 
@@ -1020,6 +1026,12 @@ public partial class PXBh4p : MonoBehaviour {
 
 
 
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
+
+
+
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -1614,6 +1626,12 @@ public partial class PXBh4p : MonoBehaviour {
 
 
 
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
+
+
+
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -1964,9 +1982,9 @@ public partial class PXBh4p : MonoBehaviour {
 
 
 
-			// The animation plays on every correct answer, after whichever coroutine was started.
-			// It also plays when ws matched no branch above, so it never depends on a reaction
-			// having begun.
+			// The animation plays on every correct answer that scores, after whichever coroutine
+			// was started. It also plays when ws matched no branch above, so it never depends on a
+			// reaction having begun.
 			animasi.Play ();
 		}
 		else
