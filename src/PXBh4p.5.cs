@@ -15,6 +15,7 @@ public partial class PXBh4p : MonoBehaviour
 	public void jawabP4 () {
 
 		
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// The check is an exact string match with no number parsing. "471" matches only "471", so
 		// a choice text with a leading zero or extra whitespace counts as wrong even when it has
 		// the same value.
@@ -23,16 +24,11 @@ public partial class PXBh4p : MonoBehaviour
 			// same frame as the pick, while the new question shows only after the coroutine's
 			// wait.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Only one of these branches can match, because ws is compared with a distinct value
 			// in each. If ws has no matching branch, no coroutine starts and the same question
 			// stays on screen, though the score and animation still apply.
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
-			// This test repeats the one above with the same value. When ws is 0 both branches run,
-			// so s0 starts twice and its fields are written twice with the same text after the
-			// same wait.
 			if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
@@ -231,7 +227,9 @@ public partial class PXBh4p : MonoBehaviour
 			if (ws == 65) {
 				StartCoroutine (s65 ());
 			}
-		
+			if (ws == 66) {
+				StartCoroutine (s66 ());
+			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
 			}
@@ -529,6 +527,9 @@ public partial class PXBh4p : MonoBehaviour
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -825,6 +826,9 @@ public partial class PXBh4p : MonoBehaviour
 			}
 			if (ws == 265) {
 				StartCoroutine (s265 ());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
