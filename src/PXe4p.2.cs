@@ -9,6 +9,7 @@ public partial class PXe4p : MonoBehaviour {
 	/// animation. A wrong answer removes one point and starts nothing else.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// The match is an exact, case-sensitive string comparison of the two labels' displayed
 		// text. Any difference in spacing, letter case or invisible characters counts as a wrong
 		// answer. If both labels are empty, the answer counts as right.
@@ -16,18 +17,19 @@ public partial class PXe4p : MonoBehaviour {
 			// The point is added before the coroutine starts. Anything in the started sequence
 			// that reads the score therefore already sees the new total.
 			theScoreBro4.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Each value of ws maps to the coroutine with the same number in its name. The values
 			// are mutually exclusive, so at most one coroutine starts per call. A value with no
 			// branch starts nothing, but the point is still added and the animation still plays.
-			// Negative values, values above 324, and the numbers 66, 166 and 266 have no branch.
+			// Negative values and values above 324 have no branch.
 			// To add a question, both a new branch and a matching coroutine are needed, and the
 			// number has to be kept unique.
 			if (ws == 0) {
 				// StartCoroutine returns once the coroutine reaches its first yield. The rest of
 				// the sequence runs on later frames, after this method has returned. Calling this
-				// method again before a sequence finishes starts a second copy, which runs
-				// alongside the first.
+				// method again with a right answer before a sequence finishes is ignored and starts
+				// no second copy.
 				StartCoroutine (s0());
 			}
 			if (ws == 1) {
@@ -222,9 +224,11 @@ public partial class PXe4p : MonoBehaviour {
 			if (ws == 64) {
 				StartCoroutine (s64());
 			}
-			// The branch after this one skips a number, so that ws value starts no sequence.
 			if (ws == 65) {
 				StartCoroutine (s65());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67());
@@ -520,9 +524,11 @@ public partial class PXe4p : MonoBehaviour {
 			if (ws == 164) {
 				StartCoroutine (s164());
 			}
-			// The branch after this one skips a number, so that ws value starts no sequence.
 			if (ws == 165) {
 				StartCoroutine (s165());
+			}
+			if (ws == 166) {
+				StartCoroutine (s166());
 			}
 			if (ws == 167) {
 				StartCoroutine (s167());
@@ -818,9 +824,11 @@ public partial class PXe4p : MonoBehaviour {
 			if (ws == 264) {
 				StartCoroutine (s264());
 			}
-			// The branch after this one skips a number, so that ws value starts no sequence.
 			if (ws == 265) {
 				StartCoroutine (s265());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267());
