@@ -6,11 +6,12 @@ public partial class PXe4p : MonoBehaviour
 	/// <summary>
 	/// Scores the second player's answer for the current question. A match adds one point, starts
 	/// the reward coroutine chosen by ws and plays the animation. A mismatch only takes one point
-	/// away. The method holds no guard against being called again. Each correct call scores once
-	/// more and starts another coroutine, which runs alongside any started before.
+	/// away. A correct call again within 0.6 s of a scored one is ignored: it does not score once
+	/// more or start another coroutine alongside any started before.
 	/// </summary>
 	public void jawabP2()
 	{
+		if (this.jbenar.text == "" && this.tmyjP2.text == this.kunciLama) return;
 		// This is C# string equality, so it is an exact ordinal match. Case, spaces and line
 		// breaks must agree for the answer to count, and " A" does not equal "A". Nothing here
 		// trims or normalises either text first. The correct answer is read from jbenar and the
@@ -20,6 +21,7 @@ public partial class PXe4p : MonoBehaviour
 			// The point is added before any coroutine starts, so each coroutine runs after the
 			// score already includes this answer.
 			this.theScoreBro4.tambahP2(1);
+			this.kunciLama = this.jbenar.text; this.jbenar.text = "";
 			// Each branch below is a separate if, not an else-if chain, so ws is read again at
 			// every test. StartCoroutine runs the chosen coroutine at once, up to its first yield,
 			// before returning. If that coroutine changes ws before its first yield, a later
@@ -356,13 +358,16 @@ public partial class PXe4p : MonoBehaviour
 				base.StartCoroutine(this.s64());
 			}
 			
-			// After 65 the next branch tests 67. With ws at a value that no branch tests, no
+			// After 65 the next branch tests 66. With ws at a value that no branch tests, no
 			// coroutine starts, but the point has still been added and the animation still plays.
 			if (this.ws == 65)
 			{
 				base.StartCoroutine(this.s65());
 			}
-			
+			if (this.ws == 66)
+			{
+				base.StartCoroutine(this.s66());
+			}
 			// Each coroutine number matches the value tested, so the value that starts s67 here is
 			// 67.
 			if (this.ws == 67)
@@ -855,13 +860,16 @@ public partial class PXe4p : MonoBehaviour
 				base.StartCoroutine(this.s164());
 			}
 			
-			// After 165 the next branch tests 167, so the rule noted at 65 also holds here. A
+			// After 165 the next branch tests 166, so the rule noted at 65 also holds here. A
 			// value with no branch still scores and animates without a sequence.
 			if (this.ws == 165)
 			{
 				base.StartCoroutine(this.s165());
 			}
-			
+			if (this.ws == 166)
+			{
+				base.StartCoroutine(this.s166());
+			}
 			if (this.ws == 167)
 			{
 				base.StartCoroutine(this.s167());
@@ -1352,13 +1360,16 @@ public partial class PXe4p : MonoBehaviour
 				base.StartCoroutine(this.s264());
 			}
 			
-			// After 265 the next branch tests 267, with the same result for a value that no branch
+			// After 265 the next branch tests 266, with the same result for a value that no branch
 			// tests.
 			if (this.ws == 265)
 			{
 				base.StartCoroutine(this.s265());
 			}
-			
+			if (this.ws == 266)
+			{
+				base.StartCoroutine(this.s266());
+			}
 			if (this.ws == 267)
 			{
 				base.StartCoroutine(this.s267());
