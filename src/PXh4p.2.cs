@@ -6,12 +6,13 @@ public partial class PXh4p : MonoBehaviour
 {
 
     /// <summary>
-    /// This is called when the answer button is pressed. One call changes the score exactly once,
+    /// This is called when the answer button is pressed. One call changes the score at most once,
     /// up by one or down by one. Pressing again on a correct answer while its sequence is still
-    /// running adds another point and starts the same sequence a second time.
+    /// running is ignored: it adds no point and does not start the same sequence a second time.
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // The check is an exact, case-sensitive string comparison of the two Text components. Any
         // difference in spacing or letter case counts as a wrong answer. Both texts must be set
         // before this runs.
@@ -21,6 +22,7 @@ public partial class PXh4p : MonoBehaviour
             // The point is added before any sequence starts. A sequence that reads the score
             // therefore already sees the new total.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // Each test below is a separate if, not an else-if chain, so ws is read again at every
             // step. StartCoroutine runs the started coroutine up to its first yield before
@@ -165,6 +167,8 @@ public partial class PXh4p : MonoBehaviour
             if (ws == 64) { StartCoroutine(s64()); }
 
             if (ws == 65) { StartCoroutine(s65()); }
+
+            if (ws == 66) { StartCoroutine(s66()); }
 
             // A sequence starts only for the exact values listed here. Adding a new question
             // number means adding both its test here and its coroutine.
@@ -376,6 +380,8 @@ public partial class PXh4p : MonoBehaviour
             if (ws == 164) { StartCoroutine(s164()); }
 
             if (ws == 165) { StartCoroutine(s165()); }
+
+            if (ws == 166) { StartCoroutine(s166()); }
 
             if (ws == 167) { StartCoroutine(s167()); }
 
@@ -589,6 +595,8 @@ public partial class PXh4p : MonoBehaviour
 
             if (ws == 265) { StartCoroutine(s265()); }
 
+            if (ws == 266) { StartCoroutine(s266()); }
+
             if (ws == 267) { StartCoroutine(s267()); }
 
             if (ws == 268) { StartCoroutine(s268()); }
@@ -714,7 +722,7 @@ public partial class PXh4p : MonoBehaviour
 
 
 
-            // The animation plays on every correct answer, after any sequence has started. It does
+            // The animation plays on every accepted answer, after any sequence has started. It does
             // not wait for that sequence, because StartCoroutine returns at the coroutine's first
             // yield.
             animasi.Play();
