@@ -11,6 +11,7 @@ public partial class PXh4p : MonoBehaviour
     /// </summary>
     public void jawabP4()
     {
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // This is an exact, case-sensitive string comparison, so a value with a space or a leading
         // zero does not match. Until a queued coroutine runs, jbenar still holds the current
         // answer, so another call during the pause is compared with that same answer.
@@ -18,11 +19,11 @@ public partial class PXh4p : MonoBehaviour
         {
             // The score changes at once, before the pause. Only the question text waits.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // ws is only read here and never changed, so it has to be set elsewhere before this
             // runs. If ws has no matching branch, the point is still given and the animation still
             // plays, but the question on screen stays the same.
-            if (ws == 0) { StartCoroutine(s0()); }
             if (ws == 0) { StartCoroutine(s0()); }
             if (ws == 1) { StartCoroutine(s1()); }
             if (ws == 2) { StartCoroutine(s2()); }
@@ -89,6 +90,7 @@ public partial class PXh4p : MonoBehaviour
             if (ws == 63) { StartCoroutine(s63()); }
             if (ws == 64) { StartCoroutine(s64()); }
             if (ws == 65) { StartCoroutine(s65()); }
+            if (ws == 66) { StartCoroutine(s66()); }
             if (ws == 67) { StartCoroutine(s67()); }
             if (ws == 68) { StartCoroutine(s68()); }
             if (ws == 69) { StartCoroutine(s69()); }
@@ -188,6 +190,7 @@ public partial class PXh4p : MonoBehaviour
             if (ws == 163) { StartCoroutine(s163()); }
             if (ws == 164) { StartCoroutine(s164()); }
             if (ws == 165) { StartCoroutine(s165()); }
+            if (ws == 166) { StartCoroutine(s166()); }
             if (ws == 167) { StartCoroutine(s167()); }
             if (ws == 168) { StartCoroutine(s168()); }
             if (ws == 169) { StartCoroutine(s169()); }
@@ -287,6 +290,7 @@ public partial class PXh4p : MonoBehaviour
             if (ws == 263) { StartCoroutine(s263()); }
             if (ws == 264) { StartCoroutine(s264()); }
             if (ws == 265) { StartCoroutine(s265()); }
+            if (ws == 266) { StartCoroutine(s266()); }
             if (ws == 267) { StartCoroutine(s267()); }
             if (ws == 268) { StartCoroutine(s268()); }
             if (ws == 269) { StartCoroutine(s269()); }
