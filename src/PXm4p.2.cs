@@ -4,11 +4,12 @@ using UnityEngine.UI;
 public partial class PXm4p : MonoBehaviour
 {
 	/// <summary>
-	/// Handles one answer from the player. Each call scores again, so repeated taps on a right
-	/// answer add a point and start the follow-up once per tap.
+	/// Handles one answer from the player. A right answer within 0.6 s of the last scored one is
+	/// ignored, so repeated taps on a right answer add one point and start the follow-up once.
 	/// </summary>
 	public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is ordinal string equality on the two labels, so case, spaces and any trailing
 		// characters must match exactly. Two empty labels also count as a right answer.
 		if (jbenar.text == tmyj.text)
@@ -16,6 +17,7 @@ public partial class PXm4p : MonoBehaviour
 			// The point is added before the follow-up starts, so the score is already updated when
 			// the coroutine's first step runs in this same call.
 			theScoreBro4.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// The value of ws picks which follow-up coroutine runs for the current question. These
 			// are separate ifs, not else-ifs, so every test is evaluated. At most one matches
 			// because each compares against a different constant. A ws value with no matching
@@ -287,6 +289,10 @@ public partial class PXm4p : MonoBehaviour
 			if (ws == 65)
 			{
 				StartCoroutine(s65());
+			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
 			}
 			if (ws == 67)
 			{
@@ -684,6 +690,10 @@ public partial class PXm4p : MonoBehaviour
 			{
 				StartCoroutine(s165());
 			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
 			if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -1080,6 +1090,10 @@ public partial class PXm4p : MonoBehaviour
 			{
 				StartCoroutine(s265());
 			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
+			}
 			if (ws == 267)
 			{
 				StartCoroutine(s267());
@@ -1312,9 +1326,9 @@ public partial class PXm4p : MonoBehaviour
 			{
 				StartCoroutine(s324());
 			}
-			// The animation plays for every right answer, whether or not a follow-up coroutine was
-			// started. It is called after the coroutine has already begun, so anything that
-			// coroutine set before its first yield is already in place.
+			// The animation plays for every scored right answer, whether or not a follow-up
+			// coroutine was started. It is called after the coroutine has already begun, so
+			// anything that coroutine set before its first yield is already in place.
 			animasi.Play();
 		}
 		else
