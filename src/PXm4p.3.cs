@@ -18,6 +18,7 @@ public partial class PXm4p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // This compares the two Text contents with C# string equality. That test is ordinal and
         // exact, so case, spacing or a trailing newline must match for the answer to count. Two
         // empty texts also compare equal and count as correct.
@@ -26,6 +27,7 @@ public partial class PXm4p : MonoBehaviour
             // The point is added before any effect starts. The score changes even when ws matches
             // no branch below.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // Each check below is a separate if, so ws is tested against every value. Since ws
             // holds one value at a time, a given value starts only the coroutines whose check
@@ -34,7 +36,6 @@ public partial class PXm4p : MonoBehaviour
             if (ws == 0) { StartCoroutine(s0()); }
 
 
-            if (ws == 0) { StartCoroutine(s0()); }
 
 
             if (ws == 1) { StartCoroutine(s1()); }
@@ -205,7 +206,7 @@ public partial class PXm4p : MonoBehaviour
             if (ws == 65) { StartCoroutine(s65()); }
 
 
-
+            if (ws == 66) { StartCoroutine(s66()); }
 
 
             if (ws == 67) { StartCoroutine(s67()); }
@@ -307,9 +308,7 @@ public partial class PXm4p : MonoBehaviour
             if (ws == 163) { StartCoroutine(s163()); }
             if (ws == 164) { StartCoroutine(s164()); }
             if (ws == 165) { StartCoroutine(s165()); }
-
-
-
+            if (ws == 166) { StartCoroutine(s166()); }
             if (ws == 167) { StartCoroutine(s167()); }
 
 
@@ -589,9 +588,7 @@ public partial class PXm4p : MonoBehaviour
             if (ws == 263) { StartCoroutine(s263()); }
             if (ws == 264) { StartCoroutine(s264()); }
             if (ws == 265) { StartCoroutine(s265()); }
-
-
-
+            if (ws == 266) { StartCoroutine(s266()); }
             if (ws == 267) { StartCoroutine(s267()); }
 
 
