@@ -11,16 +11,17 @@ public partial class PXm4p : MonoBehaviour
     /// "11", but not " 11" or "011".
     /// </summary>
     public void jawabP4() {
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // tmyjP4 is compared against jbenar, which holds the current question's correct answer.
         // jbenar only changes when a question coroutine finishes its wait.
         if(jbenar.text == tmyjP4.text) {
             // The point is added before the next question is scheduled. The score therefore rises
             // at the moment of the tap, not after the 0.6 second pause.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // ws picks which question coroutine loads next, and each branch starts at most one
             // coroutine from its own test. A ws value with no matching branch still adds the point
             // and plays the animation, but leaves the current question on screen.
-            if (ws == 0) { StartCoroutine(s0()); };
             if (ws == 0) { StartCoroutine(s0()); };
             if (ws == 1) { StartCoroutine(s1()); };
             if (ws == 2) { StartCoroutine(s2()); };
@@ -87,6 +88,7 @@ public partial class PXm4p : MonoBehaviour
             if (ws == 63) { StartCoroutine(s63()); };
             if (ws == 64) { StartCoroutine(s64()); };
             if (ws == 65) { StartCoroutine(s65()); };
+            if (ws == 66) { StartCoroutine(s66()); };
             if (ws == 67) { StartCoroutine(s67()); };
             if (ws == 68) { StartCoroutine(s68()); };
             if (ws == 69) { StartCoroutine(s69()); };
@@ -186,6 +188,7 @@ public partial class PXm4p : MonoBehaviour
             if (ws == 163) { StartCoroutine(s163()); };
             if (ws == 164) { StartCoroutine(s164()); };
             if (ws == 165) { StartCoroutine(s165()); };
+            if (ws == 166) { StartCoroutine(s166()); };
             if (ws == 167) { StartCoroutine(s167()); };
             if (ws == 168) { StartCoroutine(s168()); };
             if (ws == 169) { StartCoroutine(s169()); };
@@ -285,6 +288,7 @@ public partial class PXm4p : MonoBehaviour
             if (ws == 263) { StartCoroutine(s263()); };
             if (ws == 264) { StartCoroutine(s264()); };
             if (ws == 265) { StartCoroutine(s265()); };
+            if (ws == 266) { StartCoroutine(s266()); };
             if (ws == 267) { StartCoroutine(s267()); };
             if (ws == 268) { StartCoroutine(s268()); };
             if (ws == 269) { StartCoroutine(s269()); };
@@ -346,7 +350,7 @@ public partial class PXm4p : MonoBehaviour
             // The animation starts right away, while the text swap waits 0.6 seconds in the
             // coroutine. The animation therefore plays over the old question. Until that wait
             // ends, jbenar still holds the old answer, so another matching tap in that window
-            // scores again and starts another coroutine.
+            // still matches but scores nothing and starts no coroutine.
             animasi.Play();
         }
         else
