@@ -8,15 +8,16 @@ public partial class Pe4p : MonoBehaviour
     /// <summary>
     /// Scores one answer. A right answer adds one point through theScoreBro4.tambah, starts the
     /// coroutine chosen by ws, and then calls animasi.Play. A wrong answer only calls
-    /// theScoreBro4.minus. Nothing here blocks repeated calls, and every call is scored on its own.
-    /// Two calls on a right answer add two points, start two instances of the same sequence running
-    /// side by side, and replay the animation. Coroutines started here belong to this
+    /// theScoreBro4.minus. Nothing here blocks repeated wrong calls, and every wrong call is scored
+    /// on its own. Two calls on a right answer within 0.6 s add one point, start one instance of
+    /// the sequence, and play the animation once. Coroutines started here belong to this
     /// MonoBehaviour, so disabling or destroying its GameObject stops any sequence that is still
     /// running.
     /// </summary>
     public void jawab()
     {
 
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// For strings, == compares the values ordinally and is case-sensitive, so a difference in
 		// case or an extra space counts as a wrong answer. If both texts are empty they compare
 		// equal and the answer is scored as right. Both text values are read once, at the moment
@@ -25,6 +26,7 @@ public partial class Pe4p : MonoBehaviour
             // The point is added before the sequence starts, so any sN that reads the score during
             // its first synchronous step already sees the new total.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 			// Exactly one of these tests can match, because ws is a single value. The tests are
 			// separate ifs rather than an else-if chain, so each one reads ws again after the
 			// coroutine before it was started. StartCoroutine runs a coroutine's body straight
@@ -229,6 +231,9 @@ public partial class Pe4p : MonoBehaviour
 			}
 			if (ws == 65){
                 StartCoroutine(s65());
+			}
+			if (ws == 66){
+                StartCoroutine(s66());
 			}
 			if (ws == 67){
                 StartCoroutine(s67());
@@ -527,6 +532,9 @@ public partial class Pe4p : MonoBehaviour
 			if (ws == 165){
                 StartCoroutine(s165());
 			}
+			if (ws == 166){
+                StartCoroutine(s166());
+			}
 			if (ws == 167){
                 StartCoroutine(s167());
 			}
@@ -824,6 +832,9 @@ public partial class Pe4p : MonoBehaviour
 			if (ws == 265){
                 StartCoroutine(s265());
 			}
+			if (ws == 266){
+                StartCoroutine(s266());
+			}
 			if (ws == 267){
                 StartCoroutine(s267());
 			}
@@ -1001,7 +1012,7 @@ public partial class Pe4p : MonoBehaviour
 
             // This runs after the sequence's first synchronous step has finished, but it does not
             // wait for the sequence to end, so the animation and the rest of the sequence run
-            // together. It plays on every right answer, including when no branch matched ws.
+            // together. It plays on every scored right answer, including when no branch matched ws.
             animasi.Play();
 		}
 		else{
