@@ -10,6 +10,7 @@ public partial class Pe4p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // The C# string == compares the two texts exactly, so case, spaces or a trailing newline
         // make the answer count as wrong. Two empty fields count as a match.
         if (jbenar.text == tmyjP2.text)
@@ -17,13 +18,13 @@ public partial class Pe4p : MonoBehaviour
             // The point is added before any routine starts, so each routine already sees the new
             // score when it begins.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             if (ws == 0) { StartCoroutine(s0()); }
 
             // Each check reads ws afresh and the checks are not chained with else. StartCoroutine
             // runs the routine up to its first yield before returning, so a routine that changes
             // ws at once can make a later check here start a second routine. A value of ws with no
             // check here starts no routine, but the point and the animation still happen.
-            if (ws == 0) { StartCoroutine(s0()); }
             if (ws == 1) { StartCoroutine(s1()); }
             if (ws == 2) { StartCoroutine(s2()); }
             if (ws == 3) { StartCoroutine(s3()); }
@@ -89,6 +90,7 @@ public partial class Pe4p : MonoBehaviour
             if (ws == 63) { StartCoroutine(s63()); }
             if (ws == 64) { StartCoroutine(s64()); }
             if (ws == 65) { StartCoroutine(s65()); }
+            if (ws == 66) { StartCoroutine(s66()); }
             if (ws == 67) { StartCoroutine(s67()); }
             if (ws == 68) { StartCoroutine(s68()); }
             if (ws == 69) { StartCoroutine(s69()); }
@@ -188,6 +190,7 @@ public partial class Pe4p : MonoBehaviour
             if (ws == 163) { StartCoroutine(s163()); }
             if (ws == 164) { StartCoroutine(s164()); }
             if (ws == 165) { StartCoroutine(s165()); }
+            if (ws == 166) { StartCoroutine(s166()); }
             if (ws == 167) { StartCoroutine(s167()); }
             if (ws == 168) { StartCoroutine(s168()); }
             if (ws == 169) { StartCoroutine(s169()); }
@@ -287,6 +290,7 @@ public partial class Pe4p : MonoBehaviour
             if (ws == 263) { StartCoroutine(s263()); }
             if (ws == 264) { StartCoroutine(s264()); }
             if (ws == 265) { StartCoroutine(s265()); }
+            if (ws == 266) { StartCoroutine(s266()); }
             if (ws == 267) { StartCoroutine(s267()); }
             if (ws == 268) { StartCoroutine(s268()); }
             if (ws == 269) { StartCoroutine(s269()); }
