@@ -11,6 +11,7 @@ public partial class Pe4p : MonoBehaviour {
 	/// other text lowers the score.
 	/// </summary>
 	public void jawabP3 () {
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// The == on strings compares their contents exactly and ordinally. Case, trailing spaces
 		// and line breaks all count, so "Paris " does not match "Paris".
 		if(jbenar.text==tmyjP3.text)
@@ -18,6 +19,7 @@ public partial class Pe4p : MonoBehaviour {
 			// The score is raised before any coroutine starts. Whatever the coroutine runs before
 			// its first yield therefore already sees the raised score.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			if(ws==0)
 			StartCoroutine(s0());
 				// Each branch pairs a value of ws with the coroutine of the same number, so ws 42
@@ -25,8 +27,6 @@ public partial class Pe4p : MonoBehaviour {
 				// comparison is evaluated on each correct answer. A value of ws with no matching
 				// branch, such as 325 or a negative number, starts no coroutine. Even then the
 				// score is still raised and the animation still plays.
-				if(ws==0)
-					StartCoroutine(s0());
 				if(ws==1)
 					StartCoroutine(s1());
 				if(ws==2)
@@ -157,7 +157,8 @@ public partial class Pe4p : MonoBehaviour {
 					StartCoroutine(s64());
 				if(ws==65)
 					StartCoroutine(s65());
-				
+				if(ws==66)
+					StartCoroutine(s66());
 				if(ws==67)
 					StartCoroutine(s67());
 				if(ws==68)
@@ -356,7 +357,8 @@ public partial class Pe4p : MonoBehaviour {
 					StartCoroutine(s164());
 				if(ws==165)
 					StartCoroutine(s165());
-				
+				if(ws==166)
+					StartCoroutine(s166());
 				if(ws==167)
 					StartCoroutine(s167());
 				if(ws==168)
@@ -555,7 +557,8 @@ public partial class Pe4p : MonoBehaviour {
 					StartCoroutine(s264());
 				if(ws==265)
 					StartCoroutine(s265());
-				
+				if(ws==266)
+					StartCoroutine(s266());
 				if(ws==267)
 					StartCoroutine(s267());
 				if(ws==268)
