@@ -18,6 +18,7 @@ public partial class Pe4p : MonoBehaviour {
     /// </summary>
     public void jawabP4()
     {
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // The check is an exact, case-sensitive string comparison, not a numeric one, so "7"
         // matches only "7" and not " 7" or "07". Every sN coroutine must therefore write jbenar
         // with exactly the same spelling it gives the matching choice, or a right pick will score
@@ -27,16 +28,12 @@ public partial class Pe4p : MonoBehaviour {
             // The point is added before the dispatch and the animation. The score therefore
             // changes on the same frame as the press, 0.6 s before the next question appears.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // None of the coroutines started below writes anything until its 0.6 s wait is over.
             // For that whole time jbenar, ts and the three choices still hold the question just
             // answered, so any press in that window is checked against the previous jbenar. This
             // method itself never writes ws; it only reads it to pick which question comes next.
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-
-            }
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -424,6 +421,11 @@ public partial class Pe4p : MonoBehaviour {
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
 
             if (ws == 67)
@@ -921,6 +923,10 @@ public partial class Pe4p : MonoBehaviour {
                 StartCoroutine(s165());
             }
 
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
 
             if (ws == 167)
             {
@@ -1512,6 +1518,13 @@ public partial class Pe4p : MonoBehaviour {
             {
                 StartCoroutine(s265());
             }
+
+
+
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             if (ws == 267)
             {
                 StartCoroutine(s267());
@@ -1758,8 +1771,8 @@ public partial class Pe4p : MonoBehaviour {
 
             // Play runs in this same call, before any started coroutine resumes. The animation
             // therefore begins while the old question is still showing, and the new texts appear
-            // 0.6 s later. It runs on every right answer whatever ws holds, including when no
-            // branch above matched.
+            // 0.6 s later. It runs on every scored right answer whatever ws holds, including when
+            // no branch above matched.
             animasi.Play();
         }
         else
