@@ -39,6 +39,9 @@ public partial class Pe4p : MonoBehaviour
     /// frame.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     public Animation animasi;
 
     /// <summary>
@@ -407,6 +410,11 @@ public partial class Pe4p : MonoBehaviour
         if (ws == 65)
         {
             StartCoroutine(s65());
+        }
+
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
         }
 
         if (ws == 67)
@@ -904,6 +912,11 @@ public partial class Pe4p : MonoBehaviour
             StartCoroutine(s165());
         }
 
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
+
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1397,6 +1410,11 @@ public partial class Pe4p : MonoBehaviour
         if (ws == 265)
         {
             StartCoroutine(s265());
+        }
+
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
         }
 
         if (ws == 267)
