@@ -6,11 +6,12 @@ public partial class Ph4p : MonoBehaviour
     /// <summary>
     /// Checks the chosen answer against the correct one. A match adds one point, starts the
     /// follow-up routine for question ws and plays the feedback animation. A mismatch subtracts one
-    /// point and does nothing else. Each call scores once, so calling twice for one answer scores
-    /// twice.
+    /// point and does nothing else. Each wrong call scores once, so calling twice for one wrong
+    /// answer scores twice. A second match within 0.6 s scores nothing.
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is C# string equality: ordinal and case-sensitive, with no trimming. "Paris" and
         // "paris " count as different, and the else branch subtracts a point. Two empty texts
         // count as equal and score as correct.
@@ -19,10 +20,11 @@ public partial class Ph4p : MonoBehaviour
             // The point is added before any routine starts. Code that runs synchronously inside a
             // started routine therefore already sees the raised score.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // These are independent if statements, not an else-if chain, so every check is
-            // evaluated on each correct answer. StartCoroutine runs a routine's body at once, up
-            // to its first yield. If a routine changes ws before then, a later check sees the new
-            // value, and a second routine can also start.
+            // evaluated on each correct answer that scores. StartCoroutine runs a routine's body at
+            // once, up to its first yield. If a routine changes ws before then, a later check sees
+            // the new value, and a second routine can also start.
             if(ws == 0)
             {
                 // Each routine is started on this MonoBehaviour. It stops if this object is
@@ -294,6 +296,10 @@ public partial class Ph4p : MonoBehaviour
             if(ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if(ws == 66)
+            {
+                StartCoroutine(s66());
             }
             // Only the values that have a check here start a routine. A ws value with no check
             // still scores and plays the animation.
@@ -699,6 +705,10 @@ public partial class Ph4p : MonoBehaviour
             {
                 StartCoroutine(s165());
             }
+            if(ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             // Only the values that have a check here start a routine. A ws value with no check
             // still scores and plays the animation.
             if(ws == 167)
@@ -1101,6 +1111,10 @@ public partial class Ph4p : MonoBehaviour
             if(ws == 265)
             {
                 StartCoroutine(s265());
+            }
+            if(ws == 266)
+            {
+                StartCoroutine(s266());
             }
             // Only the values that have a check here start a routine. A ws value with no check
             // still scores and plays the animation.
