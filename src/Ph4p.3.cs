@@ -7,12 +7,13 @@ using UnityEngine.UI;
 		/// Handles the second player's answer. It compares the chosen answer label (tmyjP2) with
 		/// the correct answer label (jbenar). If they match, the player gains a point, the
 		/// follow-up routine picked by ws is started and the feedback animation plays. If they
-		/// differ, the player loses a point. Each call changes the score by exactly one step.
-		/// Calling it twice for the same answer applies the change twice, and on a match starts a
-		/// second copy of the same routine.
+		/// differ, the player loses a point. Each call changes the score by at most one step.
+		/// Calling it twice for the same wrong answer applies the change twice, but a second match
+		/// within 0.6 s changes nothing and starts no second copy of the same routine.
 		/// </summary>
 		public void jawabP2()
 		{
+			if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 			// Exact, case-sensitive string comparison of the two labels' current text, so any
 			// difference in spacing or letter case counts as a wrong answer and takes the minus
 			// branch.
@@ -21,10 +22,11 @@ using UnityEngine.UI;
 				// The score is raised before any follow-up routine starts, so whatever that
 				// routine does first already sees the new score.
 				theScoreBro4.tambahP2 (1);
+				kunciLama = jbenar.text; jbenar.text = "";
 				// The checks are separate ifs rather than a chain, so every one of them is
-				// evaluated on each correct answer. At most one can match because ws is compared
-				// to a distinct constant each time. A ws value with no matching branch starts no
-				// routine, but the score is still raised and the animation still plays.
+				// evaluated on each correct answer that scores. At most one can match because ws is
+				// compared to a distinct constant each time. A ws value with no matching branch
+				// starts no routine, but the score is still raised and the animation still plays.
 				if (ws == 0)
 				{
 					// StartCoroutine returns right away. The routine's first step runs now, and
@@ -290,6 +292,10 @@ using UnityEngine.UI;
 				if (ws == 65)
 				{
 					StartCoroutine (s65 ());			
+				} 
+				if (ws == 66)
+				{
+					StartCoroutine (s66 ());			
 				} 
 				if (ws == 67)
 				{
@@ -687,6 +693,10 @@ using UnityEngine.UI;
 				{
 					StartCoroutine (s165 ());			
 				} 
+				if (ws == 166)
+				{
+					StartCoroutine (s166 ());			
+				} 
 				if (ws == 167)
 				{
 					StartCoroutine (s167 ());			
@@ -1083,6 +1093,10 @@ using UnityEngine.UI;
 				{
 					StartCoroutine (s265 ());			
 				} 
+				if (ws == 266)
+				{
+					StartCoroutine (s266 ());			
+				} 
 				if (ws == 267)
 				{
 					StartCoroutine (s267 ());			
@@ -1318,7 +1332,7 @@ using UnityEngine.UI;
 
 				// The animation is played after the routine has been started, so the routine's
 				// first step has already run when the feedback appears. It plays on every correct
-				// answer, whether or not any branch above matched ws.
+				// answer that scores, whether or not any branch above matched ws.
 				animasi.Play();				
 			}
 			else
