@@ -5,12 +5,13 @@ public partial class Ph4p : MonoBehaviour {
 
     /// <summary>
     /// Handles one answer press for this part of the quiz, and it is meant to be wired to a UI
-    /// event such as a button click. Each call changes the score by exactly one point, up or down,
-    /// through theScoreBro4. The method does not disable itself or guard against repeats. Pressing
-    /// again while a follow-up coroutine is still running starts another coroutine and changes the
-    /// score a second time.
+    /// event such as a button click. Each call changes the score by at most one point, up or down,
+    /// through theScoreBro4. The method does not disable itself. Pressing the right answer again
+    /// while a follow-up coroutine is still running starts no other coroutine and does not change
+    /// the score a second time.
     /// </summary>
     public void jawabP3() {
+        if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
         // The check is a plain C# string equality on the text of the two UI labels. It is ordinal
         // and case-sensitive, and spaces or line breaks count. Two labels that look the same on
         // screen but differ in case or in trailing whitespace are treated as a wrong answer and
@@ -20,6 +21,7 @@ public partial class Ph4p : MonoBehaviour {
         if (jbenar.text == tmyjP3.text) {
             // Kalo bener
             theScoreBro4.tambahP3(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             if (ws == 0) { StartCoroutine(s0 ()); }
 
             // The value of ws picks which coroutine runs, and each number starts the coroutine
@@ -29,7 +31,6 @@ public partial class Ph4p : MonoBehaviour {
             // the score has already been raised and the animation still plays below. Keep ws and
             // the coroutine suffixes in step when questions are added or removed. Otherwise a
             // right answer runs the follow-up step of a different question, or none at all.
-            if (ws == 0) { StartCoroutine(s0 ()); }
             if (ws == 1) { StartCoroutine(s1 ()); }
             if (ws == 2) { StartCoroutine(s2 ()); }
             if (ws == 3) { StartCoroutine(s3 ()); }
@@ -95,7 +96,7 @@ public partial class Ph4p : MonoBehaviour {
             if (ws == 63) { StartCoroutine(s63 ()); }
             if (ws == 64) { StartCoroutine(s64 ()); }
             if (ws == 65) { StartCoroutine(s65 ()); }
-
+            if (ws == 66) { StartCoroutine(s66 ()); }
             if (ws == 67) { StartCoroutine(s67 ()); }
             if (ws == 68) { StartCoroutine(s68 ()); }
             if (ws == 69) { StartCoroutine(s69 ()); }
@@ -195,7 +196,7 @@ public partial class Ph4p : MonoBehaviour {
             if (ws == 163) { StartCoroutine(s163 ()); }
             if (ws == 164) { StartCoroutine(s164 ()); }
             if (ws == 165) { StartCoroutine(s165 ()); }
-
+            if (ws == 166) { StartCoroutine(s166 ()); }
             if (ws == 167) { StartCoroutine(s167 ()); }
             if (ws == 168) { StartCoroutine(s168 ()); }
             if (ws == 169) { StartCoroutine(s169 ()); }
@@ -295,7 +296,7 @@ public partial class Ph4p : MonoBehaviour {
             if (ws == 263) { StartCoroutine(s263 ()); }
             if (ws == 264) { StartCoroutine(s264 ()); }
             if (ws == 265) { StartCoroutine(s265 ()); }
-
+            if (ws == 266) { StartCoroutine(s266 ()); }
             if (ws == 267) { StartCoroutine(s267 ()); }
             if (ws == 268) { StartCoroutine(s268 ()); }
             if (ws == 269) { StartCoroutine(s269 ()); }
@@ -358,7 +359,7 @@ public partial class Ph4p : MonoBehaviour {
             // animation therefore starts in the same frame as the follow-up step and does not wait
             // for that step to finish. Any waiting or sequencing between them has to happen inside
             // the coroutine itself. This call sits outside every ws test, so it plays on every
-            // right answer, whatever the value of ws.
+            // right answer that scores, whatever the value of ws.
             animasi.Play();
         } else {
             // Kalo salah
