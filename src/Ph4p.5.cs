@@ -14,23 +14,21 @@ public partial class Ph4p : MonoBehaviour
     /// </summary>
     public void jawabP4()
     {
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // This is an ordinal string comparison, not a numeric one. " 471" or "0471" would not
         // match "471", so every answer text must be written exactly as jbenar holds it.
         if (jbenar.text == tmyjP4.text)
         {
             // The point is added right away, but the next question appears only 0.6 s later. Until
             // the coroutine writes the new texts, jbenar still holds the old answer. A second pick
-            // of the same choice in that window therefore passes this check again, adds another
-            // point and starts another coroutine.
+            // of the same choice in that window therefore passes this check again, but adds no
+            // point and starts no coroutine.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Each branch starts at most one coroutine and runs only its code up to the first
             // yield. Nothing on screen changes in this frame. When ws matches none of the values
             // below, a point is still added and the animation still plays, but no new question is
             // loaded.
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -294,6 +292,10 @@ public partial class Ph4p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
             if (ws == 67)
             {
@@ -691,6 +693,10 @@ public partial class Ph4p : MonoBehaviour
             {
                 StartCoroutine(s165());
             }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1087,6 +1093,10 @@ public partial class Ph4p : MonoBehaviour
             {
                 StartCoroutine(s265());
             }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             if (ws == 267)
             {
                 StartCoroutine(s267());
@@ -1321,8 +1331,8 @@ public partial class Ph4p : MonoBehaviour
             }
 
             // This plays in the same frame as the pick, so the animation overlaps the 0.6 s wait
-            // before the next question appears. It runs for every correct pick, whichever branch
-            // above matched.
+            // before the next question appears. It runs for every correct pick that scores,
+            // whichever branch above matched.
             animasi.Play();
         }
 
