@@ -6,10 +6,11 @@ public partial class Pm4p : MonoBehaviour {
 	/// <summary>
 	/// Handles one answer attempt for the current question. A match adds one point, starts at most
 	/// one reveal coroutine chosen by ws, then plays the animation. A mismatch only takes one point
-	/// away. Nothing here stops the method from running again for the same question, so each extra
-	/// call scores again and may start another copy of the same coroutine.
+	/// away. A match within 0.6 s of the last scored one is ignored, so an extra call does not
+	/// score again or start another copy of the same coroutine.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is plain C# string equality on the two Text contents, so it is ordinal and
 		// case-sensitive. A trailing space or a different letter case counts as a wrong answer.
 		// Two empty texts count as a match.
@@ -17,6 +18,7 @@ public partial class Pm4p : MonoBehaviour {
 			// The point is added before any coroutine starts. Even if ws has no matching branch
 			// below, a correct answer still scores and still plays the animation.
 			theScoreBro4.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each value of ws is checked by its own if rather than else-if. Because ws is
 			// compared against distinct constants, at most one branch can run per call. The branch
 			// for ws == n starts the coroutine with the same number, s{n}, so ws has to be set to
@@ -221,8 +223,9 @@ public partial class Pm4p : MonoBehaviour {
 			if (ws == 65) {
 				StartCoroutine(s65());
 			}
-			// The branches jump from 65 to 67. When ws is 66, no reveal coroutine starts, though
-			// the point and the animation still happen.
+			if (ws == 66) {
+				StartCoroutine(s66());
+			}
 			if (ws == 67) {
 				StartCoroutine(s67());
 			}
@@ -520,8 +523,9 @@ public partial class Pm4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine(s165());
 			}
-			// The branches jump from 165 to 167. When ws is 166, no reveal coroutine starts,
-			// though the point and the animation still happen.
+			if (ws == 166) {
+				StartCoroutine(s166());
+			}
 			if (ws == 167) {
 				StartCoroutine(s167());
 			}
@@ -819,9 +823,9 @@ public partial class Pm4p : MonoBehaviour {
 			if (ws == 265) {
 				StartCoroutine(s265());
 			}
-
-			// The branches jump from 265 to 267. When ws is 266, no reveal coroutine starts,
-			// though the point and the animation still happen.
+			if (ws == 266) {
+				StartCoroutine(s266());
+			}
 			if (ws == 267) {
 				StartCoroutine(s267());
 			}
