@@ -4,12 +4,13 @@ using UnityEngine.UI;
 public partial class Pm4p : MonoBehaviour {
 
     /// <summary>
-    /// Handles the second player's answer. Each call changes that player's score by exactly one
-    /// point: up on a match, down otherwise. The method keeps no record of earlier calls, so every
-    /// invocation scores again. On a wrong answer nothing else happens here: no coroutine starts
-    /// and the animation does not play.
+    /// Handles the second player's answer. Each call changes that player's score by at most one
+    /// point: up on a match, down otherwise. A match within 0.6 s of the last scored one scores
+    /// nothing. On a wrong answer nothing else happens here: no coroutine starts and the
+    /// animation does not play.
     /// </summary>
     public void jawabP2() {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // C# string equality is ordinal and case-sensitive, with no trimming. A difference only in
         // letter case, a trailing space or a line break in either text field counts as a wrong
         // answer. If either field reference is unassigned, reading .text throws before any score
@@ -18,6 +19,7 @@ public partial class Pm4p : MonoBehaviour {
             // The point is added before any coroutine starts, so whatever the started coroutine
             // does before its first yield already sees the updated score.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // These tests are separate ifs, not an else-if chain, so ws is read again for every
             // test. StartCoroutine runs the coroutine synchronously up to its first yield before
             // it returns. If that first part changed ws, a later test in this list could also
@@ -26,9 +28,6 @@ public partial class Pm4p : MonoBehaviour {
             // coroutine belongs to this component, so it stops if this GameObject is deactivated
             // or destroyed. This method never stops coroutines left running by earlier correct
             // answers.
-            if(ws == 0){
-                StartCoroutine(s0());
-            }
             if(ws == 0){
                 StartCoroutine(s0());
             }
@@ -226,6 +225,9 @@ public partial class Pm4p : MonoBehaviour {
             }
             if (ws == 65) {
                 StartCoroutine(s65());
+            }
+            if (ws == 66) {
+                StartCoroutine(s66());
             }
             if (ws == 67) {
                 StartCoroutine(s67());
@@ -524,6 +526,9 @@ public partial class Pm4p : MonoBehaviour {
             if (ws == 165) {
                 StartCoroutine(s165());
             }
+            if (ws == 166) {
+                StartCoroutine(s166());
+            }
             if (ws == 167) {
                 StartCoroutine(s167());
             }
@@ -820,6 +825,9 @@ public partial class Pm4p : MonoBehaviour {
             }
             if (ws == 265) {
                 StartCoroutine(s265());
+            }
+            if (ws == 266) {
+                StartCoroutine(s266());
             }
             if (ws == 267) {
                 StartCoroutine(s267());
