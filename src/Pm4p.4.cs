@@ -9,6 +9,7 @@ public partial class Pm4p : MonoBehaviour {
 	/// point off and does nothing else.
 	/// </summary>
 	public void jawabP3 (){
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// String == on the two labels compares their displayed text ordinally. Case, spacing and
 		// trailing whitespace must match exactly, so "Paris" and "paris " count as a wrong answer.
 		if (jbenar.text == tmyjP3.text) {
@@ -17,6 +18,7 @@ public partial class Pm4p : MonoBehaviour {
 			// coroutine synchronously up to its first yield, so that first part already sees the
 			// new score.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// Each ws test below is a separate if, not an else-if, so every test is evaluated in
 			// turn. A ws value with no matching block starts no coroutine, but the point is still
@@ -25,9 +27,6 @@ public partial class Pm4p : MonoBehaviour {
 				StartCoroutine (s0 ());
 			}
 
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
 
 			// StartCoroutine ties each sequence to this MonoBehaviour. Disabling or destroying
 			// this object stops any sequence that is still running.
@@ -289,6 +288,10 @@ public partial class Pm4p : MonoBehaviour {
 
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 
 			if (ws == 67) {
@@ -687,6 +690,10 @@ public partial class Pm4p : MonoBehaviour {
 				StartCoroutine (s165 ());
 			}
 
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
+
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -1083,6 +1090,10 @@ public partial class Pm4p : MonoBehaviour {
 				StartCoroutine (s265 ());
 			}
 
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
+
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -1317,8 +1328,8 @@ public partial class Pm4p : MonoBehaviour {
 
             // This runs after the coroutine's first segment, because StartCoroutine returns only
             // when that segment reaches its first yield. The animation therefore starts in the
-            // same frame as the reward sequence. It plays for every matching answer, whatever ws
-            // is, including values below zero or above 324.
+            // same frame as the reward sequence. It plays for every scored matching answer,
+            // whatever ws is, including values below zero or above 324.
             animasi.Play ();
 
 		}
