@@ -12,6 +12,7 @@ public partial class Pm4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP4 () {
 
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is a plain ordinal string comparison with no trimming or number parsing. jbenar
 		// must hold exactly the same text as the choice label that tmyjP4 takes, so "11" and " 11"
 		// count as different answers.
@@ -20,6 +21,7 @@ public partial class Pm4p : MonoBehaviour {
 			// The point is added straight away, before the 0.6 second pause, so the score updates
 			// while the animation is still playing.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 
 			if (ws == 0) {
@@ -27,9 +29,6 @@ public partial class Pm4p : MonoBehaviour {
 			}
 
 
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
 			// Only the branch that equals ws starts a coroutine. A value of ws with no matching
 			// branch starts nothing, so the point and animation still happen but the same sum
 			// stays on screen. This method never changes ws, so which sum comes next depends
@@ -302,6 +301,10 @@ public partial class Pm4p : MonoBehaviour {
 
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 
 			if (ws == 67) {
@@ -712,6 +715,10 @@ public partial class Pm4p : MonoBehaviour {
 
 			if (ws == 165) {
 				StartCoroutine (s165 ());
+			}
+
+			if (ws == 166) {
+				StartCoroutine (s166 ());
 			}
 
 			if (ws == 167) {
@@ -1126,6 +1133,10 @@ public partial class Pm4p : MonoBehaviour {
 				StartCoroutine (s265 ());
 			}
 
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
+
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -1395,8 +1406,8 @@ public partial class Pm4p : MonoBehaviour {
 		// WaitForSeconds runs on scaled time. With Time.timeScale at 0 the next sum never appears.
 		// If this object is deactivated during the wait, the coroutine stops and the old question
 		// stays. Until the wait ends, jbenar still holds the previous result, so any tap made
-		// during the pause is checked against the old sum. Two correct taps inside the pause start
-		// two coroutines, and the one that finishes last sets the text.
+		// during the pause is checked against the old sum. A second correct tap inside the pause
+		// starts no coroutine.
 		yield return new WaitForSeconds (0.6f);
 
 
