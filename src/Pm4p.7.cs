@@ -1099,7 +1099,7 @@ public partial class Pm4p : MonoBehaviour
     IEnumerator s260()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "13+25";
+        ts.text = "13+15";
         jbenar.text = "28";
         tj1.text = "20";
         tj2.text = "21";
@@ -1109,7 +1109,7 @@ public partial class Pm4p : MonoBehaviour
     IEnumerator s261()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "13+25";
+        ts.text = "13+15";
         jbenar.text = "28";
         tj1.text = "28";
         tj2.text = "25";
@@ -1119,7 +1119,7 @@ public partial class Pm4p : MonoBehaviour
     IEnumerator s262()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "13+25";
+        ts.text = "13+15";
         jbenar.text = "28";
         tj1.text = "23";
         tj2.text = "28";
@@ -1129,7 +1129,7 @@ public partial class Pm4p : MonoBehaviour
     IEnumerator s263()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "13+25";
+        ts.text = "13+15";
         jbenar.text = "28";
         tj1.text = "28";
         tj2.text = "20";
@@ -1139,7 +1139,7 @@ public partial class Pm4p : MonoBehaviour
     IEnumerator s264()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "13+25";
+        ts.text = "13+15";
         jbenar.text = "28";
         tj1.text = "28";
         tj2.text = "21";
