@@ -13,6 +13,9 @@ public partial class Pm4p : MonoBehaviour {
 	public Text tmyj;
 	public Text jbenar;
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 
 
@@ -306,6 +309,10 @@ public partial class Pm4p : MonoBehaviour {
     if (ws == 65)
     {
       this.StartCoroutine(s65());
+    }
+    if (ws == 66)
+    {
+      this.StartCoroutine(s66());
     }
     if (ws == 67)
     {
@@ -703,6 +710,10 @@ public partial class Pm4p : MonoBehaviour {
     {
       this.StartCoroutine(s165());
     }
+    if (ws == 166)
+    {
+      this.StartCoroutine(s166());
+    }
     if (ws == 167)
     {
       this.StartCoroutine(s167());
@@ -1098,6 +1109,10 @@ public partial class Pm4p : MonoBehaviour {
     if (ws == 265)
     {
       this.StartCoroutine(s265());
+    }
+    if (ws == 266)
+    {
+      this.StartCoroutine(s266());
     }
     if (ws == 267)
     {
