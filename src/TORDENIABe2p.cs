@@ -18,6 +18,9 @@ public class TORDENIABe2p : MonoBehaviour {
     /// handlers read it to choose which coroutine to start.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
 	public Animation animasi;
 	void Start() {
 		// With int arguments Random.Range excludes the upper bound, so ws here is between 0 and
@@ -1023,11 +1026,13 @@ public class TORDENIABe2p : MonoBehaviour {
 	/// takes one point away and leaves the question unchanged.
 	/// </summary>
 	public void jawab() {
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is a plain string equality test. An empty jbenar matches an empty tmyj.
 		if (jbenar.text == tmyj.text) {
 			// The score changes before the new question is set, and the new question appears 0.6
 			// seconds later.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// new question
 			if(ws == 0) {
 				StartCoroutine(s0());
@@ -2006,8 +2011,8 @@ public class TORDENIABe2p : MonoBehaviour {
 			}
 			// The animation starts in the same frame as the answer, while the question text
 			// changes 0.6 seconds later. The delay lets the animation play over the question that
-			// was just answered. If a second correct click comes inside that window, it starts a
-			// second coroutine, and the question that finishes last is the one shown.
+			// was just answered. If a second correct click comes inside that window, it starts no
+			// second coroutine.
 			animasi.Play();
 		} else {
 			
@@ -2023,6 +2028,7 @@ public class TORDENIABe2p : MonoBehaviour {
 	/// </summary>
 	public void jawabP2()
 	{
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // Update never writes tmyjP2, so its text has to be set by whatever handles player two's
         // choice buttons.
         if (jbenar.text == tmyjP2.text)
@@ -2030,14 +2036,8 @@ public class TORDENIABe2p : MonoBehaviour {
             // Only the player-two score changes. The new question is written to player one's
             // fields and reaches player two through Update's mirroring.
             theScoreBro.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // new question
-            if (ws == 0)
-            {
-                // This branch and the one after it test the same value, so when ws is 0 two s0
-                // coroutines start. Both write identical text after the same delay, so the screen
-                // shows the same result as with one.
-                StartCoroutine(s0());
-            }
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -3356,9 +3356,7 @@ public class TORDENIABe2p : MonoBehaviour {
 	/// </summary>
 	IEnumerator s0()
 	{
-		// The wait lets the answer animation play before the text changes. Because the coroutine
-		// is not stopped, a newer one started within this 0.6 seconds finishes later and
-		// overwrites this one's text.
+		// The wait lets the answer animation play before the text changes.
 		yield return new WaitForSeconds (0.6f);
 		// The question text is shown exactly as written here and is not parsed. The correct value
 		// lives only in jbenar, so changing a question means changing both strings together.
