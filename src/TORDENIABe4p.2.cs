@@ -6,12 +6,14 @@ public partial class TORDENIABe4p : MonoBehaviour {
     /// <summary>
     /// Scores one answer attempt by comparing the chosen answer's text with the correct answer's
     /// text. It is public and takes no arguments, so it can be bound to a UI event in the
-    /// Inspector. Nothing here stops it being called more than once for the same question. Each
-    /// call scores again and, on a match, starts another coroutine beside any still running.
+    /// Inspector. Nothing here stops it being called more than once for the same question. A wrong
+    /// call scores again each time, but a match within 0.6 s of a scored one is ignored and starts
+    /// no coroutine beside one still running.
     /// </summary>
     public void jawab()
     {
 
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // The match is plain string equality on the two Text components, so it is ordinal and
         // case-sensitive. A difference in case, spacing or a trailing newline counts as wrong. For
         // example, "Paris" and "paris " do not match. Both texts are read at the moment of the
@@ -21,6 +23,7 @@ public partial class TORDENIABe4p : MonoBehaviour {
             // The point is added before the follow-up sequence starts. Anything in that sequence
             // that reads the score already sees the new total.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // ws selects which follow-up coroutine runs for the current question. This method only
             // reads ws and never changes it. The checks are separate ifs, not else-ifs, and ws is
             // read again at each one. StartCoroutine runs a coroutine at once up to its first
@@ -361,6 +364,11 @@ public partial class TORDENIABe4p : MonoBehaviour {
             if (ws == 65)
             {
                 StartCoroutine(s65());
+
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
 
             }
             if (ws == 67)
@@ -858,6 +866,11 @@ public partial class TORDENIABe4p : MonoBehaviour {
                 StartCoroutine(s165());
 
             }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1351,6 +1364,11 @@ public partial class TORDENIABe4p : MonoBehaviour {
             if (ws == 265)
             {
                 StartCoroutine(s265());
+
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
 
             }
             if (ws == 267)
