@@ -11,12 +11,14 @@ public partial class TORDENIABe4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This is plain string equality on the two Text contents, so case, spaces and trailing
 		// newlines must match exactly. Two empty texts also count as a right answer.
 		if (jbenar.text == tmyjP2.text) {
 			// The point is added before any sequence starts, so the score has already changed when
 			// that sequence's first step runs.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each branch is a separate if, not an else-if chain. Every test runs against whatever
 			// ws holds at that moment. StartCoroutine runs a sequence right away up to its first
 			// yield, and these checks then continue in the same frame.
@@ -24,9 +26,6 @@ public partial class TORDENIABe4p : MonoBehaviour {
 				StartCoroutine (s0 ());
 			}
 
-			if (ws == 0) { 
-				StartCoroutine (s0 ());
-			}
 
 
 			// A ws value with no branch of its own starts no sequence. The point from tambahP2 and
@@ -321,6 +320,11 @@ public partial class TORDENIABe4p : MonoBehaviour {
 
 			if (ws == 65) { 
 				StartCoroutine (s65 ());
+			}
+
+
+			if (ws == 66) { 
+				StartCoroutine (s66 ());
 			}
 
 			if (ws == 67) { 
@@ -766,6 +770,11 @@ public partial class TORDENIABe4p : MonoBehaviour {
 
 			if (ws == 165) { 
 				StartCoroutine (s165 ());
+			}	
+
+
+			if (ws == 166) { 
+				StartCoroutine (s166 ());
 			}
 
 
@@ -1211,8 +1220,11 @@ public partial class TORDENIABe4p : MonoBehaviour {
 
 			if (ws == 265) { 
 				StartCoroutine (s265 ());
-			}	
+			}
 
+			if (ws == 266) { 
+				StartCoroutine (s266 ());
+			}
 
 			if (ws == 267) { 
 				StartCoroutine (s267 ());
