@@ -9,6 +9,7 @@ public partial class TORDENIABe4p : MonoBehaviour {
 	/// animasi must all be assigned before this runs, or the first access to any of them throws.
 	/// </summary>
 	public void jawabP3() {
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// The comparison is plain C# string equality on the two Text values. It is ordinal, so
 		// case, spaces and trailing newlines all count. "Paris" and "paris " do not match and take
 		// the wrong-answer branch. Two empty texts are equal and count as a right answer.
@@ -16,6 +17,7 @@ public partial class TORDENIABe4p : MonoBehaviour {
 			// The point is added before any sequence starts, so the score has already changed by
 			// the time a coroutine's first frame runs. The amount is always 1 here.
 			theScoreBro4.tambahP3(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 					// Every check from here on is a separate if rather than an else-if chain, so
 					// ws is tested once for each branch. Any sequence that changes ws starts on
 					// the next frame, because StartCoroutine runs the started routine only up to
@@ -29,9 +31,6 @@ public partial class TORDENIABe4p : MonoBehaviour {
 					// keep it. Nothing in this method can stop or wait on the sequence it starts,
 					// and starting the same routine again runs a separate instance next to any
 					// that is still running.
-					if (ws == 0) {
-						StartCoroutine (s0 ());
-					}
 			// ws picks the follow-up sequence by its number: value n starts sn(). The numbers
 			// checked here run from 0 to 324. Any value that no branch tests starts no sequence
 			// but still scores and animates.
@@ -230,7 +229,9 @@ public partial class TORDENIABe4p : MonoBehaviour {
 			if (ws == 65) {
 				StartCoroutine (s65());
 			}
-		
+			if (ws == 66) {
+				StartCoroutine (s66());
+			}
 			// When adding a sequence for a new number, the new method needs its own branch that
 			// calls it, and the branch has to sit before the animation call so the order stays the
 			// same.
@@ -536,7 +537,9 @@ public partial class TORDENIABe4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165());
 			}
-		
+			if (ws == 166) {
+				StartCoroutine (s166());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167());
 			}
@@ -837,7 +840,9 @@ public partial class TORDENIABe4p : MonoBehaviour {
 			if (ws == 265) {
 				StartCoroutine (s265());
 			}
-		
+			if (ws == 266) {
+				StartCoroutine (s266());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267());
 			}
