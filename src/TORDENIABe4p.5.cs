@@ -15,6 +15,7 @@ public partial class TORDENIABe4p : MonoBehaviour
 	/// </summary>
 	public void jawabP4()
 	{
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This compares strings, not numbers. The text in jbenar must match tmyjP4 character for
 		// character, so "1" and " 1" count as different answers.
 		if (jbenar.text == tmyjP4.text)
@@ -23,10 +24,10 @@ public partial class TORDENIABe4p : MonoBehaviour
 			// The score changes before the next sum is chosen. The score call happens at once,
 			// whichever branch below runs.
 			theScoreBro4.tambahP4(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks exactly one of the s-coroutines. A value of ws with no matching branch
 			// starts nothing, so the current sum and choices stay on screen while the score still
 			// rises and the animation still plays.
-			if (ws == 0) { StartCoroutine(s0()); }
 			if (ws == 0) { StartCoroutine(s0()); }
 			if (ws == 1) { StartCoroutine(s1()); }
 			if (ws == 2) { StartCoroutine(s2()); }
@@ -103,6 +104,7 @@ public partial class TORDENIABe4p : MonoBehaviour
 			if (ws == 63) { StartCoroutine(s63()); }
 			if (ws == 64) { StartCoroutine(s64()); }
 			if (ws == 65) { StartCoroutine(s65()); }
+			if (ws == 66) { StartCoroutine(s66()); }
 			if (ws == 67) { StartCoroutine(s67()); }
 			if (ws == 68) { StartCoroutine(s68()); }
 			if (ws == 69) { StartCoroutine(s69()); }
@@ -215,6 +217,7 @@ public partial class TORDENIABe4p : MonoBehaviour
 			if (ws == 163) { StartCoroutine(s163()); }
 			if (ws == 164) { StartCoroutine(s164()); }
 			if (ws == 165) { StartCoroutine(s165()); }
+			if (ws == 166) { StartCoroutine(s166()); }
 			if (ws == 167) { StartCoroutine(s167()); }
 			if (ws == 168) { StartCoroutine(s168()); }
 			if (ws == 169) { StartCoroutine(s169()); }
@@ -324,6 +327,7 @@ public partial class TORDENIABe4p : MonoBehaviour
 			if (ws == 263) { StartCoroutine(s263()); }
 			if (ws == 264) { StartCoroutine(s264()); }
 			if (ws == 265) { StartCoroutine(s265()); }
+			if (ws == 266) { StartCoroutine(s266()); }
 			if (ws == 267) { StartCoroutine(s267()); }
 			if (ws == 268) { StartCoroutine(s268()); }
 			if (ws == 269) { StartCoroutine(s269()); }
