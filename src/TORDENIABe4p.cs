@@ -25,6 +25,9 @@ public partial class TORDENIABe4p : MonoBehaviour {
 	public Text jbenar;
 
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 
 	public Text tj1P2;
@@ -181,6 +184,8 @@ public partial class TORDENIABe4p : MonoBehaviour {
 			StartCoroutine (s64()); }
 		if (ws == 65) {
 			StartCoroutine (s65()); }
+		if (ws == 66) {
+			StartCoroutine (s66()); }
 		if (ws == 67) {
 			StartCoroutine (s67()); }
 		if (ws == 68) {
@@ -379,6 +384,8 @@ public partial class TORDENIABe4p : MonoBehaviour {
 			StartCoroutine (s164()); }
 		if (ws == 165) {
 			StartCoroutine (s165()); }
+		if (ws == 166) {
+			StartCoroutine (s166()); }
 		if (ws == 167) {
 			StartCoroutine (s167()); }
 		if (ws == 168) {
@@ -577,6 +584,8 @@ public partial class TORDENIABe4p : MonoBehaviour {
 			StartCoroutine (s264()); }
 		if (ws == 265) {
 			StartCoroutine (s265()); }
+		if (ws == 266) {
+			StartCoroutine (s266()); }
 		if (ws == 267) {
 			StartCoroutine (s267()); }
 		if (ws == 268) {
