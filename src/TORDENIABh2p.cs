@@ -46,8 +46,11 @@ public class TORDENIABh2p : MonoBehaviour
 	/// frame, so the value read by jawab or jawabP2 is the one from the most recent frame.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	/// <summary>
-	/// Played once for every correct answer from either player, at the same moment the next
+	/// Played once for every scored correct answer from either player, at the same moment the next
 	/// question's coroutine is started.
 	/// </summary>
 	public Animation animasi;
@@ -210,6 +213,8 @@ public class TORDENIABh2p : MonoBehaviour
 			StartCoroutine(s64());
 		if (ws == 65)
 			StartCoroutine(s65());
+		if (ws == 66)
+			StartCoroutine(s66());
 		if (ws == 67)
 			StartCoroutine(s67());
 		if (ws == 68)
@@ -408,6 +413,8 @@ public class TORDENIABh2p : MonoBehaviour
 			StartCoroutine(s164());
 		if (ws == 165)
 			StartCoroutine(s165());
+		if (ws == 166)
+			StartCoroutine(s166());
 		if (ws == 167)
 			StartCoroutine(s167());
 		if (ws == 168)
@@ -606,6 +613,8 @@ public class TORDENIABh2p : MonoBehaviour
 			StartCoroutine(s264());
 		if (ws == 265)
 			StartCoroutine(s265());
+		if (ws == 266)
+			StartCoroutine(s266());
 		if (ws == 267)
 			StartCoroutine(s267());
 		if (ws == 268)
@@ -751,15 +760,16 @@ public class TORDENIABh2p : MonoBehaviour
 	/// </summary>
 	public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Ordinal string comparison, so "35" and "035" do not match. For two matching non-empty
 		// strings both texts must have been filled by the same question coroutine.
 		if (jbenar.text == tmyj.text)
 		{
 			// The point is added before the new question is started. During the 0.6 second wait
 			// the old question and its jbenar stay on screen, so another correct submission in
-			// that window scores again and starts a second coroutine. Whichever coroutine finishes
-			// last sets the question shown.
+			// that window still matches, but it is ignored.
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Uses the ws value from the latest Update. For example, if the last frame rolled 57,
 			// s57 runs and shows 675+81 with 756 as the answer.
 			if (ws == 0)
@@ -894,6 +904,8 @@ public class TORDENIABh2p : MonoBehaviour
 				StartCoroutine(s64());
 			if (ws == 65)
 				StartCoroutine(s65());
+			if (ws == 66)
+				StartCoroutine(s66());
 			if (ws == 67)
 				StartCoroutine(s67());
 			if (ws == 68)
@@ -1092,6 +1104,8 @@ public class TORDENIABh2p : MonoBehaviour
 				StartCoroutine(s164());
 			if (ws == 165)
 				StartCoroutine(s165());
+			if (ws == 166)
+				StartCoroutine(s166());
 			if (ws == 167)
 				StartCoroutine(s167());
 			if (ws == 168)
@@ -1290,6 +1304,8 @@ public class TORDENIABh2p : MonoBehaviour
 				StartCoroutine(s264());
 			if (ws == 265)
 				StartCoroutine(s265());
+			if (ws == 266)
+				StartCoroutine(s266());
 			if (ws == 267)
 				StartCoroutine(s267());
 			if (ws == 268)
@@ -1426,15 +1442,15 @@ public class TORDENIABh2p : MonoBehaviour
 	/// </summary>
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// jbenar is shared, so whichever player answers correctly first moves both players to the
 		// next question.
 		if (jbenar.text == tmyjP2.text)
 		{
 			// Mirrors jawab. The point is counted before the next question starts, and the old
-			// question stays answerable for the 0.6 second wait.
+			// question stays on screen for the 0.6 second wait.
 			theScoreBro.tambahP2(1);
-			if (ws == 0)
-				StartCoroutine(s0());
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0)
 				StartCoroutine(s0());
 			if (ws == 1)
@@ -1567,6 +1583,8 @@ public class TORDENIABh2p : MonoBehaviour
 				StartCoroutine(s64());
 			if (ws == 65)
 				StartCoroutine(s65());
+			if (ws == 66)
+				StartCoroutine(s66());
 			if (ws == 67)
 				StartCoroutine(s67());
 			if (ws == 68)
@@ -1765,6 +1783,8 @@ public class TORDENIABh2p : MonoBehaviour
 				StartCoroutine(s164());
 			if (ws == 165)
 				StartCoroutine(s165());
+			if (ws == 166)
+				StartCoroutine(s166());
 			if (ws == 167)
 				StartCoroutine(s167());
 			if (ws == 168)
@@ -1963,6 +1983,8 @@ public class TORDENIABh2p : MonoBehaviour
 				StartCoroutine(s264());
 			if (ws == 265)
 				StartCoroutine(s265());
+			if (ws == 266)
+				StartCoroutine(s266());
 			if (ws == 267)
 				StartCoroutine(s267());
 			if (ws == 268)
