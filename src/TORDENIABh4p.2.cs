@@ -8,12 +8,14 @@ public partial class TORDENIABh4p : MonoBehaviour {
 	/// ws, then plays animasi. A wrong answer takes one point away and starts nothing.
 	/// </summary>
 	public void jawab() {
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Plain string equality on the two label texts, so case, spaces and punctuation must match
 		// exactly. Two empty labels compare equal and count as a correct answer.
 		if(jbenar.text == tmyj.text) {
 			// The point is added before any coroutine starts, so a coroutine's first step already
 			// sees the raised score.
 			theScoreBro4.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// These are separate ifs, not an else-if chain. StartCoroutine runs the coroutine at
 			// once, up to its first yield. If that part changes ws, a later branch in this same
 			// call can match and start a second coroutine. A ws value that matches no branch
@@ -216,8 +218,9 @@ public partial class TORDENIABh4p : MonoBehaviour {
 			if(ws == 65) {
 				StartCoroutine(s65());
 			}
-
-
+			if(ws == 66) {
+				StartCoroutine(s66());
+			}
 			if(ws == 67) {
 				StartCoroutine(s67());
 			}
@@ -515,8 +518,9 @@ public partial class TORDENIABh4p : MonoBehaviour {
 			if(ws == 165) {
 				StartCoroutine(s165());
 			}
-
-
+			if(ws == 166) {
+				StartCoroutine(s166());
+			}
 			if(ws == 167) {
 				StartCoroutine(s167());
 			}
@@ -814,7 +818,9 @@ public partial class TORDENIABh4p : MonoBehaviour {
 			if(ws == 265) {
 				StartCoroutine(s265());
 			}
-
+			if(ws == 266) {
+				StartCoroutine(s266());
+			}
 			if(ws == 267) {
 				StartCoroutine(s267());
 			}
