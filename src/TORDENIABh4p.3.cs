@@ -6,16 +6,17 @@ public partial class TORDENIABh4p : MonoBehaviour {
 /// chosen by ws and then plays animasi. A mismatch lowers the score by one and nothing else runs.
 /// </summary>
 public void jawabP2() {
+if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 // This is a plain, case-sensitive string comparison of the two Text contents. Any difference in
 // spacing or letter case counts as a wrong answer.
 if (jbenar.text == tmyjP2.text) {
 // The score is raised before any effect starts, so an effect coroutine already sees the new score
 // on its first frame.
 theScoreBro4.tambahP2(1);
+kunciLama = jbenar.text; jbenar.text = "";
 // Each check below is an independent if rather than an else-if chain, so every condition is tested
 // on every call. StartCoroutine runs a coroutine up to its first yield immediately. If a coroutine
 // changes ws before yielding, a later check in this list can match as well.
-if (ws == 0) { StartCoroutine(s0()); }
 if (ws == 0) { StartCoroutine(s0()); }
 // ws picks one coroutine by number: ws equal to N starts sN. For example, ws == 5 starts s5. When
 // ws matches none of the listed values, no effect starts, but the score has still been raised and
@@ -85,6 +86,7 @@ if (ws == 62) { StartCoroutine(s62()); }
 if (ws == 63) { StartCoroutine(s63()); }
 if (ws == 64) { StartCoroutine(s64()); }
 if (ws == 65) { StartCoroutine(s65()); }
+if (ws == 66) { StartCoroutine(s66()); }
 if (ws == 67) { StartCoroutine(s67()); }
 if (ws == 68) { StartCoroutine(s68()); }
 if (ws == 69) { StartCoroutine(s69()); }
@@ -184,6 +186,7 @@ if (ws == 162) { StartCoroutine(s162()); }
 if (ws == 163) { StartCoroutine(s163()); }
 if (ws == 164) { StartCoroutine(s164()); }
 if (ws == 165) { StartCoroutine(s165()); }
+if (ws == 166) { StartCoroutine(s166()); }
 if (ws == 167) { StartCoroutine(s167()); }
 if (ws == 168) { StartCoroutine(s168()); }
 if (ws == 169) { StartCoroutine(s169()); }
@@ -283,6 +286,7 @@ if (ws == 262) { StartCoroutine(s262()); }
 if (ws == 263) { StartCoroutine(s263()); }
 if (ws == 264) { StartCoroutine(s264()); }
 if (ws == 265) { StartCoroutine(s265()); }
+if (ws == 266) { StartCoroutine(s266()); }
 if (ws == 267) { StartCoroutine(s267()); }
 if (ws == 268) { StartCoroutine(s268()); }
 if (ws == 269) { StartCoroutine(s269()); }
@@ -341,7 +345,7 @@ if (ws == 321) { StartCoroutine(s321()); }
 if (ws == 322) { StartCoroutine(s322()); }
 if (ws == 323) { StartCoroutine(s323()); }
 if (ws == 324) { StartCoroutine(s324()); }
-// Play is called only after the effect coroutines have been started. It runs on every correct
+// Play is called only after the effect coroutines have been started. It runs on every accepted
 // answer, whichever branch (if any) matched ws.
 animasi.Play();
 } else {
