@@ -8,6 +8,7 @@ public partial class TORDENIABh4p : MonoBehaviour {
 /// </summary>
 public void jawabP3()
 	{
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// This is plain string equality, so case, spacing and trailing whitespace in either Text
 		// must match exactly. Two empty texts count as a right answer.
 		if(jbenar.text == tmyjP3.text)
@@ -15,13 +16,11 @@ public void jawabP3()
 			// The score changes before any routine starts, so a routine that reads the score
 			// already sees the new value.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 						// These are separate ifs, not an else-if chain, so ws is read again at
 						// every check. StartCoroutine runs a routine synchronously up to its first
 						// yield. If a routine changes ws before it yields, a later check in this
 						// list can match and start a second routine in the same call.
-						if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
 						if (ws == 0) {
 				StartCoroutine (s0 ());
 			}
@@ -219,6 +218,9 @@ public void jawabP3()
 			}
 						if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+						if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 						if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -517,6 +519,9 @@ public void jawabP3()
 						if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+						if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 						if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -814,6 +819,9 @@ public void jawabP3()
 						if (ws == 265) {
 				StartCoroutine (s265 ());
 			}
+						if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
 						if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -988,8 +996,8 @@ public void jawabP3()
 						if (ws == 324) {
 				StartCoroutine (s324 ());
 			}
-			// This plays on every right answer, including when ws matched no check above. If ws is
-			// negative or above 324, the score still rises and this still plays, but no routine
+			// This plays on every accepted answer, including when ws matched no check above. If ws
+			// is negative or above 324, the score still rises and this still plays, but no routine
 			// starts.
 			animasi.Play ();
 		}
