@@ -17,6 +17,7 @@ public partial class TORDENIABh4p : MonoBehaviour
 	public void jawabP4()
 	{
 	
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// Both sides are the text of UI labels. The player's choice must be copied into tmyjP4
 		// before this runs, or the previous choice is compared.
 		if(jbenar.text == tmyjP4.text)
@@ -24,9 +25,10 @@ public partial class TORDENIABh4p : MonoBehaviour
 
 
 			// The score changes at once, before the next question appears. Within the 0.6 second
-			// wait, jbenar still holds the old answer, so picking the same choice again passes
-			// this check a second time.
+			// wait, jbenar still holds the old answer, so picking the same choice again matches
+			// a second time but is ignored.
 			theScoreBro4 .tambahP4(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 				
 			// ws only selects which question comes next. It is read here and never changed in this
@@ -34,9 +36,6 @@ public partial class TORDENIABh4p : MonoBehaviour
 			// branches, no new question is loaded, but the score and animation still apply.
 			if (ws == 0){
 				
-				StartCoroutine (s0 ());	
-					}
-			if (ws == 0){
 				StartCoroutine (s0 ());	
 					}
 			if (ws == 1){
@@ -233,6 +232,9 @@ public partial class TORDENIABh4p : MonoBehaviour
 					}
 			if (ws == 65){
 				StartCoroutine (s65 ());	
+					}
+			if (ws == 66){
+				StartCoroutine (s66 ());	
 					}
 			if (ws == 67){
 				StartCoroutine (s67 ());	
@@ -531,6 +533,9 @@ public partial class TORDENIABh4p : MonoBehaviour
 			if (ws == 165){
 				StartCoroutine (s165 ());	
 					}
+			if (ws == 166){
+				StartCoroutine (s166 ());	
+					}
 			if (ws == 167){
 				StartCoroutine (s167 ());	
 					}
@@ -827,6 +832,9 @@ public partial class TORDENIABh4p : MonoBehaviour
 					}
 			if (ws == 265){
 				StartCoroutine (s265 ());	
+					}
+			if (ws == 266){
+				StartCoroutine (s266 ());	
 					}
 			if (ws == 267){
 				StartCoroutine (s267 ());	
