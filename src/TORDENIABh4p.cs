@@ -20,6 +20,9 @@ public partial class TORDENIABh4p : MonoBehaviour
     public Text tmyj;
     public Text jbenar;
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     public Animation animasi;
     public Text tj1P2;
     public Text tj2P2;
@@ -107,6 +110,7 @@ public partial class TORDENIABh4p : MonoBehaviour
         if (ws == 63) { StartCoroutine(s63()); }
         if (ws == 64) { StartCoroutine(s64()); }
         if (ws == 65) { StartCoroutine(s65()); }
+        if (ws == 66) { StartCoroutine(s66()); }
         if (ws == 67) { StartCoroutine(s67()); }
         if (ws == 68) { StartCoroutine(s68()); }
         if (ws == 69) { StartCoroutine(s69()); }
@@ -206,6 +210,7 @@ public partial class TORDENIABh4p : MonoBehaviour
         if (ws == 163) { StartCoroutine(s163()); }
         if (ws == 164) { StartCoroutine(s164()); }
         if (ws == 165) { StartCoroutine(s165()); }
+        if (ws == 166) { StartCoroutine(s166()); }
         if (ws == 167) { StartCoroutine(s167()); }
         if (ws == 168) { StartCoroutine(s168()); }
         if (ws == 169) { StartCoroutine(s169()); }
@@ -305,6 +310,7 @@ public partial class TORDENIABh4p : MonoBehaviour
         if (ws == 263) { StartCoroutine(s263()); }
         if (ws == 264) { StartCoroutine(s264()); }
         if (ws == 265) { StartCoroutine(s265()); }
+        if (ws == 266) { StartCoroutine(s266()); }
         if (ws == 267) { StartCoroutine(s267()); }
         if (ws == 268) { StartCoroutine(s268()); }
         if (ws == 269) { StartCoroutine(s269()); }
