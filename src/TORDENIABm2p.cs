@@ -35,9 +35,12 @@ public class TORDENIABm2p : MonoBehaviour {
     /// Inspector is lost after the first frame.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     /// <summary>
-    /// Played once for each right pick, at the start of the 0.6 s pause, before the new question is
-    /// written.
+    /// Played once for each right pick that scores, at the start of the 0.6 s pause, before the new
+    /// question is written.
     /// </summary>
     public Animation animasi;
 
@@ -125,6 +128,7 @@ public class TORDENIABm2p : MonoBehaviour {
         if (ws == 63){StartCoroutine(s63());}
         if (ws == 64){StartCoroutine(s64());}
         if (ws == 65){StartCoroutine(s65());}
+        if (ws == 66){StartCoroutine(s66());}
         if (ws == 67){StartCoroutine(s67());}
         if (ws == 68){StartCoroutine(s68());}
         if (ws == 69){StartCoroutine(s69());}
@@ -224,6 +228,7 @@ public class TORDENIABm2p : MonoBehaviour {
         if (ws == 163){StartCoroutine(s163());}
         if (ws == 164){StartCoroutine(s164());}
         if (ws == 165){StartCoroutine(s165());}
+        if (ws == 166){StartCoroutine(s166());}
         if (ws == 167){StartCoroutine(s167());}
         if (ws == 168){StartCoroutine(s168());}
         if (ws == 169){StartCoroutine(s169());}
@@ -323,6 +328,7 @@ public class TORDENIABm2p : MonoBehaviour {
         if (ws == 263){StartCoroutine(s263());}
         if (ws == 264){StartCoroutine(s264());}
         if (ws == 265){StartCoroutine(s265());}
+        if (ws == 266){StartCoroutine(s266());}
         if (ws == 267){StartCoroutine(s267());}
         if (ws == 268){StartCoroutine(s268());}
         if (ws == 269){StartCoroutine(s269());}
@@ -404,14 +410,16 @@ public class TORDENIABm2p : MonoBehaviour {
     /// </summary>
     public void jawab()
     {
-        // Until the 0.6 s wait of a queued question ends, jbenar still holds the previous answer.
-        // A second matching pick inside that window also scores and queues another coroutine.
-        // Whichever coroutine resumes last decides the question shown.
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
+        // Until the 0.6 s wait of a queued question ends, jbenar still holds the previous answer. A
+        // second matching pick inside that window is ignored: it neither scores nor queues another
+        // coroutine.
         if(jbenar.text == tmyj.text)
         {           
             // The score is applied before the next question is queued. The point counts even
             // though the old question stays on screen for 0.6 s.
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // ws is read here, synchronously. The started coroutine does not read ws, so later
             // rerolls in Update cannot change which question it writes.
             if (ws == 0){StartCoroutine(s0());}
@@ -480,6 +488,7 @@ public class TORDENIABm2p : MonoBehaviour {
             if (ws == 63){StartCoroutine(s63());}
             if (ws == 64){StartCoroutine(s64());}
             if (ws == 65){StartCoroutine(s65());}
+            if (ws == 66){StartCoroutine(s66());}
             if (ws == 67){StartCoroutine(s67());}
             if (ws == 68){StartCoroutine(s68());}
             if (ws == 69){StartCoroutine(s69());}
@@ -579,6 +588,7 @@ public class TORDENIABm2p : MonoBehaviour {
             if (ws == 163){StartCoroutine(s163());}
             if (ws == 164){StartCoroutine(s164());}
             if (ws == 165){StartCoroutine(s165());}
+            if (ws == 166){StartCoroutine(s166());}
             if (ws == 167){StartCoroutine(s167());}
             if (ws == 168){StartCoroutine(s168());}
             if (ws == 169){StartCoroutine(s169());}
@@ -678,6 +688,7 @@ public class TORDENIABm2p : MonoBehaviour {
             if (ws == 263){StartCoroutine(s263());}
             if (ws == 264){StartCoroutine(s264());}
             if (ws == 265){StartCoroutine(s265());}
+            if (ws == 266){StartCoroutine(s266());}
             if (ws == 267){StartCoroutine(s267());}
             if (ws == 268){StartCoroutine(s268());}
             if (ws == 269){StartCoroutine(s269());}
@@ -754,15 +765,16 @@ public class TORDENIABm2p : MonoBehaviour {
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // Player two's pick is checked against the same jbenar as player one's. If both pick right
-        // within the same 0.6 s pause, both score and two coroutines are queued.
+        // within the same 0.6 s pause, only the first scores and queues a coroutine.
         if (jbenar.text == tmyjP2.text)
         {
             // Player two's score is applied before the next question is queued, just as for player
             // one.
             theScoreBro.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             if (ws == 0) { StartCoroutine(s0()); }
-            if (ws == 0){StartCoroutine(s0());}
             if (ws == 1){StartCoroutine(s1());}
             if (ws == 2){StartCoroutine(s2());}
             if (ws == 3){StartCoroutine(s3());}
@@ -828,6 +840,7 @@ public class TORDENIABm2p : MonoBehaviour {
             if (ws == 63){StartCoroutine(s63());}
             if (ws == 64){StartCoroutine(s64());}
             if (ws == 65){StartCoroutine(s65());}
+            if (ws == 66){StartCoroutine(s66());}
             if (ws == 67){StartCoroutine(s67());}
             if (ws == 68){StartCoroutine(s68());}
             if (ws == 69){StartCoroutine(s69());}
@@ -927,6 +940,7 @@ public class TORDENIABm2p : MonoBehaviour {
             if (ws == 163){StartCoroutine(s163());}
             if (ws == 164){StartCoroutine(s164());}
             if (ws == 165){StartCoroutine(s165());}
+            if (ws == 166){StartCoroutine(s166());}
             if (ws == 167){StartCoroutine(s167());}
             if (ws == 168){StartCoroutine(s168());}
             if (ws == 169){StartCoroutine(s169());}
@@ -1026,6 +1040,7 @@ public class TORDENIABm2p : MonoBehaviour {
             if (ws == 263){StartCoroutine(s263());}
             if (ws == 264){StartCoroutine(s264());}
             if (ws == 265){StartCoroutine(s265());}
+            if (ws == 266){StartCoroutine(s266());}
             if (ws == 267){StartCoroutine(s267());}
             if (ws == 268){StartCoroutine(s268());}
             if (ws == 269){StartCoroutine(s269());}
