@@ -5,6 +5,7 @@ public partial class TORDENIABm4p : MonoBehaviour
 {
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // Exact, case-sensitive string comparison with no trimming, so a stray space or different
         // letter case in either text counts as a wrong answer. Two empty texts compare equal and
         // score as a correct answer.
@@ -13,6 +14,7 @@ public partial class TORDENIABm4p : MonoBehaviour
             // The point is added before any effect starts, so the score updates even when no
             // branch below matches ws.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // Each check below is a separate if, not else-if, so every comparison runs.
             // StartCoroutine runs a coroutine synchronously up to its first yield. If that part
@@ -22,9 +24,6 @@ public partial class TORDENIABm4p : MonoBehaviour
                 StartCoroutine(s0());
             }
 
-            if (ws == 0) {
-                StartCoroutine(s0());
-            }
 
 
             // One branch per value of ws, each starting the effect coroutine with the matching
@@ -324,6 +323,11 @@ public partial class TORDENIABm4p : MonoBehaviour
 
             if (ws == 65) {
                 StartCoroutine(s65());
+            }
+
+
+            if (ws == 66) {
+                StartCoroutine(s66());
             }
 
 
@@ -828,6 +832,11 @@ public partial class TORDENIABm4p : MonoBehaviour
                 StartCoroutine(s165());
             }
 
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
+
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1324,6 +1333,11 @@ public partial class TORDENIABm4p : MonoBehaviour
                 StartCoroutine(s265());
             }
 
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
+
             if (ws == 267)
             {
                 StartCoroutine(s267());
@@ -1617,8 +1631,8 @@ public partial class TORDENIABm4p : MonoBehaviour
 
 
 
-            // Plays once per correct answer, after whichever coroutine was started. It does not
-            // wait for that coroutine, because StartCoroutine returns at its first yield.
+            // Plays once per scored correct answer, after whichever coroutine was started. It does
+            // not wait for that coroutine, because StartCoroutine returns at its first yield.
             animasi.Play();
         }
         else
