@@ -11,6 +11,7 @@ public partial class TORDENIABm4p : MonoBehaviour {
 	public void jawabP3()
 	{
 
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// This compares the displayed strings exactly, so case, spacing and trailing whitespace
 		// all count. Two empty texts also count as a match and score a point.
 		if (jbenar.text == tmyjP3.text) {
@@ -18,13 +19,11 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			// synchronously up to its first yield, so that first stretch already sees the updated
 			// score.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each value of ws is checked in a separate if, not an else-if chain, and ws is read
 			// again at every check. If a started routine changes ws before its first yield, a
 			// later check in this method can match the new value and start a second routine in the
 			// same call.
-			if(ws == 0){
-				StartCoroutine (s0());
-			}
 			if(ws == 0){
 				StartCoroutine (s0());
 			}
@@ -222,6 +221,9 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			}
 			if(ws == 65){
 				StartCoroutine (s65());
+			}
+			if(ws == 66){
+				StartCoroutine (s66());
 			}
 			if(ws == 67){
 				StartCoroutine (s67());
@@ -520,6 +522,9 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			if(ws == 165){
 				StartCoroutine (s165());
 			}
+			if(ws == 166){
+				StartCoroutine (s166());
+			}
 			if(ws == 167){
 				StartCoroutine (s167());
 			}
@@ -817,6 +822,9 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			if(ws == 265){
 				StartCoroutine (s265());
 			}
+			if(ws == 266){
+				StartCoroutine (s266());
+			}
 			if(ws == 267){
 				StartCoroutine (s267());
 			}
@@ -991,9 +999,9 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			if(ws == 324){
 				StartCoroutine (s324());
 			}
-			// The animation plays on every correct answer, whether or not ws matched any check
-			// above. It starts in the same frame as the routine, once that routine has reached its
-			// first yield.
+			// The animation plays on every scored correct answer, whether or not ws matched any
+			// check above. It starts in the same frame as the routine, once that routine has
+			// reached its first yield.
 			animasi.Play ();
 		}else{
 			// A wrong answer only deducts the point. It starts no routine and plays no animation,
