@@ -14,6 +14,7 @@ public partial class TORDENIABm4p : MonoBehaviour {
 	/// comparison is an exact string match, so "11" and " 11" count as different answers.
 	/// </summary>
 	public void jawabP4(){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// jbenar holds the expected answer as text, not a number, so each question coroutine must
 		// write it in exactly the form shown on the option labels.
 		if (jbenar.text == tmyjP4.text) 
@@ -21,13 +22,10 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			// The score is raised before the next question is scheduled, so it changes at once
 			// while the question swaps only after the coroutine's delay.
 			theScoreBro4.tambahP4 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks which question comes next. Nothing in this method changes ws, so it must be
 			// set elsewhere before the next pick. Otherwise the same coroutine runs again and
 			// shows the same question.
-			if(ws==0)
-			{
-				StartCoroutine(s0());
-			}
 			if(ws==0)
 			{
 				StartCoroutine(s0());
@@ -291,6 +289,10 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			if(ws==65)
 			{
 				StartCoroutine(s65());
+			}
+			if(ws==66)
+			{
+				StartCoroutine(s66());
 			}
 			if(ws==67)
 			{
@@ -688,6 +690,10 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			{
 				StartCoroutine(s165());
 			}
+			if(ws==166)
+			{
+				StartCoroutine(s166());
+			}
 			if(ws==167)
 			{
 				StartCoroutine(s167());
@@ -1083,6 +1089,10 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			if(ws==265)
 			{
 				StartCoroutine(s265());
+			}
+			if(ws==266)
+			{
+				StartCoroutine(s266());
 			}
 			if(ws==267)
 			{
