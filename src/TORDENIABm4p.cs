@@ -7,11 +7,12 @@ public partial class TORDENIABm4p : MonoBehaviour {
 	/// Called when the player submits an answer. A right answer adds one point, starts the
 	/// follow-up coroutine picked by ws, then plays the animation. A wrong answer takes one point
 	/// off and does nothing else. Nothing here stops the method from running again while a routine
-	/// started by an earlier call is still going, so repeated calls can score and start routines
-	/// more than once.
+	/// started by an earlier call is still going, but a right answer in that time neither scores
+	/// nor starts another routine.
 	/// </summary>
 	public void jawab () {
 
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// The displayed strings are compared with ordinal string equality. Case, spaces and any
 		// trailing newline in either Text must match exactly, so "Paris" and "paris " count as a
 		// wrong answer. Both Text references must be assigned, or reading .text throws before any
@@ -20,6 +21,7 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			// The point is added before the follow-up routine starts. Anything that routine reads
 			// from the score on its first frame already sees the new value.
 			theScoreBro4.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// These are separate ifs rather than else-if. Because ws holds one value for the whole
 			// chain, at most one branch matches, and their order does not matter. A ws value with
 			// no branch below, including a negative one, starts no routine. The point is still
@@ -292,6 +294,10 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			{
 				StartCoroutine(s65 ());
 			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66 ());
+			}
 			if (ws == 67)
 			{
 				StartCoroutine(s67 ());
@@ -316,9 +322,9 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			{
 				StartCoroutine(s72 ());
 			}
-			// This always plays after a right answer, whatever ws is and whether or not a routine
-			// was started. Because it comes after the matching StartCoroutine, work the routine
-			// does before its first yield happens before playback begins.
+			// This always plays after a scored right answer, whatever ws is and whether or not a
+			// routine was started. Because it comes after the matching StartCoroutine, work the
+			// routine does before its first yield happens before playback begins.
 			if (ws == 73)
 			{
 				StartCoroutine(s73 ());
@@ -690,6 +696,10 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			if (ws == 165)
 			{
 				StartCoroutine(s165 ());
+			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166 ());
 			}
 			if (ws == 167)
 			{
@@ -1086,6 +1096,10 @@ public partial class TORDENIABm4p : MonoBehaviour {
 			if (ws == 265)
 			{
 				StartCoroutine(s265 ());
+			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266 ());
 			}
 			if (ws == 267)
 			{
