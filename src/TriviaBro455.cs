@@ -29,6 +29,9 @@ public partial class TORDENIABm4p : MonoBehaviour
 	/// because Update reassigns it every frame.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 	public UnityEngine.UI.Text tj1P2;
 	public UnityEngine.UI.Text tj2P2;
@@ -122,6 +125,7 @@ public partial class TORDENIABm4p : MonoBehaviour
 		if(ws==63) { StartCoroutine (s63 ());  }
 		if(ws==64) { StartCoroutine (s64 ());  }
 		if(ws==65) { StartCoroutine (s65 ());  }
+		if(ws==66) { StartCoroutine (s66 ());  }
 		if(ws==67) { StartCoroutine (s67 ());  }
 		if(ws==68) { StartCoroutine (s68 ());  }
 		if(ws==69) { StartCoroutine (s69 ());  }
@@ -221,6 +225,7 @@ public partial class TORDENIABm4p : MonoBehaviour
 		if(ws==163) { StartCoroutine (s163 ());  }
 		if(ws==164) { StartCoroutine (s164 ());  }
 		if(ws==165) { StartCoroutine (s165 ());  }
+		if(ws==166) { StartCoroutine (s166 ());  }
 		if(ws==167) { StartCoroutine (s167 ());  }
 		if(ws==168) { StartCoroutine (s168 ());  }
 		if(ws==169) { StartCoroutine (s169 ());  }
@@ -320,6 +325,7 @@ public partial class TORDENIABm4p : MonoBehaviour
 		if(ws==263) { StartCoroutine (s263 ());  }
 		if(ws==264) { StartCoroutine (s264 ());  }
 		if(ws==265) { StartCoroutine (s265 ());  }
+		if(ws==266) { StartCoroutine (s266 ());  }
 		if(ws==267) { StartCoroutine (s267 ());  }
 		if(ws==268) { StartCoroutine (s268 ());  }
 		if(ws==269) { StartCoroutine (s269 ());  }
