@@ -47,8 +47,11 @@ public class XBe2p : MonoBehaviour
     /// effect.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     /// <summary>
-    /// Played on every right answer from either player. There is one instance for both.
+    /// Played on every accepted right answer from either player. There is one instance for both.
     /// </summary>
     public Animation animasi;
 
@@ -429,6 +432,7 @@ public class XBe2p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is plain ordinal string equality, so "10" matches only "10", with no trimming or
         // number parsing. Until a started s-coroutine finishes its 0.6 s wait, jbenar still holds
         // the previous answer, so the previous correct choice still matches during that window.
@@ -438,6 +442,7 @@ public class XBe2p : MonoBehaviour
                 // The score changes before the next question is started. tambah runs whether or
                 // not any branch below matches ws.
                 theScoreBro.tambah(1);
+                kunciLama = jbenar.text; jbenar.text = "";
                 // Starts the s-coroutine for the current ws. The new question appears 0.6 s later,
                 // not in this call.
                 if (ws == 0) { StartCoroutine(s0()); }
@@ -783,6 +788,7 @@ public class XBe2p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // Both players are compared with the one jbenar, so the same answer key decides a right
         // answer for either side.
         if (jbenar.text == tmyjP2.text)
@@ -791,7 +797,7 @@ public class XBe2p : MonoBehaviour
                 // The score changes before the next question is started. The index chain below
                 // reads the same per-frame ws that jawab uses.
                 theScoreBro.tambahP2(1);
-            if ( ws == 0) { StartCoroutine(s0()); }
+                kunciLama = jbenar.text; jbenar.text = "";
             if ( ws == 0) { StartCoroutine(s0()); }
             if ( ws == 1) { StartCoroutine(s1()); }
             if ( ws == 2) { StartCoroutine(s2()); }
