@@ -12,13 +12,14 @@ public partial class XBe4p : MonoBehaviour
     /// <summary>
     /// Checks the player's chosen answer and applies the result. A correct answer adds one point,
     /// starts the sequence for the current value of ws and plays the feedback animation. A wrong
-    /// answer takes one point away. Every call scores again, so calling it twice for the same
-    /// question counts twice.
+    /// answer takes one point away. Every wrong call scores again, so calling it twice for the
+    /// same question counts twice.
     /// </summary>
     public void jawab()
 
     {
 
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // The two labels are compared as exact, ordinal strings. Case, spaces and line breaks all
         // count, so "Paris" and "paris " are treated as a wrong answer. The labels for the correct
         // answer and the chosen answer must be filled with identical text for a right answer to
@@ -32,6 +33,7 @@ public partial class XBe4p : MonoBehaviour
             // runs at once up to its first yield. Code in that first part therefore already sees
             // the raised score.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // The checks below are separate if statements, not an else-if chain. Because ws holds
             // one value, at most one of them matches. Each branch starts exactly one method, named
             // after its number, for example ws == 3 starts s3. Any value of ws without a matching
@@ -40,10 +42,9 @@ public partial class XBe4p : MonoBehaviour
             // adding both a method and a branch here with the same number.
             if (ws == 0)
             {
-                // StartCoroutine makes a new, independent run on every call. If jawab is called
-                // again while a sequence from an earlier call is still running, both runs continue
-                // side by side. The sequences are tied to this MonoBehaviour. Disabling or
-                // destroying the object stops them partway through.
+                // StartCoroutine makes a new, independent run on every call. The sequences are
+                // tied to this MonoBehaviour. Disabling or destroying the object stops them
+                // partway through.
                 StartCoroutine(s0());
             }
             if (ws == 1)
@@ -335,6 +336,11 @@ public partial class XBe4p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
 
             // Each branch here again compares ws to one number and starts the method with that
@@ -812,6 +818,11 @@ public partial class XBe4p : MonoBehaviour
                 StartCoroutine(s165());
             }
 
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
+
             // Same pairing of value and method name as above. Keep the two numbers equal when
             // adding or moving a branch.
             if (ws == 167)
@@ -1218,6 +1229,10 @@ public partial class XBe4p : MonoBehaviour
             {
                 StartCoroutine(s265());
             }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             // Same pairing of value and method name as above.
             if (ws == 267)
             {
@@ -1455,7 +1470,7 @@ public partial class XBe4p : MonoBehaviour
             }
             // The animation plays after the matching sequence has run up to its first yield. Any
             // change the sequence makes in that first part is already in place when playback
-            // begins. It plays on every correct answer, whether or not a branch matched.
+            // begins. It plays on every scored correct answer, whether or not a branch matched.
             animasi.Play();
         }
 
