@@ -10,6 +10,7 @@ public partial class XBe4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP2() {
 
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// The texts are compared with C# string equality, which is exact and case-sensitive. Stray
 		// spaces, different letter case or a different line ending in either Text count as a wrong
 		// answer. Two empty texts compare equal and are scored as correct, so both fields need
@@ -20,11 +21,11 @@ public partial class XBe4p : MonoBehaviour {
 			// body up to its first yield straight away, so code in the follow-up that reads the
 			// score already sees the new value.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks which follow-up coroutine to start, matched only by exact equality with
 			// each number. A value that no branch tests starts no coroutine, but the score has
 			// still gone up and animasi still plays. Adding a question means adding both its
 			// coroutine and a matching test here.
-			if (ws == 0) { StartCoroutine (s0 ()); }
 			if (ws == 0) { StartCoroutine (s0 ()); }
 			// Each test is a separate if rather than an else-if chain, so every test is checked on
 			// each call. ws is not changed inside this method, so its value stays the same across
@@ -94,7 +95,7 @@ public partial class XBe4p : MonoBehaviour {
 			if (ws == 63) { StartCoroutine (s63 ()); }
 			if (ws == 64) { StartCoroutine (s64 ()); }
 			if (ws == 65) { StartCoroutine (s65 ()); }
-
+			if (ws == 66) { StartCoroutine (s66 ()); }
 			if (ws == 67) { StartCoroutine (s67 ()); }
 			if (ws == 68) { StartCoroutine (s68 ()); }
 			if (ws == 69) { StartCoroutine (s69 ()); }
@@ -194,7 +195,7 @@ public partial class XBe4p : MonoBehaviour {
 			if (ws == 163) { StartCoroutine (s163 ()); }
 			if (ws == 164) { StartCoroutine (s164 ()); }
 			if (ws == 165) { StartCoroutine (s165 ()); }
-
+			if (ws == 166) { StartCoroutine (s166 ()); }
 			if (ws == 167) { StartCoroutine (s167 ()); }
 			if (ws == 168) { StartCoroutine (s168 ()); }
 			if (ws == 169) { StartCoroutine (s169 ()); }
@@ -294,7 +295,7 @@ public partial class XBe4p : MonoBehaviour {
 			if (ws == 263) { StartCoroutine (s263 ()); }
 			if (ws == 264) { StartCoroutine (s264 ()); }
 			if (ws == 265) { StartCoroutine (s265 ()); }
-
+			if (ws == 266) { StartCoroutine (s266 ()); }
 			if (ws == 267) { StartCoroutine (s267 ()); }
 			if (ws == 268) { StartCoroutine (s268 ()); }
 			if (ws == 269) { StartCoroutine (s269 ()); }
@@ -353,9 +354,9 @@ public partial class XBe4p : MonoBehaviour {
 			if (ws == 322) { StartCoroutine (s322 ()); }
 			if (ws == 323) { StartCoroutine (s323 ()); }
 			if (ws == 324) { StartCoroutine (s324 ()); }
-			// The animation plays on every correct answer, whatever the value of ws and whether or
-			// not any coroutine was started. It plays after the coroutines have run to their first
-			// yield, so anything they set up in that first step is already in place.
+			// The animation plays on every scored correct answer, whatever the value of ws and
+			// whether or not any coroutine was started. It plays after the coroutines have run to
+			// their first yield, so anything they set up in that first step is already in place.
 			animasi.Play ();
 		}
 		
