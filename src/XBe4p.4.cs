@@ -9,6 +9,7 @@ public partial class XBe4p : MonoBehaviour {
 	/// through theScoreBro4.minusP3.
 	/// </summary>
 	public void jawabP3(){
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// The check compares the two UI Text strings exactly, so case, spacing and any trailing
 		// whitespace must match. If both texts are empty, the answer counts as correct. Neither
 		// field is checked for null, so an unassigned reference throws here before the score
@@ -17,10 +18,9 @@ public partial class XBe4p : MonoBehaviour {
 			// The point is added before any coroutine starts. Code inside the follow-up sequence
 			// that reads the score therefore already sees the new value.
 			theScoreBro4.tambahP3(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0)
 						StartCoroutine (s0());	
-			if (ws == 0)
-				StartCoroutine (s0());
 				// Each check compares ws with one fixed value, and the checks are independent ifs
 				// rather than else-ifs. A value that has no matching branch starts no sequence,
 				// and the point is still added and the animation still plays. If ws goes outside
@@ -155,6 +155,8 @@ public partial class XBe4p : MonoBehaviour {
 					StartCoroutine (s64());
 				if (ws == 65)
 					StartCoroutine (s65());
+				if (ws == 66)
+					StartCoroutine (s66());
 				if (ws == 67)
 					StartCoroutine (s67());
 				if (ws == 68)
@@ -353,6 +355,8 @@ public partial class XBe4p : MonoBehaviour {
 					StartCoroutine (s164());
 				if (ws == 165)
 					StartCoroutine (s165());
+				if (ws == 166)
+					StartCoroutine (s166());
 				if (ws == 167)
 					StartCoroutine (s167());
 				if (ws == 168)
@@ -551,6 +555,8 @@ public partial class XBe4p : MonoBehaviour {
 					StartCoroutine (s264());
 				if (ws == 265)
 					StartCoroutine (s265());
+				if (ws == 266)
+					StartCoroutine (s266());
 				if (ws == 267)
 					StartCoroutine (s267());
 				if (ws == 268)
@@ -667,15 +673,17 @@ public partial class XBe4p : MonoBehaviour {
 					StartCoroutine (s323());
 				if (ws == 324)
 					StartCoroutine (s324());
-			// The animation plays on every correct answer, whether or not a sequence was started.
+			// The animation plays on every scored correct answer, whether or not a sequence was
+			// started.
 			// It is called in the same frame that the coroutine starts, so it does not wait for
 			// the coroutine to finish.
 			animasi.Play ();
 				}
 		else{
 			// A wrong answer only changes the score: no coroutine starts and animasi does not
-			// play. This method does not stop repeated calls, so each extra wrong pick takes away
-			// one more point. Any lower limit on the score would have to come from minusP3 itself.
+			// play. This method does not stop repeated wrong calls, so each extra wrong pick takes
+			// away one more point. Any lower limit on the score would have to come from minusP3
+			// itself.
 			theScoreBro4.minusP3(1);
 			}
 
