@@ -12,6 +12,7 @@ public partial class XBe4p : MonoBehaviour
 	/// </summary>
 	public void jawabP4()
 	{
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is an exact, case-sensitive string comparison of the two labels, so "4" and " 4"
 		// count as different. Until a coroutine's pause ends, jbenar still holds the previous
 		// answer, so another press in that window is judged against the old question.
@@ -20,13 +21,10 @@ public partial class XBe4p : MonoBehaviour
 			// The point is added right away, before the new question is loaded, so the score
 			// updates with no delay.
 			theScoreBro4.tambahP4(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks which question comes next. Each value starts at most one coroutine here,
 			// and a value with no branch starts none, so the score and animation still change but
 			// the question stays on screen.
-			if (ws == 0)
-			{
-				StartCoroutine(s0());
-			}
 			if (ws == 0)
 			{
 				StartCoroutine(s0());
@@ -290,6 +288,10 @@ public partial class XBe4p : MonoBehaviour
 			if (ws == 65)
 			{
 				StartCoroutine(s65());
+			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
 			}
 			if (ws == 67)
 			{
@@ -687,6 +689,10 @@ public partial class XBe4p : MonoBehaviour
 			{
 				StartCoroutine(s165());
 			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
 			if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -1082,6 +1088,10 @@ public partial class XBe4p : MonoBehaviour
 			if (ws == 265)
 			{
 				StartCoroutine(s265());
+			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
 			}
 			if (ws == 267)
 			{
