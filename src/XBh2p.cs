@@ -40,8 +40,12 @@ public class XBh2p : MonoBehaviour {
 	/// in the Inspector has no lasting effect.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	/// <summary>
-	/// Played on every correct answer by either player, at once, before the 0.6 s delay ends.
+	/// Played on every scored correct answer by either player, at once, before the 0.6 s delay
+	/// ends.
 	/// </summary>
 	public Animation animasi;
 
@@ -1112,8 +1116,7 @@ public class XBh2p : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		// This rerolls every frame, so the question shown after a correct answer is whichever
-		// index was drawn on the last frame before the press. Two presses in the same frame get
-		// the same index.
+		// index was drawn on the last frame before the press.
 		ws = Random.Range (0, 325);
 
 		//p2
@@ -1130,11 +1133,12 @@ public class XBh2p : MonoBehaviour {
 	/// unchanged.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// jbenar keeps the old answer until the new coroutine fires. A second matching press
-		// within the 0.6 s scores again and starts another coroutine; the last one to finish
-		// decides the texts.
+		// within the 0.6 s scores nothing and starts no coroutine.
 		if(jbenar.text == tmyj.text){
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// ws was set by Update on an earlier frame, so the next question is effectively random
 			// and may repeat the current problem with its choices reordered.
@@ -2193,13 +2197,12 @@ public class XBh2p : MonoBehaviour {
 	/// on one shared question, and a correct answer by either replaces it for both.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		if(jbenar.text == tmyjP2.text){
 			// Only player two's score changes; player one's score is untouched.
 			theScoreBro.tambahP2(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			
-			if (ws == 0) {
-				StartCoroutine(s0());
-			}
 			if (ws == 0) {
 				StartCoroutine(s0());
 			}
@@ -3254,7 +3257,7 @@ public class XBh2p : MonoBehaviour {
 	/// </summary>
 	IEnumerator s0(){
 		// The delay lets the correct-answer animation show before the question changes, and it is
-		// also the window in which the old answer still counts.
+		// also the window in which the old answer still matches but no longer scores.
 		yield return new WaitForSeconds (0.6f);
 		// 157 x 3 = 471. Variants s0 to s4 share this problem and differ only in where 471 sits
 		// and in the wrong choices.
