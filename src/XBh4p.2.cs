@@ -11,6 +11,7 @@ public partial class XBh4p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is an exact, case-sensitive string comparison of the two Text labels, so extra
         // spaces or a different letter case count as a wrong answer. Both jbenar and tmyj must be
         // assigned, or this line throws before any score change.
@@ -19,6 +20,7 @@ public partial class XBh4p : MonoBehaviour
             // The point is added before any step starts, so the step already sees the raised
             // score.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Each check reads ws afresh and they are not chained with else. StartCoroutine runs a
             // step synchronously up to its first yield. If that part of a step changes ws, a later
             // check in this list can also match and start a second step in the same call. Keep the
@@ -90,9 +92,9 @@ public partial class XBh4p : MonoBehaviour
 			if (ws == 63) { StartCoroutine(s63()); }	
 			if (ws == 64) { StartCoroutine(s64()); }	
 			if (ws == 65) { StartCoroutine(s65()); }	
-			// There is no check for 66 here, nor for 166 or 266 further down, and nothing handles
-			// negative values or values above 324. For any of those values a right answer still
-			// adds the point and plays the animation, but no step starts.
+			if (ws == 66) { StartCoroutine(s66()); }	
+			// Nothing handles negative values or values above 324. For any of those values a right
+			// answer still adds the point and plays the animation, but no step starts.
 			if (ws == 67) { StartCoroutine(s67()); }	
 			if (ws == 68) { StartCoroutine(s68()); }	
 			if (ws == 69) { StartCoroutine(s69()); }	
@@ -192,6 +194,7 @@ public partial class XBh4p : MonoBehaviour
 			if (ws == 163) { StartCoroutine(s163()); }	
 			if (ws == 164) { StartCoroutine(s164()); }	
 			if (ws == 165) { StartCoroutine(s165()); }	
+			if (ws == 166) { StartCoroutine(s166()); }	
 			if (ws == 167) { StartCoroutine(s167()); }	
 			if (ws == 168) { StartCoroutine(s168()); }	
 			if (ws == 169) { StartCoroutine(s169()); }	
@@ -291,6 +294,7 @@ public partial class XBh4p : MonoBehaviour
 			if (ws == 263) { StartCoroutine(s263()); }	
 			if (ws == 264) { StartCoroutine(s264()); }	
 			if (ws == 265) { StartCoroutine(s265()); }	
+			if (ws == 266) { StartCoroutine(s266()); }	
 			if (ws == 267) { StartCoroutine(s267()); }	
 			if (ws == 268) { StartCoroutine(s268()); }	
 			if (ws == 269) { StartCoroutine(s269()); }	
@@ -351,8 +355,8 @@ public partial class XBh4p : MonoBehaviour
 			if (ws == 324) { StartCoroutine(s324()); }	
 
         // The animation plays after the step has been started, so it runs alongside the step's
-        // later frames rather than before it. Every right answer plays it, even when no step
-        // matched ws.
+        // later frames rather than before it. Every right answer that scores plays it, even when
+        // no step matched ws.
         animasi.Play();
         }
         else
