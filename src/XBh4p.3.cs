@@ -6,11 +6,13 @@ public partial class XBh4p : MonoBehaviour
     /// <summary>
     /// Checks player two's answer against the correct one. A right answer adds one point, starts
     /// the follow-up coroutine for the current value of ws and plays the animation. A wrong answer
-    /// takes one point away and does nothing else. Each call scores one answer, so calling it twice
-    /// for the same answer scores it twice.
+    /// takes one point away and does nothing else. Each call scores at most one answer, so calling
+    /// it twice for the same wrong answer scores it twice; a second right answer within 0.6 s
+    /// scores nothing.
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // This is C# string equality on the displayed text: ordinal, exact and case-sensitive.
         // Letter case, leading or trailing spaces, or a line break in either Text make an answer
         // count as wrong.
@@ -19,6 +21,7 @@ public partial class XBh4p : MonoBehaviour
             // The point is added before any coroutine starts. A coroutine runs synchronously up to
             // its first yield, so its opening steps already see player two's raised score.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             if (ws == 0)
             {
@@ -26,10 +29,6 @@ public partial class XBh4p : MonoBehaviour
             }
 
 
-            if (ws == 0)
-            {
-                StartCoroutine(s0());
-            }
             // These are separate if statements, not an else-if chain, so every check reads ws
             // afresh. ws is not changed in this method, so normally only one branch matches. But a
             // coroutine started above runs its code up to the first yield before the next check,
@@ -306,11 +305,12 @@ public partial class XBh4p : MonoBehaviour
             {
                 StartCoroutine(s65());
             }
-            //66 skip
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
+            }
             if (ws == 67)
             {
-                // ws equal to 66 matches no branch, so a right answer there only scores and plays
-                // the animation.
                 StartCoroutine(s67());
             }
             if (ws == 68)
@@ -713,11 +713,13 @@ public partial class XBh4p : MonoBehaviour
             {
                 StartCoroutine(s165());
             }
-            //166 skip
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
 
             if (ws == 167)
             {
-                // ws equal to 166 likewise has no branch and starts no sequence.
                 StartCoroutine(s167());
             }
             if (ws == 168)
@@ -1125,10 +1127,12 @@ public partial class XBh4p : MonoBehaviour
             {
                 StartCoroutine(s265());
             }
-            //266 skip
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
+            }
             if (ws == 267)
             {
-                // ws equal to 266 likewise has no branch and starts no sequence.
                 StartCoroutine(s267());
             }
             if (ws == 268)
@@ -1362,13 +1366,13 @@ public partial class XBh4p : MonoBehaviour
             }
             if (ws == 324)
             {
-                // The last mapped value is 324. A ws that is negative, above 324, or one of the
-                // unmapped values starts nothing, and the method still finishes normally.
+                // The last mapped value is 324. A ws that is negative or above 324 starts nothing,
+                // and the method still finishes normally.
                 StartCoroutine(s324());
             }
-            // The animation plays on every right answer, whether or not a sequence started. It is
-            // called after the coroutines have run their first steps, so anything they set before
-            // their first yield is already in place when it begins.
+            // The animation plays on every right answer that scores, whether or not a sequence
+            // started. It is called after the coroutines have run their first steps, so anything
+            // they set before their first yield is already in place when it begins.
             animasi.Play();
         }
         else
