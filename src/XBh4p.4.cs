@@ -5,13 +5,14 @@ using UnityEngine.Advertisements;
 public partial class XBh4p : MonoBehaviour
 {
     /// <summary>
-    /// Handles one confirmation of the chosen answer. Every call changes the score exactly once, by
-    /// plus one or minus one. Confirming twice for the same question, for example from a double
-    /// tap, changes the score twice. On a right answer it also starts a second copy of the routine,
-    /// because StartCoroutine starts a new instance each time.
+    /// Handles one confirmation of the chosen answer. Every call changes the score at most once, by
+    /// plus one or minus one. Confirming a wrong answer twice for the same question, for example
+    /// from a double tap, changes the score twice. A second right answer within 0.6 s changes
+    /// nothing and starts no second copy of the routine.
     /// </summary>
     public void jawabP3()
     {
+        if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
         // This is C# string equality on the two displayed texts, which is ordinal and
         // case-sensitive with no trimming, so "Paris" and "paris " count as a wrong answer. Two
         // empty texts compare equal and score a point. If either referenced component is
@@ -21,6 +22,7 @@ public partial class XBh4p : MonoBehaviour
             // The point is added before any routine starts. Unity runs a started routine at once
             // up to its first yield, so that first part already sees the increased score.
             theScoreBro4.tambahP3(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
                 // Each check compares ws for equality with a different constant, so at most one
                 // matches as long as ws does not change during the chain. These are separate ifs
@@ -294,6 +296,10 @@ public partial class XBh4p : MonoBehaviour
             if (ws == 65)
             {
                 StartCoroutine(s65());
+            }
+            if (ws == 66)
+            {
+                StartCoroutine(s66());
             }
             if (ws == 67)
             {
@@ -691,6 +697,10 @@ public partial class XBh4p : MonoBehaviour
             {
                 StartCoroutine(s165());
             }
+            if (ws == 166)
+            {
+                StartCoroutine(s166());
+            }
             if (ws == 167)
             {
                 StartCoroutine(s167());
@@ -1086,6 +1096,10 @@ public partial class XBh4p : MonoBehaviour
             if (ws == 265)
             {
                 StartCoroutine(s265());
+            }
+            if (ws == 266)
+            {
+                StartCoroutine(s266());
             }
             if (ws == 267)
             {
