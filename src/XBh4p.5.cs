@@ -9,6 +9,7 @@ public partial class XBh4p : MonoBehaviour {
 	/// point off and leaves the question and choices as they are.
 	/// </summary>
 	public void jawabP4(){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// The match is a plain string comparison between the stored answer and the picked text.
 		// Both must be spelled exactly alike: "471" matches only "471", not " 471" or "0471". The
 		// numbers are never parsed.
@@ -16,13 +17,11 @@ public partial class XBh4p : MonoBehaviour {
 			// The score is raised before the next question is scheduled. The point is counted even
 			// when ws selects no coroutine.
 			theScoreBro4.tambahP4(1);		
+			kunciLama = jbenar.text; jbenar.text = "";
 					
 			// ws picks which question set comes next. Each value starts at most one coroutine,
 			// because each branch tests a distinct value of ws. A value with no matching branch
 			// starts nothing, so the old question stays on screen while the animation still plays.
-			if (ws == 0){
-				StartCoroutine(s0());
-			}
 			if (ws == 0){
 				StartCoroutine(s0());
 			}
@@ -235,8 +234,9 @@ public partial class XBh4p : MonoBehaviour {
 			if (ws == 65){
 				StartCoroutine(s65());
 			}
-			
-			
+			if (ws == 66){
+				StartCoroutine(s66());
+			}
 			if (ws == 67){
 				StartCoroutine(s67());
 			}
@@ -534,7 +534,9 @@ public partial class XBh4p : MonoBehaviour {
 			if (ws == 165){
 				StartCoroutine(s165());
 			}
-			
+			if (ws == 166){
+				StartCoroutine(s166());
+			}
 			if (ws == 167){
 				StartCoroutine(s167());
 			}
@@ -832,8 +834,9 @@ public partial class XBh4p : MonoBehaviour {
 			if (ws == 265){
 				StartCoroutine(s265());
 			}
-			
-			
+			if (ws == 266){
+				StartCoroutine(s266());
+			}
 			if (ws == 267){
 				StartCoroutine(s267());
 			}
