@@ -27,6 +27,9 @@ public partial class XBh4p : MonoBehaviour
     /// Index of the question sequence. Start reads it once to choose which coroutine to start.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
 
     public Animation animasi;
 
@@ -388,6 +391,11 @@ public partial class XBh4p : MonoBehaviour
         if (ws == 65)
         {
             StartCoroutine(s65());
+        }
+
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
         }
         if (ws == 67)
         {
@@ -879,6 +887,11 @@ public partial class XBh4p : MonoBehaviour
         {
             StartCoroutine(s165());
         }
+
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1368,6 +1381,11 @@ public partial class XBh4p : MonoBehaviour
         if (ws == 265)
         {
             StartCoroutine(s265());
+        }
+
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
         }
         if (ws == 267)
         {
