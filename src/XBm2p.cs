@@ -4,7 +4,7 @@ using UnityEngine.UI;
 
 public class XBm2p : MonoBehaviour {
 	/// <summary>
-	/// ScoreBro must be assigned in the inspector. Every answer calls tambah/minus or
+	/// ScoreBro must be assigned in the inspector. Every scored answer calls tambah/minus or
 	/// tambahP2/minusP2 on it.
 	/// </summary>
 	public ScoreBro theScoreBro;
@@ -27,8 +27,11 @@ public class XBm2p : MonoBehaviour {
 	/// from outside lasts at most one frame.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	/// <summary>
-	/// This animation is played on every correct answer from either player.
+	/// This animation is played on every scored correct answer from either player.
 	/// </summary>
 	public Animation animasi;
 
@@ -114,7 +117,7 @@ public class XBm2p : MonoBehaviour {
 		if (ws == 63) {StartCoroutine (s63 ());}
 		if (ws == 64) {StartCoroutine (s64 ());}
 		if (ws == 65) {StartCoroutine (s65 ());}
-		//yang 66 gaada
+		if (ws == 66) {StartCoroutine (s66 ());}
 		if (ws == 67) {StartCoroutine (s67 ());}
 		if (ws == 68) {StartCoroutine (s68 ());}
 		if (ws == 69) {StartCoroutine (s69 ());}
@@ -214,7 +217,7 @@ public class XBm2p : MonoBehaviour {
 		if (ws == 163) {StartCoroutine (s163 ());}
 		if (ws == 164) {StartCoroutine (s164 ());}
 		if (ws == 165) {StartCoroutine (s165 ());}
-		//yang 166 gaada
+		if (ws == 166) {StartCoroutine (s166 ());}
 		if (ws == 167) {StartCoroutine (s167 ());}
 		if (ws == 168) {StartCoroutine (s168 ());}
 		if (ws == 169) {StartCoroutine (s169 ());}
@@ -314,7 +317,7 @@ public class XBm2p : MonoBehaviour {
 		if (ws == 263) {StartCoroutine (s263 ());}
 		if (ws == 264) {StartCoroutine (s264 ());}
 		if (ws == 265) {StartCoroutine (s265 ());}
-		//yang 266 gaada
+		if (ws == 266) {StartCoroutine (s266 ());}
 		if (ws == 267) {StartCoroutine (s267 ());}
 		if (ws == 268) {StartCoroutine (s268 ());}
 		if (ws == 269) {StartCoroutine (s269 ());}
@@ -390,15 +393,17 @@ public class XBm2p : MonoBehaviour {
 	}
 
 	public void jawab (){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is an exact string comparison, not a numeric one, so "9" and "09" do not match.
 		// tmyj must already hold the chosen choice's text when this runs; nothing in this method
 		// sets it.
 		if (jbenar.text == tmyj.text) {
 			//BENAR
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// The branch started here only schedules a new question. Its texts change 0.6 s later,
 			// so until then jbenar still holds the previous answer. A second matching click inside
-			// that window scores again against that same answer.
+			// that window scores nothing.
 			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 1) {StartCoroutine (s1 ());}
 			if (ws == 2) {StartCoroutine (s2 ());}
@@ -465,7 +470,7 @@ public class XBm2p : MonoBehaviour {
 			if (ws == 63) {StartCoroutine (s63 ());}
 			if (ws == 64) {StartCoroutine (s64 ());}
 			if (ws == 65) {StartCoroutine (s65 ());}
-			//yang 66 gaada
+			if (ws == 66) {StartCoroutine (s66 ());}
 			if (ws == 67) {StartCoroutine (s67 ());}
 			if (ws == 68) {StartCoroutine (s68 ());}
 			if (ws == 69) {StartCoroutine (s69 ());}
@@ -565,7 +570,7 @@ public class XBm2p : MonoBehaviour {
 			if (ws == 163) {StartCoroutine (s163 ());}
 			if (ws == 164) {StartCoroutine (s164 ());}
 			if (ws == 165) {StartCoroutine (s165 ());}
-			//yang 166 gaada
+			if (ws == 166) {StartCoroutine (s166 ());}
 			if (ws == 167) {StartCoroutine (s167 ());}
 			if (ws == 168) {StartCoroutine (s168 ());}
 			if (ws == 169) {StartCoroutine (s169 ());}
@@ -665,7 +670,7 @@ public class XBm2p : MonoBehaviour {
 			if (ws == 263) {StartCoroutine (s263 ());}
 			if (ws == 264) {StartCoroutine (s264 ());}
 			if (ws == 265) {StartCoroutine (s265 ());}
-			//yang 266 gaada
+			if (ws == 266) {StartCoroutine (s266 ());}
 			if (ws == 267) {StartCoroutine (s267 ());}
 			if (ws == 268) {StartCoroutine (s268 ());}
 			if (ws == 269) {StartCoroutine (s269 ());}
@@ -734,14 +739,15 @@ public class XBm2p : MonoBehaviour {
 	}
 
 	public void jawabP2 (){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This mirrors jawab but checks tmyjP2 and credits player 2. Both players are compared
 		// against the same jbenar, because they share one question.
 		if (jbenar.text == tmyjP2.text) {
 			//BENAR
 			theScoreBro.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// The same ws drives both players, so whichever player answers correctly first picks
 			// the next question for both.
-			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 1) {StartCoroutine (s1 ());}
 			if (ws == 2) {StartCoroutine (s2 ());}
@@ -808,7 +814,7 @@ public class XBm2p : MonoBehaviour {
 			if (ws == 63) {StartCoroutine (s63 ());}
 			if (ws == 64) {StartCoroutine (s64 ());}
 			if (ws == 65) {StartCoroutine (s65 ());}
-			//yang 66 gaada
+			if (ws == 66) {StartCoroutine (s66 ());}
 			if (ws == 67) {StartCoroutine (s67 ());}
 			if (ws == 68) {StartCoroutine (s68 ());}
 			if (ws == 69) {StartCoroutine (s69 ());}
@@ -908,7 +914,7 @@ public class XBm2p : MonoBehaviour {
 			if (ws == 163) {StartCoroutine (s163 ());}
 			if (ws == 164) {StartCoroutine (s164 ());}
 			if (ws == 165) {StartCoroutine (s165 ());}
-			//yang 166 gaada
+			if (ws == 166) {StartCoroutine (s166 ());}
 			if (ws == 167) {StartCoroutine (s167 ());}
 			if (ws == 168) {StartCoroutine (s168 ());}
 			if (ws == 169) {StartCoroutine (s169 ());}
@@ -1008,7 +1014,7 @@ public class XBm2p : MonoBehaviour {
 			if (ws == 263) {StartCoroutine (s263 ());}
 			if (ws == 264) {StartCoroutine (s264 ());}
 			if (ws == 265) {StartCoroutine (s265 ());}
-			//yang 266 gaada
+			if (ws == 266) {StartCoroutine (s266 ());}
 			if (ws == 267) {StartCoroutine (s267 ());}
 			if (ws == 268) {StartCoroutine (s268 ());}
 			if (ws == 269) {StartCoroutine (s269 ());}
@@ -2325,7 +2331,7 @@ public class XBm2p : MonoBehaviour {
 	}
 	IEnumerator s155 () {
 		yield return new WaitForSeconds (0.6f);
-		ts.text = "9x3";
+		ts.text = "7x4";
 		jbenar.text = "28";
 		tj1.text = "21";
 		tj2.text = "29";
@@ -2333,7 +2339,7 @@ public class XBm2p : MonoBehaviour {
 	}
 	IEnumerator s156 () {
 		yield return new WaitForSeconds (0.6f);
-		ts.text = "9x3";
+		ts.text = "7x4";
 		jbenar.text = "28";
 		tj1.text = "23";
 		tj2.text = "28";
@@ -2341,7 +2347,7 @@ public class XBm2p : MonoBehaviour {
 	}
 	IEnumerator s157 () {
 		yield return new WaitForSeconds (0.6f);
-		ts.text = "9x3";
+		ts.text = "7x4";
 		jbenar.text = "28";
 		tj1.text = "29";
 		tj2.text = "22";
@@ -2349,7 +2355,7 @@ public class XBm2p : MonoBehaviour {
 	}
 	IEnumerator s158 () {
 		yield return new WaitForSeconds (0.6f);
-		ts.text = "9x3";
+		ts.text = "7x4";
 		jbenar.text = "28";
 		tj1.text = "21";
 		tj2.text = "28";
@@ -2357,7 +2363,7 @@ public class XBm2p : MonoBehaviour {
 	}
 	IEnumerator s159 () {
 		yield return new WaitForSeconds (0.6f);
-		ts.text = "9x3";
+		ts.text = "7x4";
 		jbenar.text = "28";
 		tj1.text = "28";
 		tj2.text = "29";
@@ -2365,7 +2371,7 @@ public class XBm2p : MonoBehaviour {
 	}
 	IEnumerator s160 () {
 		yield return new WaitForSeconds (0.6f);
-		ts.text = "9x7";
+		ts.text = "9x3";
 		jbenar.text = "27";
 		tj1.text = "21";
 		tj2.text = "27";
@@ -2373,7 +2379,7 @@ public class XBm2p : MonoBehaviour {
 	}
 	IEnumerator s161 () {
 		yield return new WaitForSeconds (0.6f);
-		ts.text = "9x7";
+		ts.text = "9x3";
 		jbenar.text = "27";
 		tj1.text = "23";
 		tj2.text = "27";
@@ -2381,7 +2387,7 @@ public class XBm2p : MonoBehaviour {
 	}
 	IEnumerator s162 () {
 		yield return new WaitForSeconds (0.6f);
-		ts.text = "9x7";
+		ts.text = "9x3";
 		jbenar.text = "27";
 		tj1.text = "26";
 		tj2.text = "27";
