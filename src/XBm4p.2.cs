@@ -6,12 +6,13 @@ using UnityEngine.Advertisements;
 		
 		/// <summary>
 		/// Checks the player's answer once per call. A correct answer raises the score, starts the
-		/// coroutine picked by ws and plays animasi. A wrong one lowers the score. Nothing here
-		/// stops repeated calls, so each extra call on the same question scores again and starts
-		/// the same coroutine again, running alongside the earlier one.
+		/// coroutine picked by ws and plays animasi. A wrong one lowers the score. A correct call
+		/// within 0.6 s of the last scored one is ignored, so an extra call on the same question
+		/// does not score again or start the same coroutine again.
 		/// </summary>
 		public void jawab(){
 			
+			if (jbenar.text == "" && tmyj.text == kunciLama) return;
 			// C# string == is an ordinal, case-sensitive comparison, so a change in letter case or
 			// a trailing space makes the answer count as wrong. Both texts are read at call time,
 			// so they must already show the current question's values when this runs.
@@ -23,6 +24,7 @@ using UnityEngine.Advertisements;
 				// coroutine right away up to its first yield, so that first part already sees the
 				// new score. Moving this line below the dispatch would change that.
 				theScoreBro4.tambah(1);
+				kunciLama = jbenar.text; jbenar.text = "";
 				
 				// This dispatch maps ws to the coroutine sN with the same number. The checks are
 				// separate ifs, not else-if, so every one of them is tested. Normally only one
@@ -365,9 +367,10 @@ using UnityEngine.Advertisements;
 				{
 					StartCoroutine(s65());
 				}
-				
-				// No check exists for ws equal to 66, so a correct answer with that value starts
-				// no coroutine. The score still rises and the animation still plays.
+				if (ws==66)
+				{
+					StartCoroutine(s66());
+				}
 				if (ws==67)
 				{
 
@@ -870,9 +873,11 @@ using UnityEngine.Advertisements;
 
 					StartCoroutine(s165());
 				}
-				
-				// No check exists for 166 either. A correct answer with that value only changes
-				// the score and plays the animation.
+				if (ws==166)
+				{
+
+					StartCoroutine(s166());
+				}
 				if (ws==167)
 				{
 
@@ -1366,8 +1371,11 @@ using UnityEngine.Advertisements;
 
 					StartCoroutine(s265());
 				}
-				// No check exists for 266, and this check follows 265 directly. With that value,
-				// only the score and the animation react.
+				if (ws==266)
+				{
+
+					StartCoroutine(s266());
+				}
 				if (ws==267)
 				{
 
