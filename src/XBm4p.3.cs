@@ -10,15 +10,14 @@ public partial class XBm4p : MonoBehaviour
 	/// </summary>
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// The texts are compared with plain string equality, which is ordinal and case-sensitive.
 		// Any difference in case, spacing or trailing whitespace counts as a wrong answer.
 		if (jbenar.text == tmyjP2.text) {
 			// The point is added before any follow-up coroutine starts, so the new score is
 			// already in place when that coroutine first runs.
 			theScoreBro4.tambahP2 (1);
-			if (ws == 0) {
-				StartCoroutine (s0());
-			}
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0) {
 				StartCoroutine (s0());
 			}
@@ -220,6 +219,9 @@ public partial class XBm4p : MonoBehaviour
 			}
 			if (ws == 65) {
 				StartCoroutine(s65());
+			}
+			if (ws == 66) {
+				StartCoroutine(s66());
 			}
 			if (ws == 67) {
 				StartCoroutine(s67());
@@ -518,6 +520,9 @@ public partial class XBm4p : MonoBehaviour
 			if (ws == 165) {
 				StartCoroutine(s165());
 			}
+			if (ws == 166) {
+				StartCoroutine(s166());
+			}
 			if (ws == 167) {
 				StartCoroutine(s167());
 			}
@@ -815,6 +820,9 @@ public partial class XBm4p : MonoBehaviour
 			if (ws == 265) {
 				StartCoroutine(s265());
 			}
+			if (ws == 266) {
+				StartCoroutine(s266());
+			}
 			if (ws == 267) {
 				StartCoroutine(s267());
 			}
@@ -989,10 +997,10 @@ public partial class XBm4p : MonoBehaviour
 			if (ws == 324) {
 				StartCoroutine(s324());
 			}
-			// The animation plays on every correct answer, after the dispatch above and whatever
-			// the value of ws. StartCoroutine runs a coroutine only up to its first yield before
-			// returning, so anything a coroutine does before its first yield happens before this
-			// call.
+			// The animation plays on every scored correct answer, after the dispatch above and
+			// whatever the value of ws. StartCoroutine runs a coroutine only up to its first yield
+			// before returning, so anything a coroutine does before its first yield happens before
+			// this call.
 			animasi.Play ();
 		} else {
 			// A wrong answer costs exactly one point. This method places no floor on the score.
