@@ -10,6 +10,7 @@ public partial class XBm4p : MonoBehaviour
 	/// </summary>
 	public void jawabP3 ()
 	{
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// This is a plain string equality on the two labels, so it is exact and case-sensitive,
 		// and extra spaces count. Both labels must hold the same wording for a correct answer to
 		// score.
@@ -18,16 +19,13 @@ public partial class XBm4p : MonoBehaviour
 			// The point is added before any sequence starts, so the score is already updated by
 			// the time the chosen coroutine first runs.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// These are separate if statements rather than an else-if chain, so every test is
 			// checked on each call. Unity runs a started coroutine up to its first yield at once,
 			// inside StartCoroutine. If one of these coroutines changes ws before yielding, a
 			// later test below can also match, and a second sequence starts on the same answer.
 			// Changing ws inside a sequence should happen only after its first yield.
 			if (ws == 0) {
-				StartCoroutine(s0());
-			}
-			if(ws == 0)
-			{
 				StartCoroutine(s0());
 			}
 
@@ -359,6 +357,11 @@ public partial class XBm4p : MonoBehaviour
 				StartCoroutine(s65());
 			}
 
+			if(ws == 66)
+			{
+				StartCoroutine(s66());
+			}
+
 			if(ws == 67)
 			{
 				StartCoroutine(s67());
@@ -640,8 +643,8 @@ public partial class XBm4p : MonoBehaviour
 			}
 
 			// The animation starts in the same call as the coroutines, after them. It plays
-			// alongside the sequence and does not wait for it to finish. It plays on every correct
-			// answer, whether or not a sequence was started.
+			// alongside the sequence and does not wait for it to finish. It plays on every scored
+			// correct answer, whether or not a sequence was started.
 			if(ws == 123)
 			{
 				StartCoroutine(s123());
@@ -855,6 +858,11 @@ public partial class XBm4p : MonoBehaviour
 			if(ws == 165)
 			{
 				StartCoroutine(s165());
+			}
+
+			if(ws == 166)
+			{
+				StartCoroutine(s166());
 			}
 
 			if(ws == 167)
@@ -1350,6 +1358,11 @@ public partial class XBm4p : MonoBehaviour
 			if(ws == 265)
 			{
 				StartCoroutine(s265());
+			}
+
+			if(ws == 266)
+			{
+				StartCoroutine(s266());
 			}
 
 			if(ws == 267)
