@@ -11,6 +11,7 @@ public partial class XBm4p : MonoBehaviour
 /// </summary>
 public void jawabP4 ()
 	{
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is a plain comparison of the two Text strings, so "12" and "12 " do not match. The
 		// coroutines below write bare digits to jbenar and to the choices so that a chosen choice
 		// can match exactly. jbenar is replaced only after the 0.6 s delay, so a check made inside
@@ -20,11 +21,9 @@ public void jawabP4 ()
 			// The score changes at once, before the new question appears. If ws holds a value with
 			// no branch below, no coroutine starts: the point is still added and animasi still
 			// plays, but the question and choices stay as they are.
-			theScoreBro4.tambahP4(1); if (ws == 0){
+			theScoreBro4.tambahP4(1); kunciLama = jbenar.text; jbenar.text = ""; if (ws == 0){
 // Each sN only waits and then rewrites the five Text fields, so starting one is the whole effect
 // of ws here. If more than one runs, whichever resumes last leaves its text on screen.
-StartCoroutine(s0());
-}if (ws == 0){
 StartCoroutine(s0());
 }if (ws == 1){
 StartCoroutine(s1());
@@ -156,6 +155,8 @@ StartCoroutine(s63());
 StartCoroutine(s64());
 }if (ws == 65){
 StartCoroutine(s65());
+}if (ws == 66){
+StartCoroutine(s66());
 }if (ws == 67){
 StartCoroutine(s67());
 }if (ws == 68){
@@ -354,6 +355,8 @@ StartCoroutine(s163());
 StartCoroutine(s164());
 }if (ws == 165){
 StartCoroutine(s165());
+}if (ws == 166){
+StartCoroutine(s166());
 }if (ws == 167){
 StartCoroutine(s167());
 }if (ws == 168){
@@ -552,6 +555,8 @@ StartCoroutine(s263());
 StartCoroutine(s264());
 }if (ws == 265){
 StartCoroutine(s265());
+}if (ws == 266){
+StartCoroutine(s266());
 }if (ws == 267){
 StartCoroutine(s267());
 }if (ws == 268){
