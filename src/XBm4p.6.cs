@@ -1837,7 +1837,7 @@ tj3.text = "24";
 
 		yield return new WaitForSeconds (0.6f);
 
-ts.text = "9x3";
+ts.text = "7x4";
 jbenar.text = "28";
 		tj1.text = "21";
 tj2.text = "29";
@@ -1852,7 +1852,7 @@ tj3.text = "28";
 
 		yield return new WaitForSeconds (0.6f);
 
-ts.text = "9x3";
+ts.text = "7x4";
 jbenar.text = "28";
 		tj1.text = "23";
 tj2.text = "28";
@@ -1867,7 +1867,7 @@ tj3.text = "24";
 
 		yield return new WaitForSeconds (0.6f);
 
-ts.text = "9x3";
+ts.text = "7x4";
 jbenar.text = "28";
 		tj1.text = "29";
 tj2.text = "22";
@@ -1882,7 +1882,7 @@ tj3.text = "28";
 
 		yield return new WaitForSeconds (0.6f);
 
-ts.text = "9x3";
+ts.text = "7x4";
 jbenar.text = "28";
 		tj1.text = "21";
 tj2.text = "28";
@@ -1897,7 +1897,7 @@ tj3.text = "29";
 
 		yield return new WaitForSeconds (0.6f);
 
-ts.text = "9x3";
+ts.text = "7x4";
 jbenar.text = "28";
 		tj1.text = "28";
 tj2.text = "29";
@@ -1912,7 +1912,7 @@ tj3.text = "21";
 
 		yield return new WaitForSeconds (0.6f);
 
-ts.text = "9x7";
+ts.text = "9x3";
 jbenar.text = "27";
 		tj1.text = "21";
 tj2.text = "27";
