@@ -23,6 +23,9 @@ public partial class XBm4p : MonoBehaviour {
 	/// Start overwrites any Inspector value before it is read.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 
 	public Text tj1P2;
@@ -246,6 +249,9 @@ public partial class XBm4p : MonoBehaviour {
 		}
 		if (ws == 65) {
 			StartCoroutine (s65 ());
+		}
+		if (ws == 66) {
+			StartCoroutine (s66 ());
 		}
 		if (ws == 67) {
 			StartCoroutine (s67 ());
@@ -544,6 +550,9 @@ public partial class XBm4p : MonoBehaviour {
 		if (ws == 165) {
 			StartCoroutine (s165 ());
 		}
+		if (ws == 166) {
+			StartCoroutine (s166 ());
+		}
 		if (ws == 167) {
 			StartCoroutine (s167 ());
 		}
@@ -840,6 +849,9 @@ public partial class XBm4p : MonoBehaviour {
 		}
 		if (ws == 265) {
 			StartCoroutine (s265 ());
+		}
+		if (ws == 266) {
+			StartCoroutine (s266 ());
 		}
 		if (ws == 267) {
 			StartCoroutine (s267 ());
