@@ -35,6 +35,9 @@ public class Xe2p : MonoBehaviour {
 	/// screen.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	/// <summary>
 	/// Played on a correct answer by either player, in the same call that changes the score. The
 	/// new question appears 0.6 s later, so the animation runs while the answered question is still
@@ -405,16 +408,17 @@ public class Xe2p : MonoBehaviour {
 
 	/// <summary>
 	/// Player one's answer handler. The result depends only on whether tmyj equals jbenar at the
-	/// moment of the call, whatever else has happened since the question appeared.
+	/// moment of the call and whether a right answer already scored in the last 0.6 s.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is ordinal string equality. jbenar keeps the old answer until the started coroutine
-		// resumes, so a second correct press within those 0.6 s scores again and starts another
-		// coroutine, and the one that resumes last decides the question. A wrong pick leaves the
-		// question unchanged.
+		// resumes, but a second correct press within those 0.6 s neither scores nor starts another
+		// coroutine. A wrong pick leaves the question unchanged.
 		if (jbenar.text == tmyj.text){ //bagian ini gambar api kalau benar
 			// The point is added at once, before the 0.6 s wait of the new question.
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// StartCoroutine runs the coroutine up to its first yield straight away, so the 0.6 s
 			// wait begins in this call. ws comes from the latest Update. For example, if that
 			// frame drew 47, s47 runs and 0.6 s later the question becomes "1x10" with "10" in
@@ -759,14 +763,15 @@ public class Xe2p : MonoBehaviour {
 	/// methods, while the correct answer still comes from the shared jbenar.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Both players are checked against the same jbenar, so whoever answers first changes the
 		// question for both. For the next 0.6 s the other player's pick is still judged against
 		// the old answer, because jbenar has not changed yet.
 		if (jbenar.text == tmyjP2.text){ //bagian ini gambar api kalau benar
 			theScoreBro.tambahP2(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// The index here is the same latest-frame draw that jawab uses. Which player answered
 			// has no effect on which question comes next.
-			if (ws ==0){StartCoroutine(s0());}
 			if (ws ==0){StartCoroutine(s0());}
 			if (ws ==1){StartCoroutine(s1());}
 			if (ws ==2){StartCoroutine(s2());}
