@@ -5,12 +5,13 @@ public partial class Xe4p : MonoBehaviour
 {
 	/// <summary>
 	/// Called once per answer and takes no arguments, so it can be bound to a UI Button's On Click.
-	/// Every call settles the score at once: a match always adds, a mismatch always subtracts.
-	/// Nothing here blocks a second call, so a repeated click on the same question scores again,
-	/// and on a match it starts another follow-up while the earlier one may still be running.
+	/// A mismatch always subtracts at once. A match adds at once, but a repeated matching click
+	/// within 0.6 s of a scored one is blocked: it scores nothing and starts no other follow-up
+	/// while the earlier one is still running.
 	/// </summary>
 	public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is C# string equality, an ordinal, case-sensitive, character-by-character match.
 		// "Paris" against "paris", or against "Paris " with a trailing space or newline, counts as
 		// wrong. Both texts are read at the moment of the call, so whatever last wrote either
@@ -21,6 +22,7 @@ public partial class Xe4p : MonoBehaviour
 			// its first step already sees the new value. Moving this line below the dispatch would
 			// change what that step sees.
 			theScoreBro4.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks which follow-up coroutine runs. Each check is a separate if, not else-if,
 			// so every comparison below is evaluated on every correct answer. This method never
 			// changes ws, and with distinct constants at most one branch matches for a given
@@ -33,8 +35,8 @@ public partial class Xe4p : MonoBehaviour
 			{
 				// Coroutines started here belong to this MonoBehaviour. Disabling or destroying
 				// its GameObject stops them partway, and calling jawab again does not stop one
-				// already running. Example: two quick correct answers with ws at 0 leave two
-				// copies of s0 running side by side.
+				// already running. Example: of two quick correct answers with ws at 0, only the
+				// first starts s0; the second is ignored.
 				StartCoroutine(s0());
 			}
 			if (ws == 1)
@@ -296,6 +298,10 @@ public partial class Xe4p : MonoBehaviour
 			if (ws == 65)
 			{
 				StartCoroutine(s65());
+			}
+			if (ws == 66)
+			{
+				StartCoroutine(s66());
 			}
 			if (ws == 67)
 			{
@@ -693,6 +699,10 @@ public partial class Xe4p : MonoBehaviour
 			{
 				StartCoroutine(s165());
 			}
+			if (ws == 166)
+			{
+				StartCoroutine(s166());
+			}
 			if (ws == 167)
 			{
 				StartCoroutine(s167());
@@ -1088,6 +1098,10 @@ public partial class Xe4p : MonoBehaviour
 			if (ws == 265)
 			{
 				StartCoroutine(s265());
+			}
+			if (ws == 266)
+			{
+				StartCoroutine(s266());
 			}
 			if (ws == 267)
 			{
