@@ -3,12 +3,13 @@ using UnityEngine;
 public partial class Xe4p : MonoBehaviour
 {
     /// <summary>
-    /// Called when player two submits an answer. Each call scores exactly once: a repeated call
-    /// with the same texts adds or subtracts again, because nothing here records that the question
-    /// was already answered.
+    /// Called when player two submits an answer. Each call scores at most once: a repeated call
+    /// with the same texts subtracts again on a mismatch, but a repeated match within 0.6 s adds
+    /// nothing, because kunciLama records that the question was just answered.
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // This is plain C# string equality, so it is exact and case-sensitive. "Paris" and "paris"
         // differ, and so do texts that differ only by a trailing space or newline. Any trimming or
         // case folding must be done before the texts are set on these fields.
@@ -18,6 +19,7 @@ public partial class Xe4p : MonoBehaviour
             // routine straight away up to its first yield, so that first part already sees the new
             // score.
             theScoreBro4.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // The routine is picked by the current value of ws, and s0 runs for ws equal to 0.
             // These are separate if statements, not an else-if chain, so every test runs in order.
@@ -156,6 +158,8 @@ public partial class Xe4p : MonoBehaviour
                 StartCoroutine(s64());
             if (ws == 65)
                 StartCoroutine(s65());
+            if (ws == 66)
+                StartCoroutine(s66());
             if (ws == 67)
                 StartCoroutine(s67());
             if (ws == 68)
@@ -354,6 +358,8 @@ public partial class Xe4p : MonoBehaviour
                 StartCoroutine(s164());
             if (ws == 165)
                 StartCoroutine(s165());
+            if (ws == 166)
+                StartCoroutine(s166());
             if (ws == 167)
                 StartCoroutine(s167());
             if (ws == 168)
@@ -552,6 +558,8 @@ public partial class Xe4p : MonoBehaviour
                 StartCoroutine(s264());
             if (ws == 265)
                 StartCoroutine(s265());
+            if (ws == 266)
+                StartCoroutine(s266());
             if (ws == 267)
                 StartCoroutine(s267());
             if (ws == 268)
