@@ -5,11 +5,12 @@ public partial class Xe4p : MonoBehaviour
 {
     /// <summary>
     /// Handles one answer attempt for P3: scores it, and on a right answer starts the follow-up
-    /// coroutine chosen by ws and plays the feedback animation. Nothing here blocks a second call,
-    /// so each call scores again.
+    /// coroutine chosen by ws and plays the feedback animation. Only a second right call
+    /// within 0.6 s is blocked, so each other call scores again.
     /// </summary>
     public void jawabP3()
     {
+        if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
         // String equality here is ordinal and case-sensitive, so any difference in case, spacing
         // or a trailing newline between the two Text fields makes the answer count as wrong and
         // takes a point off.
@@ -18,13 +19,13 @@ public partial class Xe4p : MonoBehaviour
             // The point is added before any coroutine starts, so code in a sequence's first step,
             // which runs before its first yield, already sees the raised score.
             theScoreBro4.tambahP3(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
 						// Each check is a separate if rather than an else-if chain, so every
 						// comparison is evaluated on each correct answer. A ws value that matches
 						// no check starts no sequence, yet the point above and the animation below
 						// still happen.
 						if (ws == 0) { StartCoroutine(s0());}	
-						if (ws == 0) { StartCoroutine(s0());}
 						if (ws == 1) { StartCoroutine(s1());}
 						if (ws == 2) { StartCoroutine(s2());}
 						if (ws == 3) { StartCoroutine(s3());}
@@ -90,6 +91,7 @@ public partial class Xe4p : MonoBehaviour
 						if (ws == 63) { StartCoroutine(s63());}
 						if (ws == 64) { StartCoroutine(s64());}
 						if (ws == 65) { StartCoroutine(s65());}
+						if (ws == 66) { StartCoroutine(s66());}
 						if (ws == 67) { StartCoroutine(s67());}
 						if (ws == 68) { StartCoroutine(s68());}
 						if (ws == 69) { StartCoroutine(s69());}
@@ -189,6 +191,7 @@ public partial class Xe4p : MonoBehaviour
 						if (ws == 163) { StartCoroutine(s163());}
 						if (ws == 164) { StartCoroutine(s164());}
 						if (ws == 165) { StartCoroutine(s165());}
+						if (ws == 166) { StartCoroutine(s166());}
 						if (ws == 167) { StartCoroutine(s167());}
 						if (ws == 168) { StartCoroutine(s168());}
 						if (ws == 169) { StartCoroutine(s169());}
@@ -288,6 +291,7 @@ public partial class Xe4p : MonoBehaviour
 						if (ws == 263) { StartCoroutine(s263());}
 						if (ws == 264) { StartCoroutine(s264());}
 						if (ws == 265) { StartCoroutine(s265());}
+						if (ws == 266) { StartCoroutine(s266());}
 						if (ws == 267) { StartCoroutine(s267());}
 						if (ws == 268) { StartCoroutine(s268());}
 						if (ws == 269) { StartCoroutine(s269());}
