@@ -10,14 +10,17 @@ public partial class Xe4p : MonoBehaviour {
 	/// leaves the question on screen, so the player can try again.
 	/// </summary>
 	public void jawabP4(){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is an exact, case-sensitive string comparison. "8" and " 8" count as different, so
 		// the option labels and jbenar must be written in the same form. jbenar is only replaced
 		// after the 0.6 second wait in the question coroutine, so a second correct tap inside that
-		// window still matches the old answer. That tap scores again and starts another coroutine.
+		// window still matches the old answer. That tap is ignored: it neither scores again nor
+		// starts another coroutine.
 		if (jbenar.text == tmyjP4.text) {
 			// The score changes before any coroutine starts, so the point is counted even if the
 			// next question never appears.
 			theScoreBro4.tambahP4(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// ws picks which sN coroutine fills in the next question. Each branch tests ws on its
 			// own rather than through else-if. If ws has no matching branch, no coroutine starts,
@@ -27,9 +30,6 @@ public partial class Xe4p : MonoBehaviour {
 				StartCoroutine (s0 ());
 			}
 
-			if (ws == 0) {
-				StartCoroutine (s0 ());
-			}
 			if (ws == 1) {
 				StartCoroutine (s1 ());
 			}
@@ -224,6 +224,9 @@ public partial class Xe4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -522,6 +525,9 @@ public partial class Xe4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -818,6 +824,9 @@ public partial class Xe4p : MonoBehaviour {
 			}
 			if (ws == 265) {
 				StartCoroutine (s265 ());
+			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
 			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
