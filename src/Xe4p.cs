@@ -20,6 +20,9 @@ public partial class Xe4p : MonoBehaviour {
 	public Text tmyj;
 	public Text jbenar;
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi; 
 	/// <summary>
 	/// The panels for players two to four only mirror the first panel. Any text written here
@@ -298,6 +301,10 @@ public partial class Xe4p : MonoBehaviour {
 		}
 		if (ws == 65){
 			StartCoroutine (s65 ());
+
+		}
+		if (ws == 66){
+			StartCoroutine (s66 ());
 
 		}
 		if (ws == 67){
@@ -688,6 +695,10 @@ public partial class Xe4p : MonoBehaviour {
 		}
 		if (ws == 165){
 			StartCoroutine (s165 ());
+
+		}
+		if (ws == 166){
+			StartCoroutine (s166 ());
 
 		}
 		if (ws == 167){
@@ -1084,6 +1095,10 @@ public partial class Xe4p : MonoBehaviour {
 		}
 		if (ws == 265){
 			StartCoroutine (s265 ());
+
+		}
+		if (ws == 266){
+			StartCoroutine (s266 ());
 
 		}
 		if (ws == 267){
