@@ -21,6 +21,9 @@ public class Xh2p : MonoBehaviour
 	/// every frame in Update.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
     public Animation animasi;
     public Text tsP2, tj1P2, tj2P2, tj3P2, tmyjP2;
 
@@ -414,12 +417,14 @@ public class Xh2p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         if (jbenar.text == tmyj.text)
         {
             // The point is added before the new question is started. Because the coroutine only
             // changes the texts after its wait, jbenar still holds the answer that was just
             // checked at this moment.
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             if (ws == 0) StartCoroutine(s0());
             if (ws == 1) StartCoroutine(s1());
             if (ws == 2) StartCoroutine(s2());
@@ -798,12 +803,13 @@ public class Xh2p : MonoBehaviour
     /// </summary>
     public void jawabP2()
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // jbenar is shared by both players, so a correct answer from either side checks against
         // the same expected value.
         if (jbenar.text == tmyjP2.text)
         {
             theScoreBro.tambahP2(1);
-            if (ws == 0) StartCoroutine(s0());
+            kunciLama = jbenar.text; jbenar.text = "";
             if (ws == 0) StartCoroutine(s0());
             if (ws == 1) StartCoroutine(s1());
             if (ws == 2) StartCoroutine(s2());
