@@ -15,6 +15,7 @@ public partial class Xh4p : MonoBehaviour
     /// </summary>
     public void jawab()
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is C# string equality: ordinal and case-sensitive, with no trimming. Answers that
         // differ only in letter case, spacing or a trailing newline count as wrong. Two empty
         // texts count as a match, so an unset label and an unset answer still award a point.
@@ -23,6 +24,7 @@ public partial class Xh4p : MonoBehaviour
             // The point is added before any follow-up coroutine starts. Anything that coroutine
             // runs before its first yield already sees the raised score.
             theScoreBro4.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // Every test in this chain is evaluated, not just the first match. StartCoroutine runs
             // the coroutine body up to its first yield before it returns. If that opening part of
@@ -94,9 +96,8 @@ public partial class Xh4p : MonoBehaviour
             if (ws == 62) StartCoroutine(s62());
             if (ws == 63) StartCoroutine(s63());
             if (ws == 64) StartCoroutine(s64());
-            // The chain goes from 65 straight to 67. A ws of 66 starts no sequence, though the
-            // point and the animation still happen.
             if (ws == 65) StartCoroutine(s65());
+            if (ws == 66) StartCoroutine(s66());
             if (ws == 67) StartCoroutine(s67());
             if (ws == 68) StartCoroutine(s68());
             if (ws == 69) StartCoroutine(s69());
@@ -195,9 +196,8 @@ public partial class Xh4p : MonoBehaviour
             if (ws == 162) StartCoroutine(s162());
             if (ws == 163) StartCoroutine(s163());
             if (ws == 164) StartCoroutine(s164());
-            // The chain goes from 165 straight to 167. A ws of 166 starts no sequence, though the
-            // point and the animation still happen.
             if (ws == 165) StartCoroutine(s165());
+            if (ws == 166) StartCoroutine(s166());
             if (ws == 167) StartCoroutine(s167());
             if (ws == 168) StartCoroutine(s168());
             if (ws == 169) StartCoroutine(s169());
@@ -296,9 +296,8 @@ public partial class Xh4p : MonoBehaviour
             if (ws == 262) StartCoroutine(s262());
             if (ws == 263) StartCoroutine(s263());
             if (ws == 264) StartCoroutine(s264());
-            // The chain goes from 265 straight to 267. A ws of 266 starts no sequence, though the
-            // point and the animation still happen.
             if (ws == 265) StartCoroutine(s265());
+            if (ws == 266) StartCoroutine(s266());
             if (ws == 267) StartCoroutine(s267());
             if (ws == 268) StartCoroutine(s268());
             if (ws == 269) StartCoroutine(s269());
