@@ -6,10 +6,11 @@ public partial class Xh4p : MonoBehaviour {
 	/// <summary>
 	/// Handles one answer from the second player. A correct answer adds a point, starts at most the
 	/// one follow-up coroutine picked by ws, and plays animasi; a wrong answer only takes a point
-	/// away. Nothing here stops repeated calls, so each call scores again and starts another
-	/// coroutine.
+	/// away. A match within 0.6 s of the last scored one is ignored, so it neither scores again nor
+	/// starts another coroutine.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// This is plain string equality: ordinal, case-sensitive and exact about spaces, so
 		// "Paris" and "paris " count as different answers. If both texts are empty, they match and
 		// the answer counts as correct.
@@ -17,6 +18,7 @@ public partial class Xh4p : MonoBehaviour {
 			// The point is added before any follow-up starts, so a sequence that reads the score
 			// already sees the new total.
 			theScoreBro4.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// These are separate ifs, not an else-if chain, so ws is read again at every check.
 			// StartCoroutine runs a coroutine's body at once, up to its first yield, before
 			// returning. If a started sequence changes ws before that first yield, a later check
@@ -225,6 +227,9 @@ public partial class Xh4p : MonoBehaviour {
 			}
 			if (ws == 65) {
 				StartCoroutine (s65 ());
+			}
+			if (ws == 66) {
+				StartCoroutine (s66 ());
 			}
 			if (ws == 67) {
 				StartCoroutine (s67 ());
@@ -523,6 +528,9 @@ public partial class Xh4p : MonoBehaviour {
 			if (ws == 165) {
 				StartCoroutine (s165 ());
 			}
+			if (ws == 166) {
+				StartCoroutine (s166 ());
+			}
 			if (ws == 167) {
 				StartCoroutine (s167 ());
 			}
@@ -820,6 +828,9 @@ public partial class Xh4p : MonoBehaviour {
 			if (ws == 265) {
 				StartCoroutine (s265 ());
 			}
+			if (ws == 266) {
+				StartCoroutine (s266 ());
+			}
 			if (ws == 267) {
 				StartCoroutine (s267 ());
 			}
@@ -994,7 +1005,7 @@ public partial class Xh4p : MonoBehaviour {
 			if (ws == 324) {
 				StartCoroutine (s324 ());
 			}
-			// The animation plays once for every correct answer, whether or not any ws check
+			// The animation plays once for every accepted answer, whether or not any ws check
 			// matched. It runs after the follow-ups have started and reached their first yield, so
 			// anything they set up synchronously is already in place when it plays.
 			animasi.Play ();
