@@ -11,6 +11,7 @@ public partial class Xh4p : MonoBehaviour
 	/// </summary>
 	public void jawabP3()
 	{
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// C# compares strings by value here, ordinally and case-sensitively, so the displayed
 		// answer must match exactly, including spaces and letter case. If both texts are null they
 		// count as equal. If only one is null, the answer is treated as wrong.
@@ -19,6 +20,7 @@ public partial class Xh4p : MonoBehaviour
 			// The point is added before any routine starts. Anything the routine reads from the
 			// score on its first step therefore already sees the new value.
 			theScoreBro4.tambahP3 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// The checks below pick the follow-up routine by the current ws value. Each sN routine
 			// belongs to the question with that number. StartCoroutine runs a routine at once, up
 			// to its first yield, inside this call. These are separate ifs, not an else-if chain,
@@ -27,12 +29,8 @@ public partial class Xh4p : MonoBehaviour
 			// second routine in the same call. A ws value that matches no branch starts no
 			// routine, yet the point is still added and the animation still plays. The started
 			// routines belong to this component. Destroying it, or deactivating its GameObject,
-			// stops them. Calling this again while a routine is still running starts another copy,
-			// so the two run side by side.
-			if (ws==0) 
-			{
-				StartCoroutine(s0());
-			}
+			// stops them. A right answer within 0.6 s of the last scored one is ignored, so no
+			// second copy runs side by side with the first.
 			if (ws==0) 
 			{
 				StartCoroutine(s0());
@@ -296,6 +294,10 @@ public partial class Xh4p : MonoBehaviour
 			if (ws==65) 
 			{
 				StartCoroutine(s65());
+			}
+			if (ws==66) 
+			{
+				StartCoroutine(s66());
 			}
 			if (ws==67) 
 			{
@@ -693,6 +695,10 @@ public partial class Xh4p : MonoBehaviour
 			{
 				StartCoroutine(s165());
 			}
+			if (ws==166) 
+			{
+				StartCoroutine(s166());
+			}
 			if (ws==167) 
 			{
 				StartCoroutine(s167());
@@ -1088,6 +1094,10 @@ public partial class Xh4p : MonoBehaviour
 			if (ws==265) 
 			{
 				StartCoroutine(s265());
+			}
+			if (ws==266) 
+			{
+				StartCoroutine(s266());
 			}
 			if (ws==267) 
 			{
