@@ -13,20 +13,21 @@ public partial class Xh4p : MonoBehaviour
     /// </summary>
     public void jawabP4()
     {
+        if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // This is an exact string comparison, not a numeric one. The answer button text and jbenar
         // must match character for character, so "471" and " 471" count as different answers.
         if (jbenar.text == tmyjP4.text)
         {
             // The score goes up at once, but the next question only appears 0.6 seconds later. A
-            // second right pick inside that window still compares against the old jbenar, so it
-            // scores again and starts another coroutine.
+            // second right pick inside that window still compares against the old jbenar, but it
+            // is ignored: it neither scores nor starts another coroutine.
             theScoreBro4.tambahP4(1);
+            kunciLama = jbenar.text; jbenar.text = "";
 
             // ws is only read here, never changed. It picks which s-coroutine loads the next
             // question. Each branch compares ws against a single value, so one ws value runs only
             // the branches written for that value. A ws with no matching branch shows no new
             // question, but the score change and the animation below still happen.
-            if (ws == 0) { StartCoroutine(s0()); }
             if (ws == 0) { StartCoroutine(s0()); }
             if (ws == 1) { StartCoroutine(s1()); }
             if (ws == 2) { StartCoroutine(s2()); }
@@ -94,6 +95,7 @@ public partial class Xh4p : MonoBehaviour
             if (ws == 63) { StartCoroutine(s63()); }
             if (ws == 64) { StartCoroutine(s64()); }
             if (ws == 65) { StartCoroutine(s65()); }
+            if (ws == 66) { StartCoroutine(s66()); }
             if (ws == 67) { StartCoroutine(s67()); }
             if (ws == 68) { StartCoroutine(s68()); }
             if (ws == 69) { StartCoroutine(s69()); }
@@ -209,6 +211,8 @@ public partial class Xh4p : MonoBehaviour
             if (ws == 164) { StartCoroutine(s164()); }
 
             if (ws == 165) { StartCoroutine(s165()); }
+
+            if (ws == 166) { StartCoroutine(s166()); }
             if (ws == 167) { StartCoroutine(s167()); }
             if (ws == 168) { StartCoroutine(s168()); }
             if (ws == 169) { StartCoroutine(s169()); }
@@ -328,6 +332,8 @@ public partial class Xh4p : MonoBehaviour
             if (ws == 264) { StartCoroutine(s264()); }
 
             if (ws == 265) { StartCoroutine(s265()); }
+
+            if (ws == 266) { StartCoroutine(s266()); }
 
             if (ws == 267) { StartCoroutine(s267()); }
             if (ws == 268) { StartCoroutine(s268()); }
