@@ -26,6 +26,9 @@ public partial class Xh4p : MonoBehaviour
     /// and other components can read it.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     public Animation animasi;
     public Text tj1P2;//text jawaban 1 Player 2
     public Text tj2P2;//text jawaban 2 Player 2
@@ -46,8 +49,7 @@ public partial class Xh4p : MonoBehaviour
         // inclusive, with each value equally likely.
         ws = UnityEngine.Random.Range(0, 324);
         // Each value of ws starts its own coroutine, s0 for 0, s1 for 1, and so on. Only one
-        // branch can match, so exactly one coroutine starts, unless ws hits one of the values that
-        // has no branch.
+        // branch can match, so exactly one coroutine starts.
         if (ws == 0)
         {
             StartCoroutine(s0());
@@ -312,7 +314,10 @@ public partial class Xh4p : MonoBehaviour
         {
             StartCoroutine(s65());
         }
-        //No. 66 ERROR
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
+        }
         if (ws == 67)
         {
             StartCoroutine(s67());
@@ -709,7 +714,10 @@ public partial class Xh4p : MonoBehaviour
         {
             StartCoroutine(s165());
         }
-        //No. 166 Tak ada
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1106,8 +1114,10 @@ public partial class Xh4p : MonoBehaviour
         {
             StartCoroutine(s265());
         }
-
-        //No. 266 Gak Ada
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
+        }
         if (ws == 267)
         {
             StartCoroutine(s267());
