@@ -37,9 +37,12 @@ public class Xm2p: MonoBehaviour
 	/// at any moment is only the most recent frame's draw.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	/// <summary>
-	/// Played on every correct answer from either player, at the same moment the 0.6 second delay
-	/// before the next question begins.
+	/// Played on every correct answer that scores, from either player, at the same moment the 0.6
+	/// second delay before the next question begins.
 	/// </summary>
 	public Animation animasi;
 	public Text tsP2;
@@ -1391,16 +1394,18 @@ public class Xm2p: MonoBehaviour
      /// </summary>
      public void jawab()
 	{
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Plain string equality, with no number parsing. "11" and "11 " count as different
 		// answers. A right answer needs tmyj to carry the exact text of jbenar.
 		if (jbenar.text == tmyj.text)
 		{
 			// The point is added at once, before the new question appears. A second correct press
-			// within the 0.6 second wait still matches the old jbenar and scores again.
+			// within the 0.6 second wait still matches the old jbenar but is ignored and does not
+			// score again.
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Picks the next question from the index last drawn in Update. Answering again before
-			// the wait ends starts another coroutine, and the one that finishes last decides the
-			// texts on screen.
+			// the wait ends starts no other coroutine.
 			if (ws == 0)
 			{
 				StartCoroutine(s0());
@@ -2720,18 +2725,14 @@ public class Xm2p: MonoBehaviour
 	/// </summary>
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Uses the same shared jbenar as player one. Whichever player answers correctly first
 		// changes the question for both.
 		if (jbenar.text == tmyjP2.text)
 		{
 			// Adds to player two's score only. Player one's score is left unchanged.
 			theScoreBro.tambahP2(1);
-			if (ws == 0)
-			{
-				StartCoroutine(s0());
-			}
-			// When ws is 0, this test and the one above both match, so s0 is started twice. Both
-			// copies write the same texts after the same wait.
+			kunciLama = jbenar.text; jbenar.text = "";
 			if (ws == 0)
 			{
 				StartCoroutine(s0());
