@@ -5,12 +5,13 @@ public partial class Xm4p : MonoBehaviour
 {
 	/// <summary>
 	/// Handles one answer attempt. A match adds one point, starts the follow-up coroutine for the
-	/// current ws value, then plays the animation. A mismatch only takes one point off. Nothing
-	/// here stops repeated calls, so each call scores again and can start a second copy of the same
-	/// coroutine.
+	/// current ws value, then plays the animation. A mismatch only takes one point off. A repeated
+	/// match within 0.6 s is ignored, so it neither scores again nor starts a second copy of the
+	/// same coroutine.
 	/// </summary>
 	public void jawab(){
 
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Both texts are compared with string equality, which is ordinal and case-sensitive and
 		// does no trimming. A stray space or a different letter case counts as a wrong answer. Two
 		// empty texts count as a match.
@@ -19,6 +20,7 @@ public partial class Xm4p : MonoBehaviour
 			// The point is added before any coroutine starts, so the score is already updated when
 			// the follow-up sequence begins.
 			theScoreBro4.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
 			// These are separate ifs, not an else-if chain, and ws is read again at every test.
 			// StartCoroutine runs a coroutine's body at once, up to its first yield. If that part
@@ -418,6 +420,12 @@ public partial class Xm4p : MonoBehaviour
 			if (ws == 65) {
 
 				StartCoroutine (s65());
+
+			}
+
+			if (ws == 66) {
+
+				StartCoroutine (s66());
 
 			}
 
@@ -1015,6 +1023,12 @@ public partial class Xm4p : MonoBehaviour
 
 			}
 
+			if (ws == 166) {
+
+				StartCoroutine (s166());
+
+			}
+
 			if (ws == 167) {
 
 				StartCoroutine (s167());
@@ -1609,6 +1623,12 @@ public partial class Xm4p : MonoBehaviour
 
 			}
 
+			if (ws == 266) {
+
+				StartCoroutine (s266());
+
+			}
+
 			if (ws == 267) {
 
 				StartCoroutine (s267());
@@ -1957,8 +1977,8 @@ public partial class Xm4p : MonoBehaviour
 
 			}
 
-			// Plays on every correct answer, whether or not a branch above matched ws. A ws value
-			// with no branch here still gets the point and the animation, but no follow-up
+			// Plays on every scored correct answer, whether or not a branch above matched ws. A ws
+			// value with no branch here still gets the point and the animation, but no follow-up
 			// sequence. It runs in the same call as the coroutine start, so it begins while the
 			// sequence's later steps are still pending.
 			animasi.Play ();
