@@ -6,11 +6,13 @@ public partial class Xm4p : MonoBehaviour
 	/// <summary>
 	/// Scores player 2's current answer against jbenar. A match adds one point, starts the routine
 	/// for the current question and plays animasi. A mismatch only takes one point away. Each call
-	/// scores once, so calling it again for the same answer scores again. Each matching call starts
-	/// a new instance of the routine, and instances that are still running keep going.
+	/// scores at most once; calling it again for the same right answer within 0.6 s scores nothing.
+	/// Each matching call that scores starts a new instance of the routine, and instances that are
+	/// still running keep going.
 	/// </summary>
 	public void jawabP2()
 	{
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Plain string equality is exact, ordinal and case-sensitive. A difference in letter case
 		// or a stray space makes the answer count as wrong and costs a point.
 		if (jbenar.text == tmyjP2.text)
@@ -18,6 +20,7 @@ public partial class Xm4p : MonoBehaviour
 			// The point is added before the routine starts, so the routine's first step already
 			// sees the updated score.
 			theScoreBro4.tambahP2(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// The routine is picked only by ws, so ws must already hold the current question's
 			// index before this runs. For example, ws = 3 starts s3. A ws value with no matching
 			// case, including negative values and values above 324, starts no routine, but the
