@@ -4,12 +4,13 @@ public partial class Xm4p : MonoBehaviour {
 
 	/// <summary>
 	/// Checks the picked answer in tmyjP3 against the correct one in jbenar and settles this pick
-	/// with exactly one score change. A right answer adds 1 through tambahP3, starts the follow-up
+	/// with at most one score change. A right answer adds 1 through tambahP3, starts the follow-up
 	/// step chosen by ws and plays animasi. A wrong answer subtracts 1 through minusP3 and does
-	/// nothing else. Nothing here stops a second call for the same question, so each call scores
+	/// nothing else. Only a second right call within 0.6 s is stopped, so every other call scores
 	/// again.
 	/// </summary>
 	public void jawabP3 () {
+		if (jbenar.text == "" && tmyjP3.text == kunciLama) return;
 		// This is a plain string comparison of the two displayed texts, so it is exact and
 		// case-sensitive. Leading or trailing spaces, different letter case, or a line break in
 		// either text make a right answer count as wrong. If both texts are empty, they compare
@@ -20,6 +21,7 @@ public partial class Xm4p : MonoBehaviour {
 			// score. Moving this line below the dispatch would change what that opening part
 			// reads.
 			theScoreBro4.tambahP3(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Each value of ws selects the step coroutine with the same number, for example ws ==
 			// 7 starts s7. A ws value with no matching branch, including any value below 0 or
 			// above 324, starts no step. In that case the score has still risen and the animation
@@ -30,8 +32,6 @@ public partial class Xm4p : MonoBehaviour {
 			// starts as well. Keep that in mind before letting any step advance ws early. A step
 			// started here keeps running after this method returns. It also runs alongside any
 			// step started by an earlier call.
-			if (ws == 0){
-				StartCoroutine(s0());}
 			if (ws == 0){
 				StartCoroutine(s0());}
 			if (ws == 1){
@@ -164,6 +164,8 @@ public partial class Xm4p : MonoBehaviour {
 				StartCoroutine(s64());}
 			if (ws == 65){
 				StartCoroutine(s65());}
+			if (ws == 66){
+				StartCoroutine(s66());}
 			if (ws == 67){
 				StartCoroutine(s67());}
 			if (ws == 68){
@@ -362,6 +364,8 @@ public partial class Xm4p : MonoBehaviour {
 				StartCoroutine(s164());}
 			if (ws == 165){
 				StartCoroutine(s165());}
+			if (ws == 166){
+				StartCoroutine(s166());}
 			if (ws == 167){
 				StartCoroutine(s167());}
 			if (ws == 168){
@@ -560,6 +564,8 @@ public partial class Xm4p : MonoBehaviour {
 				StartCoroutine(s264());}
 			if (ws == 265){
 				StartCoroutine(s265());}
+			if (ws == 266){
+				StartCoroutine(s266());}
 			if (ws == 267){
 				StartCoroutine(s267());}
 			if (ws == 268){
