@@ -11,15 +11,16 @@ public partial class Xm4p : MonoBehaviour {
 	/// neither is parsed as a number.
 	/// </summary>
 	public void jawabP4(){
+		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		if(jbenar.text == tmyjP4.text)
 		{
 			// The point is added at once, before the delay, so the score rises as soon as the pick
 			// is judged, not when the next question appears.
 			theScoreBro4.tambahP4(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Only the branch whose number equals ws starts a coroutine. If no branch matches ws,
 			// the question stays the same, but the point is still added and the animation still
 			// plays. This method only reads ws; it never changes it.
-			if(ws==0){StartCoroutine(s0());}
 			if(ws==0){StartCoroutine(s0());}
 			if(ws==1){StartCoroutine(s1());}
 			if(ws==2){StartCoroutine(s2());}
@@ -91,7 +92,7 @@ public partial class Xm4p : MonoBehaviour {
 			if(ws==63){StartCoroutine(s63());}
 			if(ws==64){StartCoroutine(s64());}
 			if(ws==65){StartCoroutine(s65());}
-			
+			if(ws==66){StartCoroutine(s66());}
 			if(ws==67){StartCoroutine(s67());}
 			if(ws==68){StartCoroutine(s68());}
 			if(ws==69){StartCoroutine(s69());}
@@ -198,7 +199,7 @@ public partial class Xm4p : MonoBehaviour {
 			if(ws==163){StartCoroutine(s163());}
 			if(ws==164){StartCoroutine(s164());}
 			if(ws==165){StartCoroutine(s165());}
-			
+			if(ws==166){StartCoroutine(s166());}
 			if(ws==167){StartCoroutine(s167());}
 			if(ws==168){StartCoroutine(s168());}
 			if(ws==169){StartCoroutine(s169());}
@@ -308,7 +309,7 @@ public partial class Xm4p : MonoBehaviour {
 			if(ws==263){StartCoroutine(s263());}
 			if(ws==264){StartCoroutine(s264());}
 			if(ws==265){StartCoroutine(s265());}
-			
+			if(ws==266){StartCoroutine(s266());}
 			if(ws==267){StartCoroutine(s267());}
 			if(ws==268){StartCoroutine(s268());}
 			if(ws==269){StartCoroutine(s269());}
