@@ -8,7 +8,7 @@ using System.Collections;
 
 public partial class Xm4p : MonoBehaviour
 {
-    //9x7
+    //9x3
     IEnumerator s161()
     {
         // Every step waits first and writes afterwards, so the previous question and buttons stay
@@ -19,7 +19,7 @@ public partial class Xm4p : MonoBehaviour
         // The problem text, the stored answer and the three button texts are written in this order
         // with no yield between them. All five change in the same frame, so no frame shows a new
         // problem with old buttons.
-        ts.text = "9x7";
+        ts.text = "9x3";
         // jbenar keeps the answer for this step as a string, not a number. The value is written
         // exactly as one of the button texts below carries it, with no spaces or leading zeros.
         // Across these steps that string sits on one of tj1, tj2 or tj3, and which button holds it
@@ -39,7 +39,7 @@ public partial class Xm4p : MonoBehaviour
     IEnumerator s162()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "9x7";
+        ts.text = "9x3";
         jbenar.text = "27";
         tj1.text = "26";
         tj2.text = "27";
@@ -48,7 +48,7 @@ public partial class Xm4p : MonoBehaviour
     IEnumerator s163()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "9x7";
+        ts.text = "9x3";
         jbenar.text = "27";
         tj1.text = "27";
         tj2.text = "26";
@@ -57,7 +57,7 @@ public partial class Xm4p : MonoBehaviour
     IEnumerator s164()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "9x7";
+        ts.text = "9x3";
         jbenar.text = "27";
         tj1.text = "27";
         tj2.text = "21";
@@ -66,7 +66,7 @@ public partial class Xm4p : MonoBehaviour
     //13x2
     IEnumerator s165()
     {
-        // From here on the problem text and jbenar agree as products, for example 13x2 gives 26.
+        // The problem text and jbenar agree as products, for example 13x2 gives 26.
         // The distractors are mostly kept close to that value, within the twenties here.
         yield return new WaitForSeconds(0.6f);
         ts.text = "13x2";
