@@ -35,6 +35,9 @@ public partial class Xm4p : MonoBehaviour {
     //This is to determine the state which question & answer text will be like
     //So the game will have different variations in gameplay
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
 
     public Animation animasi;
 
@@ -353,8 +356,10 @@ public partial class Xm4p : MonoBehaviour {
         {
             StartCoroutine(s65());
         }
-
-
+        if (ws == 66)
+        {
+            StartCoroutine(s66());
+        }
         if (ws == 67)
         {
             StartCoroutine(s67());
@@ -761,9 +766,10 @@ public partial class Xm4p : MonoBehaviour {
         {
             StartCoroutine(s165());
         }
-
-
-
+        if (ws == 166)
+        {
+            StartCoroutine(s166());
+        }
         if (ws == 167)
         {
             StartCoroutine(s167());
@@ -1170,9 +1176,10 @@ public partial class Xm4p : MonoBehaviour {
         {
             StartCoroutine(s265());
         }
-
-
-
+        if (ws == 266)
+        {
+            StartCoroutine(s266());
+        }
         if (ws == 267)
         {
             StartCoroutine(s267());
