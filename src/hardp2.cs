@@ -21,6 +21,9 @@ public class hardp2 : MonoBehaviour {
     /// every frame by Update.
     /// </summary>
     public int ws;
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     public Animation animasi;
     /// <summary>
     /// Mirrors of player one's question and choice fields, filled by Update. tmyjP2 is the field
@@ -1041,6 +1044,7 @@ public class hardp2 : MonoBehaviour {
     /// value must already be in tmyj when this is called.
     /// </summary>
     public void jawab(){
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is ordinal string equality: case-sensitive, with no trimming or number parsing.
         // "471" matches only "471", never " 471" or "0471". It also compares answer text only, not
         // the question. Several sums share an answer (913, 925, 926, 938, 289 and 740 each occur
@@ -1050,9 +1054,10 @@ public class hardp2 : MonoBehaviour {
             // theScoreBro has to be assigned in the Inspector. An unassigned reference throws
             // NullReferenceException here and the rest of the method does not run.
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // ws holds a single value and every test is for equality with a distinct constant, so
-            // exactly one coroutine starts per correct press. Entry ws uses block ws / 5 of the
-            // question list. For example, ws 12 gives block 2, "145+8", the third of its five
+            // exactly one coroutine starts per scored correct press. Entry ws uses block ws / 5 of
+            // the question list. For example, ws 12 gives block 2, "145+8", the third of its five
             // layouts.
             if (ws == 0){
                 StartCoroutine(s0());
@@ -2031,8 +2036,7 @@ public class hardp2 : MonoBehaviour {
             }
             // The new entry is only written 0.6 seconds after this point, so the old question and
             // jbenar stay in place while animasi plays. A second press that matches during that
-            // window is scored again and starts another coroutine. Each coroutine writes its own
-            // entry when it finishes, so the last one to finish decides what is shown.
+            // window scores nothing and starts no coroutine.
             animasi.Play();
         }
         else{
@@ -2046,15 +2050,14 @@ public class hardp2 : MonoBehaviour {
     /// Player two's handler. It mirrors jawab but scores through the P2 methods of theScoreBro.
     /// </summary>
     public void jawabP2(){
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // Player two is checked against the same jbenar as player one. Both sides show the same
         // mirrored question, so a correct press from either side replaces the question for both.
         if(jbenar.text==tmyjP2.text){
             // The point is added before the next entry is queued. This happens even if the next
             // entry turns out to show the same sum.
             theScoreBro.tambahP2(1);
-            if (ws == 0){
-                StartCoroutine(s0());
-            }
+            kunciLama = jbenar.text; jbenar.text = "";
             if (ws == 0){
                 StartCoroutine(s0());
             }
