@@ -10,8 +10,8 @@ using UnityEngine.UI;
 /// </summary>
 public class mediump2 : MonoBehaviour {
 	/// <summary>
-	/// Score keeper, credited or debited by one point per answer through tambah/minus for player
-	/// one and tambahP2/minusP2 for player two.
+	/// Score keeper, credited or debited by one point per scored answer through tambah/minus for
+	/// player one and tambahP2/minusP2 for player two.
 	/// </summary>
 	public ScoreBro theScoreBro;
 	/// <summary>
@@ -24,6 +24,9 @@ public class mediump2 : MonoBehaviour {
 	/// so its value at click time decides what comes next.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	public Animation animasi;
 	/// <summary>
 	/// Player-two mirrors; all but tmyjP2 are overwritten from the player-one texts each frame, so
@@ -1038,14 +1041,16 @@ public class mediump2 : MonoBehaviour {
 	/// </summary>
 	public void jawab(){
 
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Plain string equality: "11" matches only "11", so an answer with padding, spaces or
 		// leading zeros counts as wrong. An empty tmyj equals an empty jbenar before any question
 		// has loaded.
 		if (jbenar.text == tmyj.text) {
 			// The point is scored before the next question is queued; because the coroutine waits
-			// 0.6 seconds, jbenar still holds the old answer during that time, and a second
-			// correct click scores again and queues another question.
+			// 0.6 seconds, jbenar still holds the old answer during that time, but a second
+			// correct click neither scores nor queues another question.
 			theScoreBro.tambah (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			
 			// ws comes from the latest Update roll; it can equal the variant now shown, in which
 			// case the same question reappears.
@@ -2043,15 +2048,14 @@ public class mediump2 : MonoBehaviour {
 	/// </summary>
 	public void jawabP2(){
 		
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// tmyjP2 is not refreshed by Update, so only the player-two input sets it.
 		if (jbenar.text == tmyjP2.text) {
 			// Scored before the new question is queued; jbenar keeps the old answer for 0.6
 			// seconds, as it does for player one.
 			theScoreBro.tambahP2 (1);
+			kunciLama = jbenar.text; jbenar.text = "";
 
-			if (ws == 0) {
-				StartCoroutine(s0());
-			}
 			if (ws == 0) {
 				StartCoroutine(s0());
 			}
@@ -5450,8 +5454,8 @@ public class mediump2 : MonoBehaviour {
 	}
 	IEnumerator s260(){
 		yield return new WaitForSeconds (0.6f);
-		// s260 to s264 share this question text; scoring follows jbenar, not the sum shown in ts.
-		ts.text = "13+25";
+		// s260 to s264 share this question text; scoring follows jbenar, which is the sum in ts.
+		ts.text = "13+15";
 		jbenar.text = "28";
 		tj1.text = "20";
 		tj2.text = "21";
@@ -5460,7 +5464,7 @@ public class mediump2 : MonoBehaviour {
 	}
 	IEnumerator s261(){
 		yield return new WaitForSeconds (0.6f);
-		ts.text = "13+25";
+		ts.text = "13+15";
 		jbenar.text = "28";
 		tj1.text = "28";
 		tj2.text = "25";
@@ -5469,7 +5473,7 @@ public class mediump2 : MonoBehaviour {
 	}
 	IEnumerator s262(){
 		yield return new WaitForSeconds (0.6f);
-		ts.text = "13+25";
+		ts.text = "13+15";
 		jbenar.text = "28";
 		tj1.text = "23";
 		tj2.text = "28";
@@ -5478,7 +5482,7 @@ public class mediump2 : MonoBehaviour {
 	}
 	IEnumerator s263(){
 		yield return new WaitForSeconds (0.6f);
-		ts.text = "13+25";
+		ts.text = "13+15";
 		jbenar.text = "28";
 		tj1.text = "28";
 		tj2.text = "20";
@@ -5487,7 +5491,7 @@ public class mediump2 : MonoBehaviour {
 	}
 	IEnumerator s264(){
 		yield return new WaitForSeconds (0.6f);
-		ts.text = "13+25";
+		ts.text = "13+15";
 		jbenar.text = "28";
 		tj1.text = "28";
 		tj2.text = "21";
