@@ -28,8 +28,11 @@ public class PXe2p : MonoBehaviour {
 	/// value outside 0 to 324 starts no coroutine.
 	/// </summary>
 	public int ws;
+	// The answer just scored. Until the next question writes jbenar again, a pick of it is
+	// ignored, so that it cannot score twice.
+	private string kunciLama;
 	/// <summary>
-	/// Played on every correct pick by either player.
+	/// Played on every correct pick that scores, by either player.
 	/// </summary>
 	public Animation animasi;
 
@@ -1377,12 +1380,14 @@ public class PXe2p : MonoBehaviour {
 	/// animation. A mismatch takes a point and leaves the question as it is.
 	/// </summary>
 	public void jawab(){
+		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// Exact string equality. The text in tmyj must carry the same digits as jbenar, with no
 		// spaces or other characters, or a correct pick counts as wrong.
 		if (jbenar.text == tmyj.text) {
 
 			// Scored at once. The new question only appears after the chosen set's 0.6 s wait.
 			theScoreBro.tambah(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// ws is whatever the last Update rolled, not the index of the question now shown.
 			if (ws == 0)
 			{
@@ -2687,8 +2692,8 @@ public class PXe2p : MonoBehaviour {
 
 			// The coroutine has only reached its WaitForSeconds at this point, so the animation
 			// starts while the old question is still on screen. Until the wait ends, jbenar keeps
-			// the old answer. Another matching pick in that window scores again and starts a
-			// further coroutine, and the set that resumes last is the one left showing.
+			// the old answer. Another matching pick in that window is ignored: it neither scores
+			// again nor starts a further coroutine.
 			animasi.Play ();
 
 
@@ -2706,16 +2711,14 @@ public class PXe2p : MonoBehaviour {
 	/// jbenar and the same set dispatch.
 	/// </summary>
 	public void jawabP2(){
+		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Exact string comparison against the same jbenar player one is judged by. tmyjP2 must use
 		// the same digit text.
 		if (jbenar.text == tmyjP2.text) {
 			
 			theScoreBro.tambahP2(1);
+			kunciLama = jbenar.text; jbenar.text = "";
 			// Same dispatch as in jawab: ws from the last Update selects the coroutine.
-			if (ws == 0)
-			{
-				StartCoroutine(s0());
-			}
 			if (ws == 0)
 			{
 				StartCoroutine(s0());
