@@ -24,6 +24,9 @@ public class PXm2p : MonoBehaviour
     /// question now on screen.
     /// </summary>
     public int ws; // nomor soal acak
+    // The answer just scored. Until the next question writes jbenar again, a pick of it is
+    // ignored, so that it cannot score twice.
+    private string kunciLama;
     public Animation animasi;
     public Text tsP2;
     public Text tj1P2;
@@ -197,8 +200,8 @@ public class PXm2p : MonoBehaviour
         new string[] { "16+11", "27", "21", "27", "20" },
         new string[] { "16+11", "27", "23", "27", "26" },
         new string[] { "16+11", "27", "26", "27", "20" },
-        new string[] { "9x7", "27", "27", "26", "28" },
-        new string[] { "9x7", "27", "27", "21", "20" },
+        new string[] { "16+11", "27", "27", "26", "28" },
+        new string[] { "16+11", "27", "27", "21", "20" },
         new string[] { "13x2", "26", "27", "28", "26" },
         new string[] { "13x2", "26", "21", "29", "26" },
         new string[] { "13x2", "26", "29", "26", "22" },
@@ -391,11 +394,13 @@ public class PXm2p : MonoBehaviour
     /// </summary>
     public void jawab() // jawaban pemain 1
     {
+        if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // Both sides are compared as text. With a 0.6 second lag, jbenar still holds the previous
         // answer until the new question lands.
         if(jbenar.text == tmyj.text)
         {
             theScoreBro.tambah(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Started before the animation so that the question swap and the animation begin in
             // the same frame.
             StartCoroutine(tampilSoal(ws));
@@ -412,9 +417,11 @@ public class PXm2p : MonoBehaviour
     /// </summary>
     public void jawabP2() // jawaban pemain 2
     {
+        if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         if(jbenar.text == tmyjP2.text)
         {
             theScoreBro.tambahP2(1);
+            kunciLama = jbenar.text; jbenar.text = "";
             // Both players share one question, so player 2's correct answer also changes the
             // question player 1 sees.
             StartCoroutine(tampilSoal(ws));
