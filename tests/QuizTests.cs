@@ -23,7 +23,8 @@ public class QuizTests : EngineTest
     static Text Text(object owner, string field) => (Text)owner.GetType().GetField(field).GetValue(owner);
 
     /// <summary>
-    /// A round of the quiz class, as its scene runs it: each player picks right, then wrong.
+    /// A round of the quiz class, as its scene runs it: each player picks right twice at once, then
+    /// wrong.
     /// Returns what went amiss.
     /// </summary>
     static IEnumerable<string> Round(Type quiz, Type scoreType)
@@ -44,8 +45,9 @@ public class QuizTests : EngineTest
             Text(game, "tmyj" + P).text = Text(game, "jbenar").text;
             ts.text = "?";
             area.OnPointerDown(new PointerEventData());
+            area.OnPointerDown(new PointerEventData());
             Engine.Run(0.58f);
-            if (hit.text != "Player" + p + " : 1") yield return quiz.Name + " right pick: " + hit.text;
+            if (hit.text != "Player" + p + " : 1") yield return quiz.Name + " right pick twice: " + hit.text;
             if (ts.text != "?") yield return quiz.Name + " next question before 0.6 s";
             Engine.Frame(0.02f);
             if (ts.text == "?") yield return quiz.Name + " no next question after player " + p;
@@ -55,6 +57,54 @@ public class QuizTests : EngineTest
             if (hit.text != "Player" + p + " : 0") yield return quiz.Name + " wrong pick: " + hit.text;
         }
         foreach (var line in Engine.Reports.Where(r => r.StartsWith("exception"))) yield return line;
+    }
+
+    /// <summary>The value of a question such as 42:3, 7x4, 13+15 or 9-1; null for a division with a remainder.</summary>
+    static string Value(string question)
+    {
+        var m = System.Text.RegularExpressions.Regex.Match(question, @"^\s*(\d+)\s*([:xX+-])\s*(\d+)\s*$");
+        if (!m.Success) return null;
+        int a = int.Parse(m.Groups[1].Value), b = int.Parse(m.Groups[3].Value);
+        switch (m.Groups[2].Value)
+        {
+            case ":": return b != 0 && a % b == 0 ? (a / b).ToString() : null;
+            case "x": case "X": return (a * b).ToString();
+            case "+": return (a + b).ToString();
+            default: return (a - b).ToString();
+        }
+    }
+
+    /// <summary>
+    /// Each question that a right pick of player 1 brings on, for every ws from 0 to 324: returns
+    /// those that do not come, or whose answer is not what the question gives or not a choice.
+    /// </summary>
+    static IEnumerable<string> Questions(Type quiz, Type scoreType)
+    {
+        NewScene();
+        Scene.Add(Areas(quiz));
+        var game = Scene.Find(quiz);
+        scoreType.GetField("lR").SetValue(Scene.Find(scoreType), quiz.Name);
+        var area = (IPointerDownHandler)Scene.Find(Areas(quiz)[0]);
+        Engine.Run(0.7f);
+        for (int ws = 0; ws <= 324; ws++)
+        {
+            quiz.GetField("ws").SetValue(game, ws);
+            Text(game, "tmyj").text = Text(game, "jbenar").text;
+            Text(game, "ts").text = "?";
+            area.OnPointerDown(new PointerEventData());
+            Engine.Frame(0.61f);
+            string question = Text(game, "ts").text, answer = Text(game, "jbenar").text;
+            if (question == "?") yield return quiz.Name + " no question for ws " + ws;
+            else if (Value(question) != answer || !new[] { "tj1", "tj2", "tj3" }.Any(c => Text(game, c).text == answer))
+                yield return quiz.Name + " ws " + ws + ": " + question + " scores " + answer;
+        }
+    }
+
+    [Fact]
+    public void EveryQuestionComesAndGivesTheAnswerThatScores()
+    {
+        Assert.Empty(Quizzes(typeof(ScoreBro)).SelectMany(q => Questions(q, typeof(ScoreBro)).ToList())
+            .Concat(Quizzes(typeof(ScoreBro4)).SelectMany(q => Questions(q, typeof(ScoreBro4)).ToList())));
     }
 
     [Fact]
