@@ -23,8 +23,8 @@ public class Be2p : MonoBehaviour {
 	/// the question now shown.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 
 	/// <summary>
@@ -1043,7 +1043,8 @@ public class Be2p : MonoBehaviour {
 	/// </summary>
 	IEnumerator s0(){
 		// The delay lets the answer animation start before the question changes. A second answer
-		// within these 0.6 s is still checked against the old jbenar.
+		// within these 0.6 s finds jbenar empty: a pick of the answer just scored is ignored and
+		// any other pick counts as wrong.
 		yield return new WaitForSeconds (0.6f);
 		// The question reads dividend:divisor, and jbenar holds the quotient, here 1:1 gives 1.
 		ts.text = "1:1";
@@ -3996,7 +3997,7 @@ public class Be2p : MonoBehaviour {
 			// the same as the current one.
 			if (ws == 0) {
 				// The coroutine writes the new texts 0.6 s later; until then the old question
-				// stays up and jbenar keeps the old answer.
+				// stays up and jbenar is empty.
 				StartCoroutine (s0 ());
 			}
 			if (ws == 1) {

@@ -12,7 +12,7 @@ public partial class Be4p : MonoBehaviour
     IEnumerator s36()
     {
         // WaitForSeconds counts scaled time, so the question will not appear while Time.timeScale
-        // is 0. Until the wait ends, the previous question's ratio, stored answer and choices stay
+        // is 0. Until the wait ends, the previous question's ratio and choices stay
         // on screen unchanged.
         yield return new WaitForSeconds(0.6f);
         // The ratio is written as "left:right" with no spaces. jbenar holds left divided by right

@@ -24,8 +24,8 @@ public class Bh2p : MonoBehaviour
 	/// take needs a matching branch.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	public Animation animasi;
 	/// <summary>
@@ -1038,8 +1038,8 @@ public class Bh2p : MonoBehaviour
 	public void jawab ()
 	{
 		if (jbenar.text == "" && tmyj.text == kunciLama) return;
-		// jbenar changes only after the started coroutine's 0.6 s delay. A second matching answer
-		// inside that window neither scores nor starts another coroutine.
+		// jbenar is empty until the started coroutine's 0.6 s delay ends. A second pick of the same
+		// answer inside that window neither scores nor starts another coroutine.
 		if (jbenar.text == tmyj.text) {
 			// The score is raised before the next problem is queued. The new problem's text
 			// arrives 0.6 s later.

@@ -8,16 +8,16 @@ public partial class Bh4p : MonoBehaviour
     /// <summary>
     /// Handles one answer attempt by comparing the shown correct answer with the player's chosen
     /// answer. Both are compared as exact strings, so "11" and " 11" count as different. Only the
-    /// score and the next-problem coroutine are touched here; ws is read but never changed by this
-    /// method.
+    /// score, jbenar, kunciLama and the next-problem coroutine are touched here; ws is read but
+    /// never changed by this method.
     /// </summary>
     public void jawabP4()
     {
         if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // tmyjP4 holds the picked choice and jbenar holds the answer to the problem on screen.
-        // jbenar keeps its old value until the started coroutine overwrites it 0.6 seconds later.
-        // A second answer in that window is still checked against the problem the player just
-        // solved.
+        // After a right answer jbenar is empty until the started coroutine writes it 0.6 seconds
+        // later. In that window a pick of the answer just scored is ignored, and any other pick
+        // counts as wrong.
         if (jbenar.text == tmyjP4.text)
         {
             // The score goes up before the next problem is scheduled. The reward does not depend

@@ -20,8 +20,8 @@ public class Bm2p : MonoBehaviour {
 	/// moment an answer comes in.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	/// <summary>
 	/// Played only after a right answer, so it covers the 0.6 second gap before the next question's

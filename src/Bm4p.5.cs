@@ -13,9 +13,9 @@ public partial class Bm4p : MonoBehaviour {
     public void jawabP4()
     {
         if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
-        // jbenar keeps the previous answer until the started coroutine finishes its 0.6 second
-        // pause. A second matching tap inside that window passes this test again, but scores
-        // nothing and starts no coroutine.
+        // jbenar is empty until the started coroutine finishes its 0.6 second pause. A second tap
+        // of the same answer inside that window is ignored, so it scores nothing and starts no
+        // coroutine, and any other tap counts as wrong.
         if (jbenar.text == tmyjP4.text)
         {
             // The score call comes before the branch and before any pause, so the point lands in
@@ -24,8 +24,8 @@ public partial class Bm4p : MonoBehaviour {
             kunciLama = jbenar.text; jbenar.text = "";
             // Each value of ws picks the coroutine with the same number, from s0 for 0 to s324 for
             // 324. A value with no branch, such as a negative one or one above 324, starts
-            // nothing. The score still changes and the animation still plays, but ts, jbenar and
-            // the three choices keep their old text.
+            // nothing. The score still changes and the animation still plays, but ts and the
+            // three choices keep their old text and jbenar stays empty.
             if (ws == 0)
             {
                 // StartCoroutine runs the coroutine here only up to its first yield, which is the

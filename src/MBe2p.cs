@@ -30,8 +30,8 @@ public class MBe2p : MonoBehaviour
     /// the first frame.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
 
     /// <summary>
@@ -1431,9 +1431,9 @@ public class MBe2p : MonoBehaviour
     {
         if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is plain string equality. "10" and "010" do not match, and neither do texts with
-        // extra spaces. Until the queued coroutine rewrites jbenar 0.6 seconds later, jbenar still
-        // holds the old answer, so a press in that window is judged against the question still on
-        // screen.
+        // extra spaces. Until the queued coroutine rewrites jbenar 0.6 seconds later, jbenar is
+        // empty, so in that window a press of the answer just scored is ignored and any other
+        // press counts as wrong.
         if (jbenar.text == tmyj.text)
         {
             // The point is counted before the next question is queued, so the score has already

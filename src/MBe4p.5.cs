@@ -1011,8 +1011,9 @@ public partial class MBe4p : MonoBehaviour {
 
 	/// <summary>
 	/// Each sN coroutine waits 0.6 seconds, then writes one question into ts, its answer into
-	/// jbenar and three choices into tj1 to tj3. Until the wait ends, jbenar still holds the
-	/// previous answer, so jawabP4 keeps comparing against the old question during that gap.
+	/// jbenar and three choices into tj1 to tj3. Until the wait ends after a right answer, jbenar
+	/// is empty, so during that gap jawabP4 ignores a pick of the answer just scored and counts
+	/// any other pick as wrong.
 	/// </summary>
 	IEnumerator s0 (){
 		yield return new WaitForSeconds (0.6f);

@@ -8,7 +8,8 @@ public partial class MBe4p : MonoBehaviour
     /// <summary>
     /// Each sN routine is a coroutine and does nothing unless it is started with StartCoroutine.
     /// The 0.6 second pause uses scaled time, so it does not finish while Time.timeScale is 0.
-    /// Until it ends, ts, jbenar and the three choices keep the text of the previous question.
+    /// Until it ends, ts and the three choices keep the text of the previous question, and after
+    /// a right answer jbenar is empty.
     /// </summary>
     IEnumerator s161()
     {

@@ -34,7 +34,7 @@ public class MBh2p : MonoBehaviour {
 	public Text tmyj;
 	/// <summary>
 	/// Holds the correct answer as text. It is written by the same coroutine that writes the
-	/// question, so the two always change together.
+	/// question, so the two change together; only a right pick empties it in between.
 	/// </summary>
 	public Text jbenar;
 	/// <summary>
@@ -42,8 +42,8 @@ public class MBh2p : MonoBehaviour {
 	/// after a correct pick is whichever value was current at the moment of the click.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	/// <summary>
 	/// Played once per scored pick, in jawab and jawabP2. It starts at the click, before the 0.6
@@ -1070,7 +1070,7 @@ public class MBh2p : MonoBehaviour {
 		// A string comparison. The numbers are never parsed, so "30" and "030" would not match.
 		if (jbenar.text == tmyj.text) {
 			// The point is added at once, but the problem changes only after the 0.6 second wait.
-			// Until then, jbenar still holds the old answer.
+			// Until then, jbenar is empty.
 			theScoreBro.tambah(1);
 			kunciLama = jbenar.text; jbenar.text = "";
 

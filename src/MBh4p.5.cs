@@ -369,7 +369,7 @@ public partial class MBh4p : MonoBehaviour {
 
         // The 0.6 second wait lets the animation play before the texts change. WaitForSeconds
         // counts scaled time, so with Time.timeScale at 0 the next problem never appears. During
-        // the wait jbenar still holds the previous answer, but another matching pick neither
+        // the wait jbenar is empty, so another pick of the previous answer neither
         // scores again nor schedules one more coroutine.
         yield return new WaitForSeconds(0.6f);
 

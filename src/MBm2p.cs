@@ -44,8 +44,8 @@ public class MBm2p : MonoBehaviour
 	/// effect.
 	/// </summary>
 	public	int		ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 
 	/// <summary>
@@ -1408,9 +1408,9 @@ public class MBm2p : MonoBehaviour
 		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// The check is plain ordinal string equality, so the chosen text must match jbenar
 		// character for character; "09" does not match "9". tmyj is only read here, so it must
-		// already hold player 1's pick when jawab runs. For 0.6 s after a correct answer, jbenar
-		// still holds the old answer, so any answer in that window is checked against the old
-		// problem.
+		// already hold player 1's pick when jawab runs. For 0.6 s after a correct answer, jbenar is
+		// empty, so a repeat of that answer in that window is ignored and any other answer counts
+		// as wrong.
 		if (jbenar.text == tmyj.text) {
 			// The score changes at once on a correct answer; the next problem only appears after
 			// the coroutine's 0.6 s wait.

@@ -30,8 +30,8 @@ public partial class MBm4p : MonoBehaviour
 			}
 
 			// Each coroutine started here keeps running on this MonoBehaviour. It stops if the
-			// object is disabled or destroyed. A second right answer given before ws changes
-			// is ignored.
+			// object is disabled or destroyed. A second right answer given before the next question
+			// appears is ignored.
 			if (ws == 1) {
 				StartCoroutine (s1 ());
 			}

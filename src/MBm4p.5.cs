@@ -12,9 +12,8 @@ public partial class MBm4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP4 () {	
 		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
-		// jbenar is not replaced until 0.6 seconds after a right answer. Another tap in that
-		// window is checked against the old answer; if it matches, it scores nothing and starts no
-		// coroutine.
+		// jbenar is empty until 0.6 seconds after a right answer. Another tap of the old answer in
+		// that window scores nothing and starts no coroutine; any other tap costs a point.
 		if (jbenar.text==tmyjP4.text) {
 			// The score goes up before the coroutine is started, so the point appears at once
 			// while the new problem shows up later.

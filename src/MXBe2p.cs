@@ -35,8 +35,8 @@ public class MXBe2p : MonoBehaviour
     /// sn.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
 
     /// <summary>
@@ -1397,8 +1397,8 @@ public class MXBe2p : MonoBehaviour
         if (jbenar.text == tmyj.text)
         {
             // The point is given at once, but the new question is only written after a 0.6 s wait.
-            // Until then jbenar still holds the old answer. Any further matching answer in that
-            // window, from either player, is ignored.
+            // Until then jbenar is empty. Any further pick of the answer just scored in that
+            // window, from either player, is ignored, and any other pick counts as wrong.
             theScoreBro.tambah(1);
             kunciLama = jbenar.text; jbenar.text = "";
 

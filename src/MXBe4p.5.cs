@@ -13,7 +13,8 @@ public partial class MXBe4p : MonoBehaviour {
 		
 		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is plain string equality, so the two texts must match character for character; "1"
-		// and " 1" count as different. jbenar is written only by the question coroutines below.
+		// and " 1" count as different. Apart from a right pick emptying it, jbenar is written
+		// only by the question coroutines below.
 		if (jbenar.text == tmyjP4.text) {
 			// The score changes at once. The question text keeps showing the old sum for another
 			// 0.6 seconds, until the started coroutine finishes its wait.

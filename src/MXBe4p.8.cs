@@ -14,8 +14,8 @@ public partial class MXBe4p : MonoBehaviour {
 	/// calling it directly runs none of its body.
 	/// </summary>
 	IEnumerator s286() {
-		// Nothing is cleared before the wait, so the previous question and choices stay on screen
-		// for these 0.6 seconds.
+		// Nothing on screen is cleared before the wait, so the previous question and choices stay
+		// there for these 0.6 seconds.
 		yield return new WaitForSeconds(0.6f);
 		ts.text = "4x2";
 		// jbenar is the product written as plain text, so "4x2" gives "8". That same string

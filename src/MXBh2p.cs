@@ -37,8 +37,8 @@ public class MXBh2p : MonoBehaviour {
 	/// Inspector does not last past the first frame.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 
 	/// <summary>
@@ -1063,9 +1063,9 @@ public class MXBh2p : MonoBehaviour {
 		if( jbenar.text == tmyj.text){
 			theScoreBro.tambah(1);//add 1 point, when person1 is right
 			kunciLama = jbenar.text; jbenar.text = "";
-			// The coroutine waits 0.6 s before changing the texts, so the old problem and its
-			// answer key stay on screen during the animation. An answer given within that window
-			// is still checked against the old jbenar.
+			// The coroutine waits 0.6 s before changing the texts, so the old problem stays on
+			// screen during the animation while jbenar is empty. An answer given within that window
+			// is ignored if it repeats the old answer and counts as wrong otherwise.
 			if (ws == 0){
 				StartCoroutine(s0());
 			}
@@ -3061,7 +3061,7 @@ public class MXBh2p : MonoBehaviour {
 		// Subtraction problems are written "a-b", with the answer written as digits only: 651 -
 		// 180 = 471.
 		ts.text = "651-180";
-		// jbenar must be set along with the choices. If it were left at the previous key, a
+		// jbenar must be set along with the choices. If it were left empty, a
 		// correct choice would be scored as wrong.
 		jbenar.text = "471";
 		tj1.text = "471";

@@ -17,8 +17,8 @@ public class MXBm2p : MonoBehaviour {
 	public Text tmyj;
 	public Text jbenar;
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	public Animation animasi;
 	public Text tsP2;
@@ -1031,8 +1031,8 @@ public class MXBm2p : MonoBehaviour {
 	/// </summary>
 	public void jawab(){
 		if (jbenar.text == "" && tmyj.text == kunciLama) return;
-		// jbenar holds the answer to the question on screen. It is rewritten only when a coroutine
-		// finishes its 0.6 s wait.
+		// jbenar holds the answer to the question on screen. A right pick empties it until a
+		// coroutine finishes its 0.6 s wait.
 		if(jbenar.text == tmyj.text){
 			// Scores first, then queues the next question, so the point is counted before the text
 			// changes.

@@ -13,8 +13,9 @@ public partial class MXBm4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP4(){
 		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
-		// The comparison reads jbenar before any coroutine runs, so it is always checked against
-		// the problem now on screen, not the one queued below.
+		// The comparison reads jbenar before any coroutine runs, so it is checked against the
+		// problem now on screen, not the one queued below, except in the 0.6 second wait after a
+		// right answer, when jbenar is empty.
 		if (jbenar.text == tmyjP4.text) {
 		// The score is raised at once, before the 0.6 second pause, so the new total shows while
 		// the old problem is still visible.
@@ -1016,8 +1017,8 @@ public partial class MXBm4p : MonoBehaviour {
 	/// jbenar the expected result, and tj1 to tj3 the three options. Here 30-19 gives "11".
 	/// </summary>
 	IEnumerator s0(){
-		// Until this wait ends, jbenar still holds the previous answer. A second pick inside the
-		// 0.6 seconds is judged against the old problem.
+		// After a right answer, jbenar is empty until this wait ends. A second pick of that answer
+		// inside the 0.6 seconds is ignored, and any other pick counts as wrong.
 		yield return new WaitForSeconds(0.6f);
 		ts.text = "30-19";
 	// jbenar must equal the result of the subtraction in ts, and exactly one of tj1 to tj3 must

@@ -11,8 +11,8 @@ public class MXe2p: MonoBehaviour
 	/// is overwritten in Start before it is read.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	/// <summary>
 	/// Played at the end of jawab and jawabP2 on a correct answer. It starts at once, while the new
@@ -1687,8 +1687,8 @@ public class MXe2p: MonoBehaviour
 		if (jbenar.text == "" && tmyj.text == kunciLama) return;
 		// This is exact string equality. The sets write every answer as a bare numeral, so "10"
 		// matches only "10". Any other text, even with extra spacing, counts as wrong. While a new
-		// question waits out its 0.6 seconds, jbenar still holds the previous answer, so another
-		// matching answer in that window also counts as correct, but it scores nothing.
+		// question waits out its 0.6 seconds, jbenar is empty, so another pick of the answer just
+		// scored in that window is ignored, and any other pick counts as wrong.
 		if (jbenar.text == tmyj.text)
 		{
 			// The point is added before the next question is loaded, so the score changes at once

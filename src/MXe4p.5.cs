@@ -16,7 +16,7 @@ public partial class MXe4p : MonoBehaviour
 		// started, and the animation plays straight away, before the next question appears.
 		if(jbenar.text == tmyjP4.text){
 			
-			// This adds exactly one point per scored correct pick. Apart from the 0.6 s check
+			// This adds exactly one point per scored correct pick. Apart from the check
 			// above, nothing on this path checks how many times the same question has already
 			// been answered.
 			theScoreBro4.tambahP4 (1);
@@ -1045,7 +1045,7 @@ public partial class MXe4p : MonoBehaviour
 /***LEVEL CHAPTER 2-1***/
 	IEnumerator s0(){
 		// The 0.6 second pause lets the correct-pick animation start before the texts change.
-		// Until it ends, jbenar still holds the previous answer.
+		// Until it ends, jbenar is empty after a correct pick.
 		yield return new WaitForSeconds(.6f);
 		// The stage label in ts reads as a subtraction. In "2-1", 2 minus 1 gives 1, which is the
 		// value written to jbenar on the next line.

@@ -16,8 +16,8 @@ public partial class MXe4p : MonoBehaviour
     {
         // WaitForSeconds runs on scaled game time. With Time.timeScale at 0.5 the pause lasts 1.2
         // real seconds, and at 0 the routine never resumes, so the question never appears. Until
-        // the wait ends, the screen keeps whatever the previous question left in these five
-        // fields.
+        // the wait ends, the screen keeps whatever the previous question left in ts and the three
+        // choices.
         yield return new WaitForSeconds(0.6f);
         // Nothing is written before the wait, so a routine stopped during the pause (StopCoroutine
         // or disabling the object) leaves every text as it was. All five fields must reference

@@ -12,7 +12,7 @@ public partial class MXe4p : MonoBehaviour
 	private IEnumerator s286()
 	{
 		// The fields are set only after this wait. A caller that reads jbenar in the same frame as
-		// StartCoroutine still sees the previous answer.
+		// StartCoroutine sees it empty after a right answer.
 		yield return new WaitForSeconds(0.6f);
 		this.ts.text = "4x2";
 		// jbenar holds the expected answer as text. Whatever compares it to a choice must match

@@ -31,8 +31,8 @@ public class MXh2p : MonoBehaviour
     /// uses whatever was rolled on the most recent frame.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     public Animation animasi;
 
@@ -5000,7 +5000,7 @@ public class MXh2p : MonoBehaviour
     /// </summary>
     IEnumerator s0()
     {
-        // Until this wait ends, the previous question and answer stay active.
+        // Until this wait ends, the previous question stays up; after a right pick jbenar is empty.
         yield return new WaitForSeconds(0.6f);
         // 651 - 180 = 471, which is the value stored in jbenar and shown as one of the choices.
         ts.text = "651-180";

@@ -15,7 +15,7 @@ public partial class MXh4p : MonoBehaviour
 		// Choice texts must be written in the same form as jbenar.
 		if (jbenar.text == tmyjP4.text) {
 			// The score goes up before the next question is queued. Until that coroutine's 0.6
-			// second wait ends, jbenar still holds the current answer, but another matching pick in
+			// second wait ends, jbenar is empty, so another pick of the current answer in
 			// that window neither scores nor starts another coroutine.
 			theScoreBro4.tambahP4 (1);
 			kunciLama = jbenar.text; jbenar.text = "";
@@ -1345,8 +1345,8 @@ public partial class MXh4p : MonoBehaviour
 		// Setting Time.timeScale to 0 holds the question back.
 		yield return new WaitForSeconds (0.6f);
 		ts.text = "651-180";
-		// jbenar must be set along with the new ts. jawabP4 checks picks against this text, so a
-		// stale value would score against the previous question.
+		// jbenar must be set along with the new ts. jawabP4 checks picks against this text, so if
+		// it were left empty, no pick could score.
 		jbenar.text = "471";
 		tj1.text = "471";
 		tj2.text = "410";

@@ -20,8 +20,8 @@ public class MXm2p : MonoBehaviour {
 	/// holds whatever was rolled on the last frame before an answer.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	public Animation animasi;
 	/// <summary>
@@ -387,8 +387,8 @@ public class MXm2p : MonoBehaviour {
 	/// </summary>
 	public void jawab(){
 		if (jbenar.text == "" && tmyj.text == kunciLama) return;
-		// The strings must match exactly. jbenar is set inside the coroutines, so until the new
-		// question lands it still holds the previous question's answer.
+		// The strings must match exactly. jbenar is set inside the coroutines, so after a right
+		// pick it stays empty until the new question lands.
 		if(jbenar.text==tmyj.text){
 			// The score changes at once, while the new question appears 0.6 seconds later.
 			theScoreBro.tambah(1);

@@ -37,7 +37,7 @@ public class Me2p : MonoBehaviour
     /// </summary>
     public Text tmyj;
     /// <summary>
-    /// Correct answer as text, shared by both players. It keeps the previous question's answer
+    /// Correct answer as text, shared by both players. It is empty from a correct answer
     /// until a scheduled set finishes its 0.6 s wait.
     /// </summary>
     public Text jbenar;
@@ -48,8 +48,8 @@ public class Me2p : MonoBehaviour
     /// the next Update.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     /// <summary>
     /// Played on every scored correct answer from either player, right after the next set is
@@ -1411,9 +1411,9 @@ public class Me2p : MonoBehaviour
     public void jawab()
     {
         if (jbenar.text == "" && tmyj.text == kunciLama) return;
-        // Until a scheduled set finishes its 0.6 s wait, jbenar still holds the answer just given.
-        // Another matching answer in that window is therefore still correct, but it neither
-        // scores nor schedules one more coroutine.
+        // Until a scheduled set finishes its 0.6 s wait, jbenar is empty. Another pick of the
+        // answer just given in that window is therefore ignored: it neither scores nor schedules
+        // one more coroutine. Any other pick counts as wrong.
         if (jbenar.text == tmyj.text)
         {
             // The score changes before the coroutine starts. The order does not affect the texts,
@@ -4068,7 +4068,7 @@ public class Me2p : MonoBehaviour
     {
         // WaitForSeconds counts scaled time, so with Time.timeScale at 0 the new question never
         // appears. If the GameObject is deactivated during the wait, Unity stops the coroutine and
-        // the old question and answer stay in place.
+        // the old question stays in place, with jbenar still empty after a correct answer.
         yield return new WaitForSeconds(0.6f);
         ts.text = "2-1";
         // jbenar and the choices are all written in the same frame with no yield between them, so

@@ -27,10 +27,10 @@ public partial class Me4p : MonoBehaviour {
             kunciLama = jbenar.text; jbenar.text = "";
 
         // ws alone picks which problem is loaded next, and this method only reads it and never
-        // changes it. Until the started coroutine resumes, jbenar still holds the old answer, so
-        // another matching pick within those 0.6 s still matches but is ignored: it neither scores
-        // nor starts another coroutine. A ws value with no matching branch starts nothing: the
-        // point and the animation still happen, but the current problem stays on screen.
+        // changes it. Until the started coroutine resumes, jbenar is empty, so another pick of the
+        // answer just scored within those 0.6 s is ignored: it neither scores nor starts another
+        // coroutine. A ws value with no matching branch starts nothing: the point and the
+        // animation still happen, but the current problem stays on screen.
         if (ws == 0)
         {
             StartCoroutine(s0());
@@ -1680,7 +1680,7 @@ public partial class Me4p : MonoBehaviour {
     IEnumerator s0 ()
     {
         // StartCoroutine runs this body right away up to its first yield, so the wait has to stay
-        // the first statement. That keeps the solved problem and the old jbenar on screen for 0.6
+        // the first statement. That keeps the solved problem on screen for 0.6
         // s. WaitForSeconds counts scaled time, so with Time.timeScale at 0 the next problem never
         // appears. If this component is disabled or destroyed during the wait, the coroutine stops
         // and none of the texts change.

@@ -14,7 +14,7 @@ public partial class Me4p : MonoBehaviour
 	{
 		// The 0.6 second wait comes before any write. For that moment the question and choices of
 		// the previous routine stay visible. A caller that reads jbenar right after starting the
-		// routine still sees the old answer.
+		// routine still sees its old value, which is empty after a right answer.
 		yield return new WaitForSeconds (0.6f);
 		// The question is shown as plain text in the form minuend, minus sign, subtrahend. Here
 		// 10-3 is shown, and the answer field below must hold its difference, 7.

@@ -46,8 +46,8 @@ public class Mh2p : MonoBehaviour
 	/// with answer 525.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 
 	/// <summary>
@@ -1331,7 +1331,7 @@ public class Mh2p : MonoBehaviour
 	IEnumerator s0()
 	{
 		// Writing only after 0.6 s lets the animation started in jawab play before the new problem
-		// appears. Until then jbenar still holds the old answer, but a second correct tap in that
+		// appears. Until then jbenar is empty, so a second tap of the old answer in that
 		// window neither scores nor starts another coroutine.
 		yield return new WaitForSeconds(0.6f);
 		// ts and jbenar have to describe the same subtraction, because players read ts but are

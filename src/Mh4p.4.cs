@@ -1330,7 +1330,7 @@ public partial class Mh4p : MonoBehaviour
 		if (ws == 324) 
         {
             // 324 is the highest value handled. If ws is negative or above 324, a correct answer
-            // changes only the score and the animation.
+            // changes only the score, the animation, jbenar and kunciLama.
             StartCoroutine(s324());
         }
 		

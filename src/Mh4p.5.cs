@@ -24,10 +24,10 @@ public partial class Mh4p : MonoBehaviour
 			theScoreBro4.tambahP4(1);
 			kunciLama = jbenar.text; jbenar.text = "";
 			// Exactly one branch below matches the current ws, so only one loader coroutine starts
-			// per correct answer. A ws value with no branch starts nothing, and the current
-			// question, options and jbenar stay as they are. Each loader is a separate coroutine,
-			// so this method returns at once and the new question appears only after the loader's
-			// own delay.
+			// per correct answer. A ws value with no branch starts nothing, the current question
+			// and options stay as they are, and jbenar stays empty. Each loader is a separate
+			// coroutine, so this method returns at once and the new question appears only after
+			// the loader's own delay.
 			if (ws == 0) StartCoroutine(s0());
             if (ws == 1) StartCoroutine(s1());
             if (ws == 2) StartCoroutine(s2());
@@ -369,10 +369,10 @@ public partial class Mh4p : MonoBehaviour
 
 	/// <summary>
 	/// Each loader waits 0.6 seconds and then writes one question into ts, its answer into jbenar,
-	/// and three options into tj1, tj2 and tj3. Until the wait ends, jbenar still holds the
-	/// previous answer, so the check in jawabP4 keeps comparing against the old question during the
-	/// pause. Exactly one of the three options must equal jbenar, or the question cannot be
-	/// answered correctly.
+	/// and three options into tj1, tj2 and tj3. After a right answer jbenar is empty until the wait
+	/// ends, so during the pause jawabP4 ignores a pick of the answer just scored and counts any
+	/// other pick as wrong. Exactly one of the three options must equal jbenar, or the question
+	/// cannot be answered correctly.
 	/// </summary>
 	IEnumerator s0(){
 		// This delay gives the correct-answer animation time to show before the question changes.

@@ -28,8 +28,8 @@ public class Mm2p : MonoBehaviour
     /// always lies in 0..324 and never keeps a lasting meaning between frames.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     public Animation animasi;
 
@@ -1809,8 +1809,8 @@ public class Mm2p : MonoBehaviour
         if (jbenar.text == tmyj.text)
         {
             // The point is added before the next question starts. The coroutine waits 0.6 s before
-            // changing jbenar, so during that window jbenar still holds the old answer, and
-            // another tap with the same text is ignored.
+            // refilling jbenar, so during that window jbenar is empty, and another tap with the
+            // same text is ignored.
             theScoreBro.tambah(1);
             kunciLama = jbenar.text; jbenar.text = "";
             // Only the branch equal to the current ws runs. Since these are separate ifs rather

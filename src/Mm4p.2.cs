@@ -3,8 +3,8 @@ public partial class Mm4p : UnityEngine.MonoBehaviour
     /// <summary>
     /// Handles one submitted answer. On a correct answer it calls tambah(1), starts the coroutine
     /// whose suffix equals ws, then plays animasi. On a wrong answer it only calls minus(1). Every
-    /// call leaves ws and both texts as they were. A second call with the same correct texts within
-    /// 0.6 s adds no second point and starts no second coroutine.
+    /// call leaves ws and tmyj as they were, and a correct one empties jbenar. A second call with
+    /// the same correct answer within 0.6 s adds no second point and starts no second coroutine.
     /// </summary>
     public void jawab()
     {

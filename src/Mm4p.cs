@@ -6,8 +6,8 @@ public partial class Mm4p : MonoBehaviour
     public ScoreBro4 theScoreBro4;
     public Text ts, tsP2, tsP3, tsP4, tj1, tj2, tj3, tmyj, jbenar;
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     public Animation animasi;
     public Text tj1P2, tj2P2, tj3P2, tmyjP2, tj1P3, tj2P3, tj3P3, tmyjP3, tj1P4, tj2P4, tj3P4, tmyjP4;

@@ -41,8 +41,8 @@ public class PBe2p : MonoBehaviour
 	/// so the index used by jawab or jawabP2 is the one drawn on the frame before the tap.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 
 	/// <summary>
@@ -4232,9 +4232,9 @@ public class PBe2p : MonoBehaviour
 	IEnumerator s0 ()
 	{
 
-		// Until this wait ends, jbenar still holds the previous answer. A matching answer given
-		// during these 0.6 seconds is checked against the previous question, but it scores nothing
-		// and starts no coroutine.
+		// Until this wait ends, jbenar is empty after a right answer. A pick of that answer
+		// during these 0.6 seconds is ignored: it scores nothing and starts no coroutine. Any
+		// other pick counts as wrong.
 		yield return new WaitForSeconds (0.6f);
 
 		// ts is written before jbenar and the choices, but all five writes happen in the same

@@ -1336,11 +1336,12 @@ public partial class PBe4p : MonoBehaviour {
 	/// </summary>
 	IEnumerator s0()
 	{
-		// Until this wait ends, jbenar still holds the previous answer. A second call to jawabP4
-		// within these 0.6 s is checked against the old answer but cannot start another coroutine.
-		// Whichever coroutine writes last decides the question on screen. WaitForSeconds runs on
-		// scaled time, so with Time.timeScale at 0 the next question never appears. If this object
-		// is disabled during the wait, the coroutine stops and the texts keep the old question.
+		// Until this wait ends, jbenar is empty after a right answer. A second call to jawabP4
+		// within these 0.6 s ignores a pick of that answer, counts any other pick as wrong and
+		// cannot start another coroutine. Whichever coroutine writes last decides the question on
+		// screen. WaitForSeconds runs on scaled time, so with Time.timeScale at 0 the next
+		// question never appears. If this object is disabled during the wait, the coroutine stops
+		// and the texts keep the old question.
 		yield return new WaitForSeconds(.6f);
 		// In every question here the number after the colon is 1, and the answer is the number
 		// before it. For example, "4:1" gives 4. Editing this text needs the same change in jbenar

@@ -69,8 +69,8 @@ public class PBh2p : MonoBehaviour {
 	/// whatever the latest frame left here, not the problem now on screen.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 
 
@@ -2148,8 +2148,8 @@ public class PBh2p : MonoBehaviour {
 
 
 			// The score changes before the next problem is queued. The new texts only arrive after
-			// the 0.6 s wait in the coroutine, and until then jbenar still holds the solved
-			// answer. A second matching answer in that window neither scores nor queues another
+			// the 0.6 s wait in the coroutine, and until then jbenar is empty. A second pick of the
+			// solved answer in that window neither scores nor queues another
 			// problem.
 			theScoreBro.tambah (1);
 			kunciLama = jbenar.text; jbenar.text = "";
@@ -4169,7 +4169,7 @@ public class PBh2p : MonoBehaviour {
 
 
 			// Player two's point is added before the next problem is queued. As in jawab, jbenar
-			// keeps the old answer until the coroutine's wait ends.
+			// stays empty until the coroutine's wait ends.
 			theScoreBro.tambahP2 (1);
 			kunciLama = jbenar.text; jbenar.text = "";
 

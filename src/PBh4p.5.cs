@@ -1360,7 +1360,7 @@ public partial class PBh4p : MonoBehaviour
      {
                   // The wait runs on this MonoBehaviour. If its GameObject is deactivated during
                   // the wait, Unity stops the coroutine and the texts are never replaced. During
-                  // the wait jbenar still holds the old answer, but picking the same choice again
+                  // the wait jbenar is empty, so picking the same choice again
                   // neither raises the score nor starts another coroutine.
                   yield return new WaitForSeconds(0.6f);
                   ts.text = "235+236";

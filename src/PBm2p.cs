@@ -34,8 +34,8 @@ public class PBm2p : MonoBehaviour
     /// Update, so its value at answer time is whatever the latest frame rolled.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
 
     /// <summary>
@@ -1392,8 +1392,8 @@ public class PBm2p : MonoBehaviour
     {
         if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is a plain string comparison, with no number parsing. "11" matches only "11", not "
-        // 11" or "011". jbenar keeps the old answer for 0.6 seconds after a correct answer, so
-        // during that gap answers are still checked against the previous question.
+        // 11" or "011". jbenar is empty for 0.6 seconds after a correct answer, so during that gap
+        // a repeat of that answer is ignored and any other answer counts as wrong.
         if (jbenar.text == tmyj.text)
         {
             // The score changes immediately, while the next question appears 0.6 seconds later.
@@ -2726,8 +2726,8 @@ public class PBm2p : MonoBehaviour
     public void jawabP2()
     {
         if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
-        // This has the same exact-text rule and the same 0.6 second window on the old answer as
-        // player one.
+        // This has the same exact-text rule and the same 0.6 second window after a correct answer
+        // as player one.
         if (jbenar.text == tmyjP2.text)
         {
             // The player two score changes before the new question is queued, just as in jawab.

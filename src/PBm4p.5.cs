@@ -11,8 +11,8 @@ public partial class PBm4p : MonoBehaviour {
 		// change happens here, before the delayed question swap.
 		if (jbenar.text==tmyjP4.text) {
 			// The score rises by exactly one per matching answer. The new question only appears
-			// after the coroutine's 0.6 second wait. Until then jbenar still holds the old answer,
-			// but a further matching tap in that window scores nothing and starts no coroutine.
+			// after the coroutine's 0.6 second wait. Until then jbenar is empty, and a further tap
+			// of the old answer in that window scores nothing and starts no coroutine.
 			theScoreBro4.tambahP4(1);
 			kunciLama = jbenar.text; jbenar.text = "";
 			// ws selects which preset question comes next by starting coroutine s<ws>. A ws value

@@ -29,8 +29,8 @@ public class PMBe2p : MonoBehaviour {
 	/// Update, so at the moment of an answer it holds the value picked in the latest frame.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	public Animation animasi;
 
@@ -1051,9 +1051,10 @@ public class PMBe2p : MonoBehaviour {
 	/// </summary>
 	public void jawab(){
 		if (jbenar.text == "" && tmyj.text == kunciLama) return;
-		// Plain string comparison. jbenar keeps the previous question's answer until the started
-		// coroutine finishes its 0.6 s wait. A second matching press inside that window is
-		// therefore also correct, but it scores nothing and starts no coroutine.
+		// Plain string comparison. jbenar is empty from a right answer until the started
+		// coroutine finishes its 0.6 s wait. A second press of the answer just scored inside that
+		// window is therefore ignored: it scores nothing and starts no coroutine. Any other press
+		// counts as wrong.
 		if (jbenar.text == tmyj.text) {
 			// The point is awarded before the new question is requested, so the score updates
 			// immediately while the question changes 0.6 s later.

@@ -17,8 +17,8 @@ public partial class PMBe4p : MonoBehaviour {
 		// choice, so "1" and " 1" do not match.
 		if (jbenar.text == tmyjP4.text) {
 			// The point is added at once, before the new question loads. The new texts are only
-			// written after the 0.6 second wait in the coroutine. Until then jbenar still holds the
-			// old answer, but another matching pick during the pause is ignored, not scored again.
+			// written after the 0.6 second wait in the coroutine. Until then jbenar is empty, and
+			// another pick of the same answer during the pause is ignored, not scored again.
 			theScoreBro4.tambahP4(1);
 			kunciLama = jbenar.text; jbenar.text = "";
 			// ws picks which s coroutine loads the next question. The checks are separate ifs, not

@@ -42,8 +42,8 @@ public class PMBh2p : MonoBehaviour
     /// the value from the most recent frame.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     /// <summary>
     /// Plays only after a correct answer, once the next question has been started.
@@ -1405,8 +1405,8 @@ public class PMBh2p : MonoBehaviour
 		if(jbenar.text==tmyj.text)
 		{
 			// The point is added right away, but the new question appears only after the 0.6
-			// second wait. During that wait the old question and jbenar stay active, but a second
-			// correct answer does not score again.
+			// second wait. During that wait the old question stays active but jbenar is empty, so
+			// a second pick of the same answer does not score again.
 			theScoreBro.tambah(1);
 			kunciLama = jbenar.text; jbenar.text = "";
 

@@ -351,8 +351,8 @@ public partial class PMBh4p : MonoBehaviour {
 			if (ws == 324) { StartCoroutine(s324()); }
 			// This runs in the same frame the coroutine is started. The coroutine's first step is
 			// a 0.6 s wait, so the animation plays that long before the texts change. Until then
-			// ts, jbenar and the choices still hold the old screen, so another matching answer in
-			// that window still matches but is ignored: it scores nothing and starts no coroutine.
+			// ts and the choices still hold the old screen and jbenar is empty, so another pick of
+			// the answer just scored is ignored: it scores nothing and starts no coroutine.
 			animasi.Play();
         }
         else

@@ -43,8 +43,8 @@ public class PMBm2p : MonoBehaviour {
     /// value set in the Inspector has no effect.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     /// <summary>
     /// Played on every scored correct answer by either player. It starts at the beginning of the
@@ -1406,9 +1406,8 @@ public class PMBm2p : MonoBehaviour {
     public void jawab()
     {
         if (jbenar.text == "" && tmyj.text == kunciLama) return;
-        // jbenar keeps the previous answer for the 0.6 s before the new question is written, so a
-        // press in that window is judged against the old question. A match in that window is
-        // ignored.
+        // jbenar is empty for the 0.6 s before the new question is written, so a press of the old
+        // answer in that window is ignored and any other press counts as wrong.
         if (jbenar.text == tmyj.text)
         {
             // The point is added at once. The question only changes after the coroutine's 0.6 s

@@ -15,7 +15,7 @@ public partial class PMBm4p : MonoBehaviour {
 		// C# string == is an ordinal comparison, so it is case- and whitespace-sensitive. "Paris"
 		// against "paris", or "A" against "A ", counts as wrong. Both labels are read at call
 		// time, so jbenar must already hold the current question's answer and tmyjP2 the player's
-		// choice. The shown code never blanks either label.
+		// choice. A right answer blanks jbenar until the next question writes it.
 		if (jbenar.text == tmyjP2.text) {
 			// The point is added before any sequence starts, so the score has already changed when
 			// the first step of the follow-up coroutine runs.

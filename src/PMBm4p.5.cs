@@ -14,8 +14,8 @@ public partial class PMBm4p : MonoBehaviour {
 	{
 		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// jbenar is the answer the loaders below set for the problem on screen. Until the started
-		// coroutine finishes its 0.6 s wait, jbenar still holds the old answer. Submitting the
-		// same choice again in that window scores nothing and starts no loader.
+		// coroutine finishes its 0.6 s wait, jbenar is empty. Submitting the same choice again in
+		// that window scores nothing and starts no loader, and any other choice counts as wrong.
 		if (jbenar.text == tmyjP4.text) {
 			// The score is raised before any loader starts, so it changes immediately. The problem
 			// text only changes 0.6 s later.

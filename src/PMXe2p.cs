@@ -38,8 +38,8 @@ public class PMXe2p : MonoBehaviour
     /// does not last past the first frame.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     /// <summary>
     /// Played on every scored correct answer from either player.
@@ -4110,9 +4110,9 @@ public class PMXe2p : MonoBehaviour
     //-------------------soal
     IEnumerator s0() //2-1
     {
-        // Until this wait ends, jbenar still holds the previous answer. Any jawab or jawabP2 call
-        // in that window is compared against the old question. If two correct answers land within
-        // 0.6 seconds, only the first starts one of these coroutines.
+        // Until this wait ends, jbenar is empty after a right answer. Any jawab or jawabP2 call
+        // in that window ignores a pick of that answer and counts any other pick as wrong. If two
+        // correct answers land within 0.6 seconds, only the first starts one of these coroutines.
         yield return new WaitForSeconds(0.6f);
         // The sum is written before the answer and the choices, but all of it happens in the same
         // frame, so no partial question is ever compared.

@@ -14,8 +14,8 @@ public partial class PMXe4p : MonoBehaviour {
 	public void jawabP4(){
 		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// jbenar is read at the moment of the tap. During the 0.6 s pause before the next question
-		// it still holds the previous answer, so another tap with that text in the pause still
-		// matches, but it is not scored again.
+		// it is empty, so another tap with the answer just scored is ignored, and any other tap
+		// counts as wrong.
 		if (jbenar.text == tmyjP4.text) {
 			// The point is added at once, before the pause and before the next question appears.
 			theScoreBro4.tambahP4 (1);

@@ -21,8 +21,8 @@ public class PMXh2p : MonoBehaviour {
 	public Text jbenar;
 	//buat ke random
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	//buat animasi
 	public Animation animasi;
@@ -4070,9 +4070,9 @@ public class PMXh2p : MonoBehaviour {
 	/// </summary>
 	IEnumerator s0()
 	{
-		// During this 0.6 s wait, jbenar still holds the previous key, so a press in that window
-		// is checked against the previous question. If two correct presses land inside the window,
-		// only the first one scores and starts a coroutine.
+		// During this 0.6 s wait after a right pick, jbenar is empty, so a press of the previous key
+		// in that window is ignored and any other press counts as wrong. If two correct presses
+		// land inside the window, only the first one scores and starts a coroutine.
 		yield return new WaitForSeconds (0.6f);
 		// 235 + 236 = 471. Units 5 + 6 = 11 carries 1, tens 3 + 3 + 1 = 7, hundreds 2 + 2 = 4.
 		ts.text = "235+236";

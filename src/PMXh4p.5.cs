@@ -1348,8 +1348,8 @@ public partial class PMXh4p : MonoBehaviour
     IEnumerator s0()
     {
         // The 0.6 second delay is the short pause before the next question appears. Until it ends,
-        // jbenar still holds the previous answer, so the comparison in jawabP4 still matches the
-        // old correct label.
+        // jbenar is empty, so the comparison in jawabP4 no longer matches the
+        // old correct label, and a pick of it is ignored.
         yield return new WaitForSeconds(0.6f);
 
         // Worked check: 235 + 236 = 471. s0 to s4 share this sum and differ only in which label

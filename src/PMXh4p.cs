@@ -35,8 +35,8 @@ public partial class PMXh4p : MonoBehaviour
     /// value lies between 0 and 323 inclusive.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     public Animation animasi;
 

@@ -1029,8 +1029,8 @@ public partial class PMXm4p : MonoBehaviour {
 	/// </summary>
 	IEnumerator s0(){
 		// WaitForSeconds counts scaled time, so with Time.timeScale at 0 the question never
-		// changes. Until this delay ends, jbenar still holds the previous answer, so a tap in this
-		// window is judged against the question already answered.
+		// changes. After a right answer, jbenar is empty until this delay ends, so a tap of that
+		// answer in this window is ignored and any other tap counts as wrong.
 		yield return new WaitForSeconds (0.6f);
 		ts.text = "5+6";
 		// jbenar must equal the sum shown in ts: 5+6 gives "11". If it differed, the choice

@@ -24,8 +24,8 @@ public class PMe2p : MonoBehaviour
     /// overwrites it every frame, so a value set in the Inspector does not last.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     /// <summary>
     /// tsP2 and tj1P2 to tj3P2 are overwritten from player 1's texts every frame, so edits to them
@@ -1369,9 +1369,9 @@ public class PMe2p : MonoBehaviour
     {
         if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is a plain string comparison, so "10" matches only "10". A space or a different
-        // label in a choice counts as wrong. Until a started coroutine ends its wait, jbenar still
-        // holds the previous result, so a press in that time is judged against the question still
-        // on screen.
+        // label in a choice counts as wrong. Until a started coroutine ends its wait, jbenar is
+        // empty, so a press of the result just scored in that time is ignored and any other press
+        // counts as wrong.
         if (jbenar.text == tmyj.text)
         {
             // The point is added before the next question is queued and does not depend on the

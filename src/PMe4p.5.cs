@@ -1104,8 +1104,8 @@ public partial class PMe4p : MonoBehaviour {
 	/// problem to ts, the expected answer to jbenar, and the three choices to tj1, tj2 and tj3.
 	/// </summary>
 	IEnumerator s0(){
-		// Until this wait ends, jbenar still holds the previous answer. A tap during the wait is
-		// checked against the old question.
+		// After a right answer, jbenar is empty until this wait ends. A tap of the answer just
+		// scored during the wait is ignored, and any other tap counts as wrong.
 		yield return new WaitForSeconds (0.6f); 
 		// ts holds only the problem text. The result is never computed from it, so ts and jbenar
 		// must be edited together when a question changes.

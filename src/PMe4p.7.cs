@@ -21,7 +21,8 @@ public partial class PMe4p : MonoBehaviour {
         yield return new WaitForSeconds(0.6f);
         // All five writes come after the single yield with nothing between them, so they land in
         // the same frame and a half-filled round is never shown. A caller that reads jbenar right
-        // after StartCoroutine still sees the previous round's value until the 0.6 seconds pass.
+        // after StartCoroutine still sees its earlier value, empty after a right answer, until the
+        // 0.6 seconds pass.
         ts.text = "10-3";
         // jbenar is plain text with no numeric link to ts, so editing the problem without editing
         // this value leaves a wrong stored answer. Here 10 - 3 = 7.

@@ -17,8 +17,8 @@ public partial class PMe4p : MonoBehaviour
 	public Text tj1,tj2,tj3,tmyj,jbenar; //Text Players Score Equation
 
 	public int ws; //Show score list random (Default)
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 
 	public Animation animasi; //Animation System

@@ -26,8 +26,8 @@ public class PMh2p : MonoBehaviour {
 	/// frame, so a correct answer loads whatever index was drawn on the most recent frame.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 
 	/// <summary>
@@ -418,8 +418,8 @@ public class PMh2p : MonoBehaviour {
 		// exactly. Whitespace or a leading zero makes the answer count as wrong.
 		if (jbenar.text == tmyj.text) {
 			// The point is added before the new problem is queued. The new problem appears 0.6
-			// seconds later, so for that time jbenar still holds the old answer, and a second
-			// matching answer is ignored rather than scoring again.
+			// seconds later, so for that time jbenar is empty, and a second pick of the old answer
+			// is ignored rather than scoring again.
 			theScoreBro.tambah(1);
 			kunciLama = jbenar.text; jbenar.text = "";
 			// ws was drawn in Update on an earlier frame. Only one of these branches matches it.

@@ -12,8 +12,8 @@ public partial class PMh4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP4 (){
 		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
-		// jbenar still holds the current question's answer until the started coroutine runs 0.6
-		// seconds later. A second correct tap inside that window is ignored: it neither scores
+		// After a right answer jbenar is empty until the started coroutine runs 0.6 seconds
+		// later. A second tap of that answer inside that window is ignored: it neither scores
 		// nor queues another coroutine.
 		if (jbenar.text == tmyjP4.text) {
 			// The score rises at once, before the next question appears, so the score display runs

@@ -8,8 +8,8 @@ public partial class PMh4p : MonoBehaviour
         /// <summary>
         /// Each sN coroutine shows one problem. It waits 0.6 seconds, sets the problem text in ts,
         /// stores the expected answer in jbenar, then fills the three choices tj1 to tj3. The
-        /// answer goes into jbenar before the choices, so jbenar always holds a value that equals
-        /// one of the three choice texts.
+        /// answer goes into jbenar before the choices, so jbenar holds a value that equals one of
+        /// the three choice texts until a right answer empties it.
         /// </summary>
         IEnumerator s286()
         {

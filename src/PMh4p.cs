@@ -1395,7 +1395,7 @@ public partial class PMh4p : MonoBehaviour
     /// reading it later gives a fresh random value, not the number of the question on screen.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
 }

@@ -26,8 +26,8 @@ public class PMm2p : MonoBehaviour
 	/// reaches a question choice.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	/// <summary>
 	/// Played once for each scored correct answer from either player; a wrong answer does not play
@@ -1388,8 +1388,8 @@ public class PMm2p : MonoBehaviour
 		if (jbenar.text == tmyj.text)
 		{
 			// The point is awarded before the next question is scheduled. For the next 0.6 s
-			// jbenar still holds the answer just scored, so another matching answer in that window
-			// still matches but scores nothing and starts no question coroutine.
+			// jbenar is empty, so the answer just scored is ignored in that window: it scores
+			// nothing and starts no question coroutine. Any other answer counts as wrong.
 			theScoreBro.tambah(1);
 			kunciLama = jbenar.text; jbenar.text = "";
 			// ws was last set by Update, not by Start. Each scored correct answer therefore picks

@@ -14,8 +14,8 @@ public class PXBe2p : MonoBehaviour {
 	public Text ts,tj1,tj2,tj3,tmyj;
 	public Text jbenar;
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	public Animation animasi;
 	public Text tsP2,tj1P2,tj2P2,tj3P2,tmyjP2;
@@ -389,9 +389,9 @@ public class PXBe2p : MonoBehaviour {
 		// tmyj must already hold the text of the choice player one picked before this runs.
 		// Otherwise the comparison uses whatever it held last.
 		if (jbenar.text == tmyj.text) {
-			// The point is awarded at once. The sum on screen stays the same for 0.6 seconds, so a
-			// second press inside that window still compares against the old jbenar but cannot
-			// score again.
+			// The point is awarded at once. The sum on screen stays the same for 0.6 seconds, but
+			// jbenar is empty, so a second press of this answer inside that window is ignored and
+			// any other press counts as wrong.
 			theScoreBro.tambah (1);
 			kunciLama = jbenar.text; jbenar.text = "";
 

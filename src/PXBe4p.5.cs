@@ -14,9 +14,9 @@ public partial class PXBe4p : MonoBehaviour {
     /// </summary>
     public void jawabP4(){
         if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
-        // jbenar keeps the old answer until the started coroutine ends its wait. So a second pick
-        // of the same choice within that time also matches, but scores nothing and starts no
-        // coroutine.
+        // jbenar is empty from a right answer until the started coroutine ends its wait. So a
+        // second pick of the same choice within that time is ignored: it scores nothing and
+        // starts no coroutine. Any other pick counts as wrong.
         if (jbenar.text == tmyjP4.text){
             // The score rises before the next question is shown, so the player sees the new score
             // during the pause.

@@ -34,8 +34,8 @@ public class PXBh2p : MonoBehaviour {
 	/// bound, so a roll gives a value from 0 to 323.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 
 	/// <summary>
@@ -1079,8 +1079,8 @@ public class PXBh2p : MonoBehaviour {
 		public void jawab(){
 
 		if (jbenar.text == "" && tmyj.text == kunciLama) return;
-		// jbenar still holds the current answer while the next question waits its 0.6 seconds. A
-		// second correct click in that window neither scores nor starts another coroutine.
+		// jbenar is empty while the next question waits its 0.6 seconds. A second click of the
+		// same answer in that window neither scores nor starts another coroutine.
 		if (jbenar.text == tmyj.text) {
 			// The score is updated before the new question is queued. It is not tied to when the
 			// new question appears.

@@ -19,8 +19,8 @@ public partial class PXBh4p : MonoBehaviour
 	public Text jbenar;
 
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 
 	public Animation animasi;

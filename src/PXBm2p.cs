@@ -44,8 +44,8 @@ public class PXBm2p : MonoBehaviour {
     /// overwrite it, so a value set there never lasts.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     /// <summary>
     /// Played on every scored correct answer from either player. Animation.Play() with no argument
@@ -1445,7 +1445,7 @@ public class PXBm2p : MonoBehaviour {
       if (jbenar.text == "" && tmyj.text == kunciLama) return;
       // Plain string equality, so "11" matches only "11", not " 11" or "11.0". The answer is
       // judged at once, but the next question arrives 0.6 s later. A second correct press inside
-      // that window is compared with the old jbenar again but is ignored.
+      // that window finds jbenar empty and is ignored; any other press counts as wrong.
       if(jbenar.text == tmyj.text){
           // Scored while the answered question is still on screen. The new question is only queued
           // below, so ts and jbenar are unchanged at this point.
@@ -2825,7 +2825,8 @@ public class PXBm2p : MonoBehaviour {
     {
         if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
         // The same plain string comparison as for player 1. Presses within 0.6 s of a correct
-        // answer are still judged against the previous question.
+        // answer find jbenar empty, so a repeat of that answer is ignored and any other press
+        // counts as wrong.
         if (jbenar.text == tmyjP2.text)
         {
             // Changes only player 2's score; player 1's is untouched.

@@ -11,8 +11,9 @@ public partial class PXBm4p : MonoBehaviour {
 	/// </summary>
 	public void jawabP4 () {
 		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
-		// jbenar keeps the current answer until the started coroutine replaces it 0.6 s later. A
-		// second matching tap inside that pause therefore still matches, but it is ignored.
+		// A right answer empties jbenar until the started coroutine refills it 0.6 s later. A
+		// second tap of that answer inside that pause is ignored, and any other tap counts as
+		// wrong.
 		if (jbenar.text == tmyjP4.text) {
 			// Scoring happens at once, before the delayed question change, so the score updates
 			// while the old sum is still visible.

@@ -17,8 +17,8 @@ public partial class PXBm4p : MonoBehaviour
     IEnumerator s36()
     {
         // The pause runs before any text changes, so for 0.6 seconds the previous round's question
-        // and choices stay on screen. If a caller reads jbenar during that gap, it still gets the
-        // old answer. The wait uses scaled time, so with Time.timeScale at zero the coroutine
+        // and choices stay on screen. If a caller reads jbenar during that gap, it finds it
+        // empty. The wait uses scaled time, so with Time.timeScale at zero the coroutine
         // never gets past this line and the round never appears.
         yield return new WaitForSeconds(0.6f);
         // The question is plain display text and is never parsed, so it has to agree with jbenar

@@ -15,7 +15,7 @@ public partial class PXe4p : MonoBehaviour {
 		// match, so choice texts must be written exactly as jbenar is.
 		if (jbenar.text == tmyjP4.text){
             // The score changes right away, before the next question appears. Until the
-            // coroutine's delay ends, jbenar still holds the old answer, but another matching pick
+            // coroutine's delay ends, jbenar is empty, and another pick of the same answer
             // in that window is ignored: it neither scores again nor starts another coroutine.
             theScoreBro4.tambahP4(1);
             kunciLama = jbenar.text; jbenar.text = "";

@@ -20,7 +20,7 @@ public class PXh2p : MonoBehaviour {
 	public Text ts;
 	/// <summary>
 	/// First of the three answer choices; one of tj1, tj2 or tj3 always holds the same string as
-	/// jbenar.
+	/// jbenar, except while jbenar is empty after a right answer.
 	/// </summary>
 	public Text tj1;
 	public Text tj2;
@@ -40,8 +40,8 @@ public class PXh2p : MonoBehaviour {
 	/// loaded after a correct answer is whatever value ws held when that answer came in.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 
 	/// <summary>
@@ -1068,8 +1068,8 @@ public class PXh2p : MonoBehaviour {
 		// "0471".
 		if (jbenar.text == tmyj.text) {
 			// The point is added at once, while the new question loads 0.6 seconds later. Until
-			// then jbenar still holds the old answer, so answering the same question again in that
-			// window still matches but is ignored: it scores nothing and starts no coroutine.
+			// then jbenar is empty, so picking the same answer again in that window is ignored: it
+			// scores nothing and starts no coroutine.
 			theScoreBro.tambah (1);
 			kunciLama = jbenar.text; jbenar.text = "";
 			// Only the branch matching ws runs. Because ws comes from Update, which variant loads

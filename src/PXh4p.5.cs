@@ -13,8 +13,8 @@ public partial class PXh4p : MonoBehaviour
     {
         if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // This is an exact, case-sensitive string comparison, so a value with a space or a leading
-        // zero does not match. Until a queued coroutine runs, jbenar still holds the current
-        // answer, so another call during the pause is compared with that same answer.
+        // zero does not match. Until a queued coroutine runs, jbenar is empty, so during the
+        // pause a pick of the answer just scored is ignored and any other pick counts as wrong.
         if (jbenar.text == tmyjP4.text)
         {
             // The score changes at once, before the pause. Only the question text waits.

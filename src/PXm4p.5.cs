@@ -13,7 +13,7 @@ public partial class PXm4p : MonoBehaviour
     public void jawabP4() {
         if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
         // tmyjP4 is compared against jbenar, which holds the current question's correct answer.
-        // jbenar only changes when a question coroutine finishes its wait.
+        // A right answer empties jbenar until a question coroutine finishes its wait.
         if(jbenar.text == tmyjP4.text) {
             // The point is added before the next question is scheduled. The score therefore rises
             // at the moment of the tap, not after the 0.6 second pause.
@@ -349,8 +349,8 @@ public partial class PXm4p : MonoBehaviour
             if (ws == 324) { StartCoroutine(s324()); };
             // The animation starts right away, while the text swap waits 0.6 seconds in the
             // coroutine. The animation therefore plays over the old question. Until that wait
-            // ends, jbenar still holds the old answer, so another matching tap in that window
-            // still matches but scores nothing and starts no coroutine.
+            // ends, jbenar is empty, so another tap of the answer just scored in that window is
+            // ignored and starts no coroutine, and any other tap counts as wrong.
             animasi.Play();
         }
         else

@@ -25,8 +25,8 @@ public class Pe2p : MonoBehaviour {
 	/// Update, so an answer handler uses whatever value the last frame left.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	//animation
 	public Animation animasi;
@@ -2682,8 +2682,8 @@ public class Pe2p : MonoBehaviour {
 	public void jawabP2()
 	{
 		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
-		// jbenar is shared by both players, so whoever matches first scores, and the other still
-		// matches, without scoring, until the coroutine replaces the answer 0.6 s later.
+		// jbenar is shared by both players, so whoever matches first scores, and the other's pick
+		// of the same answer is ignored until the coroutine writes the next answer 0.6 s later.
 		if(jbenar.text == tmyjP2.text)
 		{
 			// Credited before the next question is scheduled, the same order as in jawab.

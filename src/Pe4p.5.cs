@@ -31,9 +31,10 @@ public partial class Pe4p : MonoBehaviour {
             kunciLama = jbenar.text; jbenar.text = "";
 
             // None of the coroutines started below writes anything until its 0.6 s wait is over.
-            // For that whole time jbenar, ts and the three choices still hold the question just
-            // answered, so any press in that window is checked against the previous jbenar. This
-            // method itself never writes ws; it only reads it to pick which question comes next.
+            // For that whole time ts and the three choices still hold the question just answered
+            // and jbenar is empty, so in that window a press of the answer just scored is ignored
+            // and any other press counts as wrong. This method itself never writes ws; it only
+            // reads it to pick which question comes next.
             if (ws == 0)
             {
                 StartCoroutine(s0());
@@ -1806,7 +1807,7 @@ public partial class Pe4p : MonoBehaviour {
         // WaitForSeconds counts scaled time, so with Time.timeScale at 0 the question never
         // changes. If this object is disabled or destroyed during the wait, Unity stops the
         // coroutine and none of the texts below are written. The old question then stays, and
-        // jbenar keeps the old answer.
+        // jbenar stays empty after a right answer.
         yield return new WaitForSeconds(0.6f);
 
 

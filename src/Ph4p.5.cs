@@ -20,8 +20,8 @@ public partial class Ph4p : MonoBehaviour
         if (jbenar.text == tmyjP4.text)
         {
             // The point is added right away, but the next question appears only 0.6 s later. Until
-            // the coroutine writes the new texts, jbenar still holds the old answer. A second pick
-            // of the same choice in that window therefore passes this check again, but adds no
+            // the coroutine writes the new texts, jbenar is empty. A second pick
+            // of the same choice in that window is therefore ignored: it adds no
             // point and starts no coroutine.
             theScoreBro4.tambahP4(1);
             kunciLama = jbenar.text; jbenar.text = "";

@@ -1405,9 +1405,8 @@ public partial class Pm4p : MonoBehaviour {
 	IEnumerator s0(){
 		// WaitForSeconds runs on scaled time. With Time.timeScale at 0 the next sum never appears.
 		// If this object is deactivated during the wait, the coroutine stops and the old question
-		// stays. Until the wait ends, jbenar still holds the previous result, so any tap made
-		// during the pause is checked against the old sum. A second correct tap inside the pause
-		// starts no coroutine.
+		// stays. Until the wait ends, jbenar is empty, so a second correct tap inside the pause is
+		// ignored and starts no coroutine, and any other tap counts as wrong.
 		yield return new WaitForSeconds (0.6f);
 
 

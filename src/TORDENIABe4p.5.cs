@@ -407,8 +407,9 @@ public partial class TORDENIABe4p : MonoBehaviour
 
 	/// <summary>
 	/// Each s-coroutine waits 0.6 seconds and then replaces the sum (ts), the correct answer
-	/// (jbenar) and the three choices (tj1 to tj3). Until the wait ends, jbenar still holds the
-	/// previous answer. A pick made in that window is checked against the old sum.
+	/// (jbenar) and the three choices (tj1 to tj3). After a right pick, jbenar is empty until the
+	/// wait ends. A pick of the answer just scored in that window is ignored, and any other pick
+	/// counts as wrong.
 	/// </summary>
 	IEnumerator s0()
 	{

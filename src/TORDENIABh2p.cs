@@ -46,8 +46,8 @@ public class TORDENIABh2p : MonoBehaviour
 	/// frame, so the value read by jawab or jawabP2 is the one from the most recent frame.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	/// <summary>
 	/// Played once for every scored correct answer from either player, at the same moment the next
@@ -755,8 +755,7 @@ public class TORDENIABh2p : MonoBehaviour
 
 	/// <summary>
 	/// Called when the first player submits an answer. A match with jbenar adds one point, starts
-	/// the next question and plays the animation. Anything else, including an empty answer, takes
-	/// one point away.
+	/// the next question and plays the animation. Anything else takes one point away.
 	/// </summary>
 	public void jawab()
 	{
@@ -765,9 +764,9 @@ public class TORDENIABh2p : MonoBehaviour
 		// strings both texts must have been filled by the same question coroutine.
 		if (jbenar.text == tmyj.text)
 		{
-			// The point is added before the new question is started. During the 0.6 second wait
-			// the old question and its jbenar stay on screen, so another correct submission in
-			// that window still matches, but it is ignored.
+			// The point is added before the new question is started. During the 0.6 second wait the
+			// old question stays on screen but jbenar is empty, so another correct submission in
+			// that window is ignored.
 			theScoreBro.tambah(1);
 			kunciLama = jbenar.text; jbenar.text = "";
 			// Uses the ws value from the latest Update. For example, if the last frame rolled 57,

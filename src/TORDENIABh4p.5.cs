@@ -25,8 +25,7 @@ public partial class TORDENIABh4p : MonoBehaviour
 
 
 			// The score changes at once, before the next question appears. Within the 0.6 second
-			// wait, jbenar still holds the old answer, so picking the same choice again matches
-			// a second time but is ignored.
+			// wait, jbenar is empty, so picking the same choice again is ignored.
 			theScoreBro4 .tambahP4(1);
 			kunciLama = jbenar.text; jbenar.text = "";
 

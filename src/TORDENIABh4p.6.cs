@@ -20,7 +20,7 @@ public partial class TORDENIABh4p : MonoBehaviour
         // Steps run in groups of five that share one question; only the order and values of the
         // wrong choices change. s36 to s39 are the tail of the 69+456 group.
         ts.text = "69+456";
-        // jbenar always holds the exact text of the correct choice. Any comparison against a
+        // jbenar holds the exact text of the correct choice. Any comparison against a
         // button's text will only match if both strings are identical, so "525" and " 525" would
         // not count as equal.
         jbenar.text = "525";

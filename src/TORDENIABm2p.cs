@@ -26,8 +26,8 @@ public class TORDENIABm2p : MonoBehaviour {
     /// </summary>
     public Text tmyj;
     /// <summary>
-    /// Holds the right answer as text. Only the question coroutines write it, and they write it in
-    /// the same frame as ts and the choices.
+    /// Holds the right answer as text. Apart from a right pick emptying it, only the question
+    /// coroutines write it, and they write it in the same frame as ts and the choices.
     /// </summary>
     public Text jbenar;
     /// <summary>
@@ -35,8 +35,8 @@ public class TORDENIABm2p : MonoBehaviour {
     /// Inspector is lost after the first frame.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     /// <summary>
     /// Played once for each right pick that scores, at the start of the 0.6 s pause, before the new
@@ -411,8 +411,8 @@ public class TORDENIABm2p : MonoBehaviour {
     public void jawab()
     {
         if (jbenar.text == "" && tmyj.text == kunciLama) return;
-        // Until the 0.6 s wait of a queued question ends, jbenar still holds the previous answer. A
-        // second matching pick inside that window is ignored: it neither scores nor queues another
+        // Until the 0.6 s wait of a queued question ends, jbenar is empty. A second pick of the
+        // answer just scored inside that window is ignored: it neither scores nor queues another
         // coroutine.
         if(jbenar.text == tmyj.text)
         {           

@@ -10,8 +10,8 @@ public partial class TORDENIABm4p : MonoBehaviour{
 /// destroyed during the wait, Unity stops the coroutine and none of the five texts below change.
 /// </summary>
 private IEnumerator s36(){
-// The texts are written only after the wait ends, so anything that reads ts, jbenar or the tj
-// fields in the same frame the coroutine starts still sees the previous step's values.
+// The texts are written only after the wait ends, so anything that reads ts or the tj fields in
+// the same frame the coroutine starts still sees the previous step's values.
 yield return new WaitForSeconds (0.6f);
 // Every value here is literal text and nothing computes it. Editing the task string does not
 // update the result or the choices, so all three must be edited together. For example, 5+13 gives

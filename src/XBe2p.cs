@@ -37,8 +37,8 @@ public class XBe2p : MonoBehaviour
     /// </summary>
     public UnityEngine.UI.Text tmyj;
     /// <summary>
-    /// Answer key for the current question, shared by both players. Only the s-coroutines write it,
-    /// and only after their 0.6 s wait.
+    /// Answer key for the current question, shared by both players. The s-coroutines write it
+    /// after their 0.6 s wait, and a right answer empties it until then.
     /// </summary>
     public UnityEngine.UI.Text jbenar;
     /// <summary>
@@ -47,8 +47,8 @@ public class XBe2p : MonoBehaviour
     /// effect.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     /// <summary>
     /// Played on every accepted right answer from either player. There is one instance for both.
@@ -434,8 +434,9 @@ public class XBe2p : MonoBehaviour
     {
         if (jbenar.text == "" && tmyj.text == kunciLama) return;
         // This is plain ordinal string equality, so "10" matches only "10", with no trimming or
-        // number parsing. Until a started s-coroutine finishes its 0.6 s wait, jbenar still holds
-        // the previous answer, so the previous correct choice still matches during that window.
+        // number parsing. Until a started s-coroutine finishes its 0.6 s wait, jbenar is empty,
+        // so during that window a pick of the previous correct choice is ignored and any other
+        // pick counts as wrong.
         if (jbenar.text == tmyj.text)
         {
             {

@@ -14,8 +14,9 @@ public partial class XBe4p : MonoBehaviour
 	{
 		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is an exact, case-sensitive string comparison of the two labels, so "4" and " 4"
-		// count as different. Until a coroutine's pause ends, jbenar still holds the previous
-		// answer, so another press in that window is judged against the old question.
+		// count as different. Until a coroutine's pause ends, jbenar is empty after a right
+		// answer, so a press of that answer in that window is ignored and any other press counts
+		// as wrong.
 		if (jbenar.text == tmyjP4.text)
 		{
 			// The point is added right away, before the new question is loaded, so the score

@@ -14,7 +14,7 @@ public partial class XBe4p : MonoBehaviour {
 	{
         // WaitForSeconds counts scaled time, so with Time.timeScale at 0 the routine never resumes
         // and the texts keep showing the previous question. Until the 0.6 seconds pass, jbenar
-        // still holds the previous answer, so nothing should compare against it during that
+        // is empty after a right answer, so nothing should compare against it during that
         // window.
         yield return new WaitForSeconds (0.6f);
 		// The question is written as text in the form "AxB". The stored answer must be the product

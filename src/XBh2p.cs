@@ -40,8 +40,8 @@ public class XBh2p : MonoBehaviour {
 	/// in the Inspector has no lasting effect.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	/// <summary>
 	/// Played on every scored correct answer by either player, at once, before the 0.6 s delay
@@ -1134,8 +1134,8 @@ public class XBh2p : MonoBehaviour {
 	/// </summary>
 	public void jawab(){
 		if (jbenar.text == "" && tmyj.text == kunciLama) return;
-		// jbenar keeps the old answer until the new coroutine fires. A second matching press
-		// within the 0.6 s scores nothing and starts no coroutine.
+		// jbenar is empty until the new coroutine fires. A second press of the answer just scored
+		// within the 0.6 s scores nothing and starts no coroutine; any other press counts as wrong.
 		if(jbenar.text == tmyj.text){
 			theScoreBro.tambah(1);
 			kunciLama = jbenar.text; jbenar.text = "";
@@ -3257,7 +3257,7 @@ public class XBh2p : MonoBehaviour {
 	/// </summary>
 	IEnumerator s0(){
 		// The delay lets the correct-answer animation show before the question changes, and it is
-		// also the window in which the old answer still matches but no longer scores.
+		// also the window in which jbenar is empty and the old answer no longer scores.
 		yield return new WaitForSeconds (0.6f);
 		// 157 x 3 = 471. Variants s0 to s4 share this problem and differ only in where 471 sits
 		// and in the wrong choices.

@@ -1034,7 +1034,7 @@ public partial class XBh4p : MonoBehaviour {
 	/// </summary>
 	IEnumerator s0 () {
 		// The pause lets the player see the result of the pick before the text changes. Until
-		// then, jbenar still holds the previous answer.
+		// then, jbenar is empty.
 		yield return new WaitForSeconds(0.6f);
 		// 157x3 = 471, since 150x3 = 450 and 7x3 = 21. Sets s0 to s4 all use this question.
 		ts.text = "157x3";

@@ -19,7 +19,7 @@ public class XBm2p : MonoBehaviour {
 	public Text tmyj;
 	/// <summary>
 	/// This is the hidden correct answer for the current question. Both jawab and jawabP2 read it,
-	/// and only the question coroutines write it.
+	/// and empty it on a correct answer until a question coroutine writes the next one.
 	/// </summary>
 	public Text jbenar;
 	/// <summary>
@@ -27,8 +27,8 @@ public class XBm2p : MonoBehaviour {
 	/// from outside lasts at most one frame.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	/// <summary>
 	/// This animation is played on every scored correct answer from either player.
@@ -402,8 +402,8 @@ public class XBm2p : MonoBehaviour {
 			theScoreBro.tambah (1);
 			kunciLama = jbenar.text; jbenar.text = "";
 			// The branch started here only schedules a new question. Its texts change 0.6 s later,
-			// so until then jbenar still holds the previous answer. A second matching click inside
-			// that window scores nothing.
+			// so until then jbenar is empty. A second click of the answer just scored inside that
+			// window scores nothing.
 			if (ws == 0) {StartCoroutine (s0 ());}
 			if (ws == 1) {StartCoroutine (s1 ());}
 			if (ws == 2) {StartCoroutine (s2 ());}

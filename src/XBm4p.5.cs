@@ -14,8 +14,8 @@ public void jawabP4 ()
 		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is a plain comparison of the two Text strings, so "12" and "12 " do not match. The
 		// coroutines below write bare digits to jbenar and to the choices so that a chosen choice
-		// can match exactly. jbenar is replaced only after the 0.6 s delay, so a check made inside
-		// that window still compares against the answer that just matched.
+		// can match exactly. jbenar is empty until the 0.6 s delay ends, so a check made inside
+		// that window ignores the answer that just matched and counts any other as wrong.
 		if (jbenar.text == tmyjP4.text) 
 		{
 			// The score changes at once, before the new question appears. If ws holds a value with

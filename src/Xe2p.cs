@@ -35,8 +35,8 @@ public class Xe2p : MonoBehaviour {
 	/// screen.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	/// <summary>
 	/// Played on a correct answer by either player, in the same call that changes the score. The
@@ -412,9 +412,9 @@ public class Xe2p : MonoBehaviour {
 	/// </summary>
 	public void jawab(){
 		if (jbenar.text == "" && tmyj.text == kunciLama) return;
-		// This is ordinal string equality. jbenar keeps the old answer until the started coroutine
-		// resumes, but a second correct press within those 0.6 s neither scores nor starts another
-		// coroutine. A wrong pick leaves the question unchanged.
+		// This is ordinal string equality. jbenar is empty until the started coroutine resumes, so
+		// a second press of the answer just scored within those 0.6 s neither scores nor starts
+		// another coroutine. A wrong pick leaves the question unchanged.
 		if (jbenar.text == tmyj.text){ //bagian ini gambar api kalau benar
 			// The point is added at once, before the 0.6 s wait of the new question.
 			theScoreBro.tambah(1);
@@ -765,8 +765,8 @@ public class Xe2p : MonoBehaviour {
 	public void jawabP2(){
 		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// Both players are checked against the same jbenar, so whoever answers first changes the
-		// question for both. For the next 0.6 s the other player's pick is still judged against
-		// the old answer, because jbenar has not changed yet.
+		// question for both. For the next 0.6 s jbenar is empty, so the other player's pick of the
+		// old answer is ignored and any other pick counts as wrong.
 		if (jbenar.text == tmyjP2.text){ //bagian ini gambar api kalau benar
 			theScoreBro.tambahP2(1);
 			kunciLama = jbenar.text; jbenar.text = "";

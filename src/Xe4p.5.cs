@@ -12,10 +12,10 @@ public partial class Xe4p : MonoBehaviour {
 	public void jawabP4(){
 		if (jbenar.text == "" && tmyjP4.text == kunciLama) return;
 		// This is an exact, case-sensitive string comparison. "8" and " 8" count as different, so
-		// the option labels and jbenar must be written in the same form. jbenar is only replaced
-		// after the 0.6 second wait in the question coroutine, so a second correct tap inside that
-		// window still matches the old answer. That tap is ignored: it neither scores again nor
-		// starts another coroutine.
+		// the option labels and jbenar must be written in the same form. After a right tap, jbenar
+		// stays empty until the 0.6 second wait in the question coroutine ends, so a second tap of
+		// the same answer inside that window is ignored: it neither scores again nor starts another
+		// coroutine.
 		if (jbenar.text == tmyjP4.text) {
 			// The score changes before any coroutine starts, so the point is counted even if the
 			// next question never appears.

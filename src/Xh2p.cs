@@ -21,8 +21,8 @@ public class Xh2p : MonoBehaviour
 	/// every frame in Update.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
     public Animation animasi;
     public Text tsP2, tj1P2, tj2P2, tj3P2, tmyjP2;

@@ -19,8 +19,8 @@ public partial class Xh4p : MonoBehaviour
         if (jbenar.text == tmyjP4.text)
         {
             // The score goes up at once, but the next question only appears 0.6 seconds later. A
-            // second right pick inside that window still compares against the old jbenar, but it
-            // is ignored: it neither scores nor starts another coroutine.
+            // second right pick inside that window is ignored: it neither scores nor starts
+            // another coroutine.
             theScoreBro4.tambahP4(1);
             kunciLama = jbenar.text; jbenar.text = "";
 

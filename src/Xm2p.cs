@@ -37,8 +37,8 @@ public class Xm2p: MonoBehaviour
 	/// at any moment is only the most recent frame's draw.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	/// <summary>
 	/// Played on every correct answer that scores, from either player, at the same moment the 0.6
@@ -1399,9 +1399,9 @@ public class Xm2p: MonoBehaviour
 		// answers. A right answer needs tmyj to carry the exact text of jbenar.
 		if (jbenar.text == tmyj.text)
 		{
-			// The point is added at once, before the new question appears. A second correct press
-			// within the 0.6 second wait still matches the old jbenar but is ignored and does not
-			// score again.
+			// The point is added at once, before the new question appears. A second press of the
+			// same answer within the 0.6 second wait, while jbenar is empty, is ignored and does
+			// not score again.
 			theScoreBro.tambah(1);
 			kunciLama = jbenar.text; jbenar.text = "";
 			// Picks the next question from the index last drawn in Update. Answering again before

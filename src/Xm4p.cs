@@ -35,8 +35,8 @@ public partial class Xm4p : MonoBehaviour {
     //This is to determine the state which question & answer text will be like
     //So the game will have different variations in gameplay
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
 
     public Animation animasi;

@@ -21,8 +21,8 @@ public class hardp2 : MonoBehaviour {
     /// every frame by Update.
     /// </summary>
     public int ws;
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     public Animation animasi;
     /// <summary>
@@ -2034,9 +2034,10 @@ public class hardp2 : MonoBehaviour {
             if (ws == 324){
                 StartCoroutine(s324());
             }
-            // The new entry is only written 0.6 seconds after this point, so the old question and
-            // jbenar stay in place while animasi plays. A second press that matches during that
-            // window scores nothing and starts no coroutine.
+            // The new entry is only written 0.6 seconds after this point, so the old question
+            // stays in place and jbenar stays empty while animasi plays. A second press of the
+            // answer just scored during that window scores nothing and starts no coroutine, and
+            // any other press counts as wrong.
             animasi.Play();
         }
         else{

@@ -24,8 +24,8 @@ public class mediump2 : MonoBehaviour {
 	/// so its value at click time decides what comes next.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	public Animation animasi;
 	/// <summary>
@@ -1047,8 +1047,8 @@ public class mediump2 : MonoBehaviour {
 		// has loaded.
 		if (jbenar.text == tmyj.text) {
 			// The point is scored before the next question is queued; because the coroutine waits
-			// 0.6 seconds, jbenar still holds the old answer during that time, but a second
-			// correct click neither scores nor queues another question.
+			// 0.6 seconds, jbenar is empty during that time, so a second click of the same answer
+			// neither scores nor queues another question.
 			theScoreBro.tambah (1);
 			kunciLama = jbenar.text; jbenar.text = "";
 			
@@ -2051,8 +2051,8 @@ public class mediump2 : MonoBehaviour {
 		if (jbenar.text == "" && tmyjP2.text == kunciLama) return;
 		// tmyjP2 is not refreshed by Update, so only the player-two input sets it.
 		if (jbenar.text == tmyjP2.text) {
-			// Scored before the new question is queued; jbenar keeps the old answer for 0.6
-			// seconds, as it does for player one.
+			// Scored before the new question is queued; jbenar stays empty for 0.6 seconds, as it
+			// does for player one.
 			theScoreBro.tambahP2 (1);
 			kunciLama = jbenar.text; jbenar.text = "";
 

@@ -18,8 +18,8 @@ public class PXe2p : MonoBehaviour {
 	/// </summary>
 	public Text ts, tj1, tj2, tj3, tmyj;
 	/// <summary>
-	/// Holds the answer of whichever set ran last. Both players share it, so a correct pick by
-	/// either one changes the question for both.
+	/// Holds the answer of whichever set ran last, until a right pick empties it. Both players
+	/// share it, so a correct pick by either one changes the question for both.
 	/// </summary>
 	public Text jbenar;
 	/// <summary>
@@ -28,8 +28,8 @@ public class PXe2p : MonoBehaviour {
 	/// value outside 0 to 324 starts no coroutine.
 	/// </summary>
 	public int ws;
-	// The answer just scored. Until the next question writes jbenar again, a pick of it is
-	// ignored, so that it cannot score twice.
+	// The answer just scored. jbenar stays empty until the next question writes it, and a pick
+	// of this answer meanwhile is ignored, so that it cannot score twice.
 	private string kunciLama;
 	/// <summary>
 	/// Played on every correct pick that scores, by either player.
@@ -2691,8 +2691,8 @@ public class PXe2p : MonoBehaviour {
 			}
 
 			// The coroutine has only reached its WaitForSeconds at this point, so the animation
-			// starts while the old question is still on screen. Until the wait ends, jbenar keeps
-			// the old answer. Another matching pick in that window is ignored: it neither scores
+			// starts while the old question is still on screen. Until the wait ends, jbenar is
+			// empty. Another pick of the same answer in that window is ignored: it neither scores
 			// again nor starts a further coroutine.
 			animasi.Play ();
 

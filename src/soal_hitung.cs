@@ -24,8 +24,8 @@ public class PXm2p : MonoBehaviour
     /// question now on screen.
     /// </summary>
     public int ws; // nomor soal acak
-    // The answer just scored. Until the next question writes jbenar again, a pick of it is
-    // ignored, so that it cannot score twice.
+    // The answer just scored. jbenar stays empty until the next question writes it, and a pick
+    // of this answer meanwhile is ignored, so that it cannot score twice.
     private string kunciLama;
     public Animation animasi;
     public Text tsP2;
@@ -395,8 +395,8 @@ public class PXm2p : MonoBehaviour
     public void jawab() // jawaban pemain 1
     {
         if (jbenar.text == "" && tmyj.text == kunciLama) return;
-        // Both sides are compared as text. With a 0.6 second lag, jbenar still holds the previous
-        // answer until the new question lands.
+        // Both sides are compared as text. After a right answer, jbenar stays empty for 0.6
+        // seconds, until the new question lands.
         if(jbenar.text == tmyj.text)
         {
             theScoreBro.tambah(1);
@@ -439,7 +439,8 @@ public class PXm2p : MonoBehaviour
     /// </summary>
     IEnumerator tampilSoal(int nomor)
     {
-        // Presses made during this wait are still checked against the old answer text.
+        // After a right answer, jbenar is empty during this wait: a press of that answer is
+        // ignored and any other press counts as wrong.
         yield return new WaitForSeconds(0.6f);
         string[] soal = bankSoal[nomor];
         ts.text = soal[0];
