@@ -46,25 +46,28 @@ public class aneh_bukan_aneh : MonoBehaviour
     { 
         // Re-rolled every frame, so the next question comes from the value rolled on the frame of
         // the button press.
-        ws = Random.Range(0, 30);
+        ws = Random.Range(0, 15);
     }
 
     /// <summary>
-    /// Compares the key with the random index, not with a fixed answer. A point is taken away
-    /// unless the two strings happen to match.
+    /// Compares the key with "1", the "no" answer. A point is added when they match and taken
+    /// away otherwise.
     /// </summary>
     public void buk()//bayangan
     {
-        if(kunci.text != ws.ToString())//memasukan ketentuan jawaban untuk dibandingkan dengan kunci
+        if(kunci.text != "1")//memasukan ketentuan jawaban untuk dibandingkan dengan kunci
         {
             theSoalBenarSalah.minus();
+        }
+        else
+        {
+            theSoalBenarSalah.plus();
         }
 
 
 
 
-                // Loads the next question whether or not a point was removed, and only when the
-                // index is 0 to 14.
+                // Loads the next question whether or not the answer scored.
                 if(ws == 0){ StartCoroutine(s0());}
             if(ws == 1){ StartCoroutine(s1());}
             if(ws == 2){ StartCoroutine(s2());}

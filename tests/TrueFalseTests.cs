@@ -39,21 +39,35 @@ public class TrueFalseTests : EngineTest
     }
 
     [Fact]
-    public void BukTakesAPointUnlessTheKeyEqualsWsAndMovesOn()
+    public void BukScoresOnAKeyOfOneElseTakesAPointAndMovesOn()
     {
         var quiz = Scene.Add<aneh_bukan_aneh>();
         Engine.Run(0.62f);
 
-        quiz.ws = 1;
+        quiz.ws = 0;
         quiz.buk();
         Engine.Run(0.62f);
-        Assert.Equal("Score : 0", quiz.theSoalBenarSalah.Hit.text);
-        Assert.StartsWith("2.", quiz.soal.text);
+        Assert.Equal("Score : 1", quiz.theSoalBenarSalah.Hit.text);
+        Assert.StartsWith("1.", quiz.soal.text);
 
         quiz.ws = 3;
         quiz.buk();
         Engine.Run(0.62f);
-        Assert.Equal("Score : -1", quiz.theSoalBenarSalah.Hit.text);
+        Assert.Equal("Score : 0", quiz.theSoalBenarSalah.Hit.text);
         Assert.StartsWith("4.", quiz.soal.text);
+    }
+
+    [Fact]
+    public void EveryBukBringsTheNextQuestion()
+    {
+        var quiz = Scene.Add<aneh_bukan_aneh>();
+        for (int i = 0; i < 20; i++)
+        {
+            Engine.Run(0.62f);
+            quiz.soal.text = "";
+            quiz.buk();
+            Engine.Run(0.62f);
+            Assert.NotEqual("", quiz.soal.text);
+        }
     }
 }
