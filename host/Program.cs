@@ -2,6 +2,7 @@
 // standard input, builds the scene's objects, runs frames, passes on touches and clicks, and
 // writes what happens. See README.md for the commands.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -29,15 +30,24 @@ public static class Program
                 Unload();
             }
         }
-        finally { Engine.Reported -= write; }
+        finally { Engine.Reported -= write; loading.Clear(); }
     }
+
+    /// <summary>What add built and is not awake yet.</summary>
+    static readonly List<GameObject> loading = new List<GameObject>();
 
     static void Do(string[] w, TextWriter output)
     {
+        // As in a scene that loads, the set and clip lines that follow an add go in before it wakes.
+        if (w[0] != "set" && w[0] != "clip")
+        {
+            foreach (var go in loading) go.SetActive(true);
+            loading.Clear();
+        }
         switch (w[0])
         {
             case "add":
-                Scene.Add(w.Skip(1).Select(Scene.TypeOf).ToArray());
+                loading.Add(Scene.Add(false, w.Skip(1).Select(Scene.TypeOf).ToArray()).gameObject);
                 break;
             case "set":
                 Set(w[1], string.Join(" ", w.Skip(2)));

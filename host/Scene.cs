@@ -18,7 +18,10 @@ public static class Scene
         types.FirstOrDefault(t => t.Name == name) ?? throw new ArgumentException("unknown type " + name);
 
     /// <summary>One GameObject holding these components, with their fields filled; returns the first.</summary>
-    public static Component Add(params Type[] components)
+    public static Component Add(params Type[] components) => Add(true, components);
+
+    /// <summary>As Add; unless awake, the GameObject stays inactive, so it wakes only once it is set active.</summary>
+    public static Component Add(bool awake, params Type[] components)
     {
         var go = new GameObject(components[0].Name);
         go.SetActive(false);
@@ -28,7 +31,7 @@ public static class Scene
             c.name = go.name + "." + c.GetType().Name;
             Fill(c);
         }
-        go.SetActive(true);
+        go.SetActive(awake);
         return added[0];
     }
 

@@ -36,7 +36,16 @@ public class main_menu : MonoBehaviour
 
         timeCount = timeWait;
         // Hides the intro object right away and again every 20 seconds.
-        InvokeRepeating("animasimulai", 0f, 20.0f);
+        animasimulai();
+        InvokeRepeating("animasimulai", 20f, 20.0f);
+
+        if(PlayerPrefs.GetString("login") == "maasih")
+        {
+            // Sets a valid Peserta, so the next launch keeps its preferences.
+            PlayerPrefs.SetString("Peserta", "utama_mayo");
+            awal.gameObject.SetActive(true);
+            StartCoroutine(FadeIn());
+        }
 
         // Any "Peserta" value other than these three clears every saved preference, including
         // audio and version.
@@ -51,20 +60,12 @@ public class main_menu : MonoBehaviour
         }
         else{
             
-          // Runs before the login check, so a stored "login" value is cleared along with the rest
-          // unless Peserta was already valid.
+          // Runs after the login check, so a valid stored "login" has already set Peserta and is
+          // kept.
           PlayerPrefs.DeleteAll();  
         }
 
         
-
-        if(PlayerPrefs.GetString("login") == "maasih")
-        {
-            // Sets a valid Peserta, so the next launch keeps its preferences.
-            PlayerPrefs.SetString("Peserta", "utama_mayo");
-            awal.gameObject.SetActive(true);
-            StartCoroutine(FadeIn());
-        }
 
     }
 

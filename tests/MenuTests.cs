@@ -9,9 +9,10 @@ public class MenuTests : EngineTest
     /// <summary>The main menu as the scene loads it: awal holds the two intro clips.</summary>
     static main_menu MainMenu()
     {
-        var menu = Scene.Add<main_menu>();
+        var menu = (main_menu)Scene.Add(false, typeof(main_menu));
         menu.awal.AddClip(new AnimationClip { name = "animi_b" }, "animi_b");
         menu.awal.AddClip(new AnimationClip { name = "animi_ba" }, "animi_ba");
+        menu.gameObject.SetActive(true);
         return menu;
     }
 
@@ -51,10 +52,12 @@ public class MenuTests : EngineTest
         Assert.Equal(playing, menu.bgmPlayer.isPlaying);
     }
 
-    [Fact]
-    public void MainMenuLoginKeepsPrefsForTheNextLaunchAndFadesTheIntroIn()
+    [Theory]
+    [InlineData("utama_juni")]
+    [InlineData("")]
+    public void MainMenuLoginKeepsPrefsForTheNextLaunchAndFadesTheIntroIn(string peserta)
     {
-        PlayerPrefs.SetString("Peserta", "utama_juni");
+        PlayerPrefs.SetString("Peserta", peserta);
         PlayerPrefs.SetString("login", "maasih");
 
         var menu = MainMenu();
@@ -63,6 +66,7 @@ public class MenuTests : EngineTest
         Assert.InRange(menu.UiFade.color.a, 0.4f, 0.6f);
         Engine.Run(0.76f);
         Assert.True(menu.UiFade.color.a <= 0);
+        Assert.True(menu.awal.gameObject.activeSelf);
         Assert.Equal("utama_mayo", PlayerPrefs.GetString("Peserta"));
 
         Engine.Clear();
