@@ -29,7 +29,6 @@ public partial class Xm4p : MonoBehaviour
 			{
 			case 0:
 				StartCoroutine(s0());
-				StartCoroutine(s0());
 				break;
 			case 1:
 				StartCoroutine(s1());
@@ -225,6 +224,9 @@ public partial class Xm4p : MonoBehaviour
 				break;
 			case 65:
 				StartCoroutine(s65());
+				break;
+			case 66:
+				StartCoroutine(s66());
 				break;
 			case 67:
 				StartCoroutine(s67());
@@ -523,6 +525,9 @@ public partial class Xm4p : MonoBehaviour
 			case 165:
 				StartCoroutine(s165());
 				break;
+			case 166:
+				StartCoroutine(s166());
+				break;
 			case 167:
 				StartCoroutine(s167());
 				break;
@@ -819,6 +824,9 @@ public partial class Xm4p : MonoBehaviour
 				break;
 			case 265:
 				StartCoroutine(s265());
+				break;
+			case 266:
+				StartCoroutine(s266());
 				break;
 			case 267:
 				StartCoroutine(s267());

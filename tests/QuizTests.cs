@@ -75,26 +75,27 @@ public class QuizTests : EngineTest
     }
 
     /// <summary>
-    /// Each question that a right pick of player 1 brings on, for every ws from 0 to 324: returns
+    /// Each question that a right pick of each player brings on, for every ws from 0 to 324: returns
     /// those that do not come, or whose answer is not what the question gives or not a choice.
     /// </summary>
     static IEnumerable<string> Questions(Type quiz, Type scoreType)
     {
         NewScene();
-        Scene.Add(Areas(quiz));
+        var areas = Areas(quiz);
+        Scene.Add(areas);
         var game = Scene.Find(quiz);
         scoreType.GetField("lR").SetValue(Scene.Find(scoreType), quiz.Name);
-        var area = (IPointerDownHandler)Scene.Find(Areas(quiz)[0]);
         Engine.Run(0.7f);
         for (int ws = 0; ws <= 324; ws++)
+        for (int p = 1; p <= areas.Length; p++)
         {
             quiz.GetField("ws").SetValue(game, ws);
-            Text(game, "tmyj").text = Text(game, "jbenar").text;
+            Text(game, p == 1 ? "tmyj" : "tmyjP" + p).text = Text(game, "jbenar").text;
             Text(game, "ts").text = "?";
-            area.OnPointerDown(new PointerEventData());
+            ((IPointerDownHandler)Scene.Find(areas[p - 1])).OnPointerDown(new PointerEventData());
             Engine.Frame(0.61f);
             string question = Text(game, "ts").text, answer = Text(game, "jbenar").text;
-            if (question == "?") yield return quiz.Name + " no question for ws " + ws;
+            if (question == "?") yield return quiz.Name + " no question for ws " + ws + " after player " + p;
             else if (Value(question) != answer || !new[] { "tj1", "tj2", "tj3" }.Any(c => Text(game, c).text == answer))
                 yield return quiz.Name + " ws " + ws + ": " + question + " scores " + answer;
         }
