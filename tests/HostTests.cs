@@ -5,8 +5,10 @@ public class HostTests : EngineTest
     [Fact]
     public void MainMenuButtonAsksForItsScene()
     {
-        string output = Host("add main_menu", "click main_menu.main_quize");
+        string output = Host("add main_menu", "clip main_menu.awal animi_b", "clip main_menu.awal animi_ba",
+            "click main_menu.main_quize");
 
+        Assert.DoesNotContain("exception", output);
         Assert.Contains("scene asked for: 1", output);
     }
 
