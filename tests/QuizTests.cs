@@ -22,6 +22,23 @@ public class QuizTests : EngineTest
 
     static Text Text(object owner, string field) => (Text)owner.GetType().GetField(field).GetValue(owner);
 
+    /// <summary>The suffix of player p's fields: "" for player 1, else "P2" to "P4".</summary>
+    static string P(int p) => p == 1 ? "" : "P" + p;
+
+    /// <summary>
+    /// A new scene of the quiz class, run until its first question: returns the quiz and the
+    /// players' answer areas, player 1 first.
+    /// </summary>
+    static (Component game, IPointerDownHandler[] areas) Play(Type quiz, Type scoreType)
+    {
+        NewScene();
+        var areas = Areas(quiz);
+        Scene.Add(areas);
+        scoreType.GetField("lR").SetValue(Scene.Find(scoreType), quiz.Name);
+        Engine.Run(0.7f);
+        return (Scene.Find(quiz), areas.Select(a => (IPointerDownHandler)Scene.Find(a)).ToArray());
+    }
+
     /// <summary>
     /// A round of the quiz class, as its scene runs it: each player picks right twice at once, then
     /// wrong.
@@ -29,20 +46,14 @@ public class QuizTests : EngineTest
     /// </summary>
     static IEnumerable<string> Round(Type quiz, Type scoreType)
     {
-        NewScene();
-        var areas = Areas(quiz);
-        Scene.Add(areas);
-        var game = Scene.Find(quiz);
+        var (game, areas) = Play(quiz, scoreType);
         var score = Scene.Find(scoreType);
-        scoreType.GetField("lR").SetValue(score, quiz.Name);
-        Engine.Run(0.7f);
         for (int p = 1; p <= areas.Length; p++)
         {
-            string P = p == 1 ? "" : "P" + p;
-            var area = (IPointerDownHandler)Scene.Find(areas[p - 1]);
-            var hit = Text(score, "Hit" + P);
+            var area = areas[p - 1];
+            var hit = Text(score, "Hit" + P(p));
             var ts = Text(game, "ts");
-            Text(game, "tmyj" + P).text = Text(game, "jbenar").text;
+            Text(game, "tmyj" + P(p)).text = Text(game, "jbenar").text;
             ts.text = "?";
             area.OnPointerDown(new PointerEventData());
             area.OnPointerDown(new PointerEventData());
@@ -51,7 +62,7 @@ public class QuizTests : EngineTest
             if (ts.text != "?") yield return quiz.Name + " next question before 0.6 s";
             Engine.Frame(0.02f);
             if (ts.text == "?") yield return quiz.Name + " no next question after player " + p;
-            Text(game, "tmyj" + P).text = "x";
+            Text(game, "tmyj" + P(p)).text = "x";
             area.OnPointerDown(new PointerEventData());
             Engine.Frame(0.02f);
             if (hit.text != "Player" + p + " : 0") yield return quiz.Name + " wrong pick: " + hit.text;
@@ -80,19 +91,14 @@ public class QuizTests : EngineTest
     /// </summary>
     static IEnumerable<string> Questions(Type quiz, Type scoreType)
     {
-        NewScene();
-        var areas = Areas(quiz);
-        Scene.Add(areas);
-        var game = Scene.Find(quiz);
-        scoreType.GetField("lR").SetValue(Scene.Find(scoreType), quiz.Name);
-        Engine.Run(0.7f);
+        var (game, areas) = Play(quiz, scoreType);
         for (int ws = 0; ws <= 324; ws++)
         for (int p = 1; p <= areas.Length; p++)
         {
             quiz.GetField("ws").SetValue(game, ws);
-            Text(game, p == 1 ? "tmyj" : "tmyjP" + p).text = Text(game, "jbenar").text;
+            Text(game, "tmyj" + P(p)).text = Text(game, "jbenar").text;
             Text(game, "ts").text = "?";
-            ((IPointerDownHandler)Scene.Find(areas[p - 1])).OnPointerDown(new PointerEventData());
+            areas[p - 1].OnPointerDown(new PointerEventData());
             Engine.Frame(0.61f);
             string question = Text(game, "ts").text, answer = Text(game, "jbenar").text;
             if (question == "?") yield return quiz.Name + " no question for ws " + ws + " after player " + p;
