@@ -167,14 +167,13 @@ if(ws==322){StartCoroutine(s322());}if(ws==323){StartCoroutine(s323());}if(ws==3
    
 }
 /// <summary>
-/// This version uses 0.6F and int.ToString() instead of string literals. It produces the same texts
-/// and the same delay as its neighbours, for example 1.ToString() gives "1".
+/// This version writes the delay as 0.6F. It produces the same delay as its neighbours.
 /// </summary>
 IEnumerator s1(){yield return new WaitForSeconds(0.6F);ts.text = "1x"+"1";
-        jbenar.text=1.ToString();
-        tj1.text = 2.ToString();
-        tj2.text = 5.ToString(); 
-        tj3.text = 1.ToString();
+        jbenar.text="1";
+        tj1.text = "2";
+        tj2.text = "5"; 
+        tj3.text = "1";
    
 }
 IEnumerator s2(){yield return new WaitForSeconds(0.6f);
