@@ -4164,8 +4164,8 @@ public class MBe2p : MonoBehaviour
     /// <summary>
     /// Every question coroutine has this shape: a 0.6-second wait, then the question text, then the
     /// correct answer, then three choices. The wait leaves time for the animation before the screen
-    /// changes. "" + n turns the int into its decimal string, for example 10 becomes "10", and that
-    /// string is what the handlers compare.
+    /// changes. The answer and the choices are strings, and those strings are what the handlers
+    /// compare.
     /// </summary>
     IEnumerator s0()
     {
@@ -4176,48 +4176,48 @@ public class MBe2p : MonoBehaviour
         ts.text = "2-1";
         // jbenar must equal the result of ts. One of tj1 to tj3 must show the same string, or no
         // choice can score.
-        jbenar.text = "" + 1;
+        jbenar.text = "1";
         // The choice order varies from one coroutine to the next, so the correct answer is not
         // always in the same slot.
-        tj1.text = "" + 1;
-        tj2.text = "" + 0;
-        tj3.text = "" + 3;
+        tj1.text = "1";
+        tj2.text = "0";
+        tj3.text = "3";
     }
     IEnumerator s1()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "2-1";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 2;
-        tj2.text = "" + 5;
-        tj3.text = "" + 1;
+        jbenar.text = "1";
+        tj1.text = "2";
+        tj2.text = "5";
+        tj3.text = "1";
     }
     IEnumerator s2()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "2-1";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 3;
-        tj2.text = "" + 1;
-        tj3.text = "" + 2;
+        jbenar.text = "1";
+        tj1.text = "3";
+        tj2.text = "1";
+        tj3.text = "2";
     }
     IEnumerator s3()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "2-1";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 8;
-        tj3.text = "" + 2;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "8";
+        tj3.text = "2";
     }
     IEnumerator s4()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "2-1";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 9;
-        tj2.text = "" + 1;
-        tj3.text = "" + 0;
+        jbenar.text = "1";
+        tj1.text = "9";
+        tj2.text = "1";
+        tj3.text = "0";
     }
 
     /// <summary>
@@ -4227,47 +4227,47 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "3-1";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 1;
-        tj3.text = "" + 0;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "1";
+        tj3.text = "0";
     }
     IEnumerator s6()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "3-1";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 8;
-        tj2.text = "" + 2;
-        tj3.text = "" + 6;
+        jbenar.text = "2";
+        tj1.text = "8";
+        tj2.text = "2";
+        tj3.text = "6";
     }
     IEnumerator s7()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "3-1";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 5;
-        tj2.text = "" + 1;
-        tj3.text = "" + 2;
+        jbenar.text = "2";
+        tj1.text = "5";
+        tj2.text = "1";
+        tj3.text = "2";
     }
     IEnumerator s8()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "3-1";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 9;
-        tj3.text = "" + 1;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "9";
+        tj3.text = "1";
 
     }
     IEnumerator s9()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "3-1";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 1;
-        tj2.text = "" + 3;
-        tj3.text = "" + 2;
+        jbenar.text = "2";
+        tj1.text = "1";
+        tj2.text = "3";
+        tj3.text = "2";
     }
 
     /// <summary>
@@ -4277,46 +4277,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4-1";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 9;
-        tj3.text = "" + 2;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "9";
+        tj3.text = "2";
     }
     IEnumerator s11()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4-1";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 0;
-        tj2.text = "" + 3;
-        tj3.text = "" + 1;
+        jbenar.text = "3";
+        tj1.text = "0";
+        tj2.text = "3";
+        tj3.text = "1";
     }
     IEnumerator s12()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4-1";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 8;
-        tj2.text = "" + 3;
-        tj3.text = "" + 1;
+        jbenar.text = "3";
+        tj1.text = "8";
+        tj2.text = "3";
+        tj3.text = "1";
     }
     IEnumerator s13()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4-1";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 2;
-        tj3.text = "" + 1;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "2";
+        tj3.text = "1";
     }
     IEnumerator s14()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4-1";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 7;
-        tj2.text = "" + 3;
-        tj3.text = "" + 1;
+        jbenar.text = "3";
+        tj1.text = "7";
+        tj2.text = "3";
+        tj3.text = "1";
     }
 
     /// <summary>
@@ -4326,46 +4326,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-1";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 4;
-        tj2.text = "" + 1;
-        tj3.text = "" + 0;
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "1";
+        tj3.text = "0";
     }
     IEnumerator s16()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-1";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 3;
-        tj2.text = "" + 4;
-        tj3.text = "" + 2;
+        jbenar.text = "4";
+        tj1.text = "3";
+        tj2.text = "4";
+        tj3.text = "2";
     }
     IEnumerator s17()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-1";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 3;
-        tj2.text = "" + 2;
-        tj3.text = "" + 4;
+        jbenar.text = "4";
+        tj1.text = "3";
+        tj2.text = "2";
+        tj3.text = "4";
     }
     IEnumerator s18()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-1";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 4;
-        tj2.text = "" + 9;
-        tj3.text = "" + 5;
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "9";
+        tj3.text = "5";
     }
     IEnumerator s19()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-1";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 7;
-        tj2.text = "" + 4;
-        tj3.text = "" + 2;
+        jbenar.text = "4";
+        tj1.text = "7";
+        tj2.text = "4";
+        tj3.text = "2";
     }
 
     /// <summary>
@@ -4375,46 +4375,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6-1";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 5;
-        tj2.text = "" + 3;
-        tj3.text = "" + 2;
+        jbenar.text = "5";
+        tj1.text = "5";
+        tj2.text = "3";
+        tj3.text = "2";
     }
     IEnumerator s21()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6-1";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 9;
-        tj2.text = "" + 5;
-        tj3.text = "" + 7;
+        jbenar.text = "5";
+        tj1.text = "9";
+        tj2.text = "5";
+        tj3.text = "7";
     }
     IEnumerator s22()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6-1";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 0;
-        tj2.text = "" + 1;
-        tj3.text = "" + 5;
+        jbenar.text = "5";
+        tj1.text = "0";
+        tj2.text = "1";
+        tj3.text = "5";
     }
     IEnumerator s23()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6-1";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 9;
-        tj2.text = "" + 4;
-        tj3.text = "" + 5;
+        jbenar.text = "5";
+        tj1.text = "9";
+        tj2.text = "4";
+        tj3.text = "5";
     }
     IEnumerator s24()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6-1";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 3;
-        tj2.text = "" + 5;
-        tj3.text = "" + 1;
+        jbenar.text = "5";
+        tj1.text = "3";
+        tj2.text = "5";
+        tj3.text = "1";
     }
 
     /// <summary>
@@ -4424,46 +4424,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-1";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 6;
-        tj2.text = "" + 1;
-        tj3.text = "" + 3;
+        jbenar.text = "6";
+        tj1.text = "6";
+        tj2.text = "1";
+        tj3.text = "3";
     }
     IEnumerator s26()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-1";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 1;
-        tj2.text = "" + 6;
-        tj3.text = "" + 7;
+        jbenar.text = "6";
+        tj1.text = "1";
+        tj2.text = "6";
+        tj3.text = "7";
     }
     IEnumerator s27()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-1";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 0;
-        tj2.text = "" + 6;
-        tj3.text = "" + 1;
+        jbenar.text = "6";
+        tj1.text = "0";
+        tj2.text = "6";
+        tj3.text = "1";
     }
     IEnumerator s28()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-1";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 2;
-        tj2.text = "" + 3;
-        tj3.text = "" + 6;
+        jbenar.text = "6";
+        tj1.text = "2";
+        tj2.text = "3";
+        tj3.text = "6";
     }
     IEnumerator s29()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-1";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 3;
-        tj2.text = "" + 4;
-        tj3.text = "" + 6;
+        jbenar.text = "6";
+        tj1.text = "3";
+        tj2.text = "4";
+        tj3.text = "6";
     }
 
     /// <summary>
@@ -4473,46 +4473,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-1";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 7;
-        tj2.text = "" + 3;
-        tj3.text = "" + 1;
+        jbenar.text = "7";
+        tj1.text = "7";
+        tj2.text = "3";
+        tj3.text = "1";
     }
     IEnumerator s31()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-1";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 0;
-        tj2.text = "" + 7;
-        tj3.text = "" + 8;
+        jbenar.text = "7";
+        tj1.text = "0";
+        tj2.text = "7";
+        tj3.text = "8";
     }
     IEnumerator s32()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-1";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 1;
-        tj2.text = "" + 2;
-        tj3.text = "" + 7;
+        jbenar.text = "7";
+        tj1.text = "1";
+        tj2.text = "2";
+        tj3.text = "7";
     }
     IEnumerator s33()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-1";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 7;
-        tj2.text = "" + 8;
-        tj3.text = "" + 9;
+        jbenar.text = "7";
+        tj1.text = "7";
+        tj2.text = "8";
+        tj3.text = "9";
     }
     IEnumerator s34()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-1";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 8;
-        tj2.text = "" + 1;
-        tj3.text = "" + 7;
+        jbenar.text = "7";
+        tj1.text = "8";
+        tj2.text = "1";
+        tj3.text = "7";
     }
 
 
@@ -4523,46 +4523,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-1";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 8;
-        tj2.text = "" + 3;
-        tj3.text = "" + 2;
+        jbenar.text = "8";
+        tj1.text = "8";
+        tj2.text = "3";
+        tj3.text = "2";
     }
     IEnumerator s36()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-1";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 1;
-        tj2.text = "" + 9;
-        tj3.text = "" + 8;
+        jbenar.text = "8";
+        tj1.text = "1";
+        tj2.text = "9";
+        tj3.text = "8";
     }
     IEnumerator s37()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-1";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 3;
-        tj2.text = "" + 7;
-        tj3.text = "" + 8;
+        jbenar.text = "8";
+        tj1.text = "3";
+        tj2.text = "7";
+        tj3.text = "8";
     }
     IEnumerator s38()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-1";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 0;
-        tj2.text = "" + 6;
-        tj3.text = "" + 8;
+        jbenar.text = "8";
+        tj1.text = "0";
+        tj2.text = "6";
+        tj3.text = "8";
     }
     IEnumerator s39()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-1";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 8;
-        tj2.text = "" + 9;
-        tj3.text = "" + 7;
+        jbenar.text = "8";
+        tj1.text = "8";
+        tj2.text = "9";
+        tj3.text = "7";
     }
 
 
@@ -4574,46 +4574,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 9;
-        tj2.text = "" + 1;
-        tj3.text = "" + 8;
+        jbenar.text = "9";
+        tj1.text = "9";
+        tj2.text = "1";
+        tj3.text = "8";
     }
     IEnumerator s41()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 9;
-        tj2.text = "" + 3;
-        tj3.text = "" + 2;
+        jbenar.text = "9";
+        tj1.text = "9";
+        tj2.text = "3";
+        tj3.text = "2";
     }
     IEnumerator s42()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 1;
-        tj2.text = "" + 9;
-        tj3.text = "" + 4;
+        jbenar.text = "9";
+        tj1.text = "1";
+        tj2.text = "9";
+        tj3.text = "4";
     }
     IEnumerator s43()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 2;
-        tj2.text = "" + 3;
-        tj3.text = "" + 9;
+        jbenar.text = "9";
+        tj1.text = "2";
+        tj2.text = "3";
+        tj3.text = "9";
     }
     IEnumerator s44()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 7;
-        tj2.text = "" + 6;
-        tj3.text = "" + 9;
+        jbenar.text = "9";
+        tj1.text = "7";
+        tj2.text = "6";
+        tj3.text = "9";
     }
 
 
@@ -4625,91 +4625,91 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 1;
-        tj2.text = "" + 10;
-        tj3.text = "" + 2;
+        jbenar.text = "10";
+        tj1.text = "1";
+        tj2.text = "10";
+        tj3.text = "2";
     }
     IEnumerator s46()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 0;
-        tj2.text = "" + 10;
-        tj3.text = "" + 4;
+        jbenar.text = "10";
+        tj1.text = "0";
+        tj2.text = "10";
+        tj3.text = "4";
     }
     IEnumerator s47()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 9;
-        tj3.text = "" + 7;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "9";
+        tj3.text = "7";
     }
     IEnumerator s48()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 2;
-        tj2.text = "" + 6;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "2";
+        tj2.text = "6";
+        tj3.text = "10";
     }
     IEnumerator s49()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 7;
-        tj2.text = "" + 5;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "7";
+        tj2.text = "5";
+        tj3.text = "10";
     }
     IEnumerator s50()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 4;
-        tj2.text = "" + 10;
-        tj3.text = "" + 6;
+        jbenar.text = "10";
+        tj1.text = "4";
+        tj2.text = "10";
+        tj3.text = "6";
     }
     IEnumerator s51()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 6;
-        tj2.text = "" + 10;
-        tj3.text = "" + 3;
+        jbenar.text = "10";
+        tj1.text = "6";
+        tj2.text = "10";
+        tj3.text = "3";
     }
     IEnumerator s52()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 2;
-        tj3.text = "" + 8;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "2";
+        tj3.text = "8";
     }
     IEnumerator s53()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 6;
-        tj2.text = "" + 0;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "6";
+        tj2.text = "0";
+        tj3.text = "10";
     }
     IEnumerator s54()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 8;
-        tj2.text = "" + 3;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "8";
+        tj2.text = "3";
+        tj3.text = "10";
     }
 
     /// <summary>
@@ -4719,46 +4719,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 1;
-        tj2.text = "" + 9;
-        tj3.text = "" + 2;
+        jbenar.text = "9";
+        tj1.text = "1";
+        tj2.text = "9";
+        tj3.text = "2";
     }
     IEnumerator s56()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 3;
-        tj2.text = "" + 9;
-        tj3.text = "" + 4;
+        jbenar.text = "9";
+        tj1.text = "3";
+        tj2.text = "9";
+        tj3.text = "4";
     }
     IEnumerator s57()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 9;
-        tj2.text = "" + 2;
-        tj3.text = "" + 1;
+        jbenar.text = "9";
+        tj1.text = "9";
+        tj2.text = "2";
+        tj3.text = "1";
     }
     IEnumerator s58()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 1;
-        tj2.text = "" + 0;
-        tj3.text = "" + 9;
+        jbenar.text = "9";
+        tj1.text = "1";
+        tj2.text = "0";
+        tj3.text = "9";
     }
     IEnumerator s59()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 8;
-        tj2.text = "" + 9;
-        tj3.text = "" + 10;
+        jbenar.text = "9";
+        tj1.text = "8";
+        tj2.text = "9";
+        tj3.text = "10";
     }
 
     /// <summary>
@@ -4768,46 +4768,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 1;
-        tj2.text = "" + 8;
-        tj3.text = "" + 0;
+        jbenar.text = "8";
+        tj1.text = "1";
+        tj2.text = "8";
+        tj3.text = "0";
     }
     IEnumerator s61()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 3;
-        tj2.text = "" + 9;
-        tj3.text = "" + 8;
+        jbenar.text = "8";
+        tj1.text = "3";
+        tj2.text = "9";
+        tj3.text = "8";
     }
     IEnumerator s62()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 9;
-        tj2.text = "" + 8;
-        tj3.text = "" + 0;
+        jbenar.text = "8";
+        tj1.text = "9";
+        tj2.text = "8";
+        tj3.text = "0";
     }
     IEnumerator s63()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 1;
-        tj2.text = "" + 2;
-        tj3.text = "" + 8;
+        jbenar.text = "8";
+        tj1.text = "1";
+        tj2.text = "2";
+        tj3.text = "8";
     }
     IEnumerator s64()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 8;
-        tj2.text = "" + 1;
-        tj3.text = "" + 0;
+        jbenar.text = "8";
+        tj1.text = "8";
+        tj2.text = "1";
+        tj3.text = "0";
     }
 
 
@@ -4818,10 +4818,10 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-2";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 7;
-        tj2.text = "" + 8;
-        tj3.text = "" + 0;
+        jbenar.text = "7";
+        tj1.text = "7";
+        tj2.text = "8";
+        tj3.text = "0";
 
     }
 
@@ -4829,37 +4829,37 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-2";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 1;
-        tj2.text = "" + 9;
-        tj3.text = "" + 7;
+        jbenar.text = "7";
+        tj1.text = "1";
+        tj2.text = "9";
+        tj3.text = "7";
     }
     IEnumerator s67()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-2";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 9;
-        tj2.text = "" + 7;
-        tj3.text = "" + 2;
+        jbenar.text = "7";
+        tj1.text = "9";
+        tj2.text = "7";
+        tj3.text = "2";
     }
     IEnumerator s68()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-2";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 7;
-        tj2.text = "" + 2;
-        tj3.text = "" + 8;
+        jbenar.text = "7";
+        tj1.text = "7";
+        tj2.text = "2";
+        tj3.text = "8";
     }
     IEnumerator s69()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-2";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 8;
-        tj2.text = "" + 5;
-        tj3.text = "" + 7;
+        jbenar.text = "7";
+        tj1.text = "8";
+        tj2.text = "5";
+        tj3.text = "7";
     }
 
 
@@ -4870,46 +4870,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-2";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 7;
-        tj2.text = "" + 6;
-        tj3.text = "" + 0;
+        jbenar.text = "6";
+        tj1.text = "7";
+        tj2.text = "6";
+        tj3.text = "0";
     }
     IEnumerator s71()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-2";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 1;
-        tj2.text = "" + 6;
-        tj3.text = "" + 2;
+        jbenar.text = "6";
+        tj1.text = "1";
+        tj2.text = "6";
+        tj3.text = "2";
     }
     IEnumerator s72()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-2";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 1;
-        tj2.text = "" + 7;
-        tj3.text = "" + 6;
+        jbenar.text = "6";
+        tj1.text = "1";
+        tj2.text = "7";
+        tj3.text = "6";
     }
     IEnumerator s73()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-2";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 7;
-        tj2.text = "" + 6;
-        tj3.text = "" + 9;
+        jbenar.text = "6";
+        tj1.text = "7";
+        tj2.text = "6";
+        tj3.text = "9";
     }
     IEnumerator s74()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-2";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 1;
-        tj2.text = "" + 6;
-        tj3.text = "" + 7;
+        jbenar.text = "6";
+        tj1.text = "1";
+        tj2.text = "6";
+        tj3.text = "7";
     }
 
 
@@ -4920,46 +4920,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 7;
-        tj2.text = "" + 3;
-        tj3.text = "" + 5;
+        jbenar.text = "5";
+        tj1.text = "7";
+        tj2.text = "3";
+        tj3.text = "5";
     }
     IEnumerator s76()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 1;
-        tj2.text = "" + 5;
-        tj3.text = "" + 0;
+        jbenar.text = "5";
+        tj1.text = "1";
+        tj2.text = "5";
+        tj3.text = "0";
     }
     IEnumerator s77()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 1;
-        tj2.text = "" + 2;
-        tj3.text = "" + 5;
+        jbenar.text = "5";
+        tj1.text = "1";
+        tj2.text = "2";
+        tj3.text = "5";
     }
     IEnumerator s78()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 7;
-        tj2.text = "" + 5;
-        tj3.text = "" + 8;
+        jbenar.text = "5";
+        tj1.text = "7";
+        tj2.text = "5";
+        tj3.text = "8";
     }
     IEnumerator s79()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 5;
-        tj2.text = "" + 6;
-        tj3.text = "" + 9;
+        jbenar.text = "5";
+        tj1.text = "5";
+        tj2.text = "6";
+        tj3.text = "9";
     }
 
 
@@ -4970,46 +4970,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6-2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 4;
-        tj2.text = "" + 3;
-        tj3.text = "" + 5;
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "3";
+        tj3.text = "5";
     }
     IEnumerator s81()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6-2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 1;
-        tj2.text = "" + 5;
-        tj3.text = "" + 4;
+        jbenar.text = "4";
+        tj1.text = "1";
+        tj2.text = "5";
+        tj3.text = "4";
     }
     IEnumerator s82()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6-2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 1;
-        tj2.text = "" + 4;
-        tj3.text = "" + 9;
+        jbenar.text = "4";
+        tj1.text = "1";
+        tj2.text = "4";
+        tj3.text = "9";
     }
     IEnumerator s83()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6-2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 4;
-        tj2.text = "" + 5;
-        tj3.text = "" + 0;
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "5";
+        tj3.text = "0";
     }
     IEnumerator s84()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6-2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 4;
-        tj2.text = "" + 6;
-        tj3.text = "" + 0;
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "6";
+        tj3.text = "0";
     }
 
 
@@ -5020,46 +5020,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-2";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 4;
-        tj2.text = "" + 3;
-        tj3.text = "" + 1;
+        jbenar.text = "3";
+        tj1.text = "4";
+        tj2.text = "3";
+        tj3.text = "1";
     }
     IEnumerator s86()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-2";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 1;
-        tj2.text = "" + 3;
-        tj3.text = "" + 2;
+        jbenar.text = "3";
+        tj1.text = "1";
+        tj2.text = "3";
+        tj3.text = "2";
     }
     IEnumerator s87()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-2";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 0;
-        tj2.text = "" + 4;
-        tj3.text = "" + 3;
+        jbenar.text = "3";
+        tj1.text = "0";
+        tj2.text = "4";
+        tj3.text = "3";
     }
     IEnumerator s88()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-2";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 1;
-        tj3.text = "" + 0;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "1";
+        tj3.text = "0";
     }
     IEnumerator s89()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-2";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 9;
-        tj2.text = "" + 3;
-        tj3.text = "" + 0;
+        jbenar.text = "3";
+        tj1.text = "9";
+        tj2.text = "3";
+        tj3.text = "0";
     }
 
 
@@ -5070,46 +5070,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4-2";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 9;
-        tj3.text = "" + 3;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "9";
+        tj3.text = "3";
     }
     IEnumerator s91()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4-2";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 8;
-        tj2.text = "" + 3;
-        tj3.text = "" + 2;
+        jbenar.text = "2";
+        tj1.text = "8";
+        tj2.text = "3";
+        tj3.text = "2";
     }
     IEnumerator s92()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4-2";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 7;
-        tj2.text = "" + 2;
-        tj3.text = "" + 3;
+        jbenar.text = "2";
+        tj1.text = "7";
+        tj2.text = "2";
+        tj3.text = "3";
     }
     IEnumerator s93()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4-2";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 3;
-        tj2.text = "" + 1;
-        tj3.text = "" + 2;
+        jbenar.text = "2";
+        tj1.text = "3";
+        tj2.text = "1";
+        tj3.text = "2";
     }
     IEnumerator s94()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4-2";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 3;
-        tj3.text = "" + 4;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "3";
+        tj3.text = "4";
     }
 
 
@@ -5121,46 +5121,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "1-0";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 0;
-        tj2.text = "" + 1;
-        tj3.text = "" + 3;
+        jbenar.text = "1";
+        tj1.text = "0";
+        tj2.text = "1";
+        tj3.text = "3";
     }
     IEnumerator s96()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "1-0";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 2;
-        tj2.text = "" + 3;
-        tj3.text = "" + 1;
+        jbenar.text = "1";
+        tj1.text = "2";
+        tj2.text = "3";
+        tj3.text = "1";
     }
     IEnumerator s97()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "1-0";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 9;
-        tj2.text = "" + 1;
-        tj3.text = "" + 3;
+        jbenar.text = "1";
+        tj1.text = "9";
+        tj2.text = "1";
+        tj3.text = "3";
     }
     IEnumerator s98()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "1-0";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 3;
-        tj2.text = "" + 1;
-        tj3.text = "" + 2;
+        jbenar.text = "1";
+        tj1.text = "3";
+        tj2.text = "1";
+        tj3.text = "2";
     }
     IEnumerator s99()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "1-0";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 2;
-        tj2.text = "" + 3;
-        tj3.text = "" + 1;
+        jbenar.text = "1";
+        tj1.text = "2";
+        tj2.text = "3";
+        tj3.text = "1";
     }
 
 
@@ -5171,46 +5171,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 1;
-        tj2.text = "" + 2;
-        tj3.text = "" + 5;
+        jbenar.text = "2";
+        tj1.text = "1";
+        tj2.text = "2";
+        tj3.text = "5";
     }
     IEnumerator s101()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 9;
-        tj3.text = "" + 1;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "9";
+        tj3.text = "1";
     }
     IEnumerator s102()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 8;
-        tj2.text = "" + 1;
-        tj3.text = "" + 2;
+        jbenar.text = "2";
+        tj1.text = "8";
+        tj2.text = "1";
+        tj3.text = "2";
     }
     IEnumerator s103()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 1;
-        tj2.text = "" + 4;
-        tj3.text = "" + 2;
+        jbenar.text = "2";
+        tj1.text = "1";
+        tj2.text = "4";
+        tj3.text = "2";
     }
     IEnumerator s104()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7-5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 1;
-        tj3.text = "" + 0;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "1";
+        tj3.text = "0";
     }
 
 
@@ -5222,46 +5222,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-2";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 2;
-        tj2.text = "" + 1;
-        tj3.text = "" + 3;
+        jbenar.text = "3";
+        tj1.text = "2";
+        tj2.text = "1";
+        tj3.text = "3";
     }
     IEnumerator s106()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-2";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 9;
-        tj3.text = "" + 6;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "9";
+        tj3.text = "6";
     }
     IEnumerator s107()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-2";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 5;
-        tj2.text = "" + 3;
-        tj3.text = "" + 2;
+        jbenar.text = "3";
+        tj1.text = "5";
+        tj2.text = "3";
+        tj3.text = "2";
     }
     IEnumerator s108()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-2";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 2;
-        tj2.text = "" + 3;
-        tj3.text = "" + 1;
+        jbenar.text = "3";
+        tj1.text = "2";
+        tj2.text = "3";
+        tj3.text = "1";
     }
     IEnumerator s109()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "5-2";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 1;
-        tj2.text = "" + 3;
-        tj3.text = "" + 2;
+        jbenar.text = "3";
+        tj1.text = "1";
+        tj2.text = "3";
+        tj3.text = "2";
     }
 
 
@@ -5272,46 +5272,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-4";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 3;
-        tj2.text = "" + 4;
-        tj3.text = "" + 2;
+        jbenar.text = "4";
+        tj1.text = "3";
+        tj2.text = "4";
+        tj3.text = "2";
     }
     IEnumerator s111()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-4";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 4;
-        tj2.text = "" + 3;
-        tj3.text = "" + 1;
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "3";
+        tj3.text = "1";
     }
     IEnumerator s112()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-4";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 8;
-        tj2.text = "" + 4;
-        tj3.text = "" + 1;
+        jbenar.text = "4";
+        tj1.text = "8";
+        tj2.text = "4";
+        tj3.text = "1";
     }
     IEnumerator s113()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-4";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 3;
-        tj2.text = "" + 2;
-        tj3.text = "" + 4;
+        jbenar.text = "4";
+        tj1.text = "3";
+        tj2.text = "2";
+        tj3.text = "4";
     }
     IEnumerator s114()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-4";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 7;
-        tj2.text = "" + 3;
-        tj3.text = "" + 4;
+        jbenar.text = "4";
+        tj1.text = "7";
+        tj2.text = "3";
+        tj3.text = "4";
     }
 
 
@@ -5322,46 +5322,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-3";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 5;
-        tj2.text = "" + 1;
-        tj3.text = "" + 8;
+        jbenar.text = "5";
+        tj1.text = "5";
+        tj2.text = "1";
+        tj3.text = "8";
     }
     IEnumerator s116()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-3";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 3;
-        tj2.text = "" + 5;
-        tj3.text = "" + 0;
+        jbenar.text = "5";
+        tj1.text = "3";
+        tj2.text = "5";
+        tj3.text = "0";
     }
     IEnumerator s117()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-3";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 3;
-        tj2.text = "" + 2;
-        tj3.text = "" + 5;
+        jbenar.text = "5";
+        tj1.text = "3";
+        tj2.text = "2";
+        tj3.text = "5";
     }
     IEnumerator s118()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-3";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 4;
-        tj2.text = "" + 0;
-        tj3.text = "" + 5;
+        jbenar.text = "5";
+        tj1.text = "4";
+        tj2.text = "0";
+        tj3.text = "5";
     }
     IEnumerator s119()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8-3";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 5;
-        tj2.text = "" + 1;
-        tj3.text = "" + 2;
+        jbenar.text = "5";
+        tj1.text = "5";
+        tj2.text = "1";
+        tj3.text = "2";
     }
 
 
@@ -5372,46 +5372,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-3";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 3;
-        tj2.text = "" + 6;
-        tj3.text = "" + 2;
+        jbenar.text = "6";
+        tj1.text = "3";
+        tj2.text = "6";
+        tj3.text = "2";
     }
     IEnumerator s121()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-3";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 9;
-        tj2.text = "" + 6;
-        tj3.text = "" + 7;
+        jbenar.text = "6";
+        tj1.text = "9";
+        tj2.text = "6";
+        tj3.text = "7";
     }
     IEnumerator s122()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-3";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 9;
-        tj2.text = "" + 1;
-        tj3.text = "" + 6;
+        jbenar.text = "6";
+        tj1.text = "9";
+        tj2.text = "1";
+        tj3.text = "6";
     }
     IEnumerator s123()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-3";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 6;
-        tj2.text = "" + 0;
-        tj3.text = "" + 5;
+        jbenar.text = "6";
+        tj1.text = "6";
+        tj2.text = "0";
+        tj3.text = "5";
     }
     IEnumerator s124()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9-3";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 3;
-        tj2.text = "" + 5;
-        tj3.text = "" + 6;
+        jbenar.text = "6";
+        tj1.text = "3";
+        tj2.text = "5";
+        tj3.text = "6";
     }
 
 
@@ -5422,46 +5422,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-3";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 3;
-        tj2.text = "" + 7;
-        tj3.text = "" + 9;
+        jbenar.text = "7";
+        tj1.text = "3";
+        tj2.text = "7";
+        tj3.text = "9";
     }
     IEnumerator s126()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-3";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 1;
-        tj2.text = "" + 0;
-        tj3.text = "" + 7;
+        jbenar.text = "7";
+        tj1.text = "1";
+        tj2.text = "0";
+        tj3.text = "7";
     }
     IEnumerator s127()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-3";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 7;
-        tj2.text = "" + 6;
-        tj3.text = "" + 9;
+        jbenar.text = "7";
+        tj1.text = "7";
+        tj2.text = "6";
+        tj3.text = "9";
     }
     IEnumerator s128()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-3";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 2;
-        tj2.text = "" + 7;
-        tj3.text = "" + 6;
+        jbenar.text = "7";
+        tj1.text = "2";
+        tj2.text = "7";
+        tj3.text = "6";
     }
     IEnumerator s129()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-3";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 7;
-        tj2.text = "" + 4;
-        tj3.text = "" + 6;
+        jbenar.text = "7";
+        tj1.text = "7";
+        tj2.text = "4";
+        tj3.text = "6";
     }
 
 
@@ -5472,46 +5472,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 7;
-        tj2.text = "" + 8;
-        tj3.text = "" + 1;
+        jbenar.text = "8";
+        tj1.text = "7";
+        tj2.text = "8";
+        tj3.text = "1";
     }
     IEnumerator s131()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 0;
-        tj2.text = "" + 7;
-        tj3.text = "" + 8;
+        jbenar.text = "8";
+        tj1.text = "0";
+        tj2.text = "7";
+        tj3.text = "8";
     }
     IEnumerator s132()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 1;
-        tj2.text = "" + 8;
-        tj3.text = "" + 7;
+        jbenar.text = "8";
+        tj1.text = "1";
+        tj2.text = "8";
+        tj3.text = "7";
     }
     IEnumerator s133()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 7;
-        tj2.text = "" + 8;
-        tj3.text = "" + 1;
+        jbenar.text = "8";
+        tj1.text = "7";
+        tj2.text = "8";
+        tj3.text = "1";
     }
     IEnumerator s134()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 8;
-        tj2.text = "" + 1;
-        tj3.text = "" + 9;
+        jbenar.text = "8";
+        tj1.text = "8";
+        tj2.text = "1";
+        tj3.text = "9";
     }
 
 
@@ -5522,46 +5522,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 9;
-        tj2.text = "" + 3;
-        tj3.text = "" + 6;
+        jbenar.text = "9";
+        tj1.text = "9";
+        tj2.text = "3";
+        tj3.text = "6";
     }
     IEnumerator s136()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 1;
-        tj2.text = "" + 9;
-        tj3.text = "" + 3;
+        jbenar.text = "9";
+        tj1.text = "1";
+        tj2.text = "9";
+        tj3.text = "3";
     }
     IEnumerator s137()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 1;
-        tj2.text = "" + 7;
-        tj3.text = "" + 9;
+        jbenar.text = "9";
+        tj1.text = "1";
+        tj2.text = "7";
+        tj3.text = "9";
     }
     IEnumerator s138()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 9;
-        tj2.text = "" + 6;
-        tj3.text = "" + 8;
+        jbenar.text = "9";
+        tj1.text = "9";
+        tj2.text = "6";
+        tj3.text = "8";
     }
     IEnumerator s139()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 0;
-        tj2.text = "" + 9;
-        tj3.text = "" + 7;
+        jbenar.text = "9";
+        tj1.text = "0";
+        tj2.text = "9";
+        tj3.text = "7";
     }
 
 
@@ -5572,91 +5572,91 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 9;
-        tj2.text = "" + 10;
-        tj3.text = "" + 8;
+        jbenar.text = "10";
+        tj1.text = "9";
+        tj2.text = "10";
+        tj3.text = "8";
     }
     IEnumerator s141()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 8;
-        tj2.text = "" + 10;
-        tj3.text = "" + 2;
+        jbenar.text = "10";
+        tj1.text = "8";
+        tj2.text = "10";
+        tj3.text = "2";
     }
     IEnumerator s142()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 1;
-        tj2.text = "" + 10;
-        tj3.text = "" + 9;
+        jbenar.text = "10";
+        tj1.text = "1";
+        tj2.text = "10";
+        tj3.text = "9";
     }
     IEnumerator s143()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 8;
-        tj3.text = "" + 9;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "8";
+        tj3.text = "9";
     }
     IEnumerator s144()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 7;
-        tj2.text = "" + 10;
-        tj3.text = "" + 9;
+        jbenar.text = "10";
+        tj1.text = "7";
+        tj2.text = "10";
+        tj3.text = "9";
     }
     IEnumerator s145()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 9;
-        tj2.text = "" + 1;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "9";
+        tj2.text = "1";
+        tj3.text = "10";
     }
     IEnumerator s146()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 1;
-        tj3.text = "" + 9;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "1";
+        tj3.text = "9";
     }
     IEnumerator s147()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 3;
-        tj3.text = "" + 7;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "3";
+        tj3.text = "7";
     }
     IEnumerator s148()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 8;
-        tj2.text = "" + 3;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "8";
+        tj2.text = "3";
+        tj3.text = "10";
     }
     IEnumerator s149()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-0";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 1;
-        tj2.text = "" + 5;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "1";
+        tj2.text = "5";
+        tj3.text = "10";
     }
 
 
@@ -5667,47 +5667,47 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 4;
-        tj2.text = "" + 8;
-        tj3.text = "" + 9;
+        jbenar.text = "9";
+        tj1.text = "4";
+        tj2.text = "8";
+        tj3.text = "9";
     }
     IEnumerator s151()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 6;
-        tj2.text = "" + 1;
-        tj3.text = "" + 9;
+        jbenar.text = "9";
+        tj1.text = "6";
+        tj2.text = "1";
+        tj3.text = "9";
     }
     IEnumerator s152()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 1;
-        tj2.text = "" + 9;
-        tj3.text = "" + 8;
+        jbenar.text = "9";
+        tj1.text = "1";
+        tj2.text = "9";
+        tj3.text = "8";
     }
     IEnumerator s153()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 6;
-        tj2.text = "" + 9;
-        tj3.text = "" + 5;
+        jbenar.text = "9";
+        tj1.text = "6";
+        tj2.text = "9";
+        tj3.text = "5";
 
     }
     IEnumerator s154()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 9;
-        tj2.text = "" + 3;
-        tj3.text = "" + 4;
+        jbenar.text = "9";
+        tj1.text = "9";
+        tj2.text = "3";
+        tj3.text = "4";
     }
 
 
@@ -5718,46 +5718,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 1;
-        tj2.text = "" + 9;
-        tj3.text = "" + 8;
+        jbenar.text = "8";
+        tj1.text = "1";
+        tj2.text = "9";
+        tj3.text = "8";
     }
     IEnumerator s156()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 3;
-        tj2.text = "" + 8;
-        tj3.text = "" + 4;
+        jbenar.text = "8";
+        tj1.text = "3";
+        tj2.text = "8";
+        tj3.text = "4";
     }
     IEnumerator s157()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 9;
-        tj2.text = "" + 2;
-        tj3.text = "" + 8;
+        jbenar.text = "8";
+        tj1.text = "9";
+        tj2.text = "2";
+        tj3.text = "8";
     }
     IEnumerator s158()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 1;
-        tj2.text = "" + 8;
-        tj3.text = "" + 9;
+        jbenar.text = "8";
+        tj1.text = "1";
+        tj2.text = "8";
+        tj3.text = "9";
     }
     IEnumerator s159()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-2";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 8;
-        tj2.text = "" + 9;
-        tj3.text = "" + 1;
+        jbenar.text = "8";
+        tj1.text = "8";
+        tj2.text = "9";
+        tj3.text = "1";
     }
 
 
@@ -5768,28 +5768,28 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-3";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 1;
-        tj2.text = "" + 7;
-        tj3.text = "" + 0;
+        jbenar.text = "7";
+        tj1.text = "1";
+        tj2.text = "7";
+        tj3.text = "0";
     }
     IEnumerator s161()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-3";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 3;
-        tj2.text = "" + 7;
-        tj3.text = "" + 6;
+        jbenar.text = "7";
+        tj1.text = "3";
+        tj2.text = "7";
+        tj3.text = "6";
     }
     IEnumerator s162()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10-3";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 6;
-        tj2.text = "" + 7;
-        tj3.text = "" + 0;
+        jbenar.text = "7";
+        tj1.text = "6";
+        tj2.text = "7";
+        tj3.text = "0";
     }
 
 
@@ -5801,19 +5801,19 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 5;
-        tj2.text = "" + 6;
-        tj3.text = "" + 8;
+        jbenar.text = "5";
+        tj1.text = "5";
+        tj2.text = "6";
+        tj3.text = "8";
     }
     IEnumerator s164()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 7;
-        tj2.text = "" + 5;
-        tj3.text = "" + 0;
+        jbenar.text = "5";
+        tj1.text = "7";
+        tj2.text = "5";
+        tj3.text = "0";
     }
 
 
@@ -5824,47 +5824,47 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 7;
-        tj2.text = "" + 4;
-        tj3.text = "" + 6;
+        jbenar.text = "4";
+        tj1.text = "7";
+        tj2.text = "4";
+        tj3.text = "6";
 
     }
     IEnumerator s166()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 1;
-        tj2.text = "" + 4;
-        tj3.text = "" + 6;
+        jbenar.text = "4";
+        tj1.text = "1";
+        tj2.text = "4";
+        tj3.text = "6";
     }
     IEnumerator s167()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 4;
-        tj2.text = "" + 6;
-        tj3.text = "" + 2;
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "6";
+        tj3.text = "2";
     }
     IEnumerator s168()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 6;
-        tj2.text = "" + 4;
-        tj3.text = "" + 8;
+        jbenar.text = "4";
+        tj1.text = "6";
+        tj2.text = "4";
+        tj3.text = "8";
     }
     IEnumerator s169()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 8;
-        tj2.text = "" + 4;
-        tj3.text = "" + 7;
+        jbenar.text = "4";
+        tj1.text = "8";
+        tj2.text = "4";
+        tj3.text = "7";
     }
 
 
@@ -5875,46 +5875,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:3";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 7;
-        tj2.text = "" + 2;
-        tj3.text = "" + 0;
+        jbenar.text = "2";
+        tj1.text = "7";
+        tj2.text = "2";
+        tj3.text = "0";
     }
     IEnumerator s171()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:3";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 1;
-        tj2.text = "" + 2;
-        tj3.text = "" + 5;
+        jbenar.text = "2";
+        tj1.text = "1";
+        tj2.text = "2";
+        tj3.text = "5";
     }
     IEnumerator s172()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:3";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 7;
-        tj3.text = "" + 6;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "7";
+        tj3.text = "6";
     }
     IEnumerator s173()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:3";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 6;
-        tj3.text = "" + 9;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "6";
+        tj3.text = "9";
     }
     IEnumerator s174()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:3";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 6;
-        tj3.text = "" + 5;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "6";
+        tj3.text = "5";
     }
 
 
@@ -5925,46 +5925,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 7;
-        tj2.text = "" + 3;
-        tj3.text = "" + 4;
+        jbenar.text = "3";
+        tj1.text = "7";
+        tj2.text = "3";
+        tj3.text = "4";
     }
     IEnumerator s176()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 4;
-        tj3.text = "" + 0;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "4";
+        tj3.text = "0";
     }
     IEnumerator s177()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 2;
-        tj3.text = "" + 4;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "2";
+        tj3.text = "4";
     }
     IEnumerator s178()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 5;
-        tj3.text = "" + 8;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "5";
+        tj3.text = "8";
     }
     IEnumerator s179()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 4;
-        tj3.text = "" + 9;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "4";
+        tj3.text = "9";
     }
 
 
@@ -5975,47 +5975,47 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 4;
-        tj2.text = "" + 2;
-        tj3.text = "" + 5;
+        jbenar.text = "2";
+        tj1.text = "4";
+        tj2.text = "2";
+        tj3.text = "5";
 
     }
     IEnumerator s181()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 5;
-        tj3.text = "" + 4;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "5";
+        tj3.text = "4";
     }
     IEnumerator s182()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 4;
-        tj3.text = "" + 3;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "4";
+        tj3.text = "3";
     }
     IEnumerator s183()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 5;
-        tj3.text = "" + 0;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "5";
+        tj3.text = "0";
     }
     IEnumerator s184()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 3;
-        tj3.text = "" + 0;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "3";
+        tj3.text = "0";
     }
     /// <summary>
     /// 8 : 2 = 4, so jbenar is "4" for s185 to s189.
@@ -6024,46 +6024,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 2;
-        tj2.text = "" + 1;
-        tj3.text = "" + 4;
+        jbenar.text = "4";
+        tj1.text = "2";
+        tj2.text = "1";
+        tj3.text = "4";
     }
     IEnumerator s186()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 3;
-        tj2.text = "" + 4;
-        tj3.text = "" + 6;
+        jbenar.text = "4";
+        tj1.text = "3";
+        tj2.text = "4";
+        tj3.text = "6";
     }
     IEnumerator s187()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 4;
-        tj2.text = "" + 3;
-        tj3.text = "" + 2;
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "3";
+        tj3.text = "2";
     }
     IEnumerator s188()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 2;
-        tj2.text = "" + 4;
-        tj3.text = "" + 1;
+        jbenar.text = "4";
+        tj1.text = "2";
+        tj2.text = "4";
+        tj3.text = "1";
     }
     IEnumerator s189()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 1;
-        tj2.text = "" + 3;
-        tj3.text = "" + 4;
+        jbenar.text = "4";
+        tj1.text = "1";
+        tj2.text = "3";
+        tj3.text = "4";
     }
     /// <summary>
     /// 10 : 2 = 5, so jbenar is "5" for s190 to s194.
@@ -6072,46 +6072,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 3;
-        tj2.text = "" + 4;
-        tj3.text = "" + 5;
+        jbenar.text = "5";
+        tj1.text = "3";
+        tj2.text = "4";
+        tj3.text = "5";
     }
     IEnumerator s191()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 4;
-        tj2.text = "" + 3;
-        tj3.text = "" + 5;
+        jbenar.text = "5";
+        tj1.text = "4";
+        tj2.text = "3";
+        tj3.text = "5";
     }
     IEnumerator s192()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 8;
-        tj2.text = "" + 4;
-        tj3.text = "" + 5;
+        jbenar.text = "5";
+        tj1.text = "8";
+        tj2.text = "4";
+        tj3.text = "5";
     }
     IEnumerator s193()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 5;
-        tj2.text = "" + 2;
-        tj3.text = "" + 4;
+        jbenar.text = "5";
+        tj1.text = "5";
+        tj2.text = "2";
+        tj3.text = "4";
     }
     IEnumerator s194()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 7;
-        tj2.text = "" + 5;
-        tj3.text = "" + 4;
+        jbenar.text = "5";
+        tj1.text = "7";
+        tj2.text = "5";
+        tj3.text = "4";
     }
 
 
@@ -6122,46 +6122,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:1";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 5;
-        tj2.text = "" + 1;
-        tj3.text = "" + 6;
+        jbenar.text = "6";
+        tj1.text = "5";
+        tj2.text = "1";
+        tj3.text = "6";
     }
     IEnumerator s196()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:1";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 3;
-        tj2.text = "" + 5;
-        tj3.text = "" + 6;
+        jbenar.text = "6";
+        tj1.text = "3";
+        tj2.text = "5";
+        tj3.text = "6";
     }
     IEnumerator s197()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:1";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 3;
-        tj2.text = "" + 6;
-        tj3.text = "" + 5;
+        jbenar.text = "6";
+        tj1.text = "3";
+        tj2.text = "6";
+        tj3.text = "5";
     }
     IEnumerator s198()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:1";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 4;
-        tj2.text = "" + 0;
-        tj3.text = "" + 6;
+        jbenar.text = "6";
+        tj1.text = "4";
+        tj2.text = "0";
+        tj3.text = "6";
     }
     IEnumerator s199()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:1";
-        jbenar.text = "" + 6;
-        tj1.text = "" + 6;
-        tj2.text = "" + 1;
-        tj3.text = "" + 2;
+        jbenar.text = "6";
+        tj1.text = "6";
+        tj2.text = "1";
+        tj3.text = "2";
     }
 
 
@@ -6172,46 +6172,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7:1";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 3;
-        tj2.text = "" + 6;
-        tj3.text = "" + 7;
+        jbenar.text = "7";
+        tj1.text = "3";
+        tj2.text = "6";
+        tj3.text = "7";
     }
     IEnumerator s201()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7:1";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 8;
-        tj2.text = "" + 6;
-        tj3.text = "" + 7;
+        jbenar.text = "7";
+        tj1.text = "8";
+        tj2.text = "6";
+        tj3.text = "7";
     }
     IEnumerator s202()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7:1";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 9;
-        tj2.text = "" + 7;
-        tj3.text = "" + 6;
+        jbenar.text = "7";
+        tj1.text = "9";
+        tj2.text = "7";
+        tj3.text = "6";
     }
     IEnumerator s203()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7:1";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 7;
-        tj2.text = "" + 0;
-        tj3.text = "" + 5;
+        jbenar.text = "7";
+        tj1.text = "7";
+        tj2.text = "0";
+        tj3.text = "5";
     }
     IEnumerator s204()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "7:1";
-        jbenar.text = "" + 7;
-        tj1.text = "" + 3;
-        tj2.text = "" + 7;
-        tj3.text = "" + 6;
+        jbenar.text = "7";
+        tj1.text = "3";
+        tj2.text = "7";
+        tj3.text = "6";
     }
 
 
@@ -6222,46 +6222,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:4";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 7;
-        tj3.text = "" + 9;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "7";
+        tj3.text = "9";
     }
     IEnumerator s206()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:4";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 8;
-        tj3.text = "" + 7;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "8";
+        tj3.text = "7";
     }
     IEnumerator s207()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:4";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 6;
-        tj3.text = "" + 8;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "6";
+        tj3.text = "8";
     }
     IEnumerator s208()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:4";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 8;
-        tj3.text = "" + 6;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "8";
+        tj3.text = "6";
     }
     IEnumerator s209()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:4";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 4;
-        tj3.text = "" + 6;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "4";
+        tj3.text = "6";
     }
 
 
@@ -6272,46 +6272,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 4;
-        tj2.text = "" + 8;
-        tj3.text = "" + 9;
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "8";
+        tj3.text = "9";
     }
     IEnumerator s211()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 4;
-        tj2.text = "" + 7;
-        tj3.text = "" + 8;
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "7";
+        tj3.text = "8";
     }
     IEnumerator s212()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 1;
-        tj2.text = "" + 4;
-        tj3.text = "" + 7;
+        jbenar.text = "4";
+        tj1.text = "1";
+        tj2.text = "4";
+        tj3.text = "7";
     }
     IEnumerator s213()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 4;
-        tj2.text = "" + 8;
-        tj3.text = "" + 9;
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "8";
+        tj3.text = "9";
     }
     IEnumerator s214()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:2";
-        jbenar.text = "" + 4;
-        tj1.text = "" + 4;
-        tj2.text = "" + 1;
-        tj3.text = "" + 9;
+        jbenar.text = "4";
+        tj1.text = "4";
+        tj2.text = "1";
+        tj3.text = "9";
     }
 
 
@@ -6322,46 +6322,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 9;
-        tj2.text = "" + 3;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "9";
+        tj2.text = "3";
+        tj3.text = "10";
     }
     IEnumerator s216()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 1;
-        tj2.text = "" + 10;
-        tj3.text = "" + 3;
+        jbenar.text = "10";
+        tj1.text = "1";
+        tj2.text = "10";
+        tj3.text = "3";
     }
     IEnumerator s217()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 7;
-        tj3.text = "" + 9;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "7";
+        tj3.text = "9";
     }
     IEnumerator s218()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 6;
-        tj3.text = "" + 8;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "6";
+        tj3.text = "8";
     }
     IEnumerator s219()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 0;
-        tj2.text = "" + 9;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "0";
+        tj2.text = "9";
+        tj3.text = "10";
     }
 
 
@@ -6372,91 +6372,91 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 2;
-        tj3.text = "" + 1;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "2";
+        tj3.text = "1";
     }
     IEnumerator s221()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 8;
-        tj2.text = "" + 3;
-        tj3.text = "" + 2;
+        jbenar.text = "3";
+        tj1.text = "8";
+        tj2.text = "3";
+        tj3.text = "2";
     }
     IEnumerator s222()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 10;
-        tj3.text = "" + 9;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "10";
+        tj3.text = "9";
     }
     IEnumerator s223()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 8;
-        tj3.text = "" + 9;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "8";
+        tj3.text = "9";
     }
     IEnumerator s224()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 7;
-        tj2.text = "" + 10;
-        tj3.text = "" + 3;
+        jbenar.text = "3";
+        tj1.text = "7";
+        tj2.text = "10";
+        tj3.text = "3";
     }
     IEnumerator s225()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 1;
-        tj3.text = "" + 10;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "1";
+        tj3.text = "10";
     }
     IEnumerator s226()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 10;
-        tj2.text = "" + 3;
-        tj3.text = "" + 9;
+        jbenar.text = "3";
+        tj1.text = "10";
+        tj2.text = "3";
+        tj3.text = "9";
     }
     IEnumerator s227()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 4;
-        tj2.text = "" + 3;
-        tj3.text = "" + 9;
+        jbenar.text = "3";
+        tj1.text = "4";
+        tj2.text = "3";
+        tj3.text = "9";
     }
     IEnumerator s228()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 2;
-        tj2.text = "" + 3;
-        tj3.text = "" + 10;
+        jbenar.text = "3";
+        tj1.text = "2";
+        tj2.text = "3";
+        tj3.text = "10";
     }
     IEnumerator s229()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:3";
-        jbenar.text = "" + 3;
-        tj1.text = "" + 3;
-        tj2.text = "" + 5;
-        tj3.text = "" + 10;
+        jbenar.text = "3";
+        tj1.text = "3";
+        tj2.text = "5";
+        tj3.text = "10";
     }
 
 
@@ -6467,46 +6467,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:3";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 7;
-        tj3.text = "" + 8;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "7";
+        tj3.text = "8";
     }
     IEnumerator s231()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:3";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 8;
-        tj3.text = "" + 6;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "8";
+        tj3.text = "6";
     }
     IEnumerator s232()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:3";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 8;
-        tj2.text = "" + 2;
-        tj3.text = "" + 0;
+        jbenar.text = "2";
+        tj1.text = "8";
+        tj2.text = "2";
+        tj3.text = "0";
     }
     IEnumerator s233()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:3";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 6;
-        tj3.text = "" + 8;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "6";
+        tj3.text = "8";
     }
     IEnumerator s234()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:3";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 1;
-        tj3.text = "" + 0;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "1";
+        tj3.text = "0";
 
     }
 
@@ -6518,19 +6518,19 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:4";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 8;
-        tj3.text = "" + 6;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "8";
+        tj3.text = "6";
     }
     IEnumerator s236()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:4";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 7;
-        tj3.text = "" + 6;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "7";
+        tj3.text = "6";
     }
 
 
@@ -6538,28 +6538,28 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:4";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 6;
-        tj3.text = "" + 7;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "6";
+        tj3.text = "7";
     }
     IEnumerator s238()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:4";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 7;
-        tj2.text = "" + 2;
-        tj3.text = "" + 8;
+        jbenar.text = "2";
+        tj1.text = "7";
+        tj2.text = "2";
+        tj3.text = "8";
     }
     IEnumerator s239()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:4";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 6;
-        tj3.text = "" + 7;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "6";
+        tj3.text = "7";
     }
 
 
@@ -6570,48 +6570,48 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4:2";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 5;
-        tj3.text = "" + 6;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "5";
+        tj3.text = "6";
     }
     IEnumerator s241()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4:2";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 6;
-        tj3.text = "" + 5;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "6";
+        tj3.text = "5";
     }
     IEnumerator s242()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4:2";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 5;
-        tj2.text = "" + 7;
-        tj3.text = "" + 2;
+        jbenar.text = "2";
+        tj1.text = "5";
+        tj2.text = "7";
+        tj3.text = "2";
     }
     IEnumerator s243()
     {
         yield return new WaitForSeconds(0.6f);
 
         ts.text = "4:2";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 5;
-        tj2.text = "" + 6;
-        tj3.text = "" + 2;
+        jbenar.text = "2";
+        tj1.text = "5";
+        tj2.text = "6";
+        tj3.text = "2";
 
     }
     IEnumerator s244()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4:2";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 1;
-        tj2.text = "" + 2;
-        tj3.text = "" + 5;
+        jbenar.text = "2";
+        tj1.text = "1";
+        tj2.text = "2";
+        tj3.text = "5";
     }
 
 
@@ -6622,46 +6622,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 7;
-        tj2.text = "" + 5;
-        tj3.text = "" + 4;
+        jbenar.text = "5";
+        tj1.text = "7";
+        tj2.text = "5";
+        tj3.text = "4";
     }
     IEnumerator s246()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 1;
-        tj2.text = "" + 4;
-        tj3.text = "" + 5;
+        jbenar.text = "5";
+        tj1.text = "1";
+        tj2.text = "4";
+        tj3.text = "5";
     }
     IEnumerator s247()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 1;
-        tj2.text = "" + 5;
-        tj3.text = "" + 4;
+        jbenar.text = "5";
+        tj1.text = "1";
+        tj2.text = "5";
+        tj3.text = "4";
     }
     IEnumerator s248()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 4;
-        tj2.text = "" + 5;
-        tj3.text = "" + 8;
+        jbenar.text = "5";
+        tj1.text = "4";
+        tj2.text = "5";
+        tj3.text = "8";
     }
     IEnumerator s249()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 5;
-        tj2.text = "" + 4;
-        tj3.text = "" + 0;
+        jbenar.text = "5";
+        tj1.text = "5";
+        tj2.text = "4";
+        tj3.text = "0";
     }
 
 
@@ -6672,47 +6672,47 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 6;
-        tj3.text = "" + 4;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "6";
+        tj3.text = "4";
 
     }
     IEnumerator s251()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 4;
-        tj3.text = "" + 6;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "4";
+        tj3.text = "6";
     }
     IEnumerator s252()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 6;
-        tj2.text = "" + 3;
-        tj3.text = "" + 2;
+        jbenar.text = "2";
+        tj1.text = "6";
+        tj2.text = "3";
+        tj3.text = "2";
     }
     IEnumerator s253()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 6;
-        tj2.text = "" + 2;
-        tj3.text = "" + 1;
+        jbenar.text = "2";
+        tj1.text = "6";
+        tj2.text = "2";
+        tj3.text = "1";
     }
     IEnumerator s254()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:5";
-        jbenar.text = "" + 2;
-        tj1.text = "" + 2;
-        tj2.text = "" + 3;
-        tj3.text = "" + 6;
+        jbenar.text = "2";
+        tj1.text = "2";
+        tj2.text = "3";
+        tj3.text = "6";
     }
 
 
@@ -6723,47 +6723,47 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 3;
-        tj2.text = "" + 7;
-        tj3.text = "" + 5;
+        jbenar.text = "5";
+        tj1.text = "3";
+        tj2.text = "7";
+        tj3.text = "5";
 
     }
     IEnumerator s256()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 4;
-        tj2.text = "" + 7;
-        tj3.text = "" + 5;
+        jbenar.text = "5";
+        tj1.text = "4";
+        tj2.text = "7";
+        tj3.text = "5";
     }
     IEnumerator s257()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 5;
-        tj2.text = "" + 4;
-        tj3.text = "" + 7;
+        jbenar.text = "5";
+        tj1.text = "5";
+        tj2.text = "4";
+        tj3.text = "7";
     }
     IEnumerator s258()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 5;
-        tj2.text = "" + 7;
-        tj3.text = "" + 4;
+        jbenar.text = "5";
+        tj1.text = "5";
+        tj2.text = "7";
+        tj3.text = "4";
     }
     IEnumerator s259()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:2";
-        jbenar.text = "" + 5;
-        tj1.text = "" + 7;
-        tj2.text = "" + 5;
-        tj3.text = "" + 9;
+        jbenar.text = "5";
+        tj1.text = "7";
+        tj2.text = "5";
+        tj3.text = "9";
     }
 
 
@@ -6774,46 +6774,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:1";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 0;
-        tj2.text = "" + 1;
-        tj3.text = "" + 8;
+        jbenar.text = "8";
+        tj1.text = "0";
+        tj2.text = "1";
+        tj3.text = "8";
     }
     IEnumerator s261()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:1";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 8;
-        tj2.text = "" + 5;
-        tj3.text = "" + 1;
+        jbenar.text = "8";
+        tj1.text = "8";
+        tj2.text = "5";
+        tj3.text = "1";
     }
     IEnumerator s262()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:1";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 3;
-        tj2.text = "" + 8;
-        tj3.text = "" + 2;
+        jbenar.text = "8";
+        tj1.text = "3";
+        tj2.text = "8";
+        tj3.text = "2";
     }
     IEnumerator s263()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:1";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 8;
-        tj2.text = "" + 0;
-        tj3.text = "" + 9;
+        jbenar.text = "8";
+        tj1.text = "8";
+        tj2.text = "0";
+        tj3.text = "9";
     }
     IEnumerator s264()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:1";
-        jbenar.text = "" + 8;
-        tj1.text = "" + 8;
-        tj2.text = "" + 1;
-        tj3.text = "" + 2;
+        jbenar.text = "8";
+        tj1.text = "8";
+        tj2.text = "1";
+        tj3.text = "2";
     }
 
     /// <summary>
@@ -6823,47 +6823,47 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 3;
-        tj2.text = "" + 9;
-        tj3.text = "" + 0;
+        jbenar.text = "9";
+        tj1.text = "3";
+        tj2.text = "9";
+        tj3.text = "0";
 
     }
     IEnumerator s266()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 9;
-        tj2.text = "" + 6;
-        tj3.text = "" + 7;
+        jbenar.text = "9";
+        tj1.text = "9";
+        tj2.text = "6";
+        tj3.text = "7";
     }
     IEnumerator s267()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 9;
-        tj2.text = "" + 7;
-        tj3.text = "" + 6;
+        jbenar.text = "9";
+        tj1.text = "9";
+        tj2.text = "7";
+        tj3.text = "6";
     }
     IEnumerator s268()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 7;
-        tj2.text = "" + 9;
-        tj3.text = "" + 5;
+        jbenar.text = "9";
+        tj1.text = "7";
+        tj2.text = "9";
+        tj3.text = "5";
     }
     IEnumerator s269()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 3;
-        tj2.text = "" + 9;
-        tj3.text = "" + 6;
+        jbenar.text = "9";
+        tj1.text = "3";
+        tj2.text = "9";
+        tj3.text = "6";
     }
 
     /// <summary>
@@ -6873,46 +6873,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 7;
-        tj3.text = "" + 9;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "7";
+        tj3.text = "9";
     }
     IEnumerator s271()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 8;
-        tj3.text = "" + 7;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "8";
+        tj3.text = "7";
     }
     IEnumerator s272()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 7;
-        tj2.text = "" + 6;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "7";
+        tj2.text = "6";
+        tj3.text = "10";
     }
     IEnumerator s273()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 2;
-        tj2.text = "" + 10;
-        tj3.text = "" + 6;
+        jbenar.text = "10";
+        tj1.text = "2";
+        tj2.text = "10";
+        tj3.text = "6";
     }
     IEnumerator s274()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 4;
-        tj3.text = "" + 6;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "4";
+        tj3.text = "6";
     }
 
 
@@ -6920,47 +6920,47 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 7;
-        tj2.text = "" + 10;
-        tj3.text = "" + 9;
+        jbenar.text = "10";
+        tj1.text = "7";
+        tj2.text = "10";
+        tj3.text = "9";
     }
     IEnumerator s276()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 9;
-        tj2.text = "" + 10;
-        tj3.text = "" + 8;
+        jbenar.text = "10";
+        tj1.text = "9";
+        tj2.text = "10";
+        tj3.text = "8";
     }
     IEnumerator s277()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 9;
-        tj3.text = "" + 7;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "9";
+        tj3.text = "7";
     }
     IEnumerator s278()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 7;
-        tj2.text = "" + 10;
-        tj3.text = "" + 9;
+        jbenar.text = "10";
+        tj1.text = "7";
+        tj2.text = "10";
+        tj3.text = "9";
     }
     IEnumerator s279()
     {
         yield return new WaitForSeconds(0.6f);
 
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 1;
-        tj3.text = "" + 9;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "1";
+        tj3.text = "9";
     }
 
 
@@ -6971,46 +6971,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4:4";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 3;
-        tj3.text = "" + 10;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "3";
+        tj3.text = "10";
     }
     IEnumerator s281()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4:4";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 10;
-        tj3.text = "" + 9;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "10";
+        tj3.text = "9";
     }
     IEnumerator s282()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4:4";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 7;
-        tj3.text = "" + 9;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "7";
+        tj3.text = "9";
     }
     IEnumerator s283()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4:4";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 10;
-        tj2.text = "" + 1;
-        tj3.text = "" + 8;
+        jbenar.text = "1";
+        tj1.text = "10";
+        tj2.text = "1";
+        tj3.text = "8";
     }
     IEnumerator s284()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "4:4";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 9;
-        tj3.text = "" + 10;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "9";
+        tj3.text = "10";
     }
 
 
@@ -7021,46 +7021,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "2:2";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 9;
-        tj2.text = "" + 1;
-        tj3.text = "" + 8;
+        jbenar.text = "1";
+        tj1.text = "9";
+        tj2.text = "1";
+        tj3.text = "8";
     }
     IEnumerator s286()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "2:2";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 10;
-        tj3.text = "" + 2;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "10";
+        tj3.text = "2";
     }
     IEnumerator s287()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "2:2";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 8;
-        tj3.text = "" + 9;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "8";
+        tj3.text = "9";
     }
     IEnumerator s288()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "2:2";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 10;
-        tj2.text = "" + 8;
-        tj3.text = "" + 1;
+        jbenar.text = "1";
+        tj1.text = "10";
+        tj2.text = "8";
+        tj3.text = "1";
     }
     IEnumerator s289()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "2:2";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 7;
-        tj2.text = "" + 1;
-        tj3.text = "" + 9;
+        jbenar.text = "1";
+        tj1.text = "7";
+        tj2.text = "1";
+        tj3.text = "9";
     }
 
     /// <summary>
@@ -7071,47 +7071,47 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:10";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 9;
-        tj2.text = "" + 1;
-        tj3.text = "" + 7;
+        jbenar.text = "1";
+        tj1.text = "9";
+        tj2.text = "1";
+        tj3.text = "7";
 
     }
     IEnumerator s291()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:10";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 7;
-        tj3.text = "" + 9;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "7";
+        tj3.text = "9";
     }
     IEnumerator s292()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:10";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 3;
-        tj3.text = "" + 9;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "3";
+        tj3.text = "9";
     }
     IEnumerator s293()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:10";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 9;
-        tj2.text = "" + 1;
-        tj3.text = "" + 7;
+        jbenar.text = "1";
+        tj1.text = "9";
+        tj2.text = "1";
+        tj3.text = "7";
     }
     IEnumerator s294()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:10";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 5;
-        tj3.text = "" + 10;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "5";
+        tj3.text = "10";
     }
 
 
@@ -7122,46 +7122,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:8";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 7;
-        tj3.text = "" + 8;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "7";
+        tj3.text = "8";
     }
     IEnumerator s296()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:8";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 8;
-        tj3.text = "" + 9;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "8";
+        tj3.text = "9";
     }
     IEnumerator s297()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:8";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 8;
-        tj2.text = "" + 7;
-        tj3.text = "" + 1;
+        jbenar.text = "1";
+        tj1.text = "8";
+        tj2.text = "7";
+        tj3.text = "1";
     }
     IEnumerator s298()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:8";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 3;
-        tj2.text = "" + 6;
-        tj3.text = "" + 1;
+        jbenar.text = "1";
+        tj1.text = "3";
+        tj2.text = "6";
+        tj3.text = "1";
     }
     IEnumerator s299()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "8:8";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 8;
-        tj2.text = "" + 1;
-        tj3.text = "" + 0;
+        jbenar.text = "1";
+        tj1.text = "8";
+        tj2.text = "1";
+        tj3.text = "0";
     }
 
 
@@ -7173,46 +7173,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:6";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 9;
-        tj3.text = "" + 6;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "9";
+        tj3.text = "6";
     }
     IEnumerator s301()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:6";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 9;
-        tj3.text = "" + 6;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "9";
+        tj3.text = "6";
     }
     IEnumerator s302()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:6";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 9;
-        tj2.text = "" + 6;
-        tj3.text = "" + 1;
+        jbenar.text = "1";
+        tj1.text = "9";
+        tj2.text = "6";
+        tj3.text = "1";
     }
     IEnumerator s303()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:6";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 7;
-        tj2.text = "" + 1;
-        tj3.text = "" + 8;
+        jbenar.text = "1";
+        tj1.text = "7";
+        tj2.text = "1";
+        tj3.text = "8";
     }
     IEnumerator s304()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "6:6";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 9;
-        tj2.text = "" + 1;
-        tj3.text = "" + 7;
+        jbenar.text = "1";
+        tj1.text = "9";
+        tj2.text = "1";
+        tj3.text = "7";
     }
 
 
@@ -7223,46 +7223,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:9";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 7;
-        tj2.text = "" + 1;
-        tj3.text = "" + 6;
+        jbenar.text = "1";
+        tj1.text = "7";
+        tj2.text = "1";
+        tj3.text = "6";
     }
     IEnumerator s306()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:9";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 10;
-        tj3.text = "" + 5;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "10";
+        tj3.text = "5";
     }
     IEnumerator s307()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:9";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 5;
-        tj2.text = "" + 7;
-        tj3.text = "" + 1;
+        jbenar.text = "1";
+        tj1.text = "5";
+        tj2.text = "7";
+        tj3.text = "1";
     }
     IEnumerator s308()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:9";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 5;
-        tj2.text = "" + 1;
-        tj3.text = "" + 9;
+        jbenar.text = "1";
+        tj1.text = "5";
+        tj2.text = "1";
+        tj3.text = "9";
     }
     IEnumerator s309()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:9";
-        jbenar.text = "" + 1;
-        tj1.text = "" + 1;
-        tj2.text = "" + 6;
-        tj3.text = "" + 5;
+        jbenar.text = "1";
+        tj1.text = "1";
+        tj2.text = "6";
+        tj3.text = "5";
     }
 
 
@@ -7273,46 +7273,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 7;
-        tj2.text = "" + 10;
-        tj3.text = "" + 4;
+        jbenar.text = "10";
+        tj1.text = "7";
+        tj2.text = "10";
+        tj3.text = "4";
     }
     IEnumerator s311()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 1;
-        tj2.text = "" + 4;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "1";
+        tj2.text = "4";
+        tj3.text = "10";
     }
     IEnumerator s312()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 1;
-        tj2.text = "" + 5;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "1";
+        tj2.text = "5";
+        tj3.text = "10";
     }
     IEnumerator s313()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 4;
-        tj2.text = "" + 5;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "4";
+        tj2.text = "5";
+        tj3.text = "10";
     }
     IEnumerator s314()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 5;
-        tj2.text = "" + 4;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "5";
+        tj2.text = "4";
+        tj3.text = "10";
     }
 
     /// <summary>
@@ -7322,46 +7322,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 1;
-        tj2.text = "" + 9;
-        tj3.text = "" + 10;
+        jbenar.text = "9";
+        tj1.text = "1";
+        tj2.text = "9";
+        tj3.text = "10";
     }
     IEnumerator s316()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 9;
-        tj2.text = "" + 4;
-        tj3.text = "" + 2;
+        jbenar.text = "9";
+        tj1.text = "9";
+        tj2.text = "4";
+        tj3.text = "2";
     }
     IEnumerator s317()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 9;
-        tj2.text = "" + 0;
-        tj3.text = "" + 10;
+        jbenar.text = "9";
+        tj1.text = "9";
+        tj2.text = "0";
+        tj3.text = "10";
     }
     IEnumerator s318()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 3;
-        tj2.text = "" + 4;
-        tj3.text = "" + 9;
+        jbenar.text = "9";
+        tj1.text = "3";
+        tj2.text = "4";
+        tj3.text = "9";
     }
     IEnumerator s319()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "9:1";
-        jbenar.text = "" + 9;
-        tj1.text = "" + 10;
-        tj2.text = "" + 9;
-        tj3.text = "" + 1;
+        jbenar.text = "9";
+        tj1.text = "10";
+        tj2.text = "9";
+        tj3.text = "1";
     }
 
 
@@ -7373,46 +7373,46 @@ public class MBe2p : MonoBehaviour
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 9;
-        tj3.text = "" + 8;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "9";
+        tj3.text = "8";
     }
     IEnumerator s321()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 8;
-        tj2.text = "" + 9;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "8";
+        tj2.text = "9";
+        tj3.text = "10";
     }
     IEnumerator s322()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 9;
-        tj2.text = "" + 6;
-        tj3.text = "" + 10;
+        jbenar.text = "10";
+        tj1.text = "9";
+        tj2.text = "6";
+        tj3.text = "10";
     }
     IEnumerator s323()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 8;
-        tj2.text = "" + 10;
-        tj3.text = "" + 9;
+        jbenar.text = "10";
+        tj1.text = "8";
+        tj2.text = "10";
+        tj3.text = "9";
     }
     IEnumerator s324()
     {
         yield return new WaitForSeconds(0.6f);
         ts.text = "10:1";
-        jbenar.text = "" + 10;
-        tj1.text = "" + 10;
-        tj2.text = "" + 9;
-        tj3.text = "" + 0;
+        jbenar.text = "10";
+        tj1.text = "10";
+        tj2.text = "9";
+        tj3.text = "0";
 
     }
 }
