@@ -1353,15 +1353,13 @@ public partial class Bm4p : MonoBehaviour {
         // WaitForSeconds counts scaled time. If Time.timeScale is 0, this pause never ends and the
         // next question never appears.
         yield return new WaitForSeconds(0.6f);
-        // The leading "" makes every + a string concatenation, read from left to right. So "" + 44
-        // + ":" + 4 gives "44:4" rather than a sum, and "" + 11 gives "11".
-        ts.text = "" + 44 + ":" + 4;
+        ts.text = "44:4";
         // All five fields are written in one frame with no yield between them. The screen
         // therefore never pairs a new question with old choices.
-        jbenar.text = "" + 11;
-        tj1.text = "" + 11;
-        tj2.text = "" + 10;
-        tj3.text = "" + 13;
+        jbenar.text = "11";
+        tj1.text = "11";
+        tj2.text = "10";
+        tj3.text = "13";
     }
     
     /// <summary>
@@ -1371,11 +1369,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s1()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 44 + ":" + 4;
-        jbenar.text = "" + 11;
-        tj1.text = "" + 12;
-        tj2.text = "" + 15;
-        tj3.text = "" + 11;
+        ts.text = "44:4";
+        jbenar.text = "11";
+        tj1.text = "12";
+        tj2.text = "15";
+        tj3.text = "11";
     }
     
     /// <summary>
@@ -1384,11 +1382,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s2()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 44 + ":" + 4;
-        jbenar.text = "" + 11;
-        tj1.text = "" + 13;
-        tj2.text = "" + 11;
-        tj3.text = "" + 12;
+        ts.text = "44:4";
+        jbenar.text = "11";
+        tj1.text = "13";
+        tj2.text = "11";
+        tj3.text = "12";
     }
     
     /// <summary>
@@ -1398,11 +1396,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s3()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 44 + ":" + 4;
-        jbenar.text = "" + 11;
-        tj1.text = "" + 11;
-        tj2.text = "" + 18;
-        tj3.text = "" + 12;
+        ts.text = "44:4";
+        jbenar.text = "11";
+        tj1.text = "11";
+        tj2.text = "18";
+        tj3.text = "12";
     }
     
     /// <summary>
@@ -1411,11 +1409,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s4()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 44 + ":" + 4;
-        jbenar.text = "" + 11;
-        tj1.text = "" + 19;
-        tj2.text = "" + 11;
-        tj3.text = "" + 10;
+        ts.text = "44:4";
+        jbenar.text = "11";
+        tj1.text = "19";
+        tj2.text = "11";
+        tj3.text = "10";
     }
     
     /// <summary>
@@ -1424,11 +1422,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s5()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 36 + ":" + 3;
-        jbenar.text = "" + 12;
-        tj1.text = "" + 12;
-        tj2.text = "" + 11;
-        tj3.text = "" + 10;
+        ts.text = "36:3";
+        jbenar.text = "12";
+        tj1.text = "12";
+        tj2.text = "11";
+        tj3.text = "10";
     }
     
     /// <summary>
@@ -1437,11 +1435,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s6()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 36 + ":" + 3;
-        jbenar.text = "" + 12;
-        tj1.text = "" + 18;
-        tj2.text = "" + 12;
-        tj3.text = "" + 16;
+        ts.text = "36:3";
+        jbenar.text = "12";
+        tj1.text = "18";
+        tj2.text = "12";
+        tj3.text = "16";
     }
     
     /// <summary>
@@ -1450,11 +1448,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s7()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 36 + ":" + 3;
-        jbenar.text = "" + 12;
-        tj1.text = "" + 15;
-        tj2.text = "" + 11;
-        tj3.text = "" + 12;
+        ts.text = "36:3";
+        jbenar.text = "12";
+        tj1.text = "15";
+        tj2.text = "11";
+        tj3.text = "12";
     }
     
     /// <summary>
@@ -1463,11 +1461,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s8()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 36 + ":" + 3;
-        jbenar.text = "" + 12;
-        tj1.text = "" + 12;
-        tj2.text = "" + 19;
-        tj3.text = "" + 11;
+        ts.text = "36:3";
+        jbenar.text = "12";
+        tj1.text = "12";
+        tj2.text = "19";
+        tj3.text = "11";
     }
     
     /// <summary>
@@ -1476,11 +1474,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s9()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 36 + ":" + 3;
-        jbenar.text = "" + 12;
-        tj1.text = "" + 11;
-        tj2.text = "" + 13;
-        tj3.text = "" + 12;
+        ts.text = "36:3";
+        jbenar.text = "12";
+        tj1.text = "11";
+        tj2.text = "13";
+        tj3.text = "12";
     }
     
     /// <summary>
@@ -1489,11 +1487,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s10()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 65 + ":" + 5;
-        jbenar.text = "" + 13;
-        tj1.text = "" + 13;
-        tj2.text = "" + 19;
-        tj3.text = "" + 12;
+        ts.text = "65:5";
+        jbenar.text = "13";
+        tj1.text = "13";
+        tj2.text = "19";
+        tj3.text = "12";
     }
     
     /// <summary>
@@ -1502,11 +1500,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s11()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 65 + ":" + 5;
-        jbenar.text = "" + 13;
-        tj1.text = "" + 10;
-        tj2.text = "" + 13;
-        tj3.text = "" + 11;
+        ts.text = "65:5";
+        jbenar.text = "13";
+        tj1.text = "10";
+        tj2.text = "13";
+        tj3.text = "11";
     }
     
     /// <summary>
@@ -1515,11 +1513,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s12()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 65 + ":" + 5;
-        jbenar.text = "" + 13;
-        tj1.text = "" + 18;
-        tj2.text = "" + 13;
-        tj3.text = "" + 11;
+        ts.text = "65:5";
+        jbenar.text = "13";
+        tj1.text = "18";
+        tj2.text = "13";
+        tj3.text = "11";
     }
     
     /// <summary>
@@ -1528,11 +1526,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s13()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 65 + ":" + 5;
-        jbenar.text = "" + 13;
-        tj1.text = "" + 13;
-        tj2.text = "" + 12;
-        tj3.text = "" + 11;
+        ts.text = "65:5";
+        jbenar.text = "13";
+        tj1.text = "13";
+        tj2.text = "12";
+        tj3.text = "11";
     }
     
     /// <summary>
@@ -1541,11 +1539,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s14()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 65 + ":" + 5;
-        jbenar.text = "" + 13;
-        tj1.text = "" + 17;
-        tj2.text = "" + 13;
-        tj3.text = "" + 11;
+        ts.text = "65:5";
+        jbenar.text = "13";
+        tj1.text = "17";
+        tj2.text = "13";
+        tj3.text = "11";
     }
     
     /// <summary>
@@ -1555,11 +1553,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s15()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 42 + ":" + 3;
-        jbenar.text = "" + 14;
-        tj1.text = "" + 14;
-        tj2.text = "" + 11;
-        tj3.text = "" + 10;
+        ts.text = "42:3";
+        jbenar.text = "14";
+        tj1.text = "14";
+        tj2.text = "11";
+        tj3.text = "10";
     }
     
     /// <summary>
@@ -1568,11 +1566,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s16()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 42 + ":" + 3;
-        jbenar.text = "" + 14;
-        tj1.text = "" + 13;
-        tj2.text = "" + 14;
-        tj3.text = "" + 12;
+        ts.text = "42:3";
+        jbenar.text = "14";
+        tj1.text = "13";
+        tj2.text = "14";
+        tj3.text = "12";
     }
     
     /// <summary>
@@ -1581,11 +1579,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s17()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 42 + ":" + 3;
-        jbenar.text = "" + 14;
-        tj1.text = "" + 13;
-        tj2.text = "" + 12;
-        tj3.text = "" + 14;
+        ts.text = "42:3";
+        jbenar.text = "14";
+        tj1.text = "13";
+        tj2.text = "12";
+        tj3.text = "14";
     }
     
     /// <summary>
@@ -1594,11 +1592,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s18()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 42 + ":" + 3;
-        jbenar.text = "" + 14;
-        tj1.text = "" + 14;
-        tj2.text = "" + 19;
-        tj3.text = "" + 15;
+        ts.text = "42:3";
+        jbenar.text = "14";
+        tj1.text = "14";
+        tj2.text = "19";
+        tj3.text = "15";
     }
     
     /// <summary>
@@ -1607,11 +1605,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s19()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 42 + ":" + 3;
-        jbenar.text = "" + 14;
-        tj1.text = "" + 17;
-        tj2.text = "" + 14;
-        tj3.text = "" + 12;
+        ts.text = "42:3";
+        jbenar.text = "14";
+        tj1.text = "17";
+        tj2.text = "14";
+        tj3.text = "12";
     }
     
     /// <summary>
@@ -1620,11 +1618,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s20()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 30 + ":" + 2;
-        jbenar.text = "" + 15;
-        tj1.text = "" + 15;
-        tj2.text = "" + 13;
-        tj3.text = "" + 12;
+        ts.text = "30:2";
+        jbenar.text = "15";
+        tj1.text = "15";
+        tj2.text = "13";
+        tj3.text = "12";
     }
     
     /// <summary>
@@ -1633,11 +1631,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s21()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 30 + ":" + 2;
-        jbenar.text = "" + 15;
-        tj1.text = "" + 19;
-        tj2.text = "" + 15;
-        tj3.text = "" + 17;
+        ts.text = "30:2";
+        jbenar.text = "15";
+        tj1.text = "19";
+        tj2.text = "15";
+        tj3.text = "17";
     }
     
     /// <summary>
@@ -1646,11 +1644,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s22()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 30 + ":" + 2;
-        jbenar.text = "" + 15;
-        tj1.text = "" + 10;
-        tj2.text = "" + 11;
-        tj3.text = "" + 15;
+        ts.text = "30:2";
+        jbenar.text = "15";
+        tj1.text = "10";
+        tj2.text = "11";
+        tj3.text = "15";
     }
     
     /// <summary>
@@ -1659,11 +1657,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s23()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 30 + ":" + 2;
-        jbenar.text = "" + 15;
-        tj1.text = "" + 19;
-        tj2.text = "" + 14;
-        tj3.text = "" + 15;
+        ts.text = "30:2";
+        jbenar.text = "15";
+        tj1.text = "19";
+        tj2.text = "14";
+        tj3.text = "15";
     }
     
     /// <summary>
@@ -1672,11 +1670,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s24()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 30 + ":" + 2;
-        jbenar.text = "" + 15;
-        tj1.text = "" + 13;
-        tj2.text = "" + 15;
-        tj3.text = "" + 11;
+        ts.text = "30:2";
+        jbenar.text = "15";
+        tj1.text = "13";
+        tj2.text = "15";
+        tj3.text = "11";
     }
     
     /// <summary>
@@ -1685,11 +1683,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s25()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 48 + ":" + 3;
-        jbenar.text = "" + 16;
-        tj1.text = "" + 16;
-        tj2.text = "" + 11;
-        tj3.text = "" + 13;
+        ts.text = "48:3";
+        jbenar.text = "16";
+        tj1.text = "16";
+        tj2.text = "11";
+        tj3.text = "13";
     }
     
     /// <summary>
@@ -1698,11 +1696,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s26()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 48 + ":" + 3;
-        jbenar.text = "" + 16;
-        tj1.text = "" + 11;
-        tj2.text = "" + 16;
-        tj3.text = "" + 17;
+        ts.text = "48:3";
+        jbenar.text = "16";
+        tj1.text = "11";
+        tj2.text = "16";
+        tj3.text = "17";
     }
     
     /// <summary>
@@ -1711,11 +1709,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s27()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 48 + ":" + 3;
-        jbenar.text = "" + 16;
-        tj1.text = "" + 10;
-        tj2.text = "" + 16;
-        tj3.text = "" + 11;
+        ts.text = "48:3";
+        jbenar.text = "16";
+        tj1.text = "10";
+        tj2.text = "16";
+        tj3.text = "11";
     }
     
     /// <summary>
@@ -1724,11 +1722,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s28()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 48 + ":" + 3;
-        jbenar.text = "" + 16;
-        tj1.text = "" + 12;
-        tj2.text = "" + 13;
-        tj3.text = "" + 16;
+        ts.text = "48:3";
+        jbenar.text = "16";
+        tj1.text = "12";
+        tj2.text = "13";
+        tj3.text = "16";
     }
     
     /// <summary>
@@ -1737,11 +1735,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s29()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 48 + ":" + 3;
-        jbenar.text = "" + 16;
-        tj1.text = "" + 13;
-        tj2.text = "" + 14;
-        tj3.text = "" + 16;
+        ts.text = "48:3";
+        jbenar.text = "16";
+        tj1.text = "13";
+        tj2.text = "14";
+        tj3.text = "16";
     }
     
     /// <summary>
@@ -1750,11 +1748,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s30()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 51 + ":" + 3;
-        jbenar.text = "" + 17;
-        tj1.text = "" + 17;
-        tj2.text = "" + 13;
-        tj3.text = "" + 11;
+        ts.text = "51:3";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "13";
+        tj3.text = "11";
     }
     
     /// <summary>
@@ -1763,11 +1761,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s31()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 51 + ":" + 3;
-        jbenar.text = "" + 17;
-        tj1.text = "" + 10;
-        tj2.text = "" + 17;
-        tj3.text = "" + 18;
+        ts.text = "51:3";
+        jbenar.text = "17";
+        tj1.text = "10";
+        tj2.text = "17";
+        tj3.text = "18";
     }
     
     /// <summary>
@@ -1776,11 +1774,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s32()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 51 + ":" + 3;
-        jbenar.text = "" + 17;
-        tj1.text = "" + 11;
-        tj2.text = "" + 12;
-        tj3.text = "" + 17;
+        ts.text = "51:3";
+        jbenar.text = "17";
+        tj1.text = "11";
+        tj2.text = "12";
+        tj3.text = "17";
     }
     
     /// <summary>
@@ -1790,11 +1788,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s33()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 51 + ":" + 3;
-        jbenar.text = "" + 17;
-        tj1.text = "" + 17;
-        tj2.text = "" + 18;
-        tj3.text = "" + 19;
+        ts.text = "51:3";
+        jbenar.text = "17";
+        tj1.text = "17";
+        tj2.text = "18";
+        tj3.text = "19";
     }
     
     /// <summary>
@@ -1803,11 +1801,11 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s34()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 51 + ":" + 3;
-        jbenar.text = "" + 17;
-        tj1.text = "" + 18;
-        tj2.text = "" + 11;
-        tj3.text = "" + 17;
+        ts.text = "51:3";
+        jbenar.text = "17";
+        tj1.text = "18";
+        tj2.text = "11";
+        tj3.text = "17";
     }
     
     /// <summary>
@@ -1816,10 +1814,10 @@ public partial class Bm4p : MonoBehaviour {
     IEnumerator s35()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = "" + 54 + ":" + 3;
-        jbenar.text = "" + 18;
-        tj1.text = "" + 18;
-        tj2.text = "" + 13;
-        tj3.text = "" + 12;
+        ts.text = "54:3";
+        jbenar.text = "18";
+        tj1.text = "18";
+        tj2.text = "13";
+        tj3.text = "12";
     }
 }
