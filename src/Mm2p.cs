@@ -5336,9 +5336,7 @@ public class Mm2p : MonoBehaviour
         // A new WaitForSeconds is allocated on every call. It is scaled time, so if Time.timeScale
         // is 0 the question never changes.
         yield return new WaitForSeconds(0.6f);
-        // Once the string "-" is reached, int + string switches to concatenation, so this builds
-        // the text "30-19" rather than adding numbers.
-        ts.text = 30 + "-" + 19;
+        ts.text = "30-19";
         // The expected answer is stored as a literal rather than computed from the operands.
         // Changing the operands above therefore also requires changing this string and the
         // matching choice by hand, for example 30 - 19 = 11.
@@ -5354,7 +5352,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s1()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 19;
+        ts.text = "30-19";
         jbenar.text = "11";
 
         tj1.text = "12";
@@ -5365,7 +5363,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s2()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 19;
+        ts.text = "30-19";
         jbenar.text = "11";
 
         tj1.text = "13";
@@ -5376,7 +5374,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s3()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 19;
+        ts.text = "30-19";
         jbenar.text = "11";
 
         tj1.text = "11";
@@ -5387,7 +5385,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s4()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 19;
+        ts.text = "30-19";
         jbenar.text = "11";
 
         tj1.text = "19";
@@ -5398,7 +5396,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s5()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 18;
+        ts.text = "30-18";
         jbenar.text = "12";
 
         tj1.text = "12";
@@ -5409,7 +5407,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s6()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 18;
+        ts.text = "30-18";
         jbenar.text = "12";
 
         tj1.text = "18";
@@ -5420,7 +5418,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s7()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 18;
+        ts.text = "30-18";
         jbenar.text = "12";
 
         tj1.text = "15";
@@ -5431,7 +5429,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s8()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 18;
+        ts.text = "30-18";
         jbenar.text = "12";
 
         tj1.text = "12";
@@ -5442,7 +5440,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s9()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 18;
+        ts.text = "30-18";
         jbenar.text = "12";
 
         tj1.text = "11";
@@ -5455,7 +5453,7 @@ public class Mm2p : MonoBehaviour
         yield return new WaitForSeconds(0.6f);
         // From here the operands change every five indices. Index n belongs to group n / 5 using
         // integer division, so s10 to s14 form group 2.
-        ts.text = 43 + "-" + 30;
+        ts.text = "43-30";
         jbenar.text = "13";
 
         tj1.text = "13";
@@ -5466,7 +5464,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s11()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 30;
+        ts.text = "43-30";
         jbenar.text = "13";
 
         tj1.text = "10";
@@ -5477,7 +5475,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s12()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 30;
+        ts.text = "43-30";
         jbenar.text = "13";
 
         tj1.text = "18";
@@ -5488,7 +5486,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s13()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 30;
+        ts.text = "43-30";
         jbenar.text = "13";
 
         tj1.text = "13";
@@ -5499,7 +5497,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s14()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 30;
+        ts.text = "43-30";
         jbenar.text = "13";
 
         tj1.text = "17";
@@ -5510,9 +5508,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s15()
     {
         yield return new WaitForSeconds(0.6f);
-        // Operands with a single-digit subtrahend concatenate the same way: 20 + "-" + 6 gives
-        // "20-6".
-        ts.text = 20 + "-" + 6;
+        ts.text = "20-6";
         jbenar.text = "14";
 
         tj1.text = "14";
@@ -5523,7 +5519,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s16()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 6;
+        ts.text = "20-6";
         jbenar.text = "14";
 
         tj1.text = "13";
@@ -5534,7 +5530,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s17()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 6;
+        ts.text = "20-6";
         jbenar.text = "14";
 
         tj1.text = "13";
@@ -5545,7 +5541,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s18()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 6;
+        ts.text = "20-6";
         jbenar.text = "14";
 
         tj1.text = "14";
@@ -5556,7 +5552,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s19()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 6;
+        ts.text = "20-6";
         jbenar.text = "14";
 
         tj1.text = "17";
@@ -5567,7 +5563,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s20()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 5;
+        ts.text = "20-5";
         jbenar.text = "15";
 
         tj1.text = "15";
@@ -5578,7 +5574,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s21()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 5;
+        ts.text = "20-5";
         jbenar.text = "15";
 
         tj1.text = "19";
@@ -5589,7 +5585,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s22()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 5;
+        ts.text = "20-5";
         jbenar.text = "15";
 
         tj1.text = "10";
@@ -5600,7 +5596,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s23()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 5;
+        ts.text = "20-5";
         jbenar.text = "15";
 
         tj1.text = "19";
@@ -5611,7 +5607,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s24()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 5;
+        ts.text = "20-5";
         jbenar.text = "15";
 
         tj1.text = "13";
@@ -5622,7 +5618,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s25()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 31 + "-" + 15;
+        ts.text = "31-15";
         jbenar.text = "16";
 
         tj1.text = "16";
@@ -5633,7 +5629,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s26()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 31 + "-" + 15;
+        ts.text = "31-15";
         jbenar.text = "16";
 
         tj1.text = "11";
@@ -5644,7 +5640,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s27()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 31 + "-" + 15;
+        ts.text = "31-15";
         jbenar.text = "16";
 
         tj1.text = "10";
@@ -5655,7 +5651,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s28()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 31 + "-" + 15;
+        ts.text = "31-15";
         jbenar.text = "16";
 
         tj1.text = "12";
@@ -5666,7 +5662,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s29()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 31 + "-" + 15;
+        ts.text = "31-15";
         jbenar.text = "16";
 
         tj1.text = "13";
@@ -5677,7 +5673,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s30()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 42 + "-" + 25;
+        ts.text = "42-25";
         jbenar.text = "17";
 
         tj1.text = "17";
@@ -5688,7 +5684,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s31()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 42 + "-" + 25;
+        ts.text = "42-25";
         jbenar.text = "17";
 
         tj1.text = "10";
@@ -5699,7 +5695,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s32()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 42 + "-" + 25;
+        ts.text = "42-25";
         jbenar.text = "17";
 
         tj1.text = "11";
@@ -5710,7 +5706,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s33()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 42 + "-" + 25;
+        ts.text = "42-25";
         jbenar.text = "17";
 
         tj1.text = "17";
@@ -5721,7 +5717,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s34()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 42 + "-" + 25;
+        ts.text = "42-25";
         jbenar.text = "17";
 
         tj1.text = "18";
@@ -5732,7 +5728,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s35()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 2;
+        ts.text = "20-2";
         jbenar.text = "18";
 
         tj1.text = "18";
@@ -5743,7 +5739,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s36()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 2;
+        ts.text = "20-2";
         jbenar.text = "18";
 
         tj1.text = "11";
@@ -5754,7 +5750,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s37()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 2;
+        ts.text = "20-2";
         jbenar.text = "18";
 
         tj1.text = "13";
@@ -5765,7 +5761,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s38()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 2;
+        ts.text = "20-2";
         jbenar.text = "18";
 
         tj1.text = "10";
@@ -5776,7 +5772,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s39()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 2;
+        ts.text = "20-2";
         jbenar.text = "18";
 
         tj1.text = "18";
@@ -5787,7 +5783,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s40()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 11;
+        ts.text = "30-11";
         jbenar.text = "19";
 
         tj1.text = "19";
@@ -5798,7 +5794,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s41()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 11;
+        ts.text = "30-11";
         jbenar.text = "19";
 
         tj1.text = "19";
@@ -5809,7 +5805,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s42()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 11;
+        ts.text = "30-11";
         jbenar.text = "19";
 
         tj1.text = "11";
@@ -5820,7 +5816,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s43()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 11;
+        ts.text = "30-11";
         jbenar.text = "19";
 
         tj1.text = "12";
@@ -5831,7 +5827,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s44()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 11;
+        ts.text = "30-11";
         jbenar.text = "19";
 
         tj1.text = "17";
@@ -5842,7 +5838,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s45()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 40 + "-" + 20;
+        ts.text = "40-20";
         jbenar.text = "20";
 
         // Distractors are free text and may be larger than the minuend. They are not checked
@@ -5855,7 +5851,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s46()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 40 + "-" + 20;
+        ts.text = "40-20";
         jbenar.text = "20";
 
         tj1.text = "20";
@@ -5866,7 +5862,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s47()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 40 + "-" + 20;
+        ts.text = "40-20";
         jbenar.text = "20";
 
         tj1.text = "20";
@@ -5877,7 +5873,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s48()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 40 + "-" + 20;
+        ts.text = "40-20";
         jbenar.text = "20";
 
         tj1.text = "20";
@@ -5888,7 +5884,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s49()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 40 + "-" + 20;
+        ts.text = "40-20";
         jbenar.text = "20";
 
         tj1.text = "17";
@@ -5899,7 +5895,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s50()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 17;
+        ts.text = "30-17";
         jbenar.text = "13";
 
         tj1.text = "13";
@@ -5910,7 +5906,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s51()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 17;
+        ts.text = "30-17";
         jbenar.text = "13";
 
         tj1.text = "11";
@@ -5921,7 +5917,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s52()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 17;
+        ts.text = "30-17";
         jbenar.text = "13";
 
         tj1.text = "10";
@@ -5932,7 +5928,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s53()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 17;
+        ts.text = "30-17";
         jbenar.text = "13";
 
         tj1.text = "16";
@@ -5943,7 +5939,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s54()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 17;
+        ts.text = "30-17";
         jbenar.text = "13";
 
         tj1.text = "18";
@@ -5954,7 +5950,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s55()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 35 + "-" + 21;
+        ts.text = "35-21";
         jbenar.text = "14";
 
         tj1.text = "14";
@@ -5965,7 +5961,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s56()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 35 + "-" + 21;
+        ts.text = "35-21";
         jbenar.text = "14";
 
         tj1.text = "13";
@@ -5976,7 +5972,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s57()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 35 + "-" + 21;
+        ts.text = "35-21";
         jbenar.text = "14";
 
         tj1.text = "19";
@@ -5987,7 +5983,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s58()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 35 + "-" + 21;
+        ts.text = "35-21";
         jbenar.text = "14";
 
         tj1.text = "14";
@@ -5998,7 +5994,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s59()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 35 + "-" + 21;
+        ts.text = "35-21";
         jbenar.text = "14";
 
         tj1.text = "18";
@@ -6009,7 +6005,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s60()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 15;
+        ts.text = "30-15";
         jbenar.text = "15";
 
         tj1.text = "15";
@@ -6020,7 +6016,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s61()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 15;
+        ts.text = "30-15";
         jbenar.text = "15";
 
         tj1.text = "15";
@@ -6031,7 +6027,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s62()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 15;
+        ts.text = "30-15";
         jbenar.text = "15";
 
         // The choices written here are identical to those in s60, so two of the five indices in
@@ -6044,7 +6040,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s63()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 15;
+        ts.text = "30-15";
         jbenar.text = "15";
 
         tj1.text = "15";
@@ -6055,7 +6051,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s64()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 15;
+        ts.text = "30-15";
         jbenar.text = "15";
 
         tj1.text = "15";
@@ -6066,7 +6062,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s65()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 4;
+        ts.text = "20-4";
         jbenar.text = "16";
 
         tj1.text = "16";
@@ -6077,7 +6073,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s66()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 4;
+        ts.text = "20-4";
         jbenar.text = "16";
 
         tj1.text = "16";
@@ -6088,7 +6084,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s67()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 4;
+        ts.text = "20-4";
         jbenar.text = "16";
 
         tj1.text = "19";
@@ -6099,7 +6095,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s68()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 4;
+        ts.text = "20-4";
         jbenar.text = "16";
 
         tj1.text = "16";
@@ -6110,7 +6106,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s69()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 20 + "-" + 4;
+        ts.text = "20-4";
         jbenar.text = "16";
 
         tj1.text = "16";
@@ -6121,7 +6117,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s70()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 44 + "-" + 22;
+        ts.text = "44-22";
         jbenar.text = "22";
 
         // In this group the correct choice is in tj3, while in s74 below it is in tj1. Slot
@@ -6134,7 +6130,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s71()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 44 + "-" + 22;
+        ts.text = "44-22";
         jbenar.text = "22";
 
         tj1.text = "21";
@@ -6145,7 +6141,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s72()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 44 + "-" + 22;
+        ts.text = "44-22";
         jbenar.text = "22";
 
         tj1.text = "21";
@@ -6156,7 +6152,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s73()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 44 + "-" + 22;
+        ts.text = "44-22";
         jbenar.text = "22";
 
         tj1.text = "23";
@@ -6167,7 +6163,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s74()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 44 + "-" + 22;
+        ts.text = "44-22";
         jbenar.text = "22";
 
         tj1.text = "22";
@@ -6178,7 +6174,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s75()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 18 + "-" + 1;
+        ts.text = "18-1";
         jbenar.text = "17";
 
         tj1.text = "17";
@@ -6189,7 +6185,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s76()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 18 + "-" + 1;
+        ts.text = "18-1";
         jbenar.text = "17";
 
         tj1.text = "17";
@@ -6200,7 +6196,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s77()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 18 + "-" + 1;
+        ts.text = "18-1";
         jbenar.text = "17";
 
         tj1.text = "17";
@@ -6211,7 +6207,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s78()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 18 + "-" + 1;
+        ts.text = "18-1";
         jbenar.text = "17";
 
         tj1.text = "17";
@@ -6222,7 +6218,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s79()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 18 + "-" + 1;
+        ts.text = "18-1";
         jbenar.text = "17";
 
         tj1.text = "12";
@@ -6233,7 +6229,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s80()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 33 + "-" + 10;
+        ts.text = "33-10";
         jbenar.text = "23";
 
         tj1.text = "24";
@@ -6244,7 +6240,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s81()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 33 + "-" + 10;
+        ts.text = "33-10";
         jbenar.text = "23";
 
         tj1.text = "21";
@@ -6255,7 +6251,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s82()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 33 + "-" + 10;
+        ts.text = "33-10";
         jbenar.text = "23";
 
         tj1.text = "21";
@@ -6266,7 +6262,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s83()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 33 + "-" + 10;
+        ts.text = "33-10";
         jbenar.text = "23";
 
         tj1.text = "24";
@@ -6277,7 +6273,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s84()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 33 + "-" + 10;
+        ts.text = "33-10";
         jbenar.text = "23";
 
         tj1.text = "24";
@@ -6288,7 +6284,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s85()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 51 + "-" + 26;
+        ts.text = "51-26";
         jbenar.text = "25";
 
         tj1.text = "25";
@@ -6299,7 +6295,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s86()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 51 + "-" + 26;
+        ts.text = "51-26";
         jbenar.text = "25";
 
         tj1.text = "21";
@@ -6310,7 +6306,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s87()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 51 + "-" + 26;
+        ts.text = "51-26";
         jbenar.text = "25";
 
         tj1.text = "30";
@@ -6321,7 +6317,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s88()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 51 + "-" + 26;
+        ts.text = "51-26";
         jbenar.text = "25";
 
         tj1.text = "23";
@@ -6332,7 +6328,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s89()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 51 + "-" + 26;
+        ts.text = "51-26";
         jbenar.text = "25";
 
         tj1.text = "29";
@@ -6343,7 +6339,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s90()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 1;
+        ts.text = "28-1";
         jbenar.text = "27";
 
         tj1.text = "27";
@@ -6354,7 +6350,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s91()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 1;
+        ts.text = "28-1";
         jbenar.text = "27";
 
         tj1.text = "28";
@@ -6365,7 +6361,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s92()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 1;
+        ts.text = "28-1";
         jbenar.text = "27";
 
         tj1.text = "27";
@@ -6376,7 +6372,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s93()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 1;
+        ts.text = "28-1";
         jbenar.text = "27";
 
         tj1.text = "31";
@@ -6387,7 +6383,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s94()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 1;
+        ts.text = "28-1";
         jbenar.text = "27";
 
         tj1.text = "27";
@@ -6398,7 +6394,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s95()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 15;
+        ts.text = "28-15";
         jbenar.text = "13";
 
         tj1.text = "10";
@@ -6409,7 +6405,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s96()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 15;
+        ts.text = "28-15";
         jbenar.text = "13";
 
         tj1.text = "12";
@@ -6420,7 +6416,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s97()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 15;
+        ts.text = "28-15";
         jbenar.text = "13";
 
         tj1.text = "19";
@@ -6431,7 +6427,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s98()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 15;
+        ts.text = "28-15";
         jbenar.text = "13";
 
         tj1.text = "13";
@@ -6442,7 +6438,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s99()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 15;
+        ts.text = "28-15";
         jbenar.text = "13";
 
         tj1.text = "12";
@@ -6453,7 +6449,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s100()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 44 + "-" + 22;
+        ts.text = "44-22";
         jbenar.text = "22";
 
         tj1.text = "11";
@@ -6464,7 +6460,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s101()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 44 + "-" + 22;
+        ts.text = "44-22";
         jbenar.text = "22";
 
         tj1.text = "12";
@@ -6475,7 +6471,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s102()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 44 + "-" + 22;
+        ts.text = "44-22";
         jbenar.text = "22";
 
         tj1.text = "18";
@@ -6486,7 +6482,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s103()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 44 + "-" + 22;
+        ts.text = "44-22";
         jbenar.text = "22";
 
         tj1.text = "11";
@@ -6497,7 +6493,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s104()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 44 + "-" + 22;
+        ts.text = "44-22";
         jbenar.text = "22";
 
         tj1.text = "12";
@@ -6508,7 +6504,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s105()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 9;
+        ts.text = "32-9";
         jbenar.text = "23";
 
         tj1.text = "12";
@@ -6519,7 +6515,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s106()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 9;
+        ts.text = "32-9";
         jbenar.text = "23";
 
         tj1.text = "23";
@@ -6530,7 +6526,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s107()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 9;
+        ts.text = "32-9";
         jbenar.text = "23";
 
         tj1.text = "25";
@@ -6541,7 +6537,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s108()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 9;
+        ts.text = "32-9";
         jbenar.text = "23";
 
         tj1.text = "22";
@@ -6552,7 +6548,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s109()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 9;
+        ts.text = "32-9";
         jbenar.text = "23";
 
         tj1.text = "21";
@@ -6563,7 +6559,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s110()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 5;
+        ts.text = "29-5";
         jbenar.text = "24";
 
         tj1.text = "23";
@@ -6574,7 +6570,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s111()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 5;
+        ts.text = "29-5";
         jbenar.text = "24";
 
         tj1.text = "24";
@@ -6585,7 +6581,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s112()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 5;
+        ts.text = "29-5";
         jbenar.text = "24";
 
         tj1.text = "28";
@@ -6596,7 +6592,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s113()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 5;
+        ts.text = "29-5";
         jbenar.text = "24";
 
         tj1.text = "23";
@@ -6607,7 +6603,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s114()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 5;
+        ts.text = "29-5";
         jbenar.text = "24";
 
         tj1.text = "27";
@@ -6618,7 +6614,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s115()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 25;
+        ts.text = "50-25";
         jbenar.text = "25";
 
         tj1.text = "25";
@@ -6629,7 +6625,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s116()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 25;
+        ts.text = "50-25";
         jbenar.text = "25";
 
         tj1.text = "23";
@@ -6640,7 +6636,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s117()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 25;
+        ts.text = "50-25";
         jbenar.text = "25";
 
         tj1.text = "23";
@@ -6651,7 +6647,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s118()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 25;
+        ts.text = "50-25";
         jbenar.text = "25";
 
         tj1.text = "24";
@@ -6662,7 +6658,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s119()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 25;
+        ts.text = "50-25";
         jbenar.text = "25";
 
         tj1.text = "25";
@@ -6673,7 +6669,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s120()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 36 + "-" + 10;
+        ts.text = "36-10";
         jbenar.text = "26";
 
         tj1.text = "23";
@@ -6684,7 +6680,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s121()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 36 + "-" + 10;
+        ts.text = "36-10";
         jbenar.text = "26";
 
         tj1.text = "29";
@@ -6695,7 +6691,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s122()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 36 + "-" + 10;
+        ts.text = "36-10";
         jbenar.text = "26";
 
         tj1.text = "29";
@@ -6706,7 +6702,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s123()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 36 + "-" + 10;
+        ts.text = "36-10";
         jbenar.text = "26";
 
         tj1.text = "26";
@@ -6717,7 +6713,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s124()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 36 + "-" + 10;
+        ts.text = "36-10";
         jbenar.text = "26";
 
         tj1.text = "23";
@@ -6728,7 +6724,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s125()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 1;
+        ts.text = "28-1";
         jbenar.text = "27";
 
         tj1.text = "23";
@@ -6739,7 +6735,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s126()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 1;
+        ts.text = "28-1";
         jbenar.text = "27";
 
         tj1.text = "21";
@@ -6750,7 +6746,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s127()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 1;
+        ts.text = "28-1";
         jbenar.text = "27";
 
         tj1.text = "27";
@@ -6761,7 +6757,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s128()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 1;
+        ts.text = "28-1";
         jbenar.text = "27";
 
         tj1.text = "22";
@@ -6772,7 +6768,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s129()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 1;
+        ts.text = "28-1";
         jbenar.text = "27";
 
         tj1.text = "27";
@@ -6783,7 +6779,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s130()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 46 + "-" + 18;
+        ts.text = "46-18";
         jbenar.text = "28";
 
         tj1.text = "27";
@@ -6794,7 +6790,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s131()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 46 + "-" + 18;
+        ts.text = "46-18";
         jbenar.text = "28";
 
         tj1.text = "20";
@@ -6805,7 +6801,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s132()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 46 + "-" + 18;
+        ts.text = "46-18";
         jbenar.text = "28";
 
         tj1.text = "21";
@@ -6816,7 +6812,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s133()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 46 + "-" + 18;
+        ts.text = "46-18";
         jbenar.text = "28";
 
         tj1.text = "27";
@@ -6827,7 +6823,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s134()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 46 + "-" + 18;
+        ts.text = "46-18";
         jbenar.text = "28";
 
         tj1.text = "28";
@@ -6838,7 +6834,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s135()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 3;
+        ts.text = "32-3";
         jbenar.text = "29";
 
         tj1.text = "29";
@@ -6849,7 +6845,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s136()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 3;
+        ts.text = "32-3";
         jbenar.text = "29";
 
         tj1.text = "21";
@@ -6860,7 +6856,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s137()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 3;
+        ts.text = "32-3";
         jbenar.text = "29";
 
         tj1.text = "21";
@@ -6871,7 +6867,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s138()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 3;
+        ts.text = "32-3";
         jbenar.text = "29";
 
         tj1.text = "29";
@@ -6882,7 +6878,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s139()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 3;
+        ts.text = "32-3";
         jbenar.text = "29";
 
         tj1.text = "20";
@@ -6893,7 +6889,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s140()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 2;
+        ts.text = "32-2";
         jbenar.text = "30";
 
         tj1.text = "30";
@@ -6904,7 +6900,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s141()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 2;
+        ts.text = "32-2";
         jbenar.text = "30";
 
         tj1.text = "18";
@@ -6915,7 +6911,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s142()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 2;
+        ts.text = "32-2";
         jbenar.text = "30";
 
         tj1.text = "11";
@@ -6926,7 +6922,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s143()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 2;
+        ts.text = "32-2";
         jbenar.text = "30";
 
         tj1.text = "30";
@@ -6937,7 +6933,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s144()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 32 + "-" + 2;
+        ts.text = "32-2";
         jbenar.text = "30";
 
         tj1.text = "30";
@@ -6948,7 +6944,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s145()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 10;
+        ts.text = "30-10";
         jbenar.text = "20";
 
         tj1.text = "34";
@@ -6959,7 +6955,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s146()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 10;
+        ts.text = "30-10";
         jbenar.text = "20";
 
         tj1.text = "20";
@@ -6970,7 +6966,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s147()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 10;
+        ts.text = "30-10";
         jbenar.text = "20";
 
         tj1.text = "20";
@@ -6981,7 +6977,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s148()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 10;
+        ts.text = "30-10";
         jbenar.text = "20";
 
         tj1.text = "20";
@@ -6992,7 +6988,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s149()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 30 + "-" + 10;
+        ts.text = "30-10";
         jbenar.text = "20";
 
         tj1.text = "20";
@@ -7003,7 +6999,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s150()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 31 + "-" + 2;
+        ts.text = "31-2";
         jbenar.text = "29";
 
         tj1.text = "24";
@@ -7014,7 +7010,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s151()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 31 + "-" + 2;
+        ts.text = "31-2";
         jbenar.text = "29";
 
         tj1.text = "26";
@@ -7025,7 +7021,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s152()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 31 + "-" + 2;
+        ts.text = "31-2";
         jbenar.text = "29";
 
         tj1.text = "21";
@@ -7036,7 +7032,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s153()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 31 + "-" + 2;
+        ts.text = "31-2";
         jbenar.text = "29";
 
         tj1.text = "26";
@@ -7047,7 +7043,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s154()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 31 + "-" + 2;
+        ts.text = "31-2";
         jbenar.text = "29";
 
         tj1.text = "29";
@@ -7058,7 +7054,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s155()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 15;
+        ts.text = "43-15";
         jbenar.text = "28";
 
         tj1.text = "21";
@@ -7069,7 +7065,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s156()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 15;
+        ts.text = "43-15";
         jbenar.text = "28";
 
         tj1.text = "23";
@@ -7080,7 +7076,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s157()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 15;
+        ts.text = "43-15";
         jbenar.text = "28";
 
         tj1.text = "29";
@@ -7091,7 +7087,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s158()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 15;
+        ts.text = "43-15";
         jbenar.text = "28";
 
         tj1.text = "21";
@@ -7102,7 +7098,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s159()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 15;
+        ts.text = "43-15";
         jbenar.text = "28";
 
         tj1.text = "28";
@@ -7113,7 +7109,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s160()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 16;
+        ts.text = "43-16";
         jbenar.text = "27";
 
         tj1.text = "21";
@@ -7124,7 +7120,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s161()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 16;
+        ts.text = "43-16";
         jbenar.text = "27";
 
         tj1.text = "23";
@@ -7135,7 +7131,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s162()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 16;
+        ts.text = "43-16";
         jbenar.text = "27";
 
         tj1.text = "26";
@@ -7146,7 +7142,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s163()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 16;
+        ts.text = "43-16";
         jbenar.text = "27";
 
         tj1.text = "27";
@@ -7157,7 +7153,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s164()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 43 + "-" + 16;
+        ts.text = "43-16";
         jbenar.text = "27";
 
         tj1.text = "27";
@@ -7168,8 +7164,8 @@ public class Mm2p : MonoBehaviour
     IEnumerator s165()
     {
         yield return new WaitForSeconds(0.6f);
-        // Subtracting zero: 26 + "-" + 0 displays "26-0", and the answer equals the minuend.
-        ts.text = 26 + "-" + 0;
+        // Subtracting zero: the answer equals the minuend.
+        ts.text = "26-0";
         jbenar.text = "26";
 
         tj1.text = "27";
@@ -7180,7 +7176,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s166()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 26 + "-" + 0;
+        ts.text = "26-0";
         jbenar.text = "26";
 
         tj1.text = "21";
@@ -7191,7 +7187,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s167()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 26 + "-" + 0;
+        ts.text = "26-0";
         jbenar.text = "26";
 
         tj1.text = "29";
@@ -7202,7 +7198,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s168()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 26 + "-" + 0;
+        ts.text = "26-0";
         jbenar.text = "26";
 
         tj1.text = "26";
@@ -7213,7 +7209,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s169()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 26 + "-" + 0;
+        ts.text = "26-0";
         jbenar.text = "26";
 
         tj1.text = "28";
@@ -7224,7 +7220,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s170()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 25;
+        ts.text = "50-25";
         jbenar.text = "25";
 
         tj1.text = "27";
@@ -7235,7 +7231,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s171()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 25;
+        ts.text = "50-25";
         jbenar.text = "25";
 
         tj1.text = "21";
@@ -7246,7 +7242,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s172()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 25;
+        ts.text = "50-25";
         jbenar.text = "25";
 
         tj1.text = "25";
@@ -7257,7 +7253,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s173()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 25;
+        ts.text = "50-25";
         jbenar.text = "25";
 
         tj1.text = "25";
@@ -7268,7 +7264,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s174()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 25;
+        ts.text = "50-25";
         jbenar.text = "25";
 
         tj1.text = "21";
@@ -7279,7 +7275,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s175()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 26;
+        ts.text = "50-26";
         jbenar.text = "24";
 
         tj1.text = "27";
@@ -7290,7 +7286,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s176()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 26;
+        ts.text = "50-26";
         jbenar.text = "24";
 
         tj1.text = "21";
@@ -7301,7 +7297,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s177()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 26;
+        ts.text = "50-26";
         jbenar.text = "24";
 
         tj1.text = "21";
@@ -7312,7 +7308,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s178()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 26;
+        ts.text = "50-26";
         jbenar.text = "24";
 
         tj1.text = "24";
@@ -7323,7 +7319,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s179()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 26;
+        ts.text = "50-26";
         jbenar.text = "24";
 
         tj1.text = "25";
@@ -7334,7 +7330,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s180()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 35 + "-" + 12;
+        ts.text = "35-12";
         jbenar.text = "23";
 
         tj1.text = "24";
@@ -7345,7 +7341,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s181()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 35 + "-" + 12;
+        ts.text = "35-12";
         jbenar.text = "23";
 
         tj1.text = "23";
@@ -7356,7 +7352,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s182()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 35 + "-" + 12;
+        ts.text = "35-12";
         jbenar.text = "23";
 
         tj1.text = "21";
@@ -7367,7 +7363,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s183()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 35 + "-" + 12;
+        ts.text = "35-12";
         jbenar.text = "23";
 
         tj1.text = "23";
@@ -7378,7 +7374,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s184()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 35 + "-" + 12;
+        ts.text = "35-12";
         jbenar.text = "23";
 
         tj1.text = "24";
@@ -7389,7 +7385,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s185()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 24 + "-" + 0;
+        ts.text = "24-0";
         jbenar.text = "24";
 
         tj1.text = "22";
@@ -7400,7 +7396,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s186()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 24 + "-" + 0;
+        ts.text = "24-0";
         jbenar.text = "24";
 
         tj1.text = "23";
@@ -7411,7 +7407,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s187()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 24 + "-" + 0;
+        ts.text = "24-0";
         jbenar.text = "24";
 
         tj1.text = "24";
@@ -7422,7 +7418,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s188()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 24 + "-" + 0;
+        ts.text = "24-0";
         jbenar.text = "24";
 
         tj1.text = "22";
@@ -7433,7 +7429,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s189()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 24 + "-" + 0;
+        ts.text = "24-0";
         jbenar.text = "24";
 
         tj1.text = "21";
@@ -7444,7 +7440,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s190()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 26 + "-" + 1;
+        ts.text = "26-1";
         jbenar.text = "25";
 
         tj1.text = "23";
@@ -7455,7 +7451,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s191()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 26 + "-" + 1;
+        ts.text = "26-1";
         jbenar.text = "25";
 
         tj1.text = "24";
@@ -7466,7 +7462,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s192()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 26 + "-" + 1;
+        ts.text = "26-1";
         jbenar.text = "25";
 
         tj1.text = "28";
@@ -7477,7 +7473,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s193()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 26 + "-" + 1;
+        ts.text = "26-1";
         jbenar.text = "25";
 
         tj1.text = "25";
@@ -7488,7 +7484,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s194()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 26 + "-" + 1;
+        ts.text = "26-1";
         jbenar.text = "25";
 
         tj1.text = "27";
@@ -7499,7 +7495,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s195()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 54 + "-" + 28;
+        ts.text = "54-28";
         jbenar.text = "26";
 
         tj1.text = "25";
@@ -7510,7 +7506,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s196()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 54 + "-" + 28;
+        ts.text = "54-28";
         jbenar.text = "26";
 
         tj1.text = "23";
@@ -7521,7 +7517,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s197()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 54 + "-" + 28;
+        ts.text = "54-28";
         jbenar.text = "26";
 
         tj1.text = "23";
@@ -7532,7 +7528,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s198()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 54 + "-" + 28;
+        ts.text = "54-28";
         jbenar.text = "26";
 
         tj1.text = "24";
@@ -7543,7 +7539,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s199()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 54 + "-" + 28;
+        ts.text = "54-28";
         jbenar.text = "26";
 
         tj1.text = "26";
@@ -7554,7 +7550,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s200()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 54 + "-" + 27;
+        ts.text = "54-27";
         jbenar.text = "27";
 
         tj1.text = "23";
@@ -7565,7 +7561,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s201()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 54 + "-" + 27;
+        ts.text = "54-27";
         jbenar.text = "27";
 
         tj1.text = "28";
@@ -7576,7 +7572,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s202()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 54 + "-" + 27;
+        ts.text = "54-27";
         jbenar.text = "27";
 
         tj1.text = "29";
@@ -7587,7 +7583,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s203()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 54 + "-" + 27;
+        ts.text = "54-27";
         jbenar.text = "27";
 
         tj1.text = "27";
@@ -7598,7 +7594,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s204()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 54 + "-" + 27;
+        ts.text = "54-27";
         jbenar.text = "27";
 
         tj1.text = "23";
@@ -7609,7 +7605,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s205()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 1;
+        ts.text = "29-1";
         jbenar.text = "28";
 
         tj1.text = "28";
@@ -7620,7 +7616,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s206()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 1;
+        ts.text = "29-1";
         jbenar.text = "28";
 
         tj1.text = "21";
@@ -7631,7 +7627,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s207()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 1;
+        ts.text = "29-1";
         jbenar.text = "28";
 
         tj1.text = "27";
@@ -7644,7 +7640,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s208()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 1;
+        ts.text = "29-1";
         jbenar.text = "28";
 
         tj1.text = "28";
@@ -7655,7 +7651,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s209()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 1;
+        ts.text = "29-1";
         jbenar.text = "28";
 
         tj1.text = "28";
@@ -7666,7 +7662,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s210()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 0;
+        ts.text = "29-0";
         jbenar.text = "29";
 
         tj1.text = "27";
@@ -7677,7 +7673,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s211()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 0;
+        ts.text = "29-0";
         jbenar.text = "29";
 
         tj1.text = "29";
@@ -7688,7 +7684,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s212()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 0;
+        ts.text = "29-0";
         jbenar.text = "29";
 
         tj1.text = "21";
@@ -7699,7 +7695,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s213()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 0;
+        ts.text = "29-0";
         jbenar.text = "29";
 
         tj1.text = "27";
@@ -7710,7 +7706,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s214()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 29 + "-" + 0;
+        ts.text = "29-0";
         jbenar.text = "29";
 
         tj1.text = "28";
@@ -7721,7 +7717,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s215()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 20;
+        ts.text = "50-20";
         jbenar.text = "30";
 
         tj1.text = "19";
@@ -7732,7 +7728,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s216()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 20;
+        ts.text = "50-20";
         jbenar.text = "30";
 
         tj1.text = "15";
@@ -7743,7 +7739,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s217()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 20;
+        ts.text = "50-20";
         jbenar.text = "30";
 
         tj1.text = "10";
@@ -7754,7 +7750,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s218()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 20;
+        ts.text = "50-20";
         jbenar.text = "30";
 
         tj1.text = "30";
@@ -7765,7 +7761,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s219()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 20;
+        ts.text = "50-20";
         jbenar.text = "30";
 
         tj1.text = "30";
@@ -7776,7 +7772,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s220()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 33 + "-" + 1;
+        ts.text = "33-1";
         jbenar.text = "32";
 
         tj1.text = "32";
@@ -7787,7 +7783,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s221()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 33 + "-" + 1;
+        ts.text = "33-1";
         jbenar.text = "32";
 
         tj1.text = "18";
@@ -7798,7 +7794,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s222()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 33 + "-" + 1;
+        ts.text = "33-1";
         jbenar.text = "32";
 
         tj1.text = "11";
@@ -7809,7 +7805,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s223()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 33 + "-" + 1;
+        ts.text = "33-1";
         jbenar.text = "32";
 
         tj1.text = "10";
@@ -7820,7 +7816,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s224()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 33 + "-" + 1;
+        ts.text = "33-1";
         jbenar.text = "32";
 
         tj1.text = "32";
@@ -7831,7 +7827,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s225()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 40 + "-" + 2;
+        ts.text = "40-2";
         jbenar.text = "38";
 
         tj1.text = "29";
@@ -7842,7 +7838,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s226()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 40 + "-" + 2;
+        ts.text = "40-2";
         jbenar.text = "38";
 
         tj1.text = "38";
@@ -7853,7 +7849,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s227()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 40 + "-" + 2;
+        ts.text = "40-2";
         jbenar.text = "38";
 
         tj1.text = "37";
@@ -7864,7 +7860,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s228()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 40 + "-" + 2;
+        ts.text = "40-2";
         jbenar.text = "38";
 
         tj1.text = "20";
@@ -7875,7 +7871,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s229()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 40 + "-" + 2;
+        ts.text = "40-2";
         jbenar.text = "38";
 
         tj1.text = "11";
@@ -7886,7 +7882,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s230()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 14;
+        ts.text = "50-14";
         jbenar.text = "36";
 
         tj1.text = "36";
@@ -7897,7 +7893,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s231()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 14;
+        ts.text = "50-14";
         jbenar.text = "36";
 
         tj1.text = "36";
@@ -7908,7 +7904,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s232()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 14;
+        ts.text = "50-14";
         jbenar.text = "36";
 
         tj1.text = "36";
@@ -7919,7 +7915,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s233()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 14;
+        ts.text = "50-14";
         jbenar.text = "36";
 
         tj1.text = "17";
@@ -7930,7 +7926,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s234()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 14;
+        ts.text = "50-14";
         jbenar.text = "36";
 
         tj1.text = "36";
@@ -7941,7 +7937,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s235()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 13;
+        ts.text = "50-13";
         jbenar.text = "37";
 
         tj1.text = "37";
@@ -7952,7 +7948,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s236()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 13;
+        ts.text = "50-13";
         jbenar.text = "37";
 
         tj1.text = "31";
@@ -7963,7 +7959,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s237()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 13;
+        ts.text = "50-13";
         jbenar.text = "37";
 
         tj1.text = "39";
@@ -7974,7 +7970,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s238()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 13;
+        ts.text = "50-13";
         jbenar.text = "37";
 
         tj1.text = "37";
@@ -7985,7 +7981,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s239()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 13;
+        ts.text = "50-13";
         jbenar.text = "37";
 
         tj1.text = "38";
@@ -7996,7 +7992,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s240()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 14;
+        ts.text = "50-14";
         jbenar.text = "36";
 
         tj1.text = "37";
@@ -8007,7 +8003,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s241()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 14;
+        ts.text = "50-14";
         jbenar.text = "36";
 
         tj1.text = "31";
@@ -8018,7 +8014,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s242()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 14;
+        ts.text = "50-14";
         jbenar.text = "36";
 
         tj1.text = "35";
@@ -8029,7 +8025,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s243()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 14;
+        ts.text = "50-14";
         jbenar.text = "36";
 
         tj1.text = "35";
@@ -8040,7 +8036,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s244()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 14;
+        ts.text = "50-14";
         jbenar.text = "36";
 
         tj1.text = "31";
@@ -8051,7 +8047,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s245()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 70 + "-" + 35;
+        ts.text = "70-35";
         jbenar.text = "35";
 
         tj1.text = "37";
@@ -8062,7 +8058,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s246()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 70 + "-" + 35;
+        ts.text = "70-35";
         jbenar.text = "35";
 
         tj1.text = "31";
@@ -8073,7 +8069,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s247()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 70 + "-" + 35;
+        ts.text = "70-35";
         jbenar.text = "35";
 
         tj1.text = "31";
@@ -8084,7 +8080,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s248()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 70 + "-" + 35;
+        ts.text = "70-35";
         jbenar.text = "35";
 
         tj1.text = "34";
@@ -8095,7 +8091,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s249()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 70 + "-" + 35;
+        ts.text = "70-35";
         jbenar.text = "35";
 
         tj1.text = "35";
@@ -8106,7 +8102,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s250()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 41 + "-" + 5;
+        ts.text = "41-5";
         jbenar.text = "36";
 
         tj1.text = "32";
@@ -8117,7 +8113,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s251()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 41 + "-" + 5;
+        ts.text = "41-5";
         jbenar.text = "36";
 
         tj1.text = "33";
@@ -8128,7 +8124,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s252()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 41 + "-" + 5;
+        ts.text = "41-5";
         jbenar.text = "36";
 
         tj1.text = "36";
@@ -8139,7 +8135,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s253()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 41 + "-" + 5;
+        ts.text = "41-5";
         jbenar.text = "36";
 
         tj1.text = "36";
@@ -8150,7 +8146,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s254()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 41 + "-" + 5;
+        ts.text = "41-5";
         jbenar.text = "36";
 
         tj1.text = "31";
@@ -8161,7 +8157,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s255()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 41 + "-" + 4;
+        ts.text = "41-4";
         jbenar.text = "37";
 
         tj1.text = "33";
@@ -8172,7 +8168,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s256()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 41 + "-" + 4;
+        ts.text = "41-4";
         jbenar.text = "37";
 
         tj1.text = "34";
@@ -8183,7 +8179,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s257()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 41 + "-" + 4;
+        ts.text = "41-4";
         jbenar.text = "37";
 
         tj1.text = "38";
@@ -8194,7 +8190,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s258()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 41 + "-" + 4;
+        ts.text = "41-4";
         jbenar.text = "37";
 
         tj1.text = "35";
@@ -8205,7 +8201,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s259()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 41 + "-" + 4;
+        ts.text = "41-4";
         jbenar.text = "37";
 
         tj1.text = "37";
@@ -8216,7 +8212,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s260()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 0;
+        ts.text = "28-0";
         jbenar.text = "28";
 
         tj1.text = "20";
@@ -8227,7 +8223,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s261()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 0;
+        ts.text = "28-0";
         jbenar.text = "28";
 
         tj1.text = "28";
@@ -8238,7 +8234,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s262()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 0;
+        ts.text = "28-0";
         jbenar.text = "28";
 
         tj1.text = "23";
@@ -8249,7 +8245,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s263()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 0;
+        ts.text = "28-0";
         jbenar.text = "28";
 
         tj1.text = "28";
@@ -8260,7 +8256,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s264()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 28 + "-" + 0;
+        ts.text = "28-0";
         jbenar.text = "28";
 
         tj1.text = "28";
@@ -8271,7 +8267,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s265()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 49 + "-" + 3;
+        ts.text = "49-3";
         jbenar.text = "46";
 
         tj1.text = "46";
@@ -8282,7 +8278,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s266()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 49 + "-" + 3;
+        ts.text = "49-3";
         jbenar.text = "46";
 
         tj1.text = "49";
@@ -8293,7 +8289,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s267()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 49 + "-" + 3;
+        ts.text = "49-3";
         jbenar.text = "46";
 
         tj1.text = "49";
@@ -8304,7 +8300,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s268()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 49 + "-" + 3;
+        ts.text = "49-3";
         jbenar.text = "46";
 
         tj1.text = "47";
@@ -8315,7 +8311,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s269()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 49 + "-" + 3;
+        ts.text = "49-3";
         jbenar.text = "46";
 
         tj1.text = "43";
@@ -8326,7 +8322,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s270()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 49 + "-" + 9;
+        ts.text = "49-9";
         jbenar.text = "40";
 
         tj1.text = "40";
@@ -8337,7 +8333,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s271()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 49 + "-" + 9;
+        ts.text = "49-9";
         jbenar.text = "40";
 
         tj1.text = "40";
@@ -8348,7 +8344,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s272()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 49 + "-" + 9;
+        ts.text = "49-9";
         jbenar.text = "40";
 
         tj1.text = "41";
@@ -8359,7 +8355,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s273()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 49 + "-" + 9;
+        ts.text = "49-9";
         jbenar.text = "40";
 
         tj1.text = "23";
@@ -8370,7 +8366,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s274()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 49 + "-" + 9;
+        ts.text = "49-9";
         jbenar.text = "40";
 
         tj1.text = "50";
@@ -8381,7 +8377,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s275()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 20;
+        ts.text = "50-20";
         jbenar.text = "30";
 
         tj1.text = "17";
@@ -8392,7 +8388,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s276()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 20;
+        ts.text = "50-20";
         jbenar.text = "30";
 
         tj1.text = "19";
@@ -8403,7 +8399,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s277()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 20;
+        ts.text = "50-20";
         jbenar.text = "30";
 
         tj1.text = "30";
@@ -8414,7 +8410,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s278()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 20;
+        ts.text = "50-20";
         jbenar.text = "30";
 
         tj1.text = "17";
@@ -8425,7 +8421,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s279()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 20;
+        ts.text = "50-20";
         jbenar.text = "30";
 
         tj1.text = "30";
@@ -8436,7 +8432,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s280()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 1;
+        ts.text = "60-1";
         jbenar.text = "59";
 
         tj1.text = "59";
@@ -8447,7 +8443,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s281()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 1;
+        ts.text = "60-1";
         jbenar.text = "59";
 
         tj1.text = "51";
@@ -8458,7 +8454,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s282()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 1;
+        ts.text = "60-1";
         jbenar.text = "59";
 
         tj1.text = "10";
@@ -8469,7 +8465,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s283()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 1;
+        ts.text = "60-1";
         jbenar.text = "59";
 
         tj1.text = "50";
@@ -8480,7 +8476,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s284()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 1;
+        ts.text = "60-1";
         jbenar.text = "59";
 
         // A choice of "0" is just text and is compared as a string like any other.
@@ -8492,7 +8488,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s285()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 2;
+        ts.text = "60-2";
         jbenar.text = "58";
 
         tj1.text = "59";
@@ -8503,7 +8499,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s286()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 2;
+        ts.text = "60-2";
         jbenar.text = "58";
 
         tj1.text = "58";
@@ -8514,7 +8510,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s287()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 2;
+        ts.text = "60-2";
         jbenar.text = "58";
 
         tj1.text = "15";
@@ -8525,7 +8521,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s288()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 2;
+        ts.text = "60-2";
         jbenar.text = "58";
 
         tj1.text = "10";
@@ -8536,7 +8532,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s289()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 2;
+        ts.text = "60-2";
         jbenar.text = "58";
 
         tj1.text = "57";
@@ -8547,7 +8543,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s290()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 5;
+        ts.text = "60-5";
         jbenar.text = "55";
 
         tj1.text = "55";
@@ -8558,7 +8554,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s291()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 5;
+        ts.text = "60-5";
         jbenar.text = "55";
 
         tj1.text = "43";
@@ -8569,7 +8565,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s292()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 5;
+        ts.text = "60-5";
         jbenar.text = "55";
 
         tj1.text = "57";
@@ -8582,7 +8578,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s293()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 5;
+        ts.text = "60-5";
         jbenar.text = "55";
 
         tj1.text = "55";
@@ -8593,7 +8589,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s294()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 60 + "-" + 5;
+        ts.text = "60-5";
         jbenar.text = "55";
 
         tj1.text = "17";
@@ -8604,7 +8600,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s295()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 91 + "-" + 3;
+        ts.text = "91-3";
         jbenar.text = "88";
 
         tj1.text = "82";
@@ -8615,7 +8611,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s296()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 91 + "-" + 3;
+        ts.text = "91-3";
         jbenar.text = "88";
 
         tj1.text = "83";
@@ -8626,7 +8622,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s297()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 91 + "-" + 3;
+        ts.text = "91-3";
         jbenar.text = "88";
 
         tj1.text = "88";
@@ -8637,7 +8633,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s298()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 91 + "-" + 3;
+        ts.text = "91-3";
         jbenar.text = "88";
 
         tj1.text = "83";
@@ -8648,7 +8644,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s299()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 91 + "-" + 3;
+        ts.text = "91-3";
         jbenar.text = "88";
 
         tj1.text = "88";
@@ -8659,7 +8655,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s300()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 1;
+        ts.text = "50-1";
         jbenar.text = "49";
 
         tj1.text = "47";
@@ -8670,7 +8666,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s301()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 1;
+        ts.text = "50-1";
         jbenar.text = "49";
 
         tj1.text = "41";
@@ -8681,7 +8677,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s302()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 1;
+        ts.text = "50-1";
         jbenar.text = "49";
 
         tj1.text = "49";
@@ -8692,7 +8688,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s303()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 1;
+        ts.text = "50-1";
         jbenar.text = "49";
 
         tj1.text = "47";
@@ -8703,7 +8699,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s304()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 1;
+        ts.text = "50-1";
         jbenar.text = "49";
 
         tj1.text = "49";
@@ -8714,7 +8710,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s305()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 53 + "-" + 19;
+        ts.text = "53-19";
         jbenar.text = "34";
 
         tj1.text = "34";
@@ -8725,7 +8721,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s306()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 53 + "-" + 19;
+        ts.text = "53-19";
         jbenar.text = "34";
 
         tj1.text = "34";
@@ -8736,7 +8732,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s307()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 53 + "-" + 19;
+        ts.text = "53-19";
         jbenar.text = "34";
 
         tj1.text = "35";
@@ -8747,7 +8743,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s308()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 53 + "-" + 19;
+        ts.text = "53-19";
         jbenar.text = "34";
 
         tj1.text = "34";
@@ -8758,7 +8754,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s309()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 53 + "-" + 19;
+        ts.text = "53-19";
         jbenar.text = "34";
 
         tj1.text = "10";
@@ -8769,11 +8765,9 @@ public class Mm2p : MonoBehaviour
     IEnumerator s310()
     {
         yield return new WaitForSeconds(0.6f);
-        // Concatenation runs left to right: 6 + "3-" gives "63-", then + 1 gives "63-1", then +
-        // "3" gives "63-13". The displayed problem is 63-13, which matches the answer 50 stored
-        // below.
-        ts.text = 6 + "3-" + 1 + "3";
-        // Stored by hand to match the text built above: 63 - 13 = 50.
+        // The displayed problem is 63-13, which matches the answer 50 stored below.
+        ts.text = "63-13";
+        // Stored by hand to match the text above: 63 - 13 = 50.
         jbenar.text = "50";
 
         tj1.text = "57";
@@ -8784,7 +8778,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s311()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 6 + "3-" + 1 + "3";
+        ts.text = "63-13";
         jbenar.text = "50";
 
         tj1.text = "55";
@@ -8795,7 +8789,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s312()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 6 + "3-" + 1 + "3";
+        ts.text = "63-13";
         jbenar.text = "50";
 
         tj1.text = "51";
@@ -8806,7 +8800,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s313()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 6 + "3-" + 1 + "3";
+        ts.text = "63-13";
         jbenar.text = "50";
 
         tj1.text = "40";
@@ -8817,7 +8811,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s314()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 6 + "3-" + 1 + "3";
+        ts.text = "63-13";
         jbenar.text = "50";
 
         tj1.text = "50";
@@ -8828,7 +8822,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s315()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 6;
+        ts.text = "50-6";
         jbenar.text = "44";
 
         tj1.text = "44";
@@ -8839,7 +8833,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s316()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 6;
+        ts.text = "50-6";
         jbenar.text = "44";
 
         tj1.text = "49";
@@ -8850,7 +8844,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s317()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 6;
+        ts.text = "50-6";
         jbenar.text = "44";
 
         tj1.text = "44";
@@ -8861,7 +8855,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s318()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 6;
+        ts.text = "50-6";
         jbenar.text = "44";
 
         tj1.text = "33";
@@ -8872,7 +8866,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s319()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 50 + "-" + 6;
+        ts.text = "50-6";
         jbenar.text = "44";
 
         tj1.text = "34";
@@ -8883,10 +8877,10 @@ public class Mm2p : MonoBehaviour
     IEnumerator s320()
     {
         yield return new WaitForSeconds(0.6f);
-        // 6 + "5-" + 9 concatenates to "65-9", so the problem shown is 65-9, with answer 56.
-        ts.text = 6 + "5-" + 9;
-        // 65 - 9 = 56. This literal must be kept in step with the pieces of the expression above,
-        // since nothing links them.
+        // The problem shown is 65-9, with answer 56.
+        ts.text = "65-9";
+        // 65 - 9 = 56. This literal must be kept in step with the question text above, since
+        // nothing links them.
         jbenar.text = "56";
 
         tj1.text = "56";
@@ -8897,7 +8891,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s321()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 6 + "5-" + 9;
+        ts.text = "65-9";
         jbenar.text = "56";
 
         tj1.text = "65";
@@ -8908,7 +8902,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s322()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 6 + "5-" + 9;
+        ts.text = "65-9";
         jbenar.text = "56";
 
         tj1.text = "59";
@@ -8919,7 +8913,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s323()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 6 + "5-" + 9;
+        ts.text = "65-9";
         jbenar.text = "56";
 
         tj1.text = "56";
@@ -8932,7 +8926,7 @@ public class Mm2p : MonoBehaviour
     IEnumerator s324()
     {
         yield return new WaitForSeconds(0.6f);
-        ts.text = 6 + "5-" + 9;
+        ts.text = "65-9";
         jbenar.text = "56";
 
         tj1.text = "56";
