@@ -83,10 +83,8 @@ public class ScoreBro : MonoBehaviour
                 Win.text = "Player 2 WIN";
             }
         }
-        scoreHit = scoreHit;
         Hit.text = "Player1 : " + scoreHit;
 
-        scoreHitP2 = scoreHitP2;
         HitP2.text = "Player2 : " + scoreHitP2;
         if (Application.platform == RuntimePlatform.Android)
         {

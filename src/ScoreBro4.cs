@@ -166,16 +166,12 @@ public class ScoreBro4 : MonoBehaviour {
 		} 
 		// The score labels are rewritten every frame, so the tambah and minus methods never need
 		// to touch the UI.
-		scoreHit = scoreHit;
 		Hit.text = "Player1 : " + scoreHit;
 
-		scoreHitP2 = scoreHitP2;
 		HitP2.text = "Player2 : "+ scoreHitP2;
 
-		scoreHitP3 = scoreHitP3;
 		HitP3.text = "Player3 : "+ scoreHitP3;
 
-		scoreHitP4 = scoreHitP4;
 		HitP4.text = "Player4 : "+ scoreHitP4;
 
 		// The Escape key is only handled on Android, where it maps to the back button. resume and
