@@ -26,7 +26,7 @@ public class ScoreBro : MonoBehaviour
     public Setting theSetting;
     void Start()
     {
-        StartCoroutine(lo());
+        StartCoroutine(hideLoadingThenReady());
         // lR is matched against three fixed lists of scene names. The group whose name has e, m or
         // h before "2p" picks which play counter is raised once at start. Any other lR reports
         // nothing.
@@ -208,12 +208,12 @@ public class ScoreBro : MonoBehaviour
     }
 
     /// <summary>
-    /// loading is shown at once, and the reload of scene lR waits 2.8 seconds in r().
+    /// loading is shown at once, and the reload of scene lR waits 2.8 seconds in loadRestartScene().
     /// </summary>
     public void Re()
     {
         loading.SetActive(true);
-        StartCoroutine(r());
+        StartCoroutine(loadRestartScene());
     }
     /// <summary>
     /// Menu works like Re but loads lM. If lM is still null, nothing is loaded.
@@ -221,7 +221,7 @@ public class ScoreBro : MonoBehaviour
     public void Menu()
     {
         loading.SetActive(true);
-        StartCoroutine(m());
+        StartCoroutine(loadMenuScene());
     }
 
     /// <summary>
@@ -233,38 +233,38 @@ public class ScoreBro : MonoBehaviour
         pwin.SetActive(true);
     }
     /// <summary>
-    /// After the 3 second loading screen, the ready animation plays with SoundP. r2 and r3 then
+    /// After the 3 second loading screen, the ready animation plays with SoundP. Two delayed cues then
     /// play SoundP at about 4 s and SoundM at about 5 s from start.
     /// </summary>
-    IEnumerator lo()
+    IEnumerator hideLoadingThenReady()
     {
         yield return new WaitForSeconds(3f);
         loading.SetActive(false);
         Rdy.Play("ready");
         SoundP.Play();
-        StartCoroutine(r2());
-        StartCoroutine(r3());
+        StartCoroutine(playSoundPLater());
+        StartCoroutine(playSoundMLater());
     }
 
-    IEnumerator r()
+    IEnumerator loadRestartScene()
     {
         yield return new WaitForSeconds(2.8f);
         SceneManager.LoadScene(lR);
     }
 
-    IEnumerator m()
+    IEnumerator loadMenuScene()
     {
         yield return new WaitForSeconds(2.8f);
         SceneManager.LoadScene(lM);
     }
 
-    IEnumerator r2()
+    IEnumerator playSoundPLater()
     {
         yield return new WaitForSeconds(1f);
         SoundP.Play();
     }
 
-    IEnumerator r3()
+    IEnumerator playSoundMLater()
     {
         yield return new WaitForSeconds(2f);
         SoundM.Play();

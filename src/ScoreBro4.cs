@@ -32,7 +32,7 @@ public class ScoreBro4 : MonoBehaviour {
 
 
 	void Start(){
-		StartCoroutine(lo());
+		StartCoroutine(hideLoadingThenReady());
 		// lR is also the scene that Re reloads. Its name picks the difficulty group: the three
 		// lists differ only in the letter before "4p". A name in none of the lists reports nothing
 		// to theSetting.
@@ -372,7 +372,7 @@ public class ScoreBro4 : MonoBehaviour {
 	public void Re ()
 	{
 		loading.SetActive(true);
-		StartCoroutine (r());
+		StartCoroutine (loadRestartScene());
 	}
 
 	/// <summary>
@@ -381,7 +381,7 @@ public class ScoreBro4 : MonoBehaviour {
 	public void Menu ()
 	{
 		loading.SetActive(true);
-		StartCoroutine (m());
+		StartCoroutine (loadMenuScene());
 	}
 
 	/// <summary>
@@ -395,22 +395,22 @@ public class ScoreBro4 : MonoBehaviour {
 
 	/// <summary>
 	/// The intro sequence runs from scene start: the loading screen stays up for 3 s, then the
-	/// "ready" animation plays with SoundP. r2 and r3 then play SoundP at 4 s and SoundM at 5 s
+	/// "ready" animation plays with SoundP. Two delayed cues then play SoundP at 4 s and SoundM at 5 s
 	/// after start, giving three timed cues.
 	/// </summary>
-	IEnumerator lo(){
+	IEnumerator hideLoadingThenReady(){
 
 		yield return new WaitForSeconds(3f);
 		loading.SetActive(false);
 		Rdy.Play("ready");
 		SoundP.Play ();
-		// r2 and r3 both start here at the same moment, so their waits of 1 s and 2 s are measured
+		// Both delayed cues start here at the same moment, so their waits of 1 s and 2 s are measured
 		// from the end of loading, not from each other.
-		StartCoroutine(r2());
-		StartCoroutine(r3());
+		StartCoroutine(playSoundPLater());
+		StartCoroutine(playSoundMLater());
 	}
 
-	IEnumerator r(){
+	IEnumerator loadRestartScene(){
 
 		// The loading screen shown by Re stays up for the full 2.8 s before the scene changes.
 		yield return new WaitForSeconds(2.8f);
@@ -418,18 +418,18 @@ public class ScoreBro4 : MonoBehaviour {
 
 	}
 
-	IEnumerator m(){
+	IEnumerator loadMenuScene(){
 
 		yield return new WaitForSeconds(2.8f);
 		SceneManager.LoadScene(lM);
 	}
 
-	IEnumerator r2(){
+	IEnumerator playSoundPLater(){
 		yield return new WaitForSeconds (1f);
 		SoundP.Play ();
 	}
 
-	IEnumerator r3(){
+	IEnumerator playSoundMLater(){
 		yield return new WaitForSeconds (2f);
 		SoundM.Play ();
 	}
