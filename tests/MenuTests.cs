@@ -21,7 +21,7 @@ public class MenuTests : EngineTest
     {
         var scene = Scene.Add<another_scene>();
         scene.waktu = 1f;
-        Engine.Frame(0.02f);
+        Engine.Frame(Engine.FrameLength);
         return scene;
     }
 
@@ -196,12 +196,12 @@ public class MenuTests : EngineTest
     {
         var page = Scene.Add<option>();
 
-        Engine.Frame(0.02f);
+        Engine.Frame(Engine.FrameLength);
         Assert.True(page.bgmPlayer.isPlaying);
         Assert.Equal("audio", PlayerPrefs.GetString("Audio"));
 
         page.chackoBackeroBox.isOn = true;
-        Engine.Frame(0.02f);
+        Engine.Frame(Engine.FrameLength);
         Assert.False(page.bgmPlayer.isPlaying);
         Assert.Equal("audio_awal", PlayerPrefs.GetString("Audio"));
     }
@@ -214,7 +214,7 @@ public class MenuTests : EngineTest
         var page = Scene.Add<option>();
         page.chackoBackeroBox_i.isOn = isOn;
 
-        Engine.Frame(0.02f);
+        Engine.Frame(Engine.FrameLength);
 
         Assert.Equal(versi, PlayerPrefs.GetString("versi"));
     }
@@ -227,7 +227,7 @@ public class MenuTests : EngineTest
         var box = Scene.Add<checakBox>();
         box.chackoBackeroBox.isOn = isOn;
 
-        Engine.Frame(0.02f);
+        Engine.Frame(Engine.FrameLength);
 
         Assert.Equal(bangunan, PlayerPrefs.GetString("bangunan_3d"));
     }

@@ -18,7 +18,7 @@ public class PageTests : EngineTest
         var page = Scene.Add<pengarah>();
         page.yange.text = "Judul";
 
-        Engine.Frame(0.02f);
+        Engine.Frame(Engine.FrameLength);
 
         Assert.Equal(heading, page.yange.text);
     }
@@ -40,7 +40,7 @@ public class PageTests : EngineTest
         var text = Scene.Add(typeof(arah_site), typeof(Text)).GetComponent<Text>();
         text.text = "Bank Soal";
 
-        Engine.Frame(0.02f);
+        Engine.Frame(Engine.FrameLength);
 
         Assert.Equal(heading, text.text);
     }

@@ -60,11 +60,11 @@ public class QuizTests : EngineTest
             Engine.Run(0.58f);
             if (hit.text != "Player" + p + " : 1") yield return quiz.Name + " right pick twice: " + hit.text;
             if (ts.text != "?") yield return quiz.Name + " next question before 0.6 s";
-            Engine.Frame(0.02f);
+            Engine.Frame(Engine.FrameLength);
             if (ts.text == "?") yield return quiz.Name + " no next question after player " + p;
             Text(game, "tmyj" + P(p)).text = "x";
             area.OnPointerDown(new PointerEventData());
-            Engine.Frame(0.02f);
+            Engine.Frame(Engine.FrameLength);
             if (hit.text != "Player" + p + " : 0") yield return quiz.Name + " wrong pick: " + hit.text;
         }
         foreach (var line in Engine.Reports.Where(r => r.StartsWith("exception"))) yield return line;
@@ -140,18 +140,18 @@ public class QuizTests : EngineTest
         var score = Scene.Add<ScoreBro>();
         score.minus(1);
         score.minusP2(1);
-        Engine.Frame(0.02f);
+        Engine.Frame(Engine.FrameLength);
         Assert.Equal("Player1 : 0", score.Hit.text);
         Assert.Equal("Player2 : 0", score.HitP2.text);
 
         score.tambah(10);
-        Engine.Frame(0.02f);
+        Engine.Frame(Engine.FrameLength);
         Assert.Equal("Player 1 WIN", score.Win.text);
         score.tambahP2(10);
-        Engine.Frame(0.02f);
+        Engine.Frame(Engine.FrameLength);
         Assert.Equal("Player 1 & Player 2", score.Win.text);
         score.minus(10);
-        Engine.Frame(0.02f);
+        Engine.Frame(Engine.FrameLength);
         Assert.Equal("Player 2 WIN", score.Win.text);
     }
 
@@ -160,7 +160,7 @@ public class QuizTests : EngineTest
     {
         var score = Scene.Add<ScoreBro4>();
         score.minusP4(1);
-        Engine.Frame(0.02f);
+        Engine.Frame(Engine.FrameLength);
         Assert.Equal("Player4 : 0", score.HitP4.text);
 
         var steps = new (Action add, string win)[]
@@ -173,7 +173,7 @@ public class QuizTests : EngineTest
         foreach (var (add, win) in steps)
         {
             add();
-            Engine.Frame(0.02f);
+            Engine.Frame(Engine.FrameLength);
             Assert.Equal(win, score.Win.text);
         }
     }
