@@ -41,8 +41,6 @@ public static class Scene
     public static Component Find(Type type) =>
         Engine.Objects.Select(o => o.GetComponent(type)).FirstOrDefault(c => c != null);
 
-    public static T Find<T>() where T : Component => (T)Find(typeof(T));
-
     /// <summary>Fills each field as a scene's Inspector would.</summary>
     static void Fill(Component owner)
     {
