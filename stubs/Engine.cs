@@ -76,9 +76,11 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Unloads the scene: every GameObject, routine and pending Invoke goes.</summary>
+        /// <summary>Unloads the scene: every GameObject, routine and pending Invoke goes, and the
+        /// last frame's length with them, so that a new scene's Awake does not see it.</summary>
         public static void Clear()
         {
+            Time.deltaTime = 0;
             Objects.Clear();
             routines.Clear();
             invocations.Clear();
