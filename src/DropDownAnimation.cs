@@ -11,7 +11,6 @@ public class DropDownAnimation : MonoBehaviour {
 
     void Active()
     {
-        Animator anim = GetComponent<Animator>();
-        anim.SetBool("close", false);
+        GetComponent<Animator>().SetBool("close", false);
     }
 }
