@@ -56,7 +56,7 @@ public class another_scene : MonoBehaviour
 
     public void home()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -91,7 +91,7 @@ public class another_scene : MonoBehaviour
 
     public void harian()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
@@ -104,7 +104,7 @@ public class another_scene : MonoBehaviour
 
     public void utama()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -117,7 +117,7 @@ public class another_scene : MonoBehaviour
 
     public void premium()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -130,7 +130,7 @@ public class another_scene : MonoBehaviour
 
     public void gamenonton()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
@@ -144,7 +144,7 @@ public class another_scene : MonoBehaviour
 
     public void gamepeserta()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
@@ -182,7 +182,7 @@ public class another_scene : MonoBehaviour
 
     public void scorebeskind()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -194,7 +194,7 @@ public class another_scene : MonoBehaviour
 
     public void infobsu()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -207,7 +207,7 @@ public class another_scene : MonoBehaviour
 
     public void sejarah()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -220,7 +220,7 @@ public class another_scene : MonoBehaviour
 
     public void arti_logo()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -233,7 +233,7 @@ public class another_scene : MonoBehaviour
 
     public void pengurus()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
         
@@ -246,7 +246,7 @@ public class another_scene : MonoBehaviour
 
     public void latihan()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -259,7 +259,7 @@ public class another_scene : MonoBehaviour
 
     public void kuliskuy()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -272,7 +272,7 @@ public class another_scene : MonoBehaviour
 
     public void versi_bkp()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -285,7 +285,7 @@ public class another_scene : MonoBehaviour
 
     public void dividicomparedisday()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -298,7 +298,7 @@ public class another_scene : MonoBehaviour
 
     public void aturanpakai()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -311,7 +311,7 @@ public class another_scene : MonoBehaviour
 
     public void karir()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -324,7 +324,7 @@ public class another_scene : MonoBehaviour
 
     public void akreditasi()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -337,7 +337,7 @@ public class another_scene : MonoBehaviour
 
     public void kampus()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -350,7 +350,7 @@ public class another_scene : MonoBehaviour
 
     public void kesan_kesan()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -363,7 +363,7 @@ public class another_scene : MonoBehaviour
 
     public void kuis()
     {
-        StartCoroutine(outw());
+        StartCoroutine(FadeOut());
 		m_UnityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		m_Activity = (AndroidJavaObject)m_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
 
@@ -389,7 +389,7 @@ public class another_scene : MonoBehaviour
     /// Fades alpha from 0 up to 1 over waktu seconds. It activates the image first because the
     /// image may have been hidden.
     /// </summary>
-    IEnumerator outw()
+    IEnumerator FadeOut()
     {
             UiFade.gameObject.SetActive(true);
 
